@@ -1,0 +1,1284 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1 : Object
+{
+/// <summary>
+/// The value pointer is stored in the first 8 bytes, and owner is ignored.
+/// </summary>
+internal static unsafe StandardLib.Record8Part117* StoreLongAndReturn(StandardLib.Record8Part117* self, StandardLib.Record24Part31* value, StandardLib.Record16Part124* owner)
+{
+*(long*)self = (long)value;
+return self;
+}
+
+internal static unsafe StandardLib.StdAghPointer* CastToAgh(StandardLib.StdAcuPointer* self)
+{
+return (StandardLib.StdAghPointer*)self;
+}
+
+/// <summary>
+/// Same limit as AllocateAhpArray and MaxSizeAhw. The allocator argument is ignored.
+/// </summary>
+internal static unsafe ulong MaxSizeAgh(StandardLib.StdAghPointer* allocator)
+{
+return 768614336404564650UL;
+}
+
+internal static unsafe StandardLib.StdAghPointer* CastAgiToAgh(StandardLib.Block16_008* self)
+{
+return (StandardLib.StdAghPointer*)self;
+}
+
+internal static unsafe Avoid.HyperedgeTreeNode** IdentityHyperedgeNodePtr(Avoid.HyperedgeTreeNode** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe Avoid.HyperedgeTreeNode** IdentityHyperedgeNodePtrU(Avoid.HyperedgeTreeNode** _Arg)
+{
+return _Arg;
+}
+
+/// <summary>
+/// Elements in these ranges need no destruction, so range-destroy calls are empty.
+/// </summary>
+internal static unsafe void NoOpRangeNr(StandardLib.Record8Part03* _First, StandardLib.Record8Part03* _Last)
+{
+}
+
+internal static unsafe Avoid.HyperedgeTreeNode** IdentityHyperedgeNodePtrA(Avoid.HyperedgeTreeNode** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void NoOpRangeAdn(StandardLib.NativeBlock8Slot101* _First, StandardLib.NativeBlock8Slot101* _Last)
+{
+}
+
+internal static unsafe Avoid.HyperedgeTreeEdge** IdentityHyperedgeEdgePtr(Avoid.HyperedgeTreeEdge** _Val)
+{
+return _Val;
+}
+
+internal static unsafe void NoOpHyperedgeEdgeSlot(StandardLib.StdAghPointer* allocator, Avoid.HyperedgeTreeEdge** _Ptr)
+{
+}
+
+internal static unsafe StandardLib.Record24Part34** IdentityAdcPtr(StandardLib.Record24Part34** _Val)
+{
+return _Val;
+}
+
+internal static unsafe void* AdcPtrToVoid(StandardLib.Record24Part34** _It)
+{
+return (void*)_It;
+}
+
+internal static unsafe StandardLib.Record24Part34** IdentityAdcPtrH(StandardLib.Record24Part34** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void NoOpAdcPtr(StandardLib.Record24Part34** _Obj)
+{
+}
+
+internal static unsafe void CopyAdcPtr(StandardLib.Record24Part34** _Obj, StandardLib.Record24Part34** source)
+{
+*(long*)_Obj = *(long*)source;
+}
+
+internal static unsafe StandardLib.Record8Part117* IdentityAgg(StandardLib.Record8Part117* _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void CopyHyperedgeEdgePtr(StandardLib.StdAghPointer* allocator, Avoid.HyperedgeTreeEdge** _Ptr, Avoid.HyperedgeTreeEdge** source)
+{
+*(long*)_Ptr = *(long*)source;
+}
+
+internal static unsafe StandardLib.Record24Part34** IdentityAdcPtrR(StandardLib.Record24Part34** _Arg)
+{
+return _Arg;
+}
+
+/// <summary>
+/// The iterator holds a node address, and the element starts 16 bytes into that node.
+/// </summary>
+internal static unsafe Avoid.ConnRef** GetConnRefArray(StandardLib.Record8Part117* self)
+{
+return (Avoid.ConnRef**)(*(long*)self + 16L);
+}
+
+/// <summary>
+/// No memory is obtained. The object is built at _Where, and size is ignored.
+/// </summary>
+internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementNewTagsBg.__clr_placement_new_t tag)
+{
+return _Where;
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ComparePinsByPointer(Avoid.CmpConnPinPtr* self, Avoid.ShapeConnectionPin* lhs, Avoid.ShapeConnectionPin* rhs)
+{
+return npu(lhs, rhs);
+}
+
+internal static unsafe StandardLib.StdTiPointer* CopyTjToTi(StandardLib.StdTjPointer* self, StandardLib.StdTiPointer* result)
+{
+*(long*)result = *(long*)self;
+return result;
+}
+
+internal static unsafe StandardLib.NativeBlock16Slot130* CastToTl(StandardLib.StdTjPointer* self)
+{
+return (StandardLib.NativeBlock16Slot130*)self;
+}
+
+internal static unsafe StandardLib.NativeBlock16Slot130* IdentityTl(StandardLib.NativeBlock16Slot130* _Val)
+{
+return _Val;
+}
+
+/// <summary>
+/// ClearAgu and ClearAgy both hand their object to rtw viewed as the same type.
+/// </summary>
+internal static unsafe void ClearAgu(StandardLib.NativeBlock16Slot059* self)
+{
+rtw((StandardLib.StdAgvPointer*)self);
+}
+
+internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtr(Avoid.ShapeConnectionPin** _Val)
+{
+return _Val;
+}
+
+internal static unsafe StandardLib.StdAgxPointer* CastToAgx(StandardLib.StdTjPointer* self)
+{
+return (StandardLib.StdAgxPointer*)self;
+}
+
+internal static unsafe void ClearAgy(StandardLib.NativeBlock16Slot083* self)
+{
+rtw((StandardLib.StdAgvPointer*)self);
+}
+
+internal static unsafe StandardLib.StdAgxPointer* CastAgzToAgx(StandardLib.Block16_037* self)
+{
+return (StandardLib.StdAgxPointer*)self;
+}
+
+/// <summary>
+/// Same limit as AllocateTkArray (40-byte elements). MaxSizeAgx must keep the same value.
+/// </summary>
+internal static unsafe ulong MaxSizeTj(StandardLib.StdTjPointer* self)
+{
+return 461168601842738790UL;
+}
+
+internal static unsafe StandardLib.StdAgxPointer* CastTjToAgx(StandardLib.StdTjPointer* self)
+{
+return (StandardLib.StdAgxPointer*)self;
+}
+
+internal static unsafe ulong MaxSizeAgx(StandardLib.StdAgxPointer* allocator)
+{
+return 461168601842738790UL;
+}
+
+internal static unsafe StandardLib.StdAgxPointer* CastAgzToAgxZ(StandardLib.Block16_037* self)
+{
+return (StandardLib.StdAgxPointer*)self;
+}
+
+internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtrG(Avoid.ShapeConnectionPin** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe StandardLib.StdTiPointer* IdentityTi(StandardLib.StdTiPointer* _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void NoOpTkPtr(StandardLib.NativeBlock40Slot035** _Obj)
+{
+}
+
+internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtrL(Avoid.ShapeConnectionPin** _Val)
+{
+return _Val;
+}
+
+internal static unsafe void NoOpPinSlot(StandardLib.StdAgxPointer* allocator, Avoid.ShapeConnectionPin** _Ptr)
+{
+}
+
+/// <summary>
+/// The old pointer is read before it is overwritten. The caller gets back the previous value and
+/// takes over responsibility for it.
+/// </summary>
+internal static unsafe StandardLib.NativeBlock40Slot035* ExchangeTkPointer(StandardLib.NativeBlock40Slot035** _Val, void** _New_val)
+{
+long _Ptr_container = *(long*)_Val;
+*(long*)_Val = *(long*)_New_val;
+return (StandardLib.NativeBlock40Slot035*)_Ptr_container;
+}
+
+internal static unsafe Avoid.CmpConnPinPtr* CastToCmpConnPinPtr(StandardLib.StdTjPointer* self)
+{
+return (Avoid.CmpConnPinPtr*)self;
+}
+
+internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtrQ(Avoid.ShapeConnectionPin** _Val)
+{
+return _Val;
+}
+
+internal static unsafe Avoid.CmpConnPinPtr* CastToCmpConnPinPtrT(StandardLib.StdAhdPointer* self)
+{
+return (Avoid.CmpConnPinPtr*)self;
+}
+
+/// <summary>
+/// The count limit is the largest count whose byte size fits in 64 bits: 461168601842738790 * 40 =
+/// 18446744073709551600. Testing before the multiply keeps _Bytes from wrapping to a small value.
+/// </summary>
+internal static unsafe StandardLib.NativeBlock40Slot035* AllocateTkArray(StandardLib.StdAgxPointer* self, ulong _Count)
+{
+if (_Count > 461168601842738790UL)
+{
+nei();
+}
+ulong _Bytes = _Count * 40UL;
+// A request of 4096 bytes or more goes to nkz, and smaller ones go to @new. A zero count returns
+// null without calling either.
+void* _Ptr = _Bytes >= 4096UL ? nkz(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
+return (StandardLib.NativeBlock40Slot035*)_Ptr;
+}
+
+internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtr(StandardLib.NativeBlock40Slot035** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void CopyPinSlot(StandardLib.StdAgxPointer* allocator, Avoid.ShapeConnectionPin** _Ptr, Avoid.ShapeConnectionPin** source)
+{
+*(long*)_Ptr = *(long*)source;
+}
+
+internal static unsafe void CopyTkPtr(StandardLib.NativeBlock40Slot035** _Obj, StandardLib.NativeBlock40Slot035** source)
+{
+*(long*)_Obj = *(long*)source;
+}
+
+internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtrY(StandardLib.NativeBlock40Slot035** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void* PinPtrToVoid(Avoid.ShapeConnectionPin** _It)
+{
+return (void*)_It;
+}
+
+internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtrA(StandardLib.NativeBlock40Slot035** _Val)
+{
+return _Val;
+}
+
+internal static unsafe void* TkPtrToVoid(StandardLib.NativeBlock40Slot035** _It)
+{
+return (void*)_It;
+}
+
+internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementNewTagsAx.__clr_placement_new_t tag)
+{
+return _Where;
+}
+
+internal static unsafe Avoid.ANodeCmp* IdentityANodeCmp(Avoid.ANodeCmp* self)
+{
+return self;
+}
+
+/// <summary>
+/// NaN fails both comparisons and returns 0, the same as an exact zero difference.
+/// </summary>
+internal static int SignOfDifference(double difference)
+{
+if (difference > 0d)
+{
+return (int)1;
+}
+if (difference < 0d)
+{
+return (int)-1;
+}
+return (int)0;
+}
+
+/// <summary>
+/// Only the low four direction bits are counted. For example, 0b1011 gives 3, and bits above 8 are
+/// ignored.
+/// </summary>
+internal static uint CountDirectionBits(uint directions)
+{
+uint newCount = 0;
+if ((directions & 1) != 0)
+newCount = newCount + 1;
+if ((directions & 2) != 0)
+newCount = newCount + 1;
+if ((directions & 4) != 0)
+newCount = newCount + 1;
+if ((directions & 8) != 0)
+newCount = newCount + 1;
+return newCount;
+}
+
+/// <summary>
+/// The cycle is 1 to 2 to 4 to 8 to 1. Zero and multi-bit values come back unchanged.
+/// </summary>
+internal static uint RotateDirectionClockwise(uint direction)
+{
+if (direction == 1)
+return 2;
+if (direction == 2)
+return 4;
+if (direction == 4)
+return 8;
+if (direction == 8)
+return 1;
+return direction;
+}
+
+/// <summary>
+/// This is the inverse of RotateDirectionClockwise, so rotating once each way returns any
+/// single-bit direction to itself.
+/// </summary>
+internal static uint RotateDirectionCounterclockwise(uint direction)
+{
+if (direction == 1)
+return 8;
+if (direction == 2)
+return 1;
+if (direction == 4)
+return 2;
+if (direction == 8)
+return 4;
+return direction;
+}
+
+/// <summary>
+/// Applying this twice gives the original direction. Values that are not a single direction bit
+/// pass through unchanged.
+/// </summary>
+internal static uint RotateDirectionOpposite(uint direction)
+{
+if (direction == 1)
+return 4;
+if (direction == 2)
+return 8;
+if (direction == 4)
+return 1;
+if (direction == 8)
+return 2;
+return direction;
+}
+
+/// <summary>
+/// Classifies how a route leaving curr in currDir must bend to enter dest travelling in destDir.
+/// Directions are single bits 1, 2, 4 and 8, and rvu's result is tested against those bits and
+/// their unions. The checks run in a fixed order, and the first match wins. For example, currDir 1
+/// and destDir 2 are perpendicular, so an rvu result of 3 (1|2) gives 1. The same pair with a
+/// result of 4 gives 3.
+/// </summary>
+internal static unsafe int ClassifyVisibilityCase(Avoid.Point* curr, uint currDir, Avoid.Point* dest, uint destDir)
+{
+	uint edgeCount = rvu(curr, dest);
+	// This is the direction that points back against destDir. For destDir 2 it is 8. Cases 2 and 4
+	// test rvu's bits against it.
+	uint reverseDir = RotateDirectionOpposite(destDir);
+	// Only a quarter turn either way counts as perpendicular. Opposite directions, equal
+	// directions, 0 and multi-bit values all give false here.
+	bool perpendicular = (currDir == RotateDirectionCounterclockwise(destDir)) || (currDir == RotateDirectionClockwise(destDir));
+	// This must stay first. With equal directions the later case-2 and case-4 tests would
+	// otherwise decide this input too.
+	if ((currDir == destDir) && (edgeCount == currDir))
+		return 0;
+	// Cases 1 and 3 are split by order: any perpendicular input whose rvu result is currDir,
+	// destDir or their union returns 1 here before the case-3 test is reached.
+	if (perpendicular)
+	{
+		if ((edgeCount == (currDir | destDir)))
+			return 1;
+		if (edgeCount == currDir)
+			return 1;
+		if (edgeCount == destDir)
+			return 1;
+	}
+	if ((currDir == destDir) && (edgeCount != currDir) && ((reverseDir & edgeCount) == 0))
+		return 2;
+	// The directions are opposite, and rvu points along neither of them.
+	if ((currDir == reverseDir) && (edgeCount != destDir) && (edgeCount != currDir))
+		return 2;
+	if (perpendicular && (edgeCount != (currDir | destDir)) && (edgeCount != currDir))
+		return 3;
+	if ((currDir == reverseDir) && ((edgeCount == destDir) || (edgeCount == currDir)))
+		return 4;
+	if ((currDir == destDir) && ((reverseDir & edgeCount) != 0))
+		return 4;
+	// Combinations that no case matches, such as a zero or multi-bit currDir, also give 0. A
+	// caller cannot tell these apart from the straight case above.
+	return 0;
+}
+
+/// <summary>
+/// The vertex is kept in the comparer's first 8 bytes. CompareEdgesByRotation reads it from there.
+/// </summary>
+internal static unsafe Avoid.CmpVisEdgeRotation* InitRotationComparer(Avoid.CmpVisEdgeRotation* self, Avoid.VertInf* lastPt)
+{
+*(long*)self = (long)lastPt;
+return self;
+}
+
+/// <summary>
+/// When pkv holds for both edges, they are ordered by pjy around the vertex stored by
+/// InitRotationComparer. Otherwise, including when only one edge passes, address order is used. The
+/// result is still a fixed order for any pair.
+/// </summary>
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool CompareEdgesByRotation(Avoid.CmpVisEdgeRotation* self, Avoid.EdgeInf* u, Avoid.EdgeInf* v)
+{
+if ((pkv(u) && pkv(v)))
+return pjy(u, (Avoid.VertInf*)*(long*)self, v);
+return u < v ? true : false;
+}
+
+internal static unsafe Avoid.AStarPath* CreateAStarPath(Avoid.AStarPath* self)
+{
+Avoid.AStarPathPrivate* memory = (Avoid.AStarPathPrivate*)@new(120UL);
+bool _Does_construct = false;
+Avoid.AStarPathPrivate* created;
+try
+{
+created = memory != null ? rvi(memory) : (Avoid.AStarPathPrivate*)null;
+_Does_construct = true;
+}
+finally
+{
+if (!_Does_construct)
+delete((void*)memory, 120UL);
+}
+*(long*)self = (long)created;
+return self;
+}
+
+/// <summary>
+/// Destroying a holder whose pointer is null does nothing. The stored pointer is left as it was
+/// afterwards.
+/// </summary>
+internal static unsafe void DestroyAStarPath(Avoid.AStarPath* self)
+{
+Avoid.AStarPathPrivate* _Ptr = (Avoid.AStarPathPrivate*)*(long*)self;
+if (_Ptr != null)
+{
+rvj(_Ptr);
+delete((void*)_Ptr, 120UL);
+}
+}
+
+/// <summary>
+/// The holder must have been set up by CreateAStarPath with a non-null private object. The pointer
+/// is passed to rwi without a check.
+/// </summary>
+internal static unsafe void RunAStarSearch(Avoid.AStarPath* self, Avoid.ConnRef* lineRef, Avoid.VertInf* src, Avoid.VertInf* tar, Avoid.VertInf* start)
+{
+rwi((Avoid.AStarPathPrivate*)*(long*)self, lineRef, src, tar, start);
+}
+
+/// <summary>
+/// Bit 0 of flags decides whether the 120-byte block is freed after rvj. Other bits are ignored.
+/// The returned address is self even when the block has just been freed, so it must not be
+/// dereferenced in that case.
+/// </summary>
+internal static unsafe void* ReleaseAStarPathPrivate(Avoid.AStarPathPrivate* self, uint flags)
+{
+rvj(self);
+if ((flags & 1) != 0)
+delete((void*)self, 120UL);
+return (void*)self;
+}
+
+internal static unsafe Avoid.ANode** GetANodeArray(StandardLib.Block8_030* self)
+{
+return (Avoid.ANode**)(*(long*)self + 16L);
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool NotEqualsAhf(StandardLib.Block8_002* self, StandardLib.Block8_002* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+}
+
+internal static unsafe Avoid.ANode** GetANodePtrArray(StandardLib.Block8_002* self)
+{
+return (Avoid.ANode**)(*(long*)self + 16L);
+}
+
+/// <summary>
+/// There is no bounds check, so _Pos must be below the vector's size. For example, _Pos 3 gives the
+/// first element's address plus 24.
+/// </summary>
+internal static unsafe double* DoubleAtIndex(StandardLib.Record24N15* self, ulong _Pos)
+{
+return (double*)((long)(_Pos * 8) + *(long*)self);
+}
+
+internal static unsafe void PushDoubleSlot(StandardLib.Record24N15* self, double* _Val)
+{
+rwr(self, _Val);
+}
+
+internal static unsafe void PushDoubleSlotZ(StandardLib.Record24N15* self, double* _Val)
+{
+rwt(self, _Val);
+}
+
+internal static unsafe void ResetDoubleVector(StandardLib.Record24N15* self)
+{
+ryo(self);
+}
+
+/// <summary>
+/// Elements are 4 bytes, so _Pos 3 gives the base address plus 12. _Pos must be in range.
+/// </summary>
+internal static unsafe uint* UintAtIndex(StandardLib.Record24N28* self, ulong _Pos)
+{
+return (uint*)((long)(_Pos * 4) + *(long*)self);
+}
+
+internal static unsafe void PushUintSlot(StandardLib.Record24N28* self, uint* _Val)
+{
+rwz(self, _Val);
+}
+
+internal static unsafe void PushUintSlotZ(StandardLib.Record24N28* self, uint* _Val)
+{
+rxb(self, _Val);
+}
+
+internal static unsafe Avoid.ANode** FirstANodeSlot(StandardLib.Record24N29* self)
+{
+return (Avoid.ANode**)*(long*)self;
+}
+
+/// <summary>
+/// Same layout as DoubleAtIndex: 8-byte slots, no bounds check.
+/// </summary>
+internal static unsafe Avoid.ANode** ANodeAtIndex(StandardLib.Record24N29* self, ulong _Pos)
+{
+return (Avoid.ANode**)((long)(_Pos * 8) + *(long*)self);
+}
+
+internal static unsafe StandardLib.StdAheIterator* CopyAnodeIterator(StandardLib.Record24N29* self, StandardLib.StdAheIterator* result)
+{
+*(long*)result = *(long*)self;
+return result;
+}
+
+internal static unsafe void PushANodeSlot(StandardLib.Record24N29* self, Avoid.ANode** _Val)
+{
+rxm(self, _Val);
+}
+
+internal static unsafe void PushANodeSlotZ(StandardLib.Record24N29* self, Avoid.ANode** _Val)
+{
+rxo(self, _Val);
+}
+
+internal static unsafe void ClearANodeVector(StandardLib.Record24N29* self)
+{
+rys(self);
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool NotEqualsAhj(StandardLib.Block8_004* self, StandardLib.Block8_004* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+}
+
+internal static unsafe Avoid.ClusterRef** GetClusterRefArray(StandardLib.Block8_004* self)
+{
+return (Avoid.ClusterRef**)(*(long*)self + 16L);
+}
+
+internal static unsafe StandardLib.Record8Part01* CopyAhkIterator(StandardLib.StdAhkIterator* self, StandardLib.Record8Part01* result)
+{
+*(long*)result = *(long*)self;
+return result;
+}
+
+internal static unsafe Avoid.VertInf** VertInfAtIndex(StandardLib.Record24N12* self, ulong _Pos)
+{
+return (Avoid.VertInf**)((long)(_Pos * 8) + *(long*)self);
+}
+
+internal static unsafe void InsertANodeSlot(StandardLib.StdAhmVector* self, Avoid.ANode** _Val)
+{
+sau(self, *(long*)self, _Val);
+}
+
+internal static unsafe StandardLib.Block8_030* CopyAhmIterator(StandardLib.StdAhmVector* self, StandardLib.Block8_030* result)
+{
+*(long*)result = *(long*)self;
+return result;
+}
+
+/// <summary>
+/// Only the element address is kept. The container argument is discarded.
+/// </summary>
+internal static unsafe StandardLib.StdAheIterator* InitANodeIterator(StandardLib.StdAheIterator* self, Avoid.ANode** _Parg, StandardLib._Container_base0* _Pvector)
+{
+*(long*)self = (long)_Parg;
+return self;
+}
+
+/// <summary>
+/// Only the node address is stored. The list argument is not recorded.
+/// </summary>
+internal static unsafe StandardLib.Record8Part01* InitAhlIterator(StandardLib.Record8Part01* self, StandardLib.Record24Part29* _Pnode, StandardLib.Record16Part122* _Plist)
+{
+*(long*)self = (long)_Pnode;
+return self;
+}
+
+internal static unsafe StandardLib.Block8_030* InitAhgIterator(StandardLib.Block8_030* self, StandardLib.Record24Part27* _Pnode, StandardLib.Record16Part120* _Plist)
+{
+*(long*)self = (long)_Pnode;
+return self;
+}
+
+internal static unsafe StandardLib.Block8_004* InitAhjIterator(StandardLib.Block8_004* self, StandardLib.Record24Part29* _Pnode, StandardLib.Record16Part122* _Plist)
+{
+*(long*)self = (long)_Pnode;
+return self;
+}
+
+internal static unsafe StandardLib.Block8_002* InitAhfIterator(StandardLib.Block8_002* self, StandardLib.Record24Part27* _Pnode, StandardLib.Record16Part120* _Plist)
+{
+*(long*)self = (long)_Pnode;
+return self;
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool EqualsAhf(StandardLib.Block8_002* self, StandardLib.Block8_002* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right) ? true : false);
+}
+
+internal static unsafe StandardLib.Record8Part88* InitAhrIterator(StandardLib.Record8Part88* self, StandardLib.Record24Part27* _Pnode, StandardLib.Record16Part120* _Plist)
+{
+*(long*)self = (long)_Pnode;
+return self;
+}
+
+internal static unsafe StandardLib.StdAhsIterator* InitAhsIterator(StandardLib.StdAhsIterator* self, Avoid.ANode** _Parg, StandardLib._Container_base0* _Pvector)
+{
+*(long*)self = (long)_Parg;
+return self;
+}
+
+internal static unsafe StandardLib.StdAhtAllocator* CastToAht(StandardLib.Record24N15* self)
+{
+return (StandardLib.StdAhtAllocator*)self;
+}
+
+internal static unsafe void NoOpDoubleRange(StandardLib.Record24N15* self, double* _First, double* _Last)
+{
+}
+
+internal static unsafe StandardLib.StdAhuAllocator* CastToAhu(StandardLib.Record24N29* self)
+{
+return (StandardLib.StdAhuAllocator*)self;
+}
+
+internal static unsafe void NoOpANodeRange(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last)
+{
+}
+
+internal static unsafe ulong MaxSizeAhi(StandardLib.Record24N29* self)
+{
+return 2305843009213693951UL;
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool EqualsAhj(StandardLib.Block8_004* self, StandardLib.Block8_004* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right) ? true : false);
+}
+
+internal static unsafe StandardLib.Record8Part90* InitAhvIterator(StandardLib.Record8Part90* self, StandardLib.Record24Part29* _Pnode, StandardLib.Record16Part122* _Plist)
+{
+*(long*)self = (long)_Pnode;
+return self;
+}
+
+internal static unsafe void NoOpAhq(StandardLib.Record16Part120* self)
+{
+}
+
+internal static unsafe StandardLib.StdAhwAllocator* CastToAhw(StandardLib.StdAhmVector* self)
+{
+return (StandardLib.StdAhwAllocator*)self;
+}
+
+internal static unsafe StandardLib.Block8_030* InitAhmIterator(StandardLib.StdAhmVector* self, StandardLib.Block8_030* result, StandardLib.Record24Part27* _Where)
+{
+*(long*)result = (long)_Where;
+return result;
+}
+
+internal static unsafe StandardLib.StdAhtAllocator* CastAhxToAht(StandardLib.Block24_03* self)
+{
+return (StandardLib.StdAhtAllocator*)self;
+}
+
+internal static unsafe void NoOpDoubleRangeD(StandardLib.Record24N15* self, double* _First, double* _Last)
+{
+}
+
+internal static unsafe StandardLib.StdAhuAllocator* CastAhyToAhu(StandardLib.StdAhyAllocator* self)
+{
+return (StandardLib.StdAhuAllocator*)self;
+}
+
+internal static unsafe StandardLib.StdAhuAllocator* CastAhiToAhu(StandardLib.Record24N29* self)
+{
+return (StandardLib.StdAhuAllocator*)self;
+}
+
+internal static unsafe void NoOpANodeRangeH(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last)
+{
+}
+
+/// <summary>
+/// The move is done by saz using this vector's allocator view. The tagged variant ignores its tag
+/// and behaves the same way.
+/// </summary>
+internal static unsafe void MoveANodeRange(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
+{
+saz(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+}
+
+internal static unsafe StandardLib.StdAhwAllocator* CastAhzToAhw(StandardLib.Block16_001* self)
+{
+return (StandardLib.StdAhwAllocator*)self;
+}
+
+internal static unsafe void NoOpAhqPtr(StandardLib.Record16Part120* self, StandardLib.Record24Part27* _Ptr)
+{
+}
+
+internal static unsafe ulong MaxSizeAhu(StandardLib.StdAhuAllocator* allocator)
+{
+return 2305843009213693951UL;
+}
+
+/// <summary>
+/// The limit is floor(2^64 / 8) - 1 = 2305843009213693951. It must stay equal to MaxSizeAhu and
+/// MaxSizeAhi, or size checks made elsewhere will disagree with this one.
+/// </summary>
+internal static unsafe Avoid.ANode** AllocateANodeArray(StandardLib.StdAhuAllocator* self, ulong _Count)
+{
+if (_Count > 2305843009213693951UL)
+{
+nei();
+}
+ulong _Bytes = _Count * 8UL;
+void* _Ptr = _Bytes >= 4096UL ? nkz(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
+return (Avoid.ANode**)_Ptr;
+}
+
+internal static unsafe StandardLib.StdAhuAllocator* CastAhyToAhuZ(StandardLib.StdAhyAllocator* self)
+{
+return (StandardLib.StdAhuAllocator*)self;
+}
+
+internal static unsafe void MoveANodeRangeTagged(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.DyTag tag)
+{
+saz(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+}
+
+/// <summary>
+/// When the two values are equal, _Left is returned, so the first argument wins ties.
+/// </summary>
+internal static unsafe int* MinIntPointer(int* _Left, int* _Right)
+{
+int* smaller;
+if (*_Right >= *_Left)
+smaller = _Left;
+else
+smaller = _Right;
+return smaller;
+}
+
+internal static unsafe Avoid.ANode** DerefANodeIterator(StandardLib.StdAheIterator* _It)
+{
+return (Avoid.ANode**)*(long*)_It;
+}
+
+internal static unsafe double* IdentityDoublePtr(double* _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe double* IdentityDoublePtrW(double* _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe double* IdentityDoublePtrX(double* _Ptr)
+{
+return _Ptr;
+}
+
+internal static unsafe void AssignDouble(StandardLib.StdAhtAllocator* allocator, double* _Ptr, double* value)
+{
+*_Ptr = *value;
+}
+
+internal static unsafe double* IdentityDoublePtrA(double* _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void AssignDoubleB(StandardLib.StdAhtAllocator* allocator, double* _Ptr, double* value)
+{
+*_Ptr = *value;
+}
+
+internal static unsafe StandardLib.StdAicPointer* IdentityAic(StandardLib.StdAicPointer* _Val)
+{
+return _Val;
+}
+
+internal static unsafe Avoid.ANode** IdentityANodePtr(Avoid.ANode** _Ptr)
+{
+return _Ptr;
+}
+
+internal static unsafe void NoOpANodePtr(StandardLib.StdAhuAllocator* allocator, Avoid.ANode** _Ptr)
+{
+}
+
+internal static unsafe Avoid.ANode** IdentityANodePtrJ(Avoid.ANode** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe Avoid.ANode** IdentityANodePtrK(Avoid.ANode** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void CopyANodePtr(StandardLib.StdAhuAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
+{
+*(long*)_Ptr = *(long*)source;
+}
+
+internal static unsafe Avoid.ANode** IdentityANodePtrN(Avoid.ANode** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe void CopyANodePtrO(StandardLib.StdAhuAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
+{
+*(long*)_Ptr = *(long*)source;
+}
+
+internal static unsafe StandardLib.Record16Part122* IdentityAho(StandardLib.Record16Part122* _Val)
+{
+return _Val;
+}
+
+/// <summary>
+/// Frees one 24-byte block, which is the size of a single element allocated by AllocateAhpArray.
+/// </summary>
+internal static unsafe void FreeAhpArray(StandardLib.StdAhwAllocator* _Al, StandardLib.Record24Part27* _Ptr)
+{
+delete((void*)_Ptr, 24UL);
+}
+
+internal static unsafe StandardLib.Record16Part120* IdentityAhq(StandardLib.Record16Part120* _Val)
+{
+return _Val;
+}
+
+internal static unsafe StandardLib.Record16Part120* IdentityAhqW(StandardLib.Record16Part120* _Val)
+{
+return _Val;
+}
+
+internal static unsafe void NoOpDoubleDestroy(double* _First, double* _Last, StandardLib.StdAhtAllocator* _Al)
+{
+}
+
+internal static unsafe void NoOpANodeDestroy(Avoid.ANode** _First, Avoid.ANode** _Last, StandardLib.StdAhuAllocator* _Al)
+{
+}
+
+internal static unsafe Avoid.ANode** DerefANodePtrPtr(Avoid.ANode*** _It)
+{
+return (Avoid.ANode**)*(long*)_It;
+}
+
+internal static unsafe void NoOpAid(StandardLib.StdAidPointer* self)
+{
+}
+
+internal static unsafe void ClearAie(StandardLib.Record16Part56* self)
+{
+sbw((StandardLib.StdAigPointer*)self);
+}
+
+internal static unsafe Avoid.ANode** DerefAheIterator(StandardLib.StdAheIterator* self)
+{
+return (Avoid.ANode**)*(long*)self;
+}
+
+internal static unsafe void MoveDoubleRange(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest)
+{
+sct(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+}
+
+internal static unsafe double* MoveDoubleRangeReturn(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest)
+{
+return sct(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+}
+
+internal static unsafe ulong MaxSizeAhh(StandardLib.Record24N15* self)
+{
+return 2305843009213693951UL;
+}
+
+/// <summary>
+/// This uses the same 8-byte-element limit as AllocateANodeArray, and must match MaxSizeAht and
+/// MaxSizeAhh.
+/// </summary>
+internal static unsafe double* AllocateDoubleArray(StandardLib.StdAhtAllocator* self, ulong _Count)
+{
+if (_Count > 2305843009213693951UL)
+{
+nei();
+}
+ulong _Bytes = _Count * 8UL;
+void* _Ptr = _Bytes >= 4096UL ? nkz(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
+return (double*)_Ptr;
+}
+
+internal static unsafe StandardLib.StdAhtAllocator* IdentityAhtSbp(StandardLib.StdAhtAllocator* self)
+{
+return self;
+}
+
+internal static unsafe uint* MoveUintRange(StandardLib.Record24N28* self, uint* _First, uint* _Last, uint* _Dest)
+{
+return owh(_First, _Last, _Dest, (StandardLib.BitBuffer*)self);
+}
+
+internal static unsafe Avoid.ANode** MoveANodeRangeReturn(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
+{
+return saz(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+}
+
+internal static unsafe ulong MaxSizeAhm(StandardLib.StdAhmVector* self)
+{
+return 768614336404564650UL;
+}
+
+internal static unsafe StandardLib.StdAhuAllocator* IdentityAhuSbv(StandardLib.StdAhuAllocator* self)
+{
+return self;
+}
+
+internal static unsafe StandardLib.StdAhtAllocator* CastAhhToAht(StandardLib.Record24N15* self)
+{
+return (StandardLib.StdAhtAllocator*)self;
+}
+
+internal static unsafe void MoveDoubleRangeTagged(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest, StandardLib.DyTag tag)
+{
+sct(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+}
+
+internal static unsafe ulong MaxSizeAht(StandardLib.StdAhtAllocator* allocator)
+{
+return 2305843009213693951UL;
+}
+
+internal static unsafe StandardLib.StdAhwAllocator* CastAhmToAhw(StandardLib.StdAhmVector* self)
+{
+return (StandardLib.StdAhwAllocator*)self;
+}
+
+internal static unsafe ulong MaxSizeAhw(StandardLib.StdAhwAllocator* allocator)
+{
+return 768614336404564650UL;
+}
+
+internal static unsafe StandardLib.StdAhtAllocator* CastAhxToAhtZ(StandardLib.Block24_03* self)
+{
+return (StandardLib.StdAhtAllocator*)self;
+}
+
+internal static unsafe StandardLib.StdAhwAllocator* CastAhzToAhwZ(StandardLib.Block16_001* self)
+{
+return (StandardLib.StdAhwAllocator*)self;
+}
+
+internal static unsafe void NoOpAheRange(StandardLib.StdAheIterator* _First, StandardLib.StdAheIterator* _Last)
+{
+}
+
+internal static unsafe Avoid.ANodeCmp* IdentityANodeCmpValue(Avoid.ANodeCmp* self, Avoid.ANodeCmp _Val)
+{
+return self;
+}
+
+internal static unsafe void* DoublePtrToVoid(double* _It)
+{
+return (void*)_It;
+}
+
+internal static unsafe void* ANodePtrToVoid(Avoid.ANode** _It)
+{
+return (void*)_It;
+}
+
+internal static unsafe Avoid.ANode** IdentityANodePtrL(Avoid.ANode** _Val)
+{
+return _Val;
+}
+
+internal static unsafe void NoOpANodeSlot(StandardLib.StdAhwAllocator* allocator, Avoid.ANode** _Ptr)
+{
+}
+
+internal static unsafe void FreeAhpBlock(StandardLib.StdAhwAllocator* _Al, StandardLib.Record24Part27* _Ptr)
+{
+delete((void*)_Ptr, 24UL);
+}
+
+internal static unsafe Avoid.ANode** DerefANodePtrPtrQ(Avoid.ANode*** _Val)
+{
+return (Avoid.ANode**)*(long*)_Val;
+}
+
+internal static unsafe void CopyAhpPtr(StandardLib.Record24Part27** _Obj, StandardLib.Record24Part27** source)
+{
+*(long*)_Obj = *(long*)source;
+}
+
+internal static unsafe double* DerefDoublePtrPtr(double** _It)
+{
+return (double*)*(long*)_It;
+}
+
+internal static unsafe void NoOpAii(StandardLib.StdAiiPointer* self)
+{
+}
+
+/// <summary>
+/// The limit is for 24-byte elements: 768614336404564650 * 24 = 18446744073709551600. It must match
+/// MaxSizeAhw and MaxSizeAhm.
+/// </summary>
+internal static unsafe StandardLib.Record24Part27* AllocateAhpArray(StandardLib.StdAhwAllocator* self, ulong _Count)
+{
+if (_Count > 768614336404564650UL)
+{
+nei();
+}
+ulong _Bytes = _Count * 24UL;
+void* _Ptr = _Bytes >= 4096UL ? nkz(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
+return (StandardLib.Record24Part27*)_Ptr;
+}
+
+internal static unsafe void NoOpAhpPtr(StandardLib.Record24Part27** _Obj)
+{
+}
+
+internal static unsafe void CopyANodeSlot(StandardLib.StdAhwAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
+{
+*(long*)_Ptr = *(long*)source;
+}
+
+internal static unsafe StandardLib.Record24Part27** IdentityAhpPtr(StandardLib.Record24Part27** _Val)
+{
+return _Val;
+}
+
+internal static unsafe void* AhpPtrToVoid(StandardLib.Record24Part27** _It)
+{
+return (void*)_It;
+}
+
+internal static unsafe StandardLib.Record24Part27** IdentityAhpPtrJ(StandardLib.Record24Part27** _Arg)
+{
+return _Arg;
+}
+
+internal static unsafe double* DerefDoublePtr(double** _Val)
+{
+return (double*)*(long*)_Val;
+}
+
+internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementNewTagsAy.__clr_placement_new_t tag)
+{
+return _Where;
+}
+
+/// <summary>
+/// Used as a less-than test, this puts edges with larger pkd values first. Equal values give false
+/// both ways, which keeps the ordering strict.
+/// </summary>
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool CompareEdgesByLength(Avoid.CmpEdgeInf* comparer, Avoid.EdgeInf* lhs, Avoid.EdgeInf* rhs)
+{
+return pkd(lhs) > pkd(rhs) ? true : false;
+}
+
+/// <summary>
+/// vxs is called before the null test on ptr. For a non-null ptr, vxo runs before the 224-byte
+/// block is released with a sized delete.
+/// </summary>
+internal static unsafe void DeleteVertexInf(Avoid.delete_vertex* self, Avoid.VertInf* ptr)
+{
+vxs(ptr, false);
+if (ptr != null)
+{
+vxo(ptr);
+delete((void*)ptr, 224UL);
+}
+}
+
+internal static unsafe void ClearAin(StandardLib.StdAinPointer* self)
+{
+slp((StandardLib.StdAjjPointer*)self, (StandardLib.StdAjvPointer*)self);
+}
+
+internal static unsafe Avoid.VertInf*** GetVertInfArray(StandardLib.Record8Part13* self)
+{
+return (Avoid.VertInf***)(*(long*)self + 16L);
+}
+
+/// <summary>
+/// The equality and inequality helpers compare only the single stored address. Iterators from
+/// different containers that hold the same address compare equal.
+/// </summary>
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool NotEqualsAir(StandardLib.Block8_016* self, StandardLib.Block8_016* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool NotEqualsAis(StandardLib.Block8_022* self, StandardLib.Block8_022* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+}
+
+internal static unsafe StandardLib.StdAitPointer* GetAitArray(StandardLib.Block8_022* self)
+{
+return (StandardLib.StdAitPointer*)(*(long*)self + 16L);
+}
+
+internal static unsafe StandardLib.Record8Part19* CopyAioIterator(StandardLib.StdAioIterator* self, StandardLib.Record8Part19* result)
+{
+*(long*)result = *(long*)self;
+return result;
+}
+
+internal static unsafe void ClearAio(StandardLib.StdAioIterator* self)
+{
+shx(self);
+}
+
+internal static unsafe void PushAitSlot(StandardLib.StdAioIterator* self, StandardLib.StdAitPointer* _Val)
+{
+// The position passed to skr is the iterator's own stored value.
+skr(self, *(long*)self, _Val);
+}
+
+/// <summary>
+/// This returns true when the two iterators hold different values.
+/// </summary>
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool EqualsAiv(StandardLib.StdAivIterator* self, StandardLib.StdAivIterator* _Right)
+{
+return (bool)(!(bool)(*(long*)self == *(long*)_Right ? true : false));
+}
+
+/// <summary>
+/// Here the element sits 32 bytes into the node, not 16.
+/// </summary>
+internal static unsafe StandardLib.StdAixPointer* GetAixArray(StandardLib.NativeBlock8Slot026* self)
+{
+return (StandardLib.StdAixPointer*)(*(long*)self + 32L);
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool EqualsAiy(StandardLib.StdAiyIterator* self, StandardLib.StdAiyIterator* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right ? true : false));
+}
+
+internal static unsafe StandardLib.StdNqPointer* GetNqArray(StandardLib.Record8Part23* self)
+{
+return (StandardLib.StdNqPointer*)(*(long*)self + 16L);
+}
+
+internal static unsafe StandardLib.StdNqPointer* GetNqArrayF(StandardLib.Record8Part23* self)
+{
+return (StandardLib.StdNqPointer*)(*(long*)self + 16L);
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool NotEqualsAij(StandardLib.Block8_026* self, StandardLib.Block8_026* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool EqualsAij(StandardLib.Block8_026* self, StandardLib.Block8_026* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right ? true : false));
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool NotEqualsAaa(StandardLib.PtrSeven* self, StandardLib.PtrSeven* _Right)
+{
+return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+}
+
+internal static unsafe StandardLib.PtrSeven* ClearAaa(StandardLib.PtrSeven* self)
+{
+sih((StandardLib.NativeBlock8Slot109*)self);
+return self;
+}
+
+/// <summary>
+/// This element also sits 32 bytes into the node.
+/// </summary>
+internal static unsafe Avoid.VertInf** GetVertInfPtrArray(StandardLib.PtrSeven* self)
+{
+return (Avoid.VertInf**)(*(long*)self + 32L);
+}
+
+internal static unsafe Avoid.EdgeInf** GetEdgeInfArray(StandardLib.Record24N07* self)
+{
+return (Avoid.EdgeInf**)*(long*)self;
+}
+}

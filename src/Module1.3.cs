@@ -1,0 +1,956 @@
+internal partial class Module1
+{
+    /// <summary>
+    /// p1 is the byte size of the block. Every call in this class passes the fixed size of the
+    /// object it releases: 24, 40, 48 or 104.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+
+    [System.Security.SuppressUnmanagedCodeSecurity]
+
+    internal static extern unsafe void delete(void* @p0, ulong @p1);
+
+    /// <summary>
+    /// The allocator pointer is reinterpreted as aja and handed to svd. The returned pointer is
+    /// whatever svd returns for the destination range.
+    /// </summary>
+    internal static unsafe Avoid.EdgeInf** CopyEdgeInfRange(StandardLib.Record24N07* a, Avoid.EdgeInf** @_First, Avoid.EdgeInf** @_Last, Avoid.EdgeInf** @_Dest) => svd(_First, _Last, _Dest, (StandardLib.aja*)a);
+
+    internal static unsafe Avoid.VertInf** IdentityVertInfPtr(Avoid.VertInf** @_Ptr) => _Ptr;
+
+    internal static unsafe StandardLib.NativeBlock48Slot047** IdentityAjiPtr(StandardLib.NativeBlock48Slot047** @_Val) => _Val;
+
+    internal static unsafe void* AjiPtrToVoid(StandardLib.NativeBlock48Slot047** @_It) => (void*)_It;
+
+    internal static unsafe StandardLib.Record32Part52** IdentityAjkPtr(StandardLib.Record32Part52** @_Arg) => _Arg;
+
+    internal static unsafe StandardLib.Record24Part42** IdentityAjgPtr(StandardLib.Record24Part42** @_Arg) => _Arg;
+
+    internal static unsafe StandardLib.Record32Part48** IdentityAjePtr(StandardLib.Record32Part48** @_Arg) => _Arg;
+
+    internal static unsafe void* AitPtrToVoid(StandardLib.StdAitPointer* @_It) => (void*)_It;
+
+    internal static unsafe void* VertInfPtrPtrToVoid(Avoid.VertInf*** @_It) => (void*)_It;
+
+    /// <summary>
+    /// The _Exact_args_t argument only picks this overload and is never stored. Only the pointer
+    /// lands in the first word.
+    /// </summary>
+    internal static unsafe StandardLib.Record8N14* InitAkxFromVertInfPtr(StandardLib.Record8N14* a, StandardLib._Exact_args_t _, Avoid.VertInf** @_This_arg)
+    {
+        *((Avoid.VertInf***)a) = _This_arg;
+        return a;
+    }
+
+    internal static unsafe void* AixPtrToVoid(StandardLib.StdAixPointer* @_It) => (void*)_It;
+
+    internal static unsafe StandardLib.NativeBlock48Slot047** ForwardAjiPtr(StandardLib.NativeBlock48Slot047** @_Arg) => _Arg;
+
+    /// <summary>
+    /// _Off counts EdgeInf pointers, not bytes, and may be negative to move back. On a 64-bit
+    /// process _Off 3 moves the stored pointer 24 bytes.
+    /// </summary>
+    internal static unsafe void AdvanceEdgeInfPtr(Avoid.EdgeInf*** @_Where, long @_Off) => *((Avoid.EdgeInf***)_Where) += _Off;
+
+    /// <summary>
+    /// Same element-counted step as AdvanceEdgeInfPtr, for VertInf pointers.
+    /// </summary>
+    internal static unsafe void AdvanceVertInfPtr(Avoid.VertInf*** @_Where, long @_Off) => *((Avoid.VertInf***)_Where) += _Off;
+
+    internal static unsafe void AssignEdgeInfPtr(StandardLib.aja* _, Avoid.EdgeInf** @_Ptr, Avoid.EdgeInf** @_From) => *((Avoid.EdgeInf***)_Ptr) = *((Avoid.EdgeInf***)_From);
+
+    internal static unsafe StandardLib.alb* InitAlbFromVertInfPtr(StandardLib.alb* a, Avoid.VertInf** @_Arg)
+    {
+        *((Avoid.VertInf***)a) = _Arg;
+        return a;
+    }
+
+    internal static unsafe Avoid.VertInf** DerefVertInfPtrFromAkx(StandardLib.Record8N14* @_Tuple) => *((Avoid.VertInf***)_Tuple);
+
+    internal static unsafe StandardLib.Record8N14* IdentityAkxPtr(StandardLib.Record8N14* @_Arg) => _Arg;
+
+    internal static unsafe Avoid.EdgeInf** IdentityEdgeInfPtr(Avoid.EdgeInf** @_Arg) => _Arg;
+
+    internal static unsafe void CopyEdgeInfPointer(StandardLib.aja* _, Avoid.EdgeInf** @_Ptr, Avoid.EdgeInf** @_From) => *((Avoid.EdgeInf***)_Ptr) = *((Avoid.EdgeInf***)_From);
+
+    /// <summary>
+    /// Allocates nothing. It returns _Where unchanged, and the size argument is ignored.
+    /// Construction then happens in memory the caller already owns.
+    /// </summary>
+    internal static unsafe void* PlacementNew(ulong _, void* @_Where, m.__clr_placement_new_t _2) => _Where;
+
+    internal static unsafe Avoid.CmpConnPinPtr* IdentityCmpConnPinPtr(Avoid.CmpConnPinPtr* a) => a;
+
+    /// <summary>
+    /// Clears only the first pointer-sized word and returns the same address, so construction calls
+    /// can be chained.
+    /// </summary>
+    internal static unsafe StandardLib.Record8Part10* ZeroAcx(StandardLib.Record8Part10* a)
+    {
+        *((Avoid.PinT***)a) = null;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Block8_013* ZeroTy(StandardLib.Block8_013* a)
+    {
+        *((StandardLib.SlotRef**)a) = null;
+        return a;
+    }
+
+    /// <summary>
+    /// The same address is passed to sxq in both roles, as the container and as its allocator.
+    /// </summary>
+    internal static unsafe void ResetAld(StandardLib.Record16N34* a) => sxq((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
+
+    /// <summary>
+    /// Runs npg on the pin first. The 104 bytes are released only when bit 0 of dtor_0 is set; with
+    /// the bit clear the memory stays with the caller. The same address is returned either way, so
+    /// once it has been released it must not be dereferenced.
+    /// </summary>
+    internal static unsafe void* DisposeShapeConnectionPin(Avoid.ShapeConnectionPin* a, uint dtor_0)
+    {
+        npg(a);
+        if ((dtor_0 & 1) != 0) Module1.delete(a, 104ul);
+        return (void*)a;
+    }
+
+    internal static unsafe void ResetTj(StandardLib.StdTjPointer* a) => sxq((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
+
+    internal static unsafe StandardLib.Record8Part99* ZeroUi(StandardLib.Record8Part99* a)
+    {
+        *((StandardLib.SlotRef**)a) = null;
+        return a;
+    }
+
+    /// <summary>
+    /// Copies from the first argument into the second: the ConnEnd pointer in _ is written into _0,
+    /// and _0 is returned.
+    /// </summary>
+    internal static unsafe StandardLib.MfValue* CopyMf(StandardLib.MgBlock* _, StandardLib.MfValue* @_0)
+    {
+        *((Avoid.ConnEnd***)_0) = *((Avoid.ConnEnd***)_);
+        return _0;
+    }
+
+    internal static unsafe StandardLib.ale* CastTzToAle(StandardLib.TzList* _) => (StandardLib.ale*)_;
+
+    internal static unsafe StandardLib.Record8Part10* InitAcxFromUe(StandardLib.TzList* _, StandardLib.Record8Part10* @_0, StandardLib.Record24Part38* @_Where)
+    {
+        *((StandardLib.Record24Part38**)_0) = _Where;
+        return _0;
+    }
+
+    /// <summary>
+    /// Compares the addresses stored in the first word of each argument, not the objects they point
+    /// to. Two iterators at the same position are equal even when the pointed-to data differs.
+    /// </summary>
+    internal static unsafe bool NotEqualTn(StandardLib.NativeBlock8Slot107* _, StandardLib.NativeBlock8Slot107* @_Right) => !(*((Avoid.PinT**)_) == *((Avoid.PinT***)_Right));
+
+    /// <summary>
+    /// Same address comparison as NotEqualTn; the two functions must stay exact opposites.
+    /// </summary>
+    internal static unsafe bool EqualsTn(StandardLib.NativeBlock8Slot107* _, StandardLib.NativeBlock8Slot107* @_Right) => *((Avoid.PinT**)_) == *((Avoid.PinT***)_Right);
+
+    /// <summary>
+    /// The result of sxv overwrites the first word of a. a is used both as the source passed to sxv
+    /// and as the destination.
+    /// </summary>
+    internal static unsafe void AssignTjFromAgx(StandardLib.StdTjPointer* a) => *((StandardLib.StdAgxPointer**)a) = sxv((StandardLib.StdAgxPointer*)a);
+
+    internal static unsafe StandardLib.ale* CastAlfToAle(StandardLib.Block16_011* _) => (StandardLib.ale*)_;
+
+    internal static unsafe void NoOpUfWithUe(StandardLib.Record16Part131* _, StandardLib.Record24Part38* @_Ptr)
+    {
+    }
+
+    internal static unsafe void NoOpTlTk(StandardLib.NativeBlock16Slot130* _, StandardLib.NativeBlock40Slot035* @_Ptr)
+    {
+    }
+
+    internal static unsafe StandardLib.NativeBlock8Slot107* IdentityTn(StandardLib.NativeBlock8Slot107* @_It) => @_It;
+
+    /// <summary>
+    /// Always releases exactly 24 bytes at _Ptr. The allocator argument is not used.
+    /// </summary>
+    internal static unsafe void DeallocateUe24(StandardLib.ale* @_Al, StandardLib.Record24Part38* @_Ptr)
+    {
+       delete((void*)@_Ptr, 24ul);
+    }
+
+    internal static unsafe Avoid.Obstacle** IdentityObstaclePtr(Avoid.Obstacle** @_Arg) => @_Arg;
+
+    /// <summary>
+    /// Always releases exactly 40 bytes. The size must match the 40-byte elements that this storage
+    /// holds.
+    /// </summary>
+    internal static unsafe void DeallocateTk40(StandardLib.StdAgxPointer* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
+    {
+       delete((void*)@_Ptr, 40ul);
+    }
+
+    internal static unsafe void NoOpTnRange(StandardLib.NativeBlock8Slot107* @_First, StandardLib.NativeBlock8Slot107* @_Last)
+    {
+    }
+
+    internal static unsafe void DeallocateAgx40(StandardLib.StdAgxPointer* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
+    {
+       delete((void*)@_Ptr, 40ul);
+    }
+
+    internal static unsafe Avoid.Obstacle** IdentityObstaclePtrVal(Avoid.Obstacle** @_Val) => @_Val;
+
+    internal static unsafe void NoOpAleObstacle(StandardLib.ale* __unnamed000, Avoid.Obstacle** @_Ptr)
+    {
+    }
+
+    internal static unsafe void DeallocateUeChecked(StandardLib.ale* @_Al, StandardLib.Record24Part38* @_Ptr)
+    {
+       delete((void*)@_Ptr, 24ul);
+    }
+
+    internal static unsafe Avoid.Obstacle** IdentityObstaclePtrArg(Avoid.Obstacle** @_Arg) => @_Arg;
+
+    internal static unsafe Avoid.CmpConnPinPtr* IdentityCmpConnPinPtrArg(Avoid.CmpConnPinPtr* _) => _;
+
+    internal static unsafe void AssignTkPtr(StandardLib.NativeBlock40Slot035** @_Obj, StandardLib.NativeBlock40Slot035** @_0) => *((Avoid.PinT***)@_Obj) = *((Avoid.PinT***)@_0);
+
+    /// <summary>
+    /// Works like an exchange: *_Val takes the value at _New_val, and the value it held before is
+    /// returned. The caller owns what comes back.
+    /// </summary>
+    internal static unsafe StandardLib.NativeBlock40Slot035* SwapTkPtr(StandardLib.NativeBlock40Slot035** @_Val, StandardLib.NativeBlock40Slot035** @_New_val)
+    {
+        StandardLib.NativeBlock40Slot035* @_Old = *@_Val;
+        *@_Val = *@_New_val;
+        return @_Old;
+    }
+
+    /// <summary>
+    /// Hands the whole record to sys, reinterpreted as alj.
+    /// </summary>
+    internal static unsafe void ResetAli(StandardLib.Record16Part65* a) => sys((StandardLib.alj*)a);
+
+    internal static unsafe StandardLib.StdAgxPointer* IdentityAgxPtr(StandardLib.StdAgxPointer* _) => _;
+
+    /// <summary>
+    /// Reports the same 24-byte-element limit that AllocateUeArray checks. If the two values
+    /// differ, a size reported as allowed could still fail the allocation check.
+    /// </summary>
+    internal static unsafe ulong MaxSizeTz(StandardLib.TzList* _) => 768614336404564650ul;
+
+    internal static unsafe StandardLib.ale* CastTzToAleAlt(StandardLib.TzList* _) => (StandardLib.ale*)_;
+
+    /// <summary>
+    /// Same limit as MaxSizeTz and AllocateUeArray.
+    /// </summary>
+    internal static unsafe ulong MaxSizeAle(StandardLib.ale* _) => 768614336404564650ul;
+
+    internal static unsafe StandardLib.ale* CastAlfToAleAlt(StandardLib.Block16_011* _) => (StandardLib.ale*)_;
+
+    internal static unsafe Avoid.ConnEnd** IdentityConnEndPtr(Avoid.ConnEnd** _) => _;
+
+    internal static unsafe void NoOpUePtr(StandardLib.Record24Part38** @_Obj)
+    {
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtr2(StandardLib.NativeBlock40Slot035** _) => _;
+
+    internal static unsafe void AssignUePtr(StandardLib.Record24Part38** @_Obj, StandardLib.Record24Part38** @_0) => *((StandardLib.Record24Part38**)@_Obj) = *((StandardLib.Record24Part38**)@_0);
+
+    /// <summary>
+    /// Reserves room for _Count elements of 24 bytes each and returns the block as Record24Part38
+    /// storage; nothing is constructed in it.
+    /// </summary>
+    internal static unsafe StandardLib.Record24Part38* AllocateUeArray(StandardLib.ale* a, ulong _Count)
+    {
+        // 768614336404564650 is the largest count whose byte size fits in 64 bits:
+        // 768614336404564650 × 24 = 18446744073709551600, and one more element would wrap. The
+        // check runs before the multiply so the multiply cannot overflow.
+        if (_Count > 768614336404564650ul) Module1.nei();
+        ulong dtor_0 = _Count * 24ul;
+        void* @return;
+        // Requests of 4096 bytes or more go through nkz and smaller nonzero ones through new. At
+        // 24 bytes per element, 170 elements (4080 bytes) still use new and 171 (4104 bytes) use
+        // nkz. A count of zero allocates nothing and yields null.
+        if (dtor_0 >= 4096ul) @return = Module1.nkz(dtor_0);
+        else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
+        else @return = null;
+        return (StandardLib.Record24Part38*)@return;
+    }
+
+    internal static unsafe void AssignConnEndPtr(StandardLib.MkBlock* __unnamed000, Avoid.ConnEnd** @_Ptr, Avoid.ConnEnd** @_From) => *((Avoid.ConnEnd***)@_Ptr) = *((Avoid.ConnEnd***)@_From);
+
+    internal static unsafe void AssignObstaclePtr(StandardLib.ale* __unnamed000, Avoid.Obstacle** @_Ptr, Avoid.Obstacle** @_From) => *((Avoid.Obstacle***)@_Ptr) = *((Avoid.Obstacle***)@_From);
+
+    internal static unsafe StandardLib.Record24Part38** IdentityUePtr(StandardLib.Record24Part38** _) => _;
+
+    internal static unsafe void* UePtrToVoid(StandardLib.Record24Part38** @_It) => (void*)_It;
+
+    internal static unsafe StandardLib.Record24Part38** IdentityUePtrArg(StandardLib.Record24Part38** _) => _;
+
+    internal static unsafe void* ObstaclePtrToVoid(Avoid.Obstacle** @_It) => (void*)_It;
+
+    /// <summary>
+    /// Same as the other PlacementNew overload; only the tag type differs.
+    /// </summary>
+    internal static unsafe void* PlacementNew(ulong _, void* @_Where, bj.__clr_placement_new_t _2) => _Where;
+
+    /// <summary>
+    /// Releases nothing, because the memory belongs to whoever supplied the placement address. It
+    /// must not be swapped for the sized delete.
+    /// </summary>
+    internal static unsafe void delete(void* _0, void* _1, bj.__clr_placement_new_t _2)
+    {
+    }
+
+    /// <summary>
+    /// Turns the two tests into a sign: -1 when tai holds, otherwise 1 when taj holds, else 0. tai
+    /// is tested first, so it wins when both hold.
+    /// </summary>
+    internal static unsafe int NudgingShiftSide(Avoid.NudgingShiftSegment* a)
+    {
+        if (tai(a)) return -1;
+        return taj(a) ? 1 : 0;
+    }
+
+    internal static unsafe void ResetAlz(StandardLib.Record16N36* a) => qcm((StandardLib.NativeBlock16Slot132*)a, (StandardLib.PairPtr*)a);
+
+    internal static unsafe void ResetAma(StandardLib.Record16N33* a) => tpl((StandardLib.NativeBlock16Slot129*)a, (StandardLib.Buffer56*)a);
+
+    internal static unsafe StandardLib.PtrSix* ZeroAlr(StandardLib.PtrSix* a)
+    {
+        *((Avoid.PosVertInf***)a) = null;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Size8C* CastSegmentListWrapper(Avoid.SegmentListWrapper* a) => (StandardLib.Size8C*)a;
+
+    internal static unsafe void ClearSegmentList(Avoid.SegmentListWrapper* a) => tjq((StandardLib.Size8C*)a);
+
+    internal static unsafe void ResetAmc(StandardLib.Record16N31* a) => tpu((StandardLib.NativeBlock16Slot126*)a, (StandardLib.Buffer40*)a);
+
+    internal static unsafe StandardLib.Record8Part12* ZeroAbv(StandardLib.Record8Part12* a)
+    {
+        *((Avoid.Node***)a) = null;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Block8_015* ZeroAbu(StandardLib.Block8_015* a)
+    {
+        *((Avoid.Node***)a) = null;
+        return a;
+    }
+
+    internal static unsafe void ResetOa(StandardLib.oa* a) => toz((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
+
+    internal static unsafe void ResetAme(StandardLib.Record16N35* a) => tox((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
+
+    /// <summary>
+    /// DestroyConstraint always runs. The 48-byte block is released only when bit 0 of dtor_0 is
+    /// set. The returned address is the input pointer, whether or not it was freed.
+    /// </summary>
+    internal static unsafe void* DisposeConstraint48(Avoid.Constraint* a, uint dtor_0)
+    {
+        DestroyConstraint(a);
+        if ((dtor_0 & 1) != 0) Module1.delete(a, 48ul);
+        return (void*)a;
+    }
+
+    /// <summary>
+    /// _Pos counts Polygon elements from the start pointer, not bytes, and is not checked against
+    /// the length. Any index past the end gives an address outside the storage.
+    /// </summary>
+    internal static unsafe Avoid.Polygon* ElementPolygonAt(StandardLib.Record24N11* a, ulong _Pos) => *((Avoid.Polygon**)a) + _Pos;
+
+    internal static unsafe void ClearAmf(StandardLib.Record24N11* a) => tih(a);
+
+    internal static unsafe StandardLib.PolygonAlloc* IdentityAmg(StandardLib.PolygonAlloc* a) => a;
+
+    /// <summary>
+    /// Same unchecked indexing, counted in ConnRef pointers: _Pos 2 is 16 bytes past the start on a
+    /// 64-bit process.
+    /// </summary>
+    internal static unsafe Avoid.ConnRef** ConnRefAt(StandardLib.Record24N05* a, ulong _Pos) => *((Avoid.ConnRef***)a) + _Pos;
+
+    internal static unsafe void ClearAmh(StandardLib.Record24N05* a) => tii(a);
+
+    /// <summary>
+    /// Steps the stored Constraint pointer forward one element and returns the same iterator, so
+    /// calls can be chained.
+    /// </summary>
+    internal static unsafe StandardLib.ConstrIter* AdvanceAlp(StandardLib.ConstrIter* a)
+    {
+        *((Avoid.Constraint****)a) += 1;
+        return a;
+    }
+
+    internal static unsafe Avoid.Constraint** DerefConstraintPtr(StandardLib.ConstrIter* a) => *((Avoid.Constraint***)a);
+
+    /// <summary>
+    /// Equality is by the stored Constraint pointer only.
+    /// </summary>
+    internal static unsafe bool NotEqualAmi(StandardLib.ami* a, StandardLib.ami* _Right) => !(*((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right));
+
+    /// <summary>
+    /// The node pointer is read from a, and the PotentialSegmentConstraint is taken to start 16
+    /// bytes past the node's start. This offset must match the node layout that the list code
+    /// builds.
+    /// </summary>
+    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAt(StandardLib.Record8Part11* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
+
+    internal static unsafe bool NotEqualAmk(StandardLib.Block8_014* a, StandardLib.Block8_014* _Right) => !(*((Avoid.PotentialSegmentConstraint**)a) == *((Avoid.PotentialSegmentConstraint***)_Right));
+
+    /// <summary>
+    /// Gives the ulong payload 16 bytes past the start of the node referenced by a.
+    /// </summary>
+    internal static unsafe ulong* OffsetSixteenAml(StandardLib.Record8Part25* a) => (ulong*)(*((byte**)a) + 16);
+
+    internal static unsafe bool NotEqualAmm(StandardLib.Block8_028* a, StandardLib.Block8_028* _Right) => !(*((ulong**)a) == *((ulong***)_Right));
+
+    internal static unsafe bool EqualsAmm(StandardLib.Block8_028* a, StandardLib.Block8_028* _Right) => *((ulong**)a) == *((ulong***)_Right);
+
+    internal static unsafe StandardLib.Record8Part11* CopyAmnToAmj(StandardLib.Size8* a, StandardLib.Record8Part11* @_0)
+    {
+        *((Avoid.PotentialSegmentConstraint***)@_0) = *((Avoid.PotentialSegmentConstraint***)a);
+        return @_0;
+    }
+
+    internal static unsafe void ClearAmn(StandardLib.Size8* a) => ClearAmnAndFree(a);
+
+    /// <summary>
+    /// The head pointer read from a is passed to too as the insert position, so the value goes at
+    /// that position in the list.
+    /// </summary>
+    internal static unsafe void PushBackAmn(StandardLib.Size8* a, Avoid.PotentialSegmentConstraint* @_Val) => too(a, *((Avoid.PotentialSegmentConstraint**)a), _Val);
+
+    internal static unsafe void PushBackAmo(StandardLib.Size8B* a, ulong* @_Val) => tor(a, *((ulong**)a), _Val);
+
+    internal static unsafe StandardLib.Record8Part25* CopyAmoToAml(StandardLib.Size8B* a, StandardLib.Record8Part25* @_0)
+    {
+        *((Avoid.PotentialSegmentConstraint***)@_0) = *((Avoid.PotentialSegmentConstraint***)a);
+        return @_0;
+    }
+
+    internal static unsafe void ClearAmo(StandardLib.Size8B* a) => ClearAmoAndFree(a);
+
+    internal static unsafe void ResetAmp(StandardLib.Ref2* a) => tox((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
+
+    /// <summary>
+    /// Writes zero as a 64-bit integer into the first word rather than as a typed null pointer.
+    /// </summary>
+    internal static unsafe StandardLib.Record8Part101* ZeroAdl(StandardLib.Record8Part101* a)
+    {
+        *((ulong*)a) = ((ulong)0);
+        return a;
+    }
+
+    internal static unsafe void ResetRe(StandardLib.RdStorage* a) => toz((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
+
+    internal static unsafe StandardLib.Node48* UyAt(StandardLib.Record24N21* a, ulong _Pos) => *((StandardLib.Node48**)a) + _Pos;
+
+    internal static unsafe void ClearAmq(StandardLib.Record24N21* a) => tjh(a);
+
+    internal static unsafe StandardLib.Alloc48* IdentityAmr(StandardLib.Alloc48* a) => a;
+
+    internal static unsafe Avoid.LineSegment* LineSegmentAtAms(StandardLib.Record8Part09* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+
+    internal static unsafe Avoid.LineSegment* LineSegmentAtAmsAlt(StandardLib.Record8Part09* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+
+    internal static unsafe bool NotEqualAlm(StandardLib.Block8_012* a, StandardLib.Block8_012* _Right) => !(*((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right));
+
+    internal static unsafe bool EqualsAlm(StandardLib.Block8_012* a, StandardLib.Block8_012* _Right) => *((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right);
+
+    /// <summary>
+    /// Same pattern as PushBackAmn: the head pointer stored in a is the insert position.
+    /// </summary>
+    internal static unsafe void PushBackAmb(StandardLib.Size8C* a, Avoid.LineSegment* @_Val) => tph(a, *((Avoid.LineSegment**)a), _Val);
+
+    internal static unsafe StandardLib.Record8Part09* CopyAmbToAms(StandardLib.Size8C* a, StandardLib.Record8Part09* @_0)
+    {
+        *((Avoid.LineSegment***)@_0) = *((Avoid.LineSegment***)a);
+        return @_0;
+    }
+
+    internal static unsafe void ClearAmb(StandardLib.Size8C* a) => tjq((StandardLib.Size8C*)a);
+
+    internal static unsafe StandardLib.Record8N06* ResetAmt(StandardLib.Record8N06* a)
+    {
+        tju((StandardLib.NativeBlock8Slot106*)a);
+        return a;
+    }
+
+    internal static unsafe bool NotEqualAlr(StandardLib.PtrSix* a, StandardLib.PtrSix* _Right) => !(*((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right));
+
+    internal static unsafe bool EqualsAlr(StandardLib.PtrSix* a, StandardLib.PtrSix* _Right) => *((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right);
+
+    internal static unsafe StandardLib.PtrSix* ResetAlr(StandardLib.PtrSix* a)
+    {
+        tju((StandardLib.NativeBlock8Slot106*)a);
+        return a;
+    }
+
+    internal static unsafe StandardLib.PtrSix* ResetAlrV(StandardLib.PtrSix* a)
+    {
+        tjv((StandardLib.NativeBlock8Slot106*)a);
+        return a;
+    }
+
+    /// <summary>
+    /// Here the PosVertInf value starts 32 bytes into the node, not 16 as for the other node types
+    /// in this class.
+    /// </summary>
+    internal static unsafe Avoid.PosVertInf* PosVertInfAtAlr(StandardLib.PtrSix* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
+
+    internal static unsafe StandardLib.NativeBlock8Slot106* ZeroAmu(StandardLib.NativeBlock8Slot106* a)
+    {
+        *((StandardLib.NativeBlock48Slot047***)a) = null;
+        return a;
+    }
+
+    internal static unsafe StandardLib.PtrSix* CopyAluToAlr(StandardLib.Slot* a, StandardLib.PtrSix* @_0)
+    {
+        *((Avoid.PosVertInf***)@_0) = *((Avoid.PosVertInf***)a);
+        return @_0;
+    }
+
+    internal static unsafe void ResetAlu(StandardLib.Slot* a) => tpl((StandardLib.NativeBlock16Slot129*)a, (StandardLib.Buffer56*)a);
+
+    internal static unsafe StandardLib.PtrSeven* CopyAlvToAaa(StandardLib.SlotRef* a, StandardLib.PtrSeven* @_0)
+    {
+        *((Avoid.ShiftSegment***)@_0) = *((Avoid.ShiftSegment***)a);
+        return @_0;
+    }
+
+    internal static unsafe StandardLib.PtrSeven* CopyAlvToAaaAlt(StandardLib.SlotRef* a, StandardLib.PtrSeven* @_0)
+    {
+        *((Avoid.ShiftSegment***)@_0) = *((Avoid.ShiftSegment***)a);
+        return @_0;
+    }
+
+    internal static unsafe void ResetAlv(StandardLib.SlotRef* a) => qcm((StandardLib.NativeBlock16Slot132*)a, (StandardLib.PairPtr*)a);
+
+    internal static unsafe ulong* BeginAmw(StandardLib.Record24N27* a) => *((ulong**)a);
+
+    internal static unsafe ulong* BeginAmwAlt(StandardLib.Record24N27* a) => *((ulong**)a);
+
+    internal static unsafe ulong* ElementAmwAt(StandardLib.Record24N27* a, ulong _Pos) => *((ulong**)a) + _Pos;
+
+    internal static unsafe StandardLib.Iter8* CopyAmwToAlk(StandardLib.Record24N27* a, StandardLib.Iter8* @_0)
+    {
+        *((ulong***)@_0) = *((ulong***)a);
+        return @_0;
+    }
+
+    internal static unsafe StandardLib.IterRef8* CopyAmwToAll(StandardLib.Record24N27* a, StandardLib.IterRef8* @_0)
+    {
+        *((ulong***)@_0) = *((ulong***)a);
+        return @_0;
+    }
+
+    internal static unsafe void SetAmwValue(StandardLib.Record24N27* a, ulong* @_Val) => tfz((StandardLib.Record24N27*)a, (ulong*)_Val);
+
+    internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => tkl((StandardLib.Record24N27*)a);
+
+    internal static unsafe bool NotEqualAln(StandardLib.aln* a, StandardLib.aln* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
+
+    internal static unsafe StandardLib.aln* ResetAlnForward(StandardLib.aln* a)
+    {
+        tko((StandardLib.NativeBlock8Slot103*)a);
+        return a;
+    }
+
+    internal static unsafe StandardLib.aln* ResetAlnBackward(StandardLib.aln* a)
+    {
+        tkp((StandardLib.NativeBlock8Slot103*)a);
+        return a;
+    }
+
+    /// <summary>
+    /// The Node pointer sits 32 bytes into the node referenced by a.
+    /// </summary>
+    internal static unsafe Avoid.Node** NodePtrAt32Aln(StandardLib.aln* a) => (Avoid.Node**)(*((byte**)a) + 32);
+
+    internal static unsafe StandardLib.aln* CopyAmxToAln(StandardLib.Buffer8* a, StandardLib.aln* @_0)
+    {
+        *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
+        return @_0;
+    }
+
+    internal static unsafe void ResetAmx(StandardLib.Buffer8* a) => tpu((StandardLib.NativeBlock16Slot126*)a, (StandardLib.Buffer40*)a);
+
+    internal static unsafe StandardLib.ConstrIter* CopyAcwToAlp(StandardLib.Record24N06* a, StandardLib.ConstrIter* @_0)
+    {
+        *((Avoid.Constraint***)@_0) = *((Avoid.Constraint***)a);
+        return @_0;
+    }
+
+    internal static unsafe void SetAcwConstraint(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => tgr((StandardLib.Record24N06*)a, (Avoid.Constraint**)_Val);
+
+    internal static unsafe void SetAcwConstraintAlt(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => tgt((StandardLib.Record24N06*)a, (Avoid.Constraint**)_Val);
+
+    internal static unsafe void ClearAcw(StandardLib.Record24N06* a) => tkx((StandardLib.Record24N06*)a);
+
+    internal static unsafe Avoid.Variable** VariableAt(StandardLib.VarRange* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
+
+    internal static unsafe Avoid.Variable** VariableAtAlt(StandardLib.VarRange* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
+
+    internal static unsafe StandardLib.VarIter* CopyAmdToAlo(StandardLib.VarRange* a, StandardLib.VarIter* @_0)
+    {
+        *((Avoid.Variable***)@_0) = *((Avoid.Variable***)a);
+        return @_0;
+    }
+
+    internal static unsafe void SetAmdVariable(StandardLib.VarRange* a, Avoid.Variable** @_Val) => thc((StandardLib.VarRange*)a, (Avoid.Variable**)_Val);
+
+    internal static unsafe void SetAmdVariableAlt(StandardLib.VarRange* a, Avoid.Variable** @_Val) => the((StandardLib.VarRange*)a, (Avoid.Variable**)_Val);
+
+    internal static unsafe void ClearAmd(StandardLib.VarRange* a) => tla((StandardLib.VarRange*)a);
+
+    internal static unsafe void SetAclShiftSegment2(StandardLib.Flag* a, Avoid.ShiftSegment** @_Val) => tqq(a, *((Avoid.ShiftSegment**)a), _Val);
+
+    internal static unsafe StandardLib.Alloc24Range* IdentityAmy(StandardLib.Alloc24Range* a) => a;
+
+    /// <summary>
+    /// Only the node pointer is stored; the list argument is accepted and ignored. The same holds
+    /// for the other Init functions with an unnamed second argument.
+    /// </summary>
+    internal static unsafe StandardLib.Record8Part11* InitAmjFromAmz(StandardLib.Record8Part11* a, StandardLib.Record40Part39* __unnamed001, StandardLib.Record16Part132* __unnamed002)
+    {
+        *((StandardLib.Record40Part39**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Record8Part25* InitAmlFromAnb(StandardLib.Record8Part25* a, StandardLib.Record24Part54* __unnamed001, StandardLib.PtrTwo* __unnamed002)
+    {
+        *((StandardLib.Record24Part54**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Record8Part09* InitAmsFromAne(StandardLib.Record8Part09* a, StandardLib.Record80Part37* __unnamed001, StandardLib.Record16Part130* __unnamed002)
+    {
+        *((StandardLib.Record80Part37**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.PtrSix* InitAlrFromAng(StandardLib.PtrSix* a, StandardLib.NativeBlock56Slot034* __unnamed001, StandardLib.NativeBlock16Slot129* __unnamed002)
+    {
+        *((StandardLib.NativeBlock56Slot034**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.IterRef8* InitAllFromUlong(StandardLib.IterRef8* a, ulong* __unnamed001, StandardLib._Container_base0* __unnamed002)
+    {
+        *((ulong**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.aln* InitAlnFromAni(StandardLib.aln* a, StandardLib.NativeBlock40Slot031* __unnamed001, StandardLib.NativeBlock16Slot126* __unnamed002)
+    {
+        *((StandardLib.NativeBlock40Slot031**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.ConstrIter* InitAlpFromConstraint(StandardLib.ConstrIter* a, Avoid.Constraint** __unnamed001, StandardLib._Container_base0* __unnamed002)
+    {
+        *((Avoid.Constraint***)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.VarIter* InitAloFromVariable(StandardLib.VarIter* a, Avoid.Variable** __unnamed001, StandardLib._Container_base0* __unnamed002)
+    {
+        *((Avoid.Variable***)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Block8_014* InitAmkFromAmz(StandardLib.Block8_014* a, StandardLib.Record40Part39* __unnamed001, StandardLib.Record16Part132* __unnamed002)
+    {
+        *((StandardLib.Record40Part39**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Block8_028* InitAmmFromAnb(StandardLib.Block8_028* a, StandardLib.Record24Part54* __unnamed001, StandardLib.PtrTwo* __unnamed002)
+    {
+        *((StandardLib.Record24Part54**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Block8_012* InitAlmFromAne(StandardLib.Block8_012* a, StandardLib.Record80Part37* __unnamed001, StandardLib.Record16Part130* __unnamed002)
+    {
+        *((StandardLib.Record80Part37**)a) = __unnamed001;
+        return a;
+    }
+
+    internal static unsafe Avoid.PosVertInf* IdentityPosVertInf(Avoid.PosVertInf* _) => _;
+
+    internal static unsafe Avoid.LineSegment* IdentityLineSegment(Avoid.LineSegment* _) => _;
+
+    internal static unsafe Avoid.PotentialSegmentConstraint* IdentityPotentialSegment(Avoid.PotentialSegmentConstraint* _) => _;
+
+    internal static unsafe StandardLib.ann* InitAnnFromVariable(StandardLib.ann* a, Avoid.Variable** _Parg, StandardLib._Container_base0* _Pvector)
+    {
+        *((Avoid.Variable***)a) = _Parg;
+        return a;
+    }
+
+    internal static unsafe bool EqualsAmi(StandardLib.ami* a, StandardLib.ami* _Right) => *((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right);
+
+    internal static unsafe StandardLib.ami* AdvanceAmi(StandardLib.ami* a)
+    {
+        *((Avoid.Constraint****)a) += 1;
+        return a;
+    }
+
+    internal static unsafe Avoid.Constraint** DerefConstraintPtrAmi(StandardLib.ami* a) => *((Avoid.Constraint***)a);
+
+    internal static unsafe StandardLib.ami* InitAmiFromConstraint(StandardLib.ami* a, Avoid.Constraint** _Parg, StandardLib._Container_base0* _Pvector)
+    {
+        *((Avoid.Constraint***)a) = _Parg;
+        return a;
+    }
+
+    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtAmj(StandardLib.Record8Part11* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
+
+    internal static unsafe bool EqualsAmk(StandardLib.Block8_014* a, StandardLib.Block8_014* _Right) => *((Avoid.PotentialSegmentConstraint***)a) == *((Avoid.PotentialSegmentConstraint****)_Right);
+
+    internal static unsafe StandardLib.Record8Part100* InitAnoFromAmz(StandardLib.Record8Part100* a, StandardLib.Record40Part39* _Pnode, StandardLib.Record16Part132* _Plist)
+    {
+        *((StandardLib.Record40Part39**)a) = _Pnode;
+        return a;
+    }
+
+    internal static unsafe ulong* OffsetSixteenAmm(StandardLib.Block8_028* a) => (ulong*)(*((byte**)a) + 16);
+
+    internal static unsafe StandardLib.Record8Part114* InitAnpFromAnb(StandardLib.Record8Part114* a, StandardLib.Record24Part54* _Pnode, StandardLib.PtrTwo* _Plist)
+    {
+        *((StandardLib.Record24Part54**)a) = _Pnode;
+        return a;
+    }
+
+    /// <summary>
+    /// tqz is handed the head pointer read from a before that 40-byte head block is released.
+    /// Swapping the two calls would give tqz memory that has already been freed.
+    /// </summary>
+    internal static unsafe void ClearAmnAndFree(StandardLib.Size8* a)
+    {
+        tqz((StandardLib.Alloc40*)a, *((Avoid.PotentialSegmentConstraint***)a));
+        Module1.delete(*((StandardLib.Record40Part39**)a), 40ul);
+    }
+
+    /// <summary>
+    /// Same order as ClearAmnAndFree: trd works from the head pointer, then the 24-byte head block
+    /// is released.
+    /// </summary>
+    internal static unsafe void ClearAmoAndFree(StandardLib.Size8B* a)
+    {
+        trd((StandardLib.Alloc24*)a, *((ulong***)a));
+        Module1.delete(*((StandardLib.Record24Part54**)a), 24ul);
+    }
+
+    internal static unsafe void NoOpAnqAnr(StandardLib.NativeBlock16Slot131* a, StandardLib.NativeBlock32Slot036* @_Ptr)
+    {
+    }
+
+    internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnq(StandardLib.Ref2* a) => (StandardLib.NativeBlock16Slot131*)a;
+
+    internal static unsafe StandardLib.Alloc32Ref* CastAmpToAns(StandardLib.Ref2* a) => (StandardLib.Alloc32Ref*)a;
+
+    internal static unsafe void NoOpRdRc(StandardLib.RdValue* _, StandardLib.NativeBlock192Slot043* @_Ptr)
+    {
+    }
+
+    internal static unsafe Avoid.LineSegment* LineSegmentAtAlm(StandardLib.Block8_012* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+
+    internal static unsafe StandardLib.Record8Part98* InitAnuFromAne(StandardLib.Record8Part98* a, StandardLib.Record80Part37* _Pnode, StandardLib.Record16Part130* _Plist)
+    {
+        *((StandardLib.Record80Part37**)a) = _Pnode;
+        return a;
+    }
+
+    internal static unsafe void NoOpAnf(StandardLib.Record16Part130* a)
+    {
+    }
+
+    internal static unsafe StandardLib.Alloc80* CastAmbToAnv(StandardLib.Size8C* a) => (StandardLib.Alloc80*)a;
+
+    internal static unsafe StandardLib.Record8Part09* CopyAmbToAmsWhere(StandardLib.Size8C* a, StandardLib.Record8Part09* @_0, StandardLib.Record80Part37* @_Where)
+    {
+        *((StandardLib.Record80Part37**)@_0) = @_Where;
+        return @_0;
+    }
+
+    internal static unsafe Avoid.PosVertInf* PosVertInfAtAlrAlt(StandardLib.PtrSix* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
+
+    internal static unsafe StandardLib.NativeBlock8Slot106* InitAmuFromAng(StandardLib.NativeBlock8Slot106* a, StandardLib.NativeBlock56Slot034* _Pnode, StandardLib.NativeBlock16Slot129* _Plist)
+    {
+        *((StandardLib.NativeBlock56Slot034**)a) = _Pnode;
+        return a;
+    }
+
+    internal static unsafe StandardLib.PtrSeven* ResetAaa(StandardLib.PtrSeven* a)
+    {
+        suv((StandardLib.NativeBlock8Slot109*)a);
+        return a;
+    }
+
+    internal static unsafe StandardLib.NativeBlock16Slot129* CastAluToAnh(StandardLib.Slot* a) => (StandardLib.NativeBlock16Slot129*)a;
+
+    internal static unsafe StandardLib.Buffer56* CastAluToAnw(StandardLib.Slot* a) => (StandardLib.Buffer56*)a;
+
+    internal static unsafe StandardLib.Buffer56* CastAluToAnwAlt(StandardLib.Slot* a) => (StandardLib.Buffer56*)a;
+
+    internal static unsafe StandardLib.Buffer56* IdentityAnw(StandardLib.Buffer56* _, StandardLib.Buffer56* __unnamed001) => _;
+
+    internal static unsafe StandardLib.NativeBlock16Slot132* CastAlvToPi(StandardLib.SlotRef* a) => (StandardLib.NativeBlock16Slot132*)a;
+
+    internal static unsafe StandardLib.NativeBlock16Slot132* CastAlvToPiAlt(StandardLib.SlotRef* a) => (StandardLib.NativeBlock16Slot132*)a;
+
+    internal static unsafe StandardLib.PairPtr* CastAlvToPj(StandardLib.SlotRef* a) => (StandardLib.PairPtr*)a;
+
+    internal static unsafe StandardLib.PairPtr* CastAlvToPjAlt(StandardLib.SlotRef* a) => (StandardLib.PairPtr*)a;
+
+    internal static unsafe StandardLib.Iter8* InitAlkFromUlong(StandardLib.Iter8* a, ulong* _Parg, StandardLib._Container_base0* _Pvector)
+    {
+        *((ulong**)a) = _Parg;
+        return a;
+    }
+
+    internal static unsafe StandardLib.Allocator* CastAmwToPh(StandardLib.Record24N27* a) => (StandardLib.Allocator*)a;
+
+    internal static unsafe void NoOpAmwUlong(StandardLib.Record24N27* a, ulong* @_0, ulong* @_1)
+    {
+    }
+
+    internal static unsafe StandardLib.NativeBlock8Slot103* CopyAlnToAls(StandardLib.aln* a, StandardLib.NativeBlock8Slot103* @_0)
+    {
+        *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
+        return @_0;
+    }
+
+    internal static unsafe bool EqualsAln(StandardLib.aln* a, StandardLib.aln* _Right) => *((Avoid.Node***)a) == *((Avoid.Node****)_Right);
+
+    internal static unsafe StandardLib.NativeBlock8Slot103* InitAlsFromAni(StandardLib.NativeBlock8Slot103* a, StandardLib.NativeBlock40Slot031* _Pnode, StandardLib.NativeBlock16Slot126* _Plist)
+    {
+        *((StandardLib.NativeBlock40Slot031**)a) = _Pnode;
+        return a;
+    }
+
+    internal static unsafe StandardLib.NativeBlock16Slot126* CastAmxToAnj(StandardLib.Buffer8* a) => (StandardLib.NativeBlock16Slot126*)a;
+
+    internal static unsafe StandardLib.Buffer40* CastAmxToAnz(StandardLib.Buffer8* a) => (StandardLib.Buffer40*)a;
+
+    internal static unsafe StandardLib.ConstrAlloc* CastAcwToAdy(StandardLib.Record24N06* a) => (StandardLib.ConstrAlloc*)a;
+
+    internal static unsafe void NoOpAcwConstraints(StandardLib.Record24N06* a, Avoid.Constraint** @_0, Avoid.Constraint** @_1)
+    {
+    }
+
+    internal static unsafe StandardLib.VarAlloc* CastAmdToAoa(StandardLib.VarRange* a) => (StandardLib.VarAlloc*)a;
+
+    internal static unsafe void NoOpAmdVariables(StandardLib.VarRange* a, Avoid.Variable** @_0, Avoid.Variable** @_1)
+    {
+    }
+
+    internal static unsafe StandardLib.Record8Part101* CopyAclToAdl(StandardLib.Flag* a, StandardLib.Record8Part101* @_0)
+    {
+        *((StandardLib.ale**)@_0) = *((StandardLib.ale**)a);
+        return @_0;
+    }
+
+    internal static unsafe StandardLib.Link* IdentityAdq(StandardLib.Link* a, StandardLib.Link* _Al) => a;
+
+    internal static unsafe StandardLib.PolygonAlloc* CastAmfToAmg(StandardLib.Record24N11* a) => (StandardLib.PolygonAlloc*)a;
+
+    internal static unsafe StandardLib.Alloc24Range* CastAmhToAmy(StandardLib.Record24N05* a) => (StandardLib.Alloc24Range*)a;
+
+    internal static unsafe void NoOpAmhConnRefs(StandardLib.Record24N05* a, Avoid.ConnRef** @_First, Avoid.ConnRef** @_Last)
+    {
+    }
+
+    internal static unsafe void NoOpAmiPair(StandardLib.ami* a, StandardLib.ami* _Right)
+    {
+    }
+
+    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtAmk(StandardLib.Block8_014* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
+
+    internal static unsafe void NoOpAnaAnz(StandardLib.Record16Part132* __unnamed000, StandardLib.Record40Part39* @_Ptr)
+    {
+    }
+
+    internal static unsafe StandardLib.Alloc40* CastAmnToAob(StandardLib.Size8* a) => (StandardLib.Alloc40*)a;
+
+    /// <summary>
+    /// Same scheme as AllocateUeArray with 40-byte elements: 461168601842738790 × 40 =
+    /// 18446744073709551600 is the last size that fits in 64 bits. At 4096 bytes the path switches,
+    /// so 102 elements (4080 bytes) use new and 103 (4120 bytes) use nkz.
+    /// </summary>
+    internal static unsafe StandardLib.Record40Part39* AllocateAmz(StandardLib.Alloc40* a, ulong _Count)
+    {
+        if (_Count > 461168601842738790ul) Module1.nei();
+        ulong dtor_0 = _Count * 40ul;
+        void* @return;
+        if (dtor_0 >= 4096ul) @return = Module1.nkz(dtor_0);
+        else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
+        else @return = null;
+        return (StandardLib.Record40Part39*)@return;
+    }
+
+    internal static unsafe StandardLib.Alloc24* CastAmoToAoc(StandardLib.Size8B* a) => (StandardLib.Alloc24*)a;
+
+    /// <summary>
+    /// Same limit and size split as AllocateUeArray, since the elements here are also 24 bytes.
+    /// </summary>
+    internal static unsafe StandardLib.Record24Part54* AllocateAnb(StandardLib.Alloc24* a, ulong _Count)
+    {
+        if (_Count > 768614336404564650ul) Module1.nei();
+        ulong dtor_0 = _Count * 24ul;
+        void* @return;
+        if (dtor_0 >= 4096ul) @return = Module1.nkz(dtor_0);
+        else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
+        else @return = null;
+        return (StandardLib.Record24Part54*)@return;
+    }
+
+    internal static unsafe StandardLib.Alloc32Ref* CastAodToAns(StandardLib.Block16_038* a) => (StandardLib.Alloc32Ref*)a;
+
+    internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnqAlt(StandardLib.Ref2* a) => (StandardLib.NativeBlock16Slot131*)a;
+
+    /// <summary>
+    /// Replaces the first word of a with the result of tsb. Whatever pointer was there before is
+    /// overwritten, not released.
+    /// </summary>
+    internal static unsafe void ResetAmpFromAns(StandardLib.Ref2* a) => *((void**)a) = tsb((StandardLib.Alloc32Ref*)a);
+
+    /// <summary>
+    /// Same overwrite as ResetAmpFromAns, using tsc.
+    /// </summary>
+    internal static unsafe void ResetReFromRf(StandardLib.RdStorage* a) => *((void**)a) = tsc((StandardLib.Alloc192*)a);
+
+    internal static unsafe StandardLib.Alloc48* CastAmqToAmr(StandardLib.Record24N21* a) => (StandardLib.Alloc48*)a;
+
+    internal static unsafe void NoOpAmqUys(StandardLib.Record24N21* a, StandardLib.Node48* @_First, StandardLib.Node48* @_Last)
+    {
+    }
+
+    internal static unsafe StandardLib.Alloc80* CastAofToAnv(StandardLib.Block16_010* a) => (StandardLib.Alloc80*)a;
+
+    internal static unsafe void NoOpAnfAne(StandardLib.Record16Part130* __unnamed000, StandardLib.Record80Part37* @_Ptr)
+    {
+    }
+
+    /// <summary>
+    /// Same scheme with 80-byte elements: 230584300921369395 × 80 = 18446744073709551600 fits in 64
+    /// bits. 51 elements (4080 bytes) use new, 52 (4160 bytes) use nkz, and zero returns null.
+    /// </summary>
+    internal static unsafe StandardLib.Record80Part37* AllocateAne(StandardLib.Alloc80* a, ulong _Count)
+    {
+        if (_Count > 230584300921369395ul) Module1.nei();
+        ulong dtor_0 = _Count * 80ul;
+        void* @return;
+        if (dtor_0 >= 4096ul) @return = Module1.nkz(dtor_0);
+        else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
+        else @return = null;
+        return (StandardLib.Record80Part37*)@return;
+    }
+
+    internal static unsafe StandardLib.Buffer56* CastAogToAnw(StandardLib.Block16_036* a) => (StandardLib.Buffer56*)a;
+}

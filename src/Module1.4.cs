@@ -1,0 +1,1333 @@
+internal unsafe partial class Module1
+{
+  internal static void ReserveChecked(StandardLib.Record24N05* self, ulong _Newcapacity)
+  {
+    // 2305843009213693951 is 2^61 - 1, the largest count of 8-byte elements whose byte size fits
+    // in 64 bits (18446744073709551615 / 8, rounded down). The check runs before ucy, so ucy never
+    // receives a capacity above that bound.
+    if (_Newcapacity > 2305843009213693951UL) ucx();
+    ucy(self, _Newcapacity);
+  }
+
+  /// <summary>
+  /// Identity conversion; the pointer is returned unchanged.
+  /// </summary>
+  internal static StandardLib.Alloc32Ref* ToAnsPointer(StandardLib.Alloc32Ref* self)
+  {
+    return self;
+  }
+
+  internal static StandardLib.Alloc192* ToRfPointer(StandardLib.Alloc192* self)
+  {
+    return self;
+  }
+
+  internal static StandardLib.Buffer56* ToAnwPointer(StandardLib.Buffer56* self)
+  {
+    return self;
+  }
+
+  internal static StandardLib.Buffer40* ToAnzPointer(StandardLib.Buffer40* self)
+  {
+    return self;
+  }
+
+  internal static void DestroyAqq(StandardLib.NativeBlock16Slot084* self)
+  {
+    // Only the pointer type changes before the call to ucu, so the destroyed layout must match
+    // CtlBase4 at offset zero.
+    ucu((StandardLib.CtlBase4*)self);
+  }
+
+  internal static void DestroyAqr(StandardLib.NativeBlock16Slot079* self)
+  {
+    ucv((StandardLib.CtlBase6*)self);
+  }
+
+  internal static void DestroyAqs(StandardLib.NativeBlock16Slot082* self)
+  {
+    ucw((StandardLib.CtlBase7*)self);
+  }
+
+  /// <summary>
+  /// Same bound that ReserveChecked enforces, so the two must change together.
+  /// </summary>
+  internal static ulong MaxSizeAmh(StandardLib.Record24N05* self)
+  {
+    return 2305843009213693951UL;
+  }
+
+  /// <summary>
+  /// 576460752303423487 is 2^59 - 1, the element limit for 32-byte elements (18446744073709551615 /
+  /// 32).
+  /// </summary>
+  internal static ulong MaxSizeAmp(StandardLib.Ref2* self)
+  {
+    return 576460752303423487UL;
+  }
+
+  /// <summary>
+  /// 329406144173384850 is 18446744073709551615 / 56 rounded down, the element limit for 56-byte
+  /// elements.
+  /// </summary>
+  internal static ulong MaxSizeAlu(StandardLib.Slot* self)
+  {
+    return 329406144173384850UL;
+  }
+
+  /// <summary>
+  /// 461168601842738790 is 18446744073709551615 / 40 rounded down, the element limit for 40-byte
+  /// elements.
+  /// </summary>
+  internal static ulong MaxSizeAlv(StandardLib.SlotRef* self)
+  {
+    return 461168601842738790UL;
+  }
+
+  /// <summary>
+  /// Returns the same 40-byte element limit as MaxSizeAnz, matching the cast to Buffer40 in
+  /// CastAmxToAnz2.
+  /// </summary>
+  internal static ulong MaxSizeAmx(StandardLib.Buffer8* self)
+  {
+    return 461168601842738790UL;
+  }
+
+  /// <summary>
+  /// Reinterprets self in place; no data is copied or converted.
+  /// </summary>
+  internal static StandardLib.Alloc24Range* CastAmhToAmy2(StandardLib.Record24N05* self)
+  {
+    return (StandardLib.Alloc24Range*)self;
+  }
+
+  internal static StandardLib.Alloc32Ref* CastAmpToAns2(StandardLib.Ref2* self)
+  {
+    return (StandardLib.Alloc32Ref*)self;
+  }
+
+  internal static ulong MaxSizeAns(StandardLib.Alloc32Ref* allocator)
+  {
+    return 576460752303423487UL;
+  }
+
+  internal static ulong MaxSizeAnw(StandardLib.Buffer56* allocator)
+  {
+    return 329406144173384850UL;
+  }
+
+  internal static StandardLib.Buffer40* CastAmxToAnz2(StandardLib.Buffer8* self)
+  {
+    return (StandardLib.Buffer40*)self;
+  }
+
+  internal static ulong MaxSizeAnz(StandardLib.Buffer40* allocator)
+  {
+    return 461168601842738790UL;
+  }
+
+  internal static ulong MaxSizeAmy(StandardLib.Alloc24Range* allocator)
+  {
+    return 2305843009213693951UL;
+  }
+
+  internal static Avoid.ConnRef** AllocateConnRefArray(StandardLib.Alloc24Range* self, ulong _Count)
+  {
+    // The count is bounded before multiplying, so _Count * 8 cannot wrap. The largest accepted
+    // count gives 2^64 - 8 bytes.
+    if (_Count > 2305843009213693951UL) nei();
+    ulong n = _Count * 8;
+    void* obj;
+    // Requests of 4096 bytes or more go through nkz and smaller ones through @new. A zero count
+    // returns null without allocating. Example: 512 pointers are 4096 bytes and go to nkz, while
+    // 511 pointers are 4088 bytes and go to @new.
+    if (n >= 4096) obj = nkz(n); else obj = n == 0 ? null : @new(n);
+    return (Avoid.ConnRef**) obj;
+  }
+
+  internal static StandardLib.Alloc24Range* CastAolToAmy(StandardLib.Node24Ref* self)
+  {
+    return (StandardLib.Alloc24Range*)self;
+  }
+
+  internal static StandardLib.Alloc32Ref* CastAodToAns2(StandardLib.Block16_038* self)
+  {
+    return (StandardLib.Alloc32Ref*)self;
+  }
+
+  internal static StandardLib.Buffer40* CastAoiToAnz(StandardLib.Block16_033* self)
+  {
+    return (StandardLib.Buffer40*)self;
+  }
+
+  internal static StandardLib.Record24Part40** ToAdfPointerPointer(StandardLib.Record24Part40** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static ulong* CopyUlongRange(StandardLib.Record24N27* self, ulong* _First, ulong* _Last, ulong* _Dest)
+  {
+    // self is passed to uhk viewed as an Allocator, so its layout must start like one.
+    return uhk(_First, _Last, _Dest, (StandardLib.Allocator*)self);
+  }
+
+  internal static bool IsOrderedPair(StandardLib.CmpIndexes2* self, ulong* left, ulong* right)
+  {
+    // self, left and right are each read as signed 64-bit values and reinterpreted as ulong before
+    // szr sees them. Negative bit patterns therefore arrive as large unsigned numbers.
+    return szr(*(long*)self, (ulong)(*(long*)left), (ulong)(*(long*)right));
+  }
+
+  internal static Avoid.PosVertInf* ToPosVertInfPointer(Avoid.PosVertInf* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.PtrSix* ToAlrPointer(StandardLib.PtrSix* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static Avoid.Node** ToNodePointerPointer(Avoid.Node** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.aln* ToAlnPointer(StandardLib.aln* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.NativeBlock40Slot031** ToAniPointerPointer(StandardLib.NativeBlock40Slot031** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.Alloc24Range* ToAmyPointer(StandardLib.Alloc24Range* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.Record8Part117* ToAggPointer(StandardLib.Record8Part117* _It)
+  {
+    return _It;
+  }
+
+  internal static Avoid.ConnRef** CopyConnRefRange(StandardLib.Record24N05* self, StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest)
+  {
+    // _First and _Last are passed by value, and self is reinterpreted as an Alloc24Range for uid.
+    return uid(_First, _Last, _Dest, (StandardLib.Alloc24Range*) self);
+  }
+
+  internal static Avoid.UnsignedPair* ToUnsignedPairPointer(Avoid.UnsignedPair* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.ListNodeBuilder* ToApcPointer(StandardLib.ListNodeBuilder* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static void CopyULongValue(StandardLib.Alloc24* allocator, ulong* _Ptr, ulong* value)
+  {
+    *_Ptr = *value;
+  }
+
+  internal static Avoid.UnsignedPair* ReturnUnsignedPair(Avoid.UnsignedPair* _Val)
+  {
+    return _Val;
+  }
+
+  /// <summary>
+  /// Has no effect; the pointed-to pair is neither destroyed nor freed.
+  /// </summary>
+  internal static void ReleaseUnsignedPair(StandardLib.Alloc32Ref* allocator, Avoid.UnsignedPair* _Ptr)
+  {
+  }
+
+  /// <summary>
+  /// Has no effect on *_Obj or the block it points to.
+  /// </summary>
+  internal static void ReleaseAnrPointer(StandardLib.NativeBlock32Slot036** _Obj)
+  {
+  }
+
+  internal static void CopyLineSegment(StandardLib.Alloc80* allocator, Avoid.LineSegment* _Ptr, Avoid.LineSegment* value)
+  {
+    tap(_Ptr, value);
+  }
+
+  internal static StandardLib.Buffer8Ref* ToAnxPointer(StandardLib.Buffer8Ref* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.NativeBlock56Slot034* ExchangeAngPointer(StandardLib.NativeBlock56Slot034** _Val, StandardLib.NativeBlock56Slot034** _New_val)
+  {
+    // Swaps in the new pointer and returns the previous one. The caller becomes responsible for
+    // whatever the old pointer addressed.
+    StandardLib.NativeBlock56Slot034* nodeBuyPtr = *_Val;
+    *_Val = *_New_val;
+    return nodeBuyPtr;
+  }
+
+  internal static void FreeAngBlock(StandardLib.Buffer56* _Al, StandardLib.NativeBlock56Slot034* _Ptr)
+  {
+    // The size 56 must equal the block size these nodes were allocated with. _Al is not consulted.
+    delete((void*) _Ptr, 56UL);
+  }
+
+  internal static void ReleaseAngPointer(StandardLib.NativeBlock56Slot034** _Obj)
+  {
+  }
+
+  internal static void ReleaseAniPointer(StandardLib.NativeBlock40Slot031** _Obj)
+  {
+  }
+
+  internal static void CopyShiftSegmentPointer(StandardLib.Link* allocator, Avoid.ShiftSegment** _Ptr, Avoid.ShiftSegment** value)
+  {
+    *_Ptr = *value;
+  }
+
+  internal static StandardLib.NativeBlock32Slot036** ToAnrPointerPointer(StandardLib.NativeBlock32Slot036** _Val)
+  {
+    return _Val;
+  }
+
+  internal static void* AddressOfAnr(StandardLib.NativeBlock32Slot036** _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static StandardLib.NativeBlock32Slot036** PassAnrPointerPointer(StandardLib.NativeBlock32Slot036** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.NativeBlock56Slot034** ToAngPointerPointer(StandardLib.NativeBlock56Slot034** _Val)
+  {
+    return _Val;
+  }
+
+  internal static void* AddressOfAng(StandardLib.NativeBlock56Slot034** _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static StandardLib.NativeBlock56Slot034** PassAngPointerPointer(StandardLib.NativeBlock56Slot034** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.NativeBlock40Slot031** ReturnAniPointerPointer(StandardLib.NativeBlock40Slot031** _Val)
+  {
+    return _Val;
+  }
+
+  internal static void* AddressOfAni(StandardLib.NativeBlock40Slot031** _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static StandardLib.NativeBlock40Slot031** PassAniPointerPointer(StandardLib.NativeBlock40Slot031** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.Record80Part37** PassAnePointerPointer(StandardLib.Record80Part37** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.Record24Part54** PassAnbPointerPointer(StandardLib.Record24Part54** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static StandardLib.Record40Part39** PassAmzPointerPointer(StandardLib.Record40Part39** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static ulong* DereferenceUlongPointer(ulong** _Val)
+  {
+    return *(ulong**) _Val;
+  }
+
+  internal static Avoid.Constraint** DereferenceConstraintPointer(Avoid.Constraint*** _Val)
+  {
+    return *_Val;
+  }
+
+  internal static Avoid.Variable** DereferenceVariablePointer(Avoid.Variable*** _Val)
+  {
+    return *_Val;
+  }
+
+  internal static StandardLib.NativeBlock32Slot036* ExchangeAnrPointer(StandardLib.NativeBlock32Slot036** _Val, void** _New_val)
+  {
+    // Returns the old pointer after overwriting it with the void* value, which is reinterpreted
+    // without any type check.
+    StandardLib.NativeBlock32Slot036* nodeBuyPtr = *_Val;
+    *_Val = (StandardLib.NativeBlock32Slot036*)*_New_val;
+    return nodeBuyPtr;
+  }
+
+  internal static StandardLib.NativeBlock40Slot031* ExchangeAniPointer(StandardLib.NativeBlock40Slot031** _Val, void** _New_val)
+  {
+    StandardLib.NativeBlock40Slot031* connRefVectorPtr = *_Val;
+    *_Val = (StandardLib.NativeBlock40Slot031*)*_New_val;
+    return connRefVectorPtr;
+  }
+
+  internal static Avoid.PosVertInf* PassPosVertInf(Avoid.PosVertInf* _Val)
+  {
+    return _Val;
+  }
+
+  internal static void ReleasePosVertInf(StandardLib.Buffer56* allocator, Avoid.PosVertInf* _Ptr)
+  {
+  }
+
+  internal static StandardLib.NativeBlock56Slot034* ExchangeAngPointerValue(StandardLib.NativeBlock56Slot034** _Val, void** _New_val)
+  {
+    StandardLib.NativeBlock56Slot034* nodeBuyPtr = *_Val;
+    *_Val = (StandardLib.NativeBlock56Slot034*)*_New_val;
+    return nodeBuyPtr;
+  }
+
+  internal static StandardLib.Record24Part40* ExchangeAdfPointer(StandardLib.Record24Part40** _Val, void** _New_val)
+  {
+    StandardLib.Record24Part40* pointVectorPtr = *_Val;
+    *_Val = (StandardLib.Record24Part40*)*_New_val;
+    return pointVectorPtr;
+  }
+
+  internal static bool LessPosVertInf(StandardLib.Buffer8Ref* self, Avoid.PosVertInf* _Left, Avoid.PosVertInf* _Right)
+  {
+    return tan(_Left, _Right);
+  }
+
+  internal static Avoid.PosVertInf* ReturnPosVertInf(Avoid.PosVertInf* _Val)
+  {
+    return _Val;
+  }
+
+  internal static Avoid.VertInf** ReturnVertInfPointer(Avoid.VertInf** _Val)
+  {
+    return _Val;
+  }
+
+  internal static ulong* DereferenceUlongIterator(ulong** _It)
+  {
+    return *(ulong**) _It;
+  }
+
+  internal static void SwapUlongs(ulong* _Left, ulong* _Right)
+  {
+    ulong num = *(ulong*) _Left;
+    *(ulong*) _Left = *(ulong*) _Right;
+    *(ulong*) _Right = num;
+  }
+
+  internal static void CopyVertInfPointer(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
+  {
+    *_Ptr = *value;
+  }
+
+  internal static StandardLib.NativeBlock56Slot034** ReturnAngPointerArg(StandardLib.NativeBlock56Slot034** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static void CopyAngPointer(StandardLib.NativeBlock56Slot034** _Obj, StandardLib.NativeBlock56Slot034** value)
+  {
+    *_Obj = *value;
+  }
+
+  internal static StandardLib.NativeBlock56Slot034** ReturnAngPointerRef(StandardLib.NativeBlock56Slot034** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static void CopyNodePointer(StandardLib.Buffer40* allocator, Avoid.Node** _Ptr, Avoid.Node** value)
+  {
+    *_Ptr = *value;
+  }
+
+  internal static void CopyAniPointer(StandardLib.NativeBlock40Slot031** _Obj, StandardLib.NativeBlock40Slot031** value)
+  {
+    *_Obj = *value;
+  }
+
+  internal static StandardLib.NativeBlock40Slot031** ReturnAniPointerRef(StandardLib.NativeBlock40Slot031** _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// Has no effect on the range.
+  /// </summary>
+  internal static void ReleaseAggRange(StandardLib.Record8Part117* _First, StandardLib.Record8Part117* _Last)
+  {
+  }
+
+  internal static StandardLib.Record8Part117* ReturnAggIterator(StandardLib.Record8Part117* _It)
+  {
+    return _It;
+  }
+
+  internal static StandardLib.NativeBlock32Slot036** ReturnAnrPointerRef(StandardLib.NativeBlock32Slot036** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static void CopyAnrPointer(StandardLib.NativeBlock32Slot036** _Obj, StandardLib.NativeBlock32Slot036** value)
+  {
+    *_Obj = *value;
+  }
+
+  internal static StandardLib.NativeBlock32Slot036** ReturnAnrPointerAlt(StandardLib.NativeBlock32Slot036** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static void* AddressOfPotentialSegmentConstraint(Avoid.PotentialSegmentConstraint* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static bool LessLineSegment(StandardLib.Val* self, Avoid.LineSegment* _Left, Avoid.LineSegment* _Right)
+  {
+    return taq(_Left, _Right);
+  }
+
+  internal static void* AddressOfLineSegment(Avoid.LineSegment* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfCopy(StandardLib.Slot* self, Avoid.PosVertInf* _Val, StandardLib.Slot._Copy_tag copyTag, StandardLib.DyTag genericTag)
+  {
+    // Both tag parameters are unused. The first 8 bytes of self, read as a head pointer, and the
+    // value go to ujq.
+    return ujq((StandardLib.Buffer56*)self, *(long*) self, _Val);
+  }
+
+  internal static StandardLib.NativeBlock40Slot037* ConstructVertInfCopy(StandardLib.SlotRef* self, Avoid.VertInf** _Val, StandardLib.SlotRef._Copy_tag copyTag, StandardLib.DyTag genericTag)
+  {
+    // Both tag parameters are unused. The first 8 bytes of self are passed to qux as the head
+    // pointer.
+    return qux((StandardLib.PairPtr*)self, *(long*) self, _Val);
+  }
+
+  internal static void DestroyPolygon(StandardLib.PolygonAlloc* allocator, Avoid.Polygon* _Ptr)
+  {
+    ngg(_Ptr);
+  }
+
+  internal static StandardLib.Node48* ReturnUyPointer(StandardLib.Node48* _Ptr)
+  {
+    return _Ptr;
+  }
+
+  internal static void CopyUlongValueAt(StandardLib.Allocator* allocator, ulong* _Ptr, ulong* value)
+  {
+    *(ulong*) _Ptr = *(ulong*) value;
+  }
+
+  /// <summary>
+  /// Has no effect.
+  /// </summary>
+  internal static void ReleaseAqz(StandardLib.aqz* self)
+  {
+  }
+
+  internal static void ReleaseAngSlot(StandardLib.NativeBlock16Slot129* self, StandardLib.NativeBlock56Slot034* _Ptr)
+  {
+  }
+
+  internal static ulong* DereferenceUlongHandle(ulong** _Val)
+  {
+    return *(ulong**) _Val;
+  }
+
+  internal static void* AddressOfPosVertInf(Avoid.PosVertInf* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static void* AddressOfNodePointer(Avoid.Node** _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static void* AddressOfUnsignedPair(Avoid.UnsignedPair* _It)
+  {
+    return (void*) _It;
+  }
+
+  /// <summary>
+  /// Performs the same call as ConstructPosVertInfCopy, without the tag arguments.
+  /// </summary>
+  internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfAt(StandardLib.Slot* self, Avoid.PosVertInf* _Val)
+  {
+    return ujq((StandardLib.Buffer56*)self, *(long*) self, _Val);
+  }
+
+  internal static StandardLib.NativeBlock40Slot037* ConstructVertInfAt(StandardLib.SlotRef* self, Avoid.VertInf** _Val)
+  {
+    return qux((StandardLib.PairPtr*)self, *(long*) self, _Val);
+  }
+
+  internal static void* AddressOfPolygon(Avoid.Polygon* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static void* AddressOfUy(StandardLib.Node48* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static Avoid.ConnRef** ReturnConnRefPointer(Avoid.ConnRef** _Ptr)
+  {
+    return _Ptr;
+  }
+
+  internal static void CopyConnRefPointer(StandardLib.Alloc24Range* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
+  {
+    *_Ptr = *value;
+  }
+
+  internal static Avoid.PosVertInf* ReturnPosVertInfPointer(Avoid.PosVertInf* _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// Construction in place: no memory is allocated, and the size and tag are ignored.
+  /// </summary>
+  internal static void* PlacementNew(ulong size, void* _Where, ab.__clr_placement_new_t placementTag)
+  {
+    return _Where;
+  }
+
+  internal static void ResetVeState(StandardLib.ve* self)
+  {
+    // Performs the same vak call as ReleaseWhNodes, on the object viewed as both wg and wi.
+    vak((StandardLib.wg*)self, (StandardLib.wi*)self);
+  }
+
+  /// <summary>
+  /// Destroys a ConnRef through nsb, then frees its 328 bytes only when bit 0 of flags is set. The
+  /// pointer is returned in both cases, but after a freeing call it no longer addresses live
+  /// memory.
+  /// </summary>
+  internal static void* DestroyConnRef(Avoid.ConnRef* self, uint flags)
+  {
+    nsb(self);
+    // Only the lowest flag bit is tested; other bits have no effect here.
+    if ((flags & 1u) != 0u) delete((void*)self, 328UL);
+    return (void*) self;
+  }
+
+  /// <summary>
+  /// Stores a zero node pointer; every other byte of the object is left as it was.
+  /// </summary>
+  internal static StandardLib.Block8_031* ZeroArb(StandardLib.Block8_031* self)
+  {
+    *(long*)self = 0L;
+    return self;
+  }
+
+  internal static StandardLib.Block8_003* ZeroArc(StandardLib.Block8_003* self)
+  {
+    *(long*)self = 0L;
+    return self;
+  }
+
+  /// <summary>
+  /// The order is fixed: vzv runs on the cluster first, then its index (vzz) and polygon (waa) are
+  /// read and handed to umf. The unsigned index is cast to int, so values above int.MaxValue arrive
+  /// negative.
+  /// </summary>
+  internal static void DetachClusterPolygon(Avoid.Router* router, Avoid.ClusterRef* cluster)
+  {
+    vzv(cluster);
+    uint polyConnection = vzz(cluster);
+    Avoid.ReferencingPolygon* referencingPolygon = waa(cluster);
+    umf(router, (Avoid.PolygonInterface*)referencingPolygon, (int)polyConnection);
+  }
+
+  /// <summary>
+  /// Same sequence as DetachClusterPolygon, but vzw runs first and umg receives only the index,
+  /// with no polygon.
+  /// </summary>
+  internal static void RemoveClusterIndex(Avoid.Router* router, Avoid.ClusterRef* cluster)
+  {
+    vzw(cluster);
+    uint polyConnection = vzz(cluster);
+    umg(router, (int)polyConnection);
+  }
+
+  internal static Avoid.CmpConnCostRef* ReturnCmpConnCostRef(Avoid.CmpConnCostRef* self)
+  {
+    return self;
+  }
+
+  internal static void ReleaseAslNodes(StandardLib.Record16N38* self)
+  {
+    // The same object is passed to uzk as both its atr and its aut view, so the layouts must agree
+    // at offset zero.
+    uzk((StandardLib.atr*)self, (StandardLib.aut*)self);
+  }
+
+  internal static void ReleaseAsmNodes(StandardLib.Record16N39* self)
+  {
+    // The same object is passed to uzj as both its auq and its aur view.
+    uzj((StandardLib.auq*)self, (StandardLib.aur*)self);
+  }
+
+  internal static void ReleaseAsjNodes(StandardLib.asj* self)
+  {
+    uzt((StandardLib.atv*)self, (StandardLib.auv*)self);
+  }
+
+  /// <summary>
+  /// Always returns true whatever the elapsed time, phase or proportion. Callers that treat false
+  /// as a stop request will never see one from here.
+  /// </summary>
+  internal static bool ContinueRoutingProgress(Avoid.Router* router, uint elapsedTime, uint phaseNumber, uint totalPhases, double proportion)
+  {
+    return true;
+  }
+
+  internal static Avoid.CmpOrderedConnCostRef* ReturnCmpOrderedConnCostRef(Avoid.CmpOrderedConnCostRef* self)
+  {
+    return self;
+  }
+
+  internal static bool CompareLessDouble(Avoid.CmpOrderedConnCostRef* self, StandardLib.ash* u, StandardLib.ash* v)
+  {
+    // Returns true exactly when u is less than v. Example: 1.0 vs 2.0 gives true, and 2.0 vs 2.0
+    // gives false. Because the test is written as "not >=", a NaN on either side also yields true,
+    // so NaN values do not form a strict ordering here.
+    return (*(double*) u >= *(double*) v ? 0 : 1) != 0;
+  }
+
+  internal static void ClearCrossingConnectors(Avoid.CrossingConnectorsInfo* self)
+  {
+    uuy((StandardLib.ath*)self);
+  }
+
+  internal static void SetRoutingParameter(Avoid.Router* router, Avoid.RoutingParameter penType, double penVal)
+  {
+    uml(router, penType, penVal);
+  }
+
+  internal static void ClearConnRerouteFlags(Avoid.ConnRerouteFlagDelegate* self)
+  {
+    uvy((StandardLib.atl*)self);
+  }
+
+  internal static StandardLib.Record8Part18* ZeroAso(StandardLib.Record8Part18* self)
+  {
+    *(long*)self = 0L;
+    return self;
+  }
+
+  internal static StandardLib.Block8_021* ZeroAsp(StandardLib.Block8_021* self)
+  {
+    *(long*)self = 0L;
+    return self;
+  }
+
+  internal static StandardLib.asq* GetAsoHeaderNode(StandardLib.Record8Part18* self)
+  {
+    // The first 8 bytes of self hold a node address, and the value is taken 16 bytes past it. A
+    // null node gives address 16, not null.
+    return (StandardLib.asq*)(*(long*)self + 16L);
+  }
+
+  internal static bool IsAspEqual(StandardLib.Block8_021* self, StandardLib.Block8_021* _Right)
+  {
+    // Returns true when the two stored node pointers differ, despite the name. The Direct and
+    // Simple variants below return true when they match.
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.Record8Part107* ZeroAsr(StandardLib.Record8Part107* self)
+  {
+    *(long*)self = 0L;
+    return self;
+  }
+
+  internal static Avoid.LineRep* GetAssHeaderNode(StandardLib.Record8Part08* self)
+  {
+    return (Avoid.LineRep*)(*(long*)self + 16L);
+  }
+
+  internal static bool IsAstEqual(StandardLib.Block8_011* self, StandardLib.Block8_011* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  /// <summary>
+  /// Copies only the first 8 bytes, the node pointer, into result and returns result for chaining.
+  /// </summary>
+  internal static StandardLib.Record8Part08* CopyAsnToAss(StandardLib.asn* self, StandardLib.Record8Part08* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static StandardLib.NativeBlock8Slot025* ResetAsx(StandardLib.NativeBlock8Slot025* self)
+  {
+    uwn((StandardLib.NativeBlock8Slot114*)self);
+    return self;
+  }
+
+  internal static StandardLib.ws* GetAsxTail(StandardLib.NativeBlock8Slot025* self)
+  {
+    // The element is taken 32 bytes past the stored node address, not 16 as in the header
+    // accessors.
+    return (StandardLib.ws*)(*(long*)self + 32L);
+  }
+
+  internal static bool IsAsyEqual(StandardLib.asy* self, StandardLib.asy* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.ash* GetAszHeaderNode(StandardLib.Record8Part20* self)
+  {
+    return (StandardLib.ash*)(*(long*)self + 16L);
+  }
+
+  internal static bool IsAtaEqual(StandardLib.Block8_023* self, StandardLib.Block8_023* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.Record8Part20* CopyAtbToAsz(StandardLib.atb* self, StandardLib.Record8Part20* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ClearAtb(StandardLib.atb* self)
+  {
+    utu(self);
+  }
+
+  internal static StandardLib.Record16N38* GetAtcHeaderNode(StandardLib.Record8Part24* self)
+  {
+    return (StandardLib.Record16N38*)(*(long*)self + 16L);
+  }
+
+  internal static bool IsAtdEqual(StandardLib.Block8_027* self, StandardLib.Block8_027* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static bool IsAteEqual(StandardLib.ate* self, StandardLib.ate* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.ate* ResetAte(StandardLib.ate* self)
+  {
+    uub((StandardLib.NativeBlock8Slot111*)self);
+    return self;
+  }
+
+  internal static StandardLib.atf* GetAteTail(StandardLib.ate* self)
+  {
+    // The element is taken 32 bytes past the stored node address.
+    return (StandardLib.atf*)(*(long*)self + 32L);
+  }
+
+  internal static void ReleaseAtgNodes(StandardLib.atg* self)
+  {
+    uzj((StandardLib.auq*)self, (StandardLib.aur*)self);
+  }
+
+  internal static StandardLib.arf* CopyAseToArf(StandardLib.ase* self, StandardLib.arf* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ReleaseAseNodes(StandardLib.ase* self)
+  {
+    uzk((StandardLib.atr*)self, (StandardLib.aut*)self);
+  }
+
+  internal static void InsertIntoAsi(StandardLib.asi* self, StandardLib.Record16N38* _Val)
+  {
+    // The head node pointer is read from the first 8 bytes of self and passed to uzl alongside the
+    // container itself.
+    uzl(self, *(long*)self, _Val);
+  }
+
+  internal static StandardLib.Record8Part24* CopyAsiToAtc(StandardLib.asi* self, StandardLib.Record8Part24* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ClearAsi(StandardLib.asi* self)
+  {
+    uun(self);
+  }
+
+  internal static StandardLib.NativeBlock8Slot022* CopyAsfToAre(StandardLib.asf* self, StandardLib.NativeBlock8Slot022* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ReleaseAsfNodes(StandardLib.asf* self)
+  {
+    uzt((StandardLib.atv*)self, (StandardLib.auv*)self);
+  }
+
+  internal static StandardLib.asj* GetAskHeaderNode(StandardLib.Record8Part16* self)
+  {
+    return (StandardLib.asj*)(*(long*)self + 16L);
+  }
+
+  /// <summary>
+  /// Computes exactly the same address as GetAskHeaderNode.
+  /// </summary>
+  internal static StandardLib.asj* GetAskSentinel(StandardLib.Record8Part16* self)
+  {
+    return (StandardLib.asj*)(*(long*)self + 16L);
+  }
+
+  internal static bool IsArdEqual(StandardLib.Block8_019* self, StandardLib.Block8_019* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  /// <summary>
+  /// Returns true when both stored node pointers are identical, the opposite of IsArdEqual.
+  /// </summary>
+  internal static bool IsArdEqualDirect(StandardLib.Block8_019* self, StandardLib.Block8_019* _Right)
+  {
+    return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.Record8Part16* CopyAthToAsk(StandardLib.ath* self, StandardLib.Record8Part16* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ClearAth(StandardLib.ath* self)
+  {
+    uuy(self);
+  }
+
+  internal static bool IsZzEqual(StandardLib.zz* self, StandardLib.zz* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.zz* ResetZz(StandardLib.zz* self)
+  {
+    uvb((StandardLib.NativeBlock8Slot100*)self);
+    return self;
+  }
+
+  internal static Avoid.ConnRef** GetZzRootRef(StandardLib.zz* self)
+  {
+    // The ConnRef pointer is read 32 bytes past the stored node address.
+    return (Avoid.ConnRef**)(*(long*)self + 32L);
+  }
+
+  internal static StandardLib.zz* FindConnRefInZz(StandardLib.xx* self, StandardLib.zz* result, Avoid.ConnRef** _Keyval)
+  {
+    *(long*)result = (long)uzy(self, _Keyval);
+    return result;
+  }
+
+  internal static StandardLib.zz* CopyXxToZz(StandardLib.xx* self, StandardLib.zz* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static uint* GetAtiHeaderValue(StandardLib.Record8Part26* self)
+  {
+    return (uint*)(*(long*)self + 16L);
+  }
+
+  internal static bool IsAtjEqual(StandardLib.Block8_029* self, StandardLib.Block8_029* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.Record8Part26* CopyAsgToAti(StandardLib.asg* self, StandardLib.Record8Part26* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ClearAsg(StandardLib.asg* self)
+  {
+    uvj(self);
+  }
+
+  internal static void InsertAsgValue(StandardLib.asg* self, uint* _Val)
+  {
+    // The head node pointer is read from the first 8 bytes of self and passed to vac.
+    vac(self, *(long*)self, _Val);
+  }
+
+  internal static Avoid.ActionInfo* GetArbActionInfo(StandardLib.Block8_031* self)
+  {
+    return (Avoid.ActionInfo*)(*(long*)self + 16L);
+  }
+
+  internal static Avoid.ActionInfo* GetArbHeaderActionInfo(StandardLib.Block8_031* self)
+  {
+    // Computes exactly the same address as GetArbActionInfo.
+    return (Avoid.ActionInfo*)(*(long*)self + 16L);
+  }
+
+  internal static bool IsArcEqual(StandardLib.Block8_003* self, StandardLib.Block8_003* _Right)
+  {
+    return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  /// <summary>
+  /// Returns true when both stored node pointers are identical, the opposite of IsArcEqual.
+  /// </summary>
+  internal static bool IsArcEqualDirect(StandardLib.Block8_003* self, StandardLib.Block8_003* _Right)
+  {
+    return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.Record8Part89* ZeroAsb(StandardLib.Record8Part89* self)
+  {
+    *(long*)self = 0L;
+    return self;
+  }
+
+  internal static void InsertAtkActionInfo(StandardLib.atk* self, Avoid.ActionInfo* _Val)
+  {
+    // The head node pointer is read from the first 8 bytes of self and passed to vah.
+    vah(self, *(long*)self, _Val);
+  }
+
+  internal static StandardLib.Block8_031* CopyAtkToArb(StandardLib.atk* self, StandardLib.Block8_031* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ClearAtk(StandardLib.atk* self)
+  {
+    uvs(self);
+  }
+
+  internal static StandardLib.NativeBlock8Slot025* CopyWhToAsx(StandardLib.wh* self, StandardLib.NativeBlock8Slot025* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ReleaseWhNodes(StandardLib.wh* self)
+  {
+    vak((StandardLib.wg*)self, (StandardLib.wi*)self);
+  }
+
+  internal static StandardLib.Block8_004* CopyAhkToAhj(StandardLib.StdAhkIterator* self, StandardLib.Block8_004* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ClearAhk(StandardLib.StdAhkIterator* self)
+  {
+    uvw(self);
+  }
+
+  internal static StandardLib.Record8Part18* CopyAtlToAso(StandardLib.atl* self, StandardLib.Record8Part18* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ClearAtl(StandardLib.atl* self)
+  {
+    uvy(self);
+  }
+
+  internal static void InsertAtlValue(StandardLib.atl* self, StandardLib.asq* _Val)
+  {
+    // The head node pointer is read from the first 8 bytes of self and passed to vaq.
+    vaq(self, *(long*)self, _Val);
+  }
+
+  internal static StandardLib.Block8_006* CopyOtToNb(StandardLib.NodeAllocatorBase* self, StandardLib.Block8_006* result)
+  {
+    *(long*)result = *(long*)self;
+    return result;
+  }
+
+  internal static void ClearTz(StandardLib.TzList* self)
+  {
+    uwk(self);
+  }
+
+  internal static sbyte* GetFgBytePointer(StandardLib.Record24N14* self, ulong _Pos)
+  {
+    // Returns the byte at offset _Pos from the buffer start held in the first 8 bytes of self.
+    // _Pos is not compared with any length here, so callers must keep it in range.
+    return (sbyte*) (*(sbyte**) self + (long) _Pos);
+  }
+
+  /// <summary>
+  /// Only the node pointer is stored. owner is ignored, so the iterator keeps no link to its
+  /// container.
+  /// </summary>
+  internal static StandardLib.Record8Part08* AssignAssFromAtm(StandardLib.Record8Part08* self, StandardLib.Record64Part36* node, StandardLib.Record16Part129* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Record8Part20* AssignAszFromAto(StandardLib.Record8Part20* self, StandardLib.Record32Part49* node, StandardLib.atp* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.arf* AssignArfFromAtq(StandardLib.arf* self, StandardLib.NativeBlock48Slot048* node, StandardLib.atr* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Record8Part24* AssignAtcFromAts(StandardLib.Record8Part24* self, StandardLib.Record32Part53* node, StandardLib.att* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.NativeBlock8Slot022* AssignAreFromAtu(StandardLib.NativeBlock8Slot022* self, StandardLib.NativeBlock56Slot040* node, StandardLib.atv* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Record8Part16* AssignAskFromAtw(StandardLib.Record8Part16* self, StandardLib.Record32Part45* node, StandardLib.atx* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Record8Part26* AssignAtiFromAty(StandardLib.Record8Part26* self, StandardLib.Record24Part55* node, StandardLib.atz* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Block8_031* AssignArbFromAua(StandardLib.Block8_031* self, StandardLib.Record168Part28* node, StandardLib.Record16Part121* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.NativeBlock8Slot025* AssignAsxFromWf(StandardLib.NativeBlock8Slot025* self, StandardLib.NativeBlock56Slot046* node, StandardLib.wg* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Record8Part18* AssignAsoFromAuc(StandardLib.Record8Part18* self, StandardLib.Record32Part47* node, StandardLib.aud* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Block8_011* AssignAstFromAtm(StandardLib.Block8_011* self, StandardLib.Record64Part36* node, StandardLib.Record16Part129* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Block8_023* AssignAtaFromAto(StandardLib.Block8_023* self, StandardLib.Record32Part49* node, StandardLib.atp* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Block8_027* AssignAtdFromAts(StandardLib.Block8_027* self, StandardLib.Record32Part53* node, StandardLib.att* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.ate* AssignAteFromAtu(StandardLib.ate* self, StandardLib.NativeBlock56Slot040* node, StandardLib.atv* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Block8_019* AssignArdFromAtw(StandardLib.Block8_019* self, StandardLib.Record32Part45* node, StandardLib.atx* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Block8_029* AssignAtjFromAty(StandardLib.Block8_029* self, StandardLib.Record24Part55* node, StandardLib.atz* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Block8_003* AssignArcFromAua(StandardLib.Block8_003* self, StandardLib.Record168Part28* node, StandardLib.Record16Part121* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.asy* AssignAsyFromWf(StandardLib.asy* self, StandardLib.NativeBlock56Slot046* node, StandardLib.wg* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static StandardLib.Block8_021* AssignAspFromAuc(StandardLib.Block8_021* self, StandardLib.Record32Part47* node, StandardLib.aud* owner)
+  {
+    *(long*)self = (long)node;
+    return self;
+  }
+
+  internal static Avoid.ActionInfo* ReturnActionInfo(Avoid.ActionInfo* _Val)
+  {
+    return _Val;
+  }
+
+  internal static StandardLib.asj* ReturnAsj(StandardLib.asj* _Val)
+  {
+    return _Val;
+  }
+
+  internal static StandardLib.atf* ReturnAtf(StandardLib.atf* _Val)
+  {
+    return _Val;
+  }
+
+  internal static StandardLib.Record16N38* ReturnAsl(StandardLib.Record16N38* _Val)
+  {
+    return _Val;
+  }
+
+  internal static StandardLib.ash* ReturnAsh(StandardLib.ash* _Val)
+  {
+    return _Val;
+  }
+
+  internal static Avoid.LineRep* ReturnLineRep(Avoid.LineRep* _Val)
+  {
+    return _Val;
+  }
+
+  internal static StandardLib.asq* ReturnAsq(StandardLib.asq* _Val)
+  {
+    return _Val;
+  }
+
+  internal static StandardLib.asq* GetAsoHeaderAsq(StandardLib.Record8Part18* self)
+  {
+    return (StandardLib.asq*)(*(long*)self + 16L);
+  }
+
+  /// <summary>
+  /// Returns true when both stored node pointers are identical, the opposite of IsAspEqual.
+  /// </summary>
+  internal static bool IsAspEqualSimple(StandardLib.Block8_021* self, StandardLib.Block8_021* _Right)
+  {
+    return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  /// <summary>
+  /// Only _Pnode is stored; _Plist is ignored.
+  /// </summary>
+  internal static StandardLib.Record8Part107* InitAsrFromAuc(StandardLib.Record8Part107* self, StandardLib.Record32Part47* _Pnode, StandardLib.aud* _Plist)
+  {
+    *(long*)self = (long)_Pnode;
+    return self;
+  }
+
+  internal static Avoid.LineRep* GetAssLineRep(StandardLib.Record8Part08* self)
+  {
+    return (Avoid.LineRep*)(*(long*)self + 16L);
+  }
+
+  /// <summary>
+  /// Returns true when both stored node pointers are identical, the opposite of IsAstEqual.
+  /// </summary>
+  internal static bool IsAstEqualSimple(StandardLib.Block8_011* self, StandardLib.Block8_011* _Right)
+  {
+    return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.Record8Part97* InitAulFromAtm(StandardLib.Record8Part97* self, StandardLib.Record64Part36* _Pnode, StandardLib.Record16Part129* _Plist)
+  {
+    *(long*)self = (long)_Pnode;
+    return self;
+  }
+
+  /// <summary>
+  /// Returns true when both stored node pointers are identical, the opposite of IsAsyEqual.
+  /// </summary>
+  internal static bool IsAsyEqualSimple(StandardLib.asy* self, StandardLib.asy* _Right)
+  {
+    return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.asy* ResetAsy(StandardLib.asy* self)
+  {
+    uwn((StandardLib.NativeBlock8Slot114*)self);
+    return self;
+  }
+
+  internal static StandardLib.ws* GetAsyTail(StandardLib.asy* self)
+  {
+    // The element is taken 32 bytes past the stored node address, the same layout as GetAsxTail.
+    return (StandardLib.ws*)(*(long*)self + 32L);
+  }
+
+  internal static StandardLib.NativeBlock8Slot114* InitAumFromWf(StandardLib.NativeBlock8Slot114* self, StandardLib.NativeBlock56Slot046* _Pnode, StandardLib.wg* _Plist)
+  {
+    *(long*)self = (long)_Pnode;
+    return self;
+  }
+
+  internal static StandardLib.ash* GetAszHeaderAsh(StandardLib.Record8Part20* self)
+  {
+    return (StandardLib.ash*)(*(long*)self + 16L);
+  }
+
+  /// <summary>
+  /// Returns true when both stored node pointers are identical, the opposite of IsAtaEqual.
+  /// </summary>
+  internal static bool IsAtaEqualSimple(StandardLib.Block8_023* self, StandardLib.Block8_023* _Right)
+  {
+    return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
+  }
+
+  internal static StandardLib.Record8Part109* InitAunFromAto(StandardLib.Record8Part109* self, StandardLib.Record32Part49* _Pnode, StandardLib.atp* _Plist)
+  {
+    *(long*)self = (long)_Pnode;
+    return self;
+  }
+}

@@ -1,0 +1,1811 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+internal unsafe partial class Module1
+{
+    internal static void ReleaseAucSlot(StandardLib.Record32Part47** _Obj)
+    {
+        return;
+    }
+    
+    
+    internal static StandardLib.Record24Part38** ForwardUeSlot(StandardLib.Record24Part38** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void CopyAvxPointer(StandardLib.NativeBlock40Slot049** _Obj, StandardLib.NativeBlock40Slot049** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void CopyAtqPointer(StandardLib.NativeBlock48Slot048** _Obj, StandardLib.NativeBlock48Slot048** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void CopyAtuPointer(StandardLib.NativeBlock56Slot040** _Obj, StandardLib.NativeBlock56Slot040** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void CopyWfPointer(StandardLib.NativeBlock56Slot046** _Obj, StandardLib.NativeBlock56Slot046** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void CopyAucPointer(StandardLib.Record32Part47** _Obj, StandardLib.Record32Part47** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void InitAvjFromAsq(StandardLib.avj* _, StandardLib.asq* _Ptr)
+    {
+        return;
+    }
+    
+    
+    internal static void CopyAuaPointer(StandardLib.Record168Part28** _Obj, StandardLib.Record168Part28** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void CopyAtyPointer(StandardLib.Record24Part55** _Obj, StandardLib.Record24Part55** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void AssignAvgUint(StandardLib.avg* _, uint* _Ptr)
+    {
+        return;
+    }
+    
+    
+    internal static void CopyAtwPointer(StandardLib.Record32Part45** _Obj, StandardLib.Record32Part45** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void ResetAtuPointer(StandardLib.NativeBlock56Slot040** _Obj)
+    {
+        return;
+    }
+    
+    
+    internal static StandardLib.atf* IdentityAtf(StandardLib.atf* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    /// <summary>
+    /// The old value is saved before the write, so the previous contents are returned. If both
+    /// arguments name the same slot, the slot is unchanged and its value is returned. _New_val is
+    /// untyped and read as a slot of the same pointer type, so it must hold one.
+    /// </summary>
+    internal static StandardLib.NativeBlock56Slot040* ExchangeAtuPointer(StandardLib.NativeBlock56Slot040** _Val, void** _New_val)
+    {
+        StandardLib.NativeBlock56Slot040* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.NativeBlock56Slot040**)_New_val;
+        return _V0;
+    }
+    
+    
+    internal static void CopyAtsPointer(StandardLib.Record32Part53** _Obj, StandardLib.Record32Part53** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    /// <summary>
+    /// The first argument is not read. uzk receives the same address under two different views.
+    /// </summary>
+    internal static void UnlinkAuuFromAsl(StandardLib.auu* _, StandardLib.Record16N38* _Ptr)
+    {
+        uzk((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
+        return;
+    }
+    
+    
+    internal static StandardLib.auq* IdentityAuq(StandardLib.auq* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static StandardLib.atv* IdentityAtv(StandardLib.atv* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    /// <summary>
+    /// uzt always runs. Bit 0 of A_0 decides whether the 16-byte block is also released. The same
+    /// address is returned either way, so after a freeing call the caller must not dereference it.
+    /// The size given to the sized delete has to match the block's real size.
+    /// </summary>
+    internal static void* DestroyAsjAndFree(StandardLib.asj* _Ptr, uint A_0)
+    {
+        uzt((StandardLib.atv*)_Ptr, ((StandardLib.auv*)_Ptr));
+        // Only bit 0 is tested and the other bits are ignored. A_0 of 2 destroys without freeing,
+        // and 3 destroys and frees.
+        if ((A_0 & 1u) != 0u)
+        {
+            delete(_Ptr, ((ulong)16));
+        }
+        return _Ptr;
+    }
+    
+    
+    /// <summary>
+    /// Same pattern as DestroyAsjAndFree: nml always runs, and bit 0 of A_0 also releases the
+    /// 152-byte ActionInfo.
+    /// </summary>
+    internal static void* DestroyActionInfoAndFree(Avoid.ActionInfo* _Ptr, uint A_0)
+    {
+        nml(_Ptr);
+        if ((A_0 & 1u) != 0u)
+        {
+            delete(_Ptr, ((ulong)152));
+        }
+        return _Ptr;
+    }
+    
+    
+    /// <summary>
+    /// Same pattern, with uzk called exactly as in UnlinkAuuFromAsl and bit 0 releasing 16 bytes.
+    /// </summary>
+    internal static void* DestroyAslAndFree(StandardLib.Record16N38* _Ptr, uint A_0)
+    {
+        uzk((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
+        if ((A_0 & 1u) != 0u)
+        {
+            delete(_Ptr, ((ulong)16));
+        }
+        return _Ptr;
+    }
+    
+    
+    internal static Avoid.ConnRef** AsConnRefSlot(StandardLib.atf* _Val)
+    {
+        return (Avoid.ConnRef**)_Val;
+    }
+    
+    
+    /// <summary>
+    /// vmn receives the block viewed as axj. ClearAxqLinks makes the same call for another block
+    /// type.
+    /// </summary>
+    internal static void ClearAxiLinks(StandardLib.NativeBlock16Slot073* _Ptr)
+    {
+        vmn(((StandardLib.axj*)_Ptr));
+        return;
+    }
+    
+    
+    internal static StandardLib.Record8N01* IdentityMe(StandardLib.Record8N01* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    /// <summary>
+    /// vmo receives the block viewed as axm. ClearAxrLinks makes the same call.
+    /// </summary>
+    internal static void ClearAxlLinks(StandardLib.NativeBlock16Slot072* _Ptr)
+    {
+        vmo(((StandardLib.axm*)_Ptr));
+        return;
+    }
+    
+    
+    internal static StandardLib.ash* IdentityAsh(StandardLib.ash* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static StandardLib.ava* IdentityAva(StandardLib.ava* _Al)
+    {
+        return _Al;
+    }
+    
+    
+    internal static StandardLib.aur* IdentityAur(StandardLib.aur* _Al)
+    {
+        return _Al;
+    }
+    
+    
+    internal static StandardLib.aut* IdentityAut(StandardLib.aut* _Al)
+    {
+        return _Al;
+    }
+    
+    
+    internal static StandardLib.auv* IdentityAuv(StandardLib.auv* _Al)
+    {
+        return _Al;
+    }
+    
+    
+    internal static StandardLib.wi* IdentityWi(StandardLib.wi* _Obj)
+    {
+        return _Obj;
+    }
+    
+    
+    internal static void ClearAxqLinks(StandardLib.NativeBlock16Slot097* _Ptr)
+    {
+        vmn(((StandardLib.axj*)_Ptr));
+        return;
+    }
+    
+    
+    internal static void ClearAxrLinks(StandardLib.NativeBlock16Slot096* _Ptr)
+    {
+        vmo(((StandardLib.axm*)_Ptr));
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Returns a constant regardless of this_. AurKeyValue returns the same constant, so either
+    /// view of the object gives the same answer.
+    /// </summary>
+    internal static ulong AtgKeyValue(StandardLib.atg* this_)
+    {
+        return ((ulong)461168601842738790);
+    }
+    
+    
+    /// <summary>
+    /// Returns the same constant as AutKeyValue. this_ is not read.
+    /// </summary>
+    internal static ulong AseKeyValue(StandardLib.ase* this_)
+    {
+        return ((ulong)384307168202282325);
+    }
+    
+    
+    /// <summary>
+    /// Reinterprets the pointer without adjusting it, which is valid only while the aur part lies
+    /// at offset zero of atg.
+    /// </summary>
+    internal static StandardLib.aur* CastAtgToAur(StandardLib.atg* _Ptr)
+    {
+        return ((StandardLib.aur*)_Ptr);
+    }
+    
+    
+    internal static ulong AurKeyValue(StandardLib.aur* A_0)
+    {
+        return ((ulong)461168601842738790);
+    }
+    
+    
+    /// <summary>
+    /// Reinterprets the pointer with no offset adjustment. Of the arguments, vuz in CopyAseToAtq
+    /// relies on the same view.
+    /// </summary>
+    internal static StandardLib.aut* CastAseToAut(StandardLib.ase* _Ptr)
+    {
+        return ((StandardLib.aut*)_Ptr);
+    }
+    
+    
+    internal static ulong AutKeyValue(StandardLib.aut* A_0)
+    {
+        return ((ulong)384307168202282325);
+    }
+    
+    
+    internal static StandardLib.aur* CastAvbToAur(StandardLib.Block16_051* a)
+    {
+        return ((StandardLib.aur*)a);
+    }
+    
+    
+    internal static StandardLib.aut* CastAvcToAut(StandardLib.Block16_050* a)
+    {
+        return ((StandardLib.aut*)a);
+    }
+    
+    
+    internal static StandardLib.Record32Part53** IdentityAtsSlot(StandardLib.Record32Part53** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record8Part116* IdentityAry(StandardLib.Record8Part116* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.ash* IdentityAshArg(StandardLib.ash* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.arf* IdentityArf(StandardLib.arf* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record8N01* IdentityMeArg(StandardLib.Record8N01* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.awd* IdentityAwd(StandardLib.awd* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.ash* IdentityAshSecond(StandardLib.ash* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.atf* IdentityAtfArg(StandardLib.atf* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.ut* IdentityUt(StandardLib.ut* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    /// <summary>
+    /// Same swap as ExchangeAtuPointer, but with a typed source slot.
+    /// </summary>
+    internal static StandardLib.NativeBlock40Slot049* ExchangeAvxPointer(StandardLib.NativeBlock40Slot049** _Val, StandardLib.NativeBlock40Slot049** _New_val)
+    {
+        StandardLib.NativeBlock40Slot049* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.NativeBlock40Slot049**)_New_val;
+        return _V0;
+    }
+    
+    
+    /// <summary>
+    /// The allocator argument is not read. The size given to delete must equal the 40-byte node
+    /// size.
+    /// </summary>
+    internal static void FreeAvxNode(StandardLib.aur* _Al, StandardLib.NativeBlock40Slot049* _Ptr)
+    {
+        delete(_Ptr, ((ulong)40));
+        return;
+    }
+    
+    
+    internal static void ResetAvxPointer(StandardLib.NativeBlock40Slot049** _Obj)
+    {
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock48Slot048* ExchangeAtqPointer(StandardLib.NativeBlock48Slot048** _Val, StandardLib.NativeBlock48Slot048** _New_val)
+    {
+        StandardLib.NativeBlock48Slot048* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.NativeBlock48Slot048**)_New_val;
+        return _V0;
+    }
+    
+    
+    /// <summary>
+    /// The allocator argument is not read. The size given to delete must equal the 48-byte node
+    /// size.
+    /// </summary>
+    internal static void FreeAtqNode(StandardLib.aut* _Al, StandardLib.NativeBlock48Slot048* _Ptr)
+    {
+        delete(_Ptr, ((ulong)48));
+        return;
+    }
+    
+    
+    internal static void ResetAtqPointer(StandardLib.NativeBlock48Slot048** _Obj)
+    {
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock56Slot040** IdentityAtuSlot(StandardLib.NativeBlock56Slot040** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    /// <summary>
+    /// Stores the address of the caller's ConnRef slot, not the ConnRef pointer itself. That slot
+    /// must therefore outlive this record. AxeFirstConnRef reads the address back.
+    /// </summary>
+    internal static StandardLib.Record8N09* InitAxeFromConnRef(StandardLib.Record8N09* _This, Avoid.ConnRef** _This_arg)
+    {
+        *(Avoid.ConnRef***)_This = _This_arg;
+        return _This;
+    }
+    
+    
+    internal static StandardLib.Record8N09* IdentityAxe(StandardLib.Record8N09* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void AssignAtuPointer(StandardLib.NativeBlock56Slot040** _Obj, StandardLib.NativeBlock56Slot040** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock56Slot040** IdentityAtuArg(StandardLib.NativeBlock56Slot040** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.NativeBlock56Slot040* ExchangeAtuSlot(StandardLib.NativeBlock56Slot040** _Val, StandardLib.NativeBlock56Slot040** _New_val)
+    {
+        StandardLib.NativeBlock56Slot040* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.NativeBlock56Slot040**)_New_val;
+        return _V0;
+    }
+    
+    
+    /// <summary>
+    /// Copies the 4 bytes through int, so the bit pattern is kept and values above int.MaxValue
+    /// come through unchanged. The first argument is not read.
+    /// </summary>
+    internal static void StoreAvgUint(StandardLib.avg* _, uint* _Ptr, uint* a)
+    {
+        *(int*)_Ptr = *(int*)a;
+        return;
+    }
+    
+    
+    /// <summary>
+    /// nmk receives the destination first and the source second. The first argument is not read.
+    /// </summary>
+    internal static void AssignActionInfo(StandardLib.auz* _, Avoid.ActionInfo* _Ptr, Avoid.ActionInfo* a)
+    {
+        nmk(_Ptr, a);
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock56Slot046* ExchangeWfPointer(StandardLib.NativeBlock56Slot046** _Val, StandardLib.NativeBlock56Slot046** _New_val)
+    {
+        StandardLib.NativeBlock56Slot046* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.NativeBlock56Slot046**)_New_val;
+        return _V0;
+    }
+    
+    
+    /// <summary>
+    /// Orders connectors by their addresses, not by any connector property, so the order follows
+    /// memory placement and may differ from run to run. Equal pointers are never less than each
+    /// other, which keeps the ordering strict. this_ is not read.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsConnRefLess(StandardLib.Val* this_, Avoid.ConnRef** _Left, Avoid.ConnRef** _Right)
+    {
+        return ((*_Left) < (*_Right));
+    }
+    
+    
+    internal static void NoOpAva(StandardLib.ava* _, StandardLib.ash* _Ptr)
+    {
+        return;
+    }
+    
+    
+    internal static Avoid.ClusterRef** IdentityClusterRefSlot(Avoid.ClusterRef** _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static void NoOpAviClusterRef(StandardLib.avi* _, Avoid.ClusterRef** _Ptr)
+    {
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock40Slot049** IdentityAvxSlot(StandardLib.NativeBlock40Slot049** _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static void* AvxIteratorToPointer(StandardLib.NativeBlock40Slot049** _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static StandardLib.NativeBlock40Slot049** IdentityAvxArg(StandardLib.NativeBlock40Slot049** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.NativeBlock48Slot048** IdentityAtqSlot(StandardLib.NativeBlock48Slot048** _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static void* AtqIteratorToPointer(StandardLib.NativeBlock48Slot048** _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static StandardLib.NativeBlock48Slot048** IdentityAtqArg(StandardLib.NativeBlock48Slot048** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.NativeBlock56Slot040** IdentityAtuSecond(StandardLib.NativeBlock56Slot040** _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static void* AtuIteratorToPointer(StandardLib.NativeBlock56Slot040** _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static StandardLib.Record32Part47** IdentityAucArg(StandardLib.Record32Part47** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record168Part28** IdentityAuaArg(StandardLib.Record168Part28** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record24Part55** IdentityAtyArg(StandardLib.Record24Part55** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record32Part45** IdentityAtwArg(StandardLib.Record32Part45** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record32Part53** IdentityAtsArg(StandardLib.Record32Part53** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void CopyAtoPointer(StandardLib.Record32Part49** _Obj, StandardLib.Record32Part49** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static StandardLib.Record32Part49* ExchangeAtoPointer(StandardLib.Record32Part49** _Val, StandardLib.Record32Part49** _New_val)
+    {
+        StandardLib.Record32Part49* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.Record32Part49**)_New_val;
+        return _V0;
+    }
+    
+    
+    internal static StandardLib.Record8N01* IdentityMeSecond(StandardLib.Record8N01* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static void NoOpAurMe(StandardLib.aur* _, StandardLib.Record8N01* _Ptr)
+    {
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Swap whose source is read through an untyped slot. That slot must actually hold a
+    /// NativeBlock40Slot049 pointer.
+    /// </summary>
+    internal static StandardLib.NativeBlock40Slot049* ExchangeAvxWithVoid(StandardLib.NativeBlock40Slot049** _Val, void** _New_val)
+    {
+        StandardLib.NativeBlock40Slot049* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.NativeBlock40Slot049**)_New_val;
+        return _V0;
+    }
+    
+    
+    internal static void NoOpAutAsh(StandardLib.aut* _, StandardLib.ash* _Ptr)
+    {
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Untyped-source swap, so the source slot must hold a NativeBlock48Slot048 pointer.
+    /// </summary>
+    internal static StandardLib.NativeBlock48Slot048* ExchangeAtqWithVoid(StandardLib.NativeBlock48Slot048** _Val, void** _New_val)
+    {
+        StandardLib.NativeBlock48Slot048* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.NativeBlock48Slot048**)_New_val;
+        return _V0;
+    }
+    
+    
+    /// <summary>
+    /// Reads the node pointer held in the first word and steps 16 bytes in to reach the stored
+    /// ActionInfo. The offset must match the node layout. A null node yields address 16, not null.
+    /// </summary>
+    internal static Avoid.ActionInfo* AryPlus16(StandardLib.Record8Part116* _Pr)
+    {
+        return (Avoid.ActionInfo*)(*((byte**)_Pr) + 16);
+    }
+    
+    
+    /// <summary>
+    /// Compares the stored 8-byte node pointers, i.e. whether both refer to the same node, not
+    /// whether the values there are equal.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsArzNotEqual(StandardLib.NativeBlock8Slot116* this_, StandardLib.NativeBlock8Slot116* _Right)
+    {
+        return !(((*((long*)this_)) == (*((long*)_Right))));
+    }
+    
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsArzEqual(StandardLib.NativeBlock8Slot116* this_, StandardLib.NativeBlock8Slot116* _Right)
+    {
+        return ((*((long*)this_)) == (*((long*)_Right)));
+    }
+    
+    
+    /// <summary>
+    /// Same pattern, but the value sits 32 bytes into the node.
+    /// </summary>
+    internal static StandardLib.ash* ArzPlus32(StandardLib.NativeBlock8Slot116* this_)
+    {
+        return (StandardLib.ash*)(*((byte**)this_) + 32);
+    }
+    
+    
+    internal static Avoid.CmpConnCostRef* CastAseToCmpCost(StandardLib.ase* _Pr)
+    {
+        return ((Avoid.CmpConnCostRef*)_Pr);
+    }
+    
+    
+    internal static StandardLib.ash* IdentityAshThird(StandardLib.ash* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    /// <summary>
+    /// Identity comparison on the stored node pointer, not on the element values.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsAsbNotEqual(StandardLib.Record8Part89* this_, StandardLib.Record8Part89* _Right)
+    {
+        return !(((*((long*)this_)) == (*((long*)_Right))));
+    }
+    
+    
+    /// <summary>
+    /// Allocates room for _Count elements of 32 bytes each. The first argument is not read.
+    /// </summary>
+    internal static StandardLib.Record32Part49* AllocAtoArray(StandardLib.ava* _Na0, ulong _Count)
+    {
+        ulong _V0;
+        // Counts above this bound are those whose byte size, count times 32, would not fit in a
+        // ulong. 576460752303423487 * 32 is 2^64 - 32, the largest multiple of 32 that still fits.
+        if (((_Count) > ((ulong)576460752303423487)))
+        {
+            nei();
+        }
+        // Byte size of the request. For example, 3 elements need 96 bytes.
+        _V0 = ((ulong)((_Count) * ((ulong)32)));
+        // Requests of 4096 bytes or more go through nkz and smaller ones through @new. 128
+        // elements is exactly 4096 bytes and takes nkz; 127 elements is 4064 bytes and takes @new.
+        if (_V0 >= ((ulong)4096))
+        {
+            return ((StandardLib.Record32Part49*)(nkz(_V0)));
+        }
+        else
+        if ((_V0) != 0)
+        {
+            return ((StandardLib.Record32Part49*)(@new(_V0)));
+        }
+        else
+        {
+            // A zero count allocates nothing and yields null, so callers must accept null for an
+            // empty array.
+            return null;
+        }
+    }
+    
+    
+    internal static Avoid.CmpConnCostRef* CastAwbToCmpCost(StandardLib.awb* _Pr)
+    {
+        return ((Avoid.CmpConnCostRef*)_Pr);
+    }
+    
+    
+    internal static StandardLib.aut* IdentityAutWithAlloc(StandardLib.aut* _This, StandardLib.aut* _Al)
+    {
+        return _This;
+    }
+    
+    
+    internal static StandardLib.auv* IdentityAuvWithAlloc(StandardLib.auv* _This, StandardLib.auv* _Al)
+    {
+        return _This;
+    }
+    
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsAsbEqual(StandardLib.Record8Part89* this_, StandardLib.Record8Part89* _Right)
+    {
+        return ((*((long*)this_)) == (*((long*)_Right)));
+    }
+    
+    
+    /// <summary>
+    /// The value sits 16 bytes into the node that the first word points to.
+    /// </summary>
+    internal static Avoid.ActionInfo* AsbPlus16(StandardLib.Record8Part89* _Pr)
+    {
+        return (Avoid.ActionInfo*)(*((byte**)_Pr) + 16);
+    }
+    
+    
+    internal static StandardLib.Record8Part111* CopyLnToLr(StandardLib.ln* _Pr, StandardLib.Record8Part111* _Rv)
+    {
+        *(long*)_Rv = *(long*)_Pr;
+        return _Rv;
+    }
+    
+    
+    internal static StandardLib.ls* IdentityLsWithAlloc(StandardLib.ls* _This, StandardLib.ls* _Al)
+    {
+        return _This;
+    }
+    
+    
+    internal static StandardLib.NativeBlock48Slot048** IdentityAtqThird(StandardLib.NativeBlock48Slot048** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void AssignAtqPointer(StandardLib.NativeBlock48Slot048** _Obj, StandardLib.NativeBlock48Slot048** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock48Slot048** IdentityAtqFourth(StandardLib.NativeBlock48Slot048** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.NativeBlock40Slot049** IdentityAvxThird(StandardLib.NativeBlock40Slot049** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void AssignAvxPointer(StandardLib.NativeBlock40Slot049** _Obj, StandardLib.NativeBlock40Slot049** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock40Slot049** IdentityAvxFourth(StandardLib.NativeBlock40Slot049** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record32Part49* ExchangeAtoSlot(StandardLib.Record32Part49** _Val, StandardLib.Record32Part49** _New_val)
+    {
+        StandardLib.Record32Part49* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.Record32Part49**)_New_val;
+        return _V0;
+    }
+    
+    
+    internal static void AssignAtoPointerA(StandardLib.Record32Part49** _Obj, StandardLib.Record32Part49** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void AssignAtoPointerB(StandardLib.Record32Part49** _Obj, StandardLib.Record32Part49** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Same 4-byte copy as StoreAvgUint. The first argument is not read.
+    /// </summary>
+    internal static void StoreVqUint(StandardLib.vq* _, uint* _Ptr, uint* a)
+    {
+        *(int*)_Ptr = *(int*)a;
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock32Slot050** IdentityViSlot(StandardLib.NativeBlock32Slot050** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void* AslIteratorToPointer(StandardLib.Record16N38* _It)
+    {
+        return _It;
+    }
+    
+    
+    /// <summary>
+    /// Same store as InitAxeFromConnRef. The exact-args tag is not read.
+    /// </summary>
+    internal static StandardLib.Record8N09* InitAxeExact(StandardLib.Record8N09* _This, StandardLib._Exact_args_t _0, Avoid.ConnRef** _This_arg)
+    {
+        *(Avoid.ConnRef***)_This = _This_arg;
+        return _This;
+    }
+    
+    
+    internal static void* AtfIteratorToPointer(StandardLib.atf* _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static StandardLib.NativeBlock56Slot040** IdentityAtuFourth(StandardLib.NativeBlock56Slot040** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void* AsjIteratorToPointer(StandardLib.asj* _It)
+    {
+        return _It;
+    }
+    
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsActionInfoLess(StandardLib.Val* this_, Avoid.ActionInfo* _Left, Avoid.ActionInfo* _Right)
+    {
+        return nmt(_Left, _Right);
+    }
+    
+    
+    internal static void* ActionInfoIteratorToPointer(Avoid.ActionInfo* _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static void* AsqIteratorToPointer(StandardLib.asq* _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static StandardLib.Record32Part49** IdentityAtoSlot(StandardLib.Record32Part49** _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static void* AtoIteratorToPointer(StandardLib.Record32Part49** _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static StandardLib.Record32Part49** IdentityAtoArg(StandardLib.Record32Part49** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    /// <summary>
+    /// Untyped-source swap, so the source slot must hold a Record32Part49 pointer.
+    /// </summary>
+    internal static StandardLib.Record32Part49* ExchangeAtoWithVoid(StandardLib.Record32Part49** _Val, void** _New_val)
+    {
+        StandardLib.Record32Part49* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.Record32Part49**)_New_val;
+        return _V0;
+    }
+    
+    
+    internal static Avoid.CmpConnCostRef* ReturnCmpConnCost(StandardLib.ase* this_, Avoid.CmpConnCostRef* _Comp_arg)
+    {
+        return _Comp_arg;
+    }
+    
+    
+    internal static StandardLib.ys* ReturnYs(StandardLib.asf* this_, StandardLib.ys* _Rv)
+    {
+        return _Rv;
+    }
+    
+    
+    internal static StandardLib.yr* IdentityYrWithAlloc(StandardLib.yr* _This, StandardLib.yr* _Al)
+    {
+        return _This;
+    }
+    
+    
+    internal static void* AshIteratorToPointer(StandardLib.ash* _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static void* MeIteratorToPointer(StandardLib.Record8N01* _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static StandardLib.Record32Part49** IdentityAtoSecond(StandardLib.Record32Part49** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record32Part49** IdentityAtoThird(StandardLib.Record32Part49** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    /// <summary>
+    /// Keeps the slot's address as an 8-byte value, so the slot has to stay valid for as long as
+    /// the tuple is used.
+    /// </summary>
+    internal static StandardLib.axz* AssignAxzConnRef(StandardLib.axz* _Tuple, Avoid.ConnRef** _Arg)
+    {
+        *(long*)_Tuple = (long)_Arg;
+        return _Tuple;
+    }
+    
+    
+    internal static Avoid.ConnRef** AxeFirstConnRef(StandardLib.Record8N09* _Tuple)
+    {
+        return *((Avoid.ConnRef***)_Tuple);
+    }
+    
+    
+    internal static StandardLib.aut* IdentityAutArg(StandardLib.aut* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.auv* IdentityAuvArg(StandardLib.auv* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.ls* IdentityLsArg(StandardLib.ls* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void CopyLoPointer(StandardLib.Record96Part51** _Obj, StandardLib.Record96Part51** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static StandardLib.Record96Part51* ExchangeLoPointer(StandardLib.Record96Part51** _Val, StandardLib.Record96Part51** _New_val)
+    {
+        StandardLib.Record96Part51* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.Record96Part51**)_New_val;
+        return _V0;
+    }
+    
+    
+    /// <summary>
+    /// Identity comparison on the stored node pointer.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsLrNotEqual(StandardLib.Record8Part111* this_, StandardLib.Record8Part111* _Right)
+    {
+        return !(((*((long*)this_)) == (*((long*)_Right))));
+    }
+    
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsLrEqual(StandardLib.Record8Part111* this_, StandardLib.Record8Part111* _Right)
+    {
+        return ((*((long*)this_)) == (*((long*)_Right)));
+    }
+    
+    
+    /// <summary>
+    /// The value sits 16 bytes into the node that the first word points to.
+    /// </summary>
+    internal static StandardLib.Record80N01* LrPlus16(StandardLib.Record8Part111* _Pr)
+    {
+        return (StandardLib.Record80N01*)(*((byte**)_Pr) + 16);
+    }
+    
+    
+    internal static StandardLib.Record8N09* IdentityAxeArg(StandardLib.Record8N09* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static Avoid.CmpConnCostRef* IdentityCmpConnCost(Avoid.CmpConnCostRef* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record96Part51* ExchangeLoSlot(StandardLib.Record96Part51** _Val, StandardLib.Record96Part51** _New_val)
+    {
+        StandardLib.Record96Part51* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.Record96Part51**)_New_val;
+        return _V0;
+    }
+    
+    
+    internal static StandardLib.Record96Part51** IdentityLoArg(StandardLib.Record96Part51** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    /// <summary>
+    /// Untyped-source swap, so the source slot must hold a Record96Part51 pointer.
+    /// </summary>
+    internal static StandardLib.Record96Part51* ExchangeLoWithVoid(StandardLib.Record96Part51** _Val, void** _New_val)
+    {
+        StandardLib.Record96Part51* _V0;
+        _V0 = *_Val;
+        *_Val = *(StandardLib.Record96Part51**)_New_val;
+        return _V0;
+    }
+    
+    
+    /// <summary>
+    /// The copy tag and _Ne are not read, so this behaves exactly like CopyAseToAtqRef. vuz
+    /// receives the container's first word as its second argument.
+    /// </summary>
+    internal static StandardLib.NativeBlock48Slot048* CopyAseToAtq(StandardLib.ase* this_, StandardLib.ash* _Val, StandardLib.ase._Copy_tag _2, StandardLib.DyTag _Ne)
+    {
+        return vuz(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
+    }
+    
+    
+    /// <summary>
+    /// The tag and _Ne are not read, so this is identical to CopyAsfToAtuRef.
+    /// </summary>
+    internal static StandardLib.NativeBlock56Slot040* CopyAsfToAtu(StandardLib.asf* this_, StandardLib.atf* _Val, StandardLib.asf._Copy_tag _2, StandardLib.dx _Ne)
+    {
+        return vva(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
+    }
+    
+    
+    internal static StandardLib.Record80N01* IdentityLk(StandardLib.Record80N01* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void NoOpAtrAtq(StandardLib.atr* _Ptr, StandardLib.NativeBlock48Slot048* _Val)
+    {
+        return;
+    }
+    
+    
+    internal static void NoOpAtvAtu(StandardLib.atv* _Ptr, StandardLib.NativeBlock56Slot040* _Val)
+    {
+        return;
+    }
+    
+    
+    internal static StandardLib.NativeBlock48Slot048* CopyAseToAtqRef(StandardLib.ase* this_, StandardLib.ash* _Val)
+    {
+        return vuz(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
+    }
+    
+    
+    internal static StandardLib.NativeBlock56Slot040* CopyAsfToAtuRef(StandardLib.asf* this_, StandardLib.atf* _Val)
+    {
+        return vva(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
+    }
+    
+    
+    /// <summary>
+    /// The tag and _Ne are not read, so this is identical to CopyXxToZxRef.
+    /// </summary>
+    internal static StandardLib.NativeBlock40Slot028* CopyXxToZx(StandardLib.xx* this_, Avoid.ConnRef** _Val, StandardLib.xx._Copy_tag _2, StandardLib.DyTag _Ne)
+    {
+        return vvd(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
+    }
+    
+    
+    internal static StandardLib.ash* IdentityAshFourth(StandardLib.ash* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.NativeBlock40Slot028* CopyXxToZxRef(StandardLib.xx* this_, Avoid.ConnRef** _Val)
+    {
+        return vvd(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
+    }
+    
+    
+    internal static void AssignConnRefPointer(StandardLib.yr* _, Avoid.ConnRef** _Ptr, Avoid.ConnRef** a)
+    {
+        *_Ptr = *a;
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Nothing is allocated and the size is ignored. Construction happens in the caller's memory at
+    /// _Where, which must already be large enough.
+    /// </summary>
+    internal static void* PlacementNew(ulong _0, void* _Where, am.__clr_placement_new_t _2)
+    {
+        return _Where;
+    }
+    
+    
+    /// <summary>
+    /// Zeroes the single 8-byte field and returns the same pointer so the call can be chained.
+    /// </summary>
+    internal static StandardLib.aln* ClearAlnPointer(StandardLib.aln* _Val_0)
+    {
+        *(long*)_Val_0 = 0L;
+        return _Val_0;
+    }
+    
+    
+    internal static StandardLib.NativeBlock8Slot103* ClearAlsPointer(StandardLib.NativeBlock8Slot103* _Val_0)
+    {
+        *(long*)_Val_0 = 0L;
+        return _Val_0;
+    }
+    
+    
+    internal static void ForwardFfHi(StandardLib.Record24N23* this_, StandardLib.Record32N01* _Val)
+    {
+        vwb(this_, _Val);
+        return;
+    }
+    
+    
+    internal static void NoOpFfHiRange(StandardLib.Record24N23* this_, StandardLib.Record32N01* A_0, StandardLib.Record32N01* A_1)
+    {
+    }
+    
+    
+    internal static StandardLib.Record32N01* IdentityHi(StandardLib.Record32N01* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record32N01* IdentityHiSecond(StandardLib.Record32N01* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    /// <summary>
+    /// All three range copies pass the same arguments to vwo. Only CopyHiRangeResult returns its
+    /// result, and the tagged variant ignores the tag.
+    /// </summary>
+    internal static void CopyHiRange(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest)
+    {
+        vwo(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+        return;
+    }
+    
+    
+    internal static StandardLib.Record32N01* CopyHiRangeResult(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest)
+    {
+        return vwo(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+    }
+    
+    
+    internal static void CopyHiRangeTagged(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.DyTag _Sm)
+    {
+        vwo(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+        return;
+    }
+    
+    
+    internal static void* PlacementNew(ulong _0, void* _Where, av.__clr_placement_new_t _2)
+    {
+        return _Where;
+    }
+    
+    
+    /// <summary>
+    /// Maps a connector offset to a distance against the box along toDim. Two offsets are
+    /// sentinels: 0 yields -1 and -1 yields 0. Any other offset yields pep(shapeBox, toDim) minus
+    /// the offset, so with pep at 10 and an offset of 3 the result is 7.
+    /// </summary>
+    internal static double DistanceToBoxSide(double offset, Avoid.Box* shapeBox, ulong toDim)
+    {
+        double _V0;
+        _V0 = ((double)-1.0);
+        
+        // This is exact floating-point equality, so an offset such as 1e-12 is not treated as zero
+        // and falls through to the subtraction.
+        if (((double)0d) == offset)
+        {
+            return _V0;
+        }
+        else
+        {
+            // _V0 is reused to hold the result for the second sentinel.
+            _V0 = ((double)0.0);
+            if (((double)(-1d)) == offset)
+            {
+                return _V0;
+            }
+            else
+            {
+                // The result is not clamped. An offset larger than the pep value gives a negative
+                // result, e.g. 10 and 12 give -2.
+                return (pep(shapeBox, toDim) - offset);
+            }
+        }
+    }
+    
+    
+    internal static void* PlacementNew(ulong _0, void* _Where, ag.__clr_placement_new_t _2)
+    {
+        return _Where;
+    }
+    
+    
+    internal static void* PlacementNew(ulong _0, void* _Where, aj.__clr_placement_new_t _2)
+    {
+        return _Where;
+    }
+    
+    
+    internal static Avoid.VertID* IdentityVertId(Avoid.VertID* _This)
+    {
+        return _This;
+    }
+    
+    
+    /// <summary>
+    /// The first word of the list is taken as the first VertInf pointer.
+    /// </summary>
+    internal static Avoid.VertInf* FirstVertInf(Avoid.VertInfList* _Pr)
+    {
+        return *((Avoid.VertInf**)_Pr);
+    }
+    
+    
+    /// <summary>
+    /// Returns null whatever _Pcont is.
+    /// </summary>
+    internal static Avoid.VertInf* NullVertInf(Avoid.VertInfList* _Pcont)
+    {
+        return null;
+    }
+    
+    
+    /// <summary>
+    /// Forwards to DestroyAhmAndFree, so the 24-byte block behind the head pointer is released
+    /// here.
+    /// </summary>
+    internal static void DestroyAhm(StandardLib.StdAhmVector* _Pr)
+    {
+        DestroyAhmAndFree(_Pr);
+        return;
+    }
+    
+    
+    internal static StandardLib.Block8_007* CopyVhToUp(StandardLib.vh* _Pr, StandardLib.Block8_007* _Rv)
+    {
+        *(long*)_Rv = *(long*)_Pr;
+        return _Rv;
+    }
+    
+    
+    internal static void DestroyVh(StandardLib.vh* _Pr)
+    {
+        DestroyVhAndFree(_Pr);
+        return;
+    }
+    
+    
+    /// <summary>
+    /// sas gets the head pointer value before the 24-byte block it points at is released. Swapping
+    /// the two calls would hand sas a freed address. Only the pointed-to block is freed, not _Pr
+    /// itself.
+    /// </summary>
+    internal static void DestroyAhmAndFree(StandardLib.StdAhmVector* _Pr)
+    {
+        sas(((StandardLib.StdAhwAllocator*)_Pr), *(long*)_Pr);
+        delete(*(void**)_Pr, ((ulong)24));
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Same order rule as DestroyAhmAndFree, with vzk running before the 24-byte block is released.
+    /// </summary>
+    internal static void DestroyVhAndFree(StandardLib.vh* _Pr)
+    {
+        vzk(((StandardLib.vw*)_Pr), *(long*)_Pr);
+        delete(*(void**)_Pr, ((ulong)24));
+        return;
+    }
+    
+    internal static int MinusOne()
+    {
+        return (-1);
+    }
+    
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsIntEqual(int* _Left, int* _Right)
+    {
+        return ((*_Left) == (*_Right));
+    }
+    
+    
+    internal static void CopyAhpPointer(StandardLib.Record24Part27** _Obj, StandardLib.Record24Part27** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void CopyVnPointer(StandardLib.Record24Part32** _Obj, StandardLib.Record24Part32** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static StandardLib.StdAhwAllocator* IdentityAhw(StandardLib.StdAhwAllocator* _Al)
+    {
+        return _Al;
+    }
+    
+    
+    internal static StandardLib.vw* IdentityVw(StandardLib.vw* _Al)
+    {
+        return _Al;
+    }
+    
+    
+    internal static StandardLib.Record24Part27** IdentityAhpArg(StandardLib.Record24Part27** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record24Part32** IdentityVnArg(StandardLib.Record24Part32** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void* PlacementNew(ulong _0, void* _Where, ac.__clr_placement_new_t _2)
+    {
+        return _Where;
+    }
+    
+    
+    internal static StandardLib.Record8Part01* ClearAhlPointer(StandardLib.Record8Part01* _Val_0)
+    {
+        *(long*)_Val_0 = 0L;
+        return _Val_0;
+    }
+    
+    
+    internal static StandardLib.Block8_004* ClearAhjPointer(StandardLib.Block8_004* _Val_0)
+    {
+        *(long*)_Val_0 = 0L;
+        return _Val_0;
+    }
+    
+    
+    /// <summary>
+    /// Reads the first 8 bytes of the ClusterRef as its Router pointer. This depends on that field
+    /// sitting at offset zero.
+    /// </summary>
+    internal static Avoid.Router* ClusterRefRouter(Avoid.ClusterRef* _Pr)
+    {
+        return *((Avoid.Router**)_Pr);
+    }
+    
+    
+    internal static StandardLib.Record8Part90* ClearAhvPointer(StandardLib.Record8Part90* _Val_0)
+    {
+        *(long*)_Val_0 = 0L;
+        return _Val_0;
+    }
+    
+    
+    internal static StandardLib.Record8Part01* InitAhlFromAhn(StandardLib.StdAhkIterator* this_, StandardLib.Record8Part01* _Rv, StandardLib.Record24Part29* _Where)
+    {
+        *(StandardLib.Record24Part29**)_Rv = _Where;
+        return _Rv;
+    }
+    
+    
+    internal static void NoOpAhoAhn(StandardLib.Record16Part122* this_, StandardLib.Record24Part29* _Ptr)
+    {
+        return;
+    }
+    
+    
+    internal static Avoid.ClusterRef** IdentityClusterRefArg(Avoid.ClusterRef** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.Record24N22* IdentityUa(StandardLib.Record24N22* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void NoOpUcPair(StandardLib.UcValue* _Left, StandardLib.UcValue* _Right)
+    {
+        return;
+    }
+    
+    
+    internal static Avoid.ClusterRef** IdentityClusterRefSecond(Avoid.ClusterRef** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static StandardLib.UcValue* IdentityUc(StandardLib.UcValue* _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void ReleaseAyh(StandardLib.Record16Part58* a)
+    {
+        wav(((StandardLib.ayi*)a));
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Returns the same constant as AviKeyValue. this_ is not read.
+    /// </summary>
+    internal static ulong AhkKeyValue(StandardLib.StdAhkIterator* this_)
+    {
+        return ((ulong)768614336404564650);
+    }
+    
+    
+    internal static StandardLib.avi* CastAhkToAvi(StandardLib.StdAhkIterator* _Ptr)
+    {
+        return ((StandardLib.avi*)_Ptr);
+    }
+    
+    
+    internal static ulong AviKeyValue(StandardLib.avi* _0)
+    {
+        return ((ulong)768614336404564650);
+    }
+    
+    
+    internal static StandardLib.avi* CastAvmToAvi(StandardLib.Block16_003* a)
+    {
+        return ((StandardLib.avi*)a);
+    }
+    
+    
+    internal static void CopyAhnPointer(StandardLib.Record24Part29** _Obj, StandardLib.Record24Part29** a)
+    {
+        *_Obj = *a;
+        return;
+    }
+    
+    
+    internal static void AssignClusterRefPointer(StandardLib.avi* _, Avoid.ClusterRef** _Ptr, Avoid.ClusterRef** a)
+    {
+        *_Ptr = *a;
+        return;
+    }
+    
+    
+    internal static StandardLib.Record24Part29** IdentityAhnArg(StandardLib.Record24Part29** _Arg)
+    {
+        return _Arg;
+    }
+    
+    
+    internal static void* ClusterRefIteratorToPointer(Avoid.ClusterRef** _It)
+    {
+        return _It;
+    }
+    
+    
+    internal static void* PlacementNew(ulong _0, void* _Where, ao.__clr_placement_new_t _2)
+    {
+        return _Where;
+    }
+    
+    
+    /// <summary>
+    /// Only the set's address is kept, so the set must outlive this object.
+    /// </summary>
+    internal static Avoid.isBoundingShape* AssignBoundingShape(Avoid.isBoundingShape* _This, StandardLib.Record16N40* @set)
+    {
+        *(long*)_This = (long)@set;
+        return _This;
+    }
+    
+    
+    /// <summary>
+    /// wbp gets _Other first and the stored pointer second, and its result is returned unchanged.
+    /// Swapping the arguments changes what is being asked.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsEdgePairLess(StandardLib.Internal.Detail.Record8N16* this_, Avoid.EdgePair* _Other)
+    {
+        return wbp(_Other, (*((long*)this_)));
+    }
+    
+    
+    internal static StandardLib.Internal.Detail.Record8N16* AssignEdgePairPointer(StandardLib.Internal.Detail.Record8N16* _This, Avoid.EdgePair* _X)
+    {
+        *(long*)_This = (long)_X;
+        return ((StandardLib.Internal.Detail.Record8N16*)_This);
+    }
+    
+    
+    /// <summary>
+    /// wec receives the same address under two different views. ClearAyqLinks does likewise.
+    /// </summary>
+    internal static void ClearAynLinks(StandardLib.Record16N32* a)
+    {
+        wec(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Identity comparison on the stored node pointer, as in IsAypEqual.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsAypNotEqual(StandardLib.ayp* this_, StandardLib.ayp* _Right)
+    {
+        return !(((*((long*)this_)) == (*((long*)_Right))));
+    }
+    
+    
+    internal static StandardLib.ayp* ClearAypLinks(StandardLib.ayp* this_)
+    {
+        wdg(((StandardLib.NativeBlock8Slot105*)this_));
+        return this_;
+    }
+    
+    
+    /// <summary>
+    /// The PointPair sits 32 bytes into the node. AypPlus32Second computes the same address.
+    /// </summary>
+    internal static Avoid.PointPair* AypPlus32(StandardLib.ayp* _Pr)
+    {
+        return (Avoid.PointPair*)(*((byte**)_Pr) + 32);
+    }
+    
+    
+    internal static Avoid.PointPair* AypPlus32Second(StandardLib.ayp* _Pr)
+    {
+        return (Avoid.PointPair*)(*((byte**)_Pr) + 32);
+    }
+    
+    
+    internal static StandardLib.ayp* CopyAyqToAyp(StandardLib.ListBase* _Pr, StandardLib.ayp* _Rv)
+    {
+        *(long*)_Rv = *(long*)_Pr;
+        return _Rv;
+    }
+    
+    
+    internal static void ClearAyqLinks(StandardLib.ListBase* a)
+    {
+        wec(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
+        return;
+    }
+    
+    
+    /// <summary>
+    /// The EdgePair sits 16 bytes into the node. AysPlus16 and AysPlus16Second use the same offset.
+    /// </summary>
+    internal static Avoid.EdgePair* AyrPlus16(StandardLib.Record8Part05* this_)
+    {
+        return (Avoid.EdgePair*)(*((byte**)this_) + 16);
+    }
+    
+    
+    /// <summary>
+    /// Identity comparison on the stored node pointer, as in IsAysEqual.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsAysNotEqual(StandardLib.Block8_008* this_, StandardLib.Block8_008* _Right)
+    {
+        return !(((*((long*)this_)) == (*((long*)_Right))));
+    }
+    
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsAysEqual(StandardLib.Block8_008* this_, StandardLib.Block8_008* _Right)
+    {
+        return ((*((long*)this_)) == (*((long*)_Right)));
+    }
+    
+    
+    internal static Avoid.EdgePair* AysPlus16(StandardLib.Block8_008* _Pr)
+    {
+        return (Avoid.EdgePair*)(*((byte**)_Pr) + 16);
+    }
+    
+    
+    internal static Avoid.EdgePair* AysPlus16Second(StandardLib.Block8_008* _Pr)
+    {
+        return (Avoid.EdgePair*)(*((byte**)_Pr) + 16);
+    }
+    
+    
+    internal static void PushEdgePair(StandardLib.VectorHead* this_, Avoid.EdgePair* _Val)
+    {
+        wee(this_, (*((long*)this_)), _Val);
+        return;
+    }
+    
+    
+    internal static StandardLib.Record8Part05* CopyAymToAyr(StandardLib.VectorHead* this_, StandardLib.Record8Part05* _Rv)
+    {
+        *(long*)_Rv = *(long*)this_;
+        return _Rv;
+    }
+    
+    
+    internal static void ClearAymLinks(StandardLib.VectorHead* this_)
+    {
+        FreeNodeBuffer(this_);
+        return;
+    }
+    
+    
+    /// <summary>
+    /// Only the node pointer is kept and the list argument is dropped, so equality later compares
+    /// node addresses alone.
+    /// </summary>
+    internal static StandardLib.ayp* InitAypFromNode(StandardLib.ayp* _This, StandardLib.NativeBlock80Slot033* A_0, StandardLib.NativeBlock16Slot128* A_1)
+    {
+        *(long*)_This = (long)A_0;
+        return _This;
+    }
+    
+    
+    internal static StandardLib.Record8Part05* InitAyrFromNode(StandardLib.Record8Part05* _This, StandardLib.Record88Part33* A_0, StandardLib.Record16Part126* A_1)
+    {
+        *(long*)_This = (long)A_0;
+        return _This;
+    }
+    
+    
+    internal static StandardLib.Block8_008* InitAysFromNode(StandardLib.Block8_008* _This, StandardLib.Record88Part33* A_0, StandardLib.Record16Part126* A_1)
+    {
+        *(long*)_This = (long)A_0;
+        return _This;
+    }
+    
+    
+    internal static Avoid.EdgePair* IdentityEdgePair(Avoid.EdgePair* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    internal static Avoid.PointPair* IdentityPointPair(Avoid.PointPair* _Val)
+    {
+        return _Val;
+    }
+    
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsAypEqual(StandardLib.ayp* this_, StandardLib.ayp* _Right)
+    {
+        return ((*((long*)this_)) == (*((long*)_Right)));
+    }
+    
+    
+    /// <summary>
+    /// As in InitAypFromNode, only the node pointer is stored and the list argument is dropped.
+    /// </summary>
+    internal static StandardLib.NativeBlock8Slot105* InitAyyFromNode(StandardLib.NativeBlock8Slot105* _This, StandardLib.NativeBlock80Slot033* _Pnode, StandardLib.NativeBlock16Slot128* _Plist)
+    {
+        *(long*)_This = (long)_Pnode;
+        return _This;
+    }
+}

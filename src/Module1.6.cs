@@ -1,0 +1,1243 @@
+using System;
+using System.Runtime.InteropServices;
+using StandardLib;
+using Avoid;
+internal partial class Module1
+{
+    internal  static unsafe void CopySlot(Record24Part41** _Obj, Record24Part41** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe NativeBlock16Slot134* ReturnByteIterator(NativeBlock16Slot134* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe ByteRange* ReturnByteRange(ByteRange* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe NativeBlock16Slot133* ReturnTargetIterator(NativeBlock16Slot133* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe NativeBlock16Slot133* ReturnTargetIteratorAlt(NativeBlock16Slot133* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void DestroyBlockRange(Block** _First, Block** _Last, BlockAllocator* _Al)
+    {
+    }
+    internal  static unsafe void SwapConstraintRange(ConstrAlloc* _Left, ConstrAlloc* _Right)
+    {
+    }
+    /// <summary>
+    /// The default tag carries no data and only selects the forward-iterator overload. _First and
+    /// _Last must bound one contiguous range of Constraint pointers.
+    /// </summary>
+    internal  static unsafe void AssignConstraintRange(Record24N06* vector, Constraint** _First, Constraint** _Last)
+    {
+        forward_iterator_tag tag = default;
+        AssignConstraintRangeForward(vector, _First, _Last, tag);
+    }
+    internal  static unsafe Constraint** ConstraintSlotAdvance(Constraint*** _It)
+    {
+        return *_It;
+    }
+    internal  static unsafe void DestroyNodeRange(node** _First, node** _Last, NodePointerAllocator* _Al)
+    {
+    }
+    internal  static unsafe void DeallocateConnector(ConnectorAllocator* _Al, NativeBlock40Slot038* _Ptr)
+    {
+        delete(_Ptr, 40ul);
+    }
+    /// <summary>
+    /// The 16-byte slot is reinterpreted as a holder without any change to its address, so the two
+    /// types must share the same layout from their first byte. The Alt variants below rely on the
+    /// same rule.
+    /// </summary>
+    internal  static unsafe void DestroyConstraintSlot(NativeBlock16Slot068* slot)
+    {
+        DestroyConstraintSlotCore((ConstraintSlotHolder*)slot);
+    }
+    internal  static unsafe void DestroyConnectorSlot(NativeBlock16Slot063* slot)
+    {
+        DestroyConnectorSlotCore((ConnectorSlotHolder*)slot);
+    }
+    internal  static unsafe void DestroyVariableSlot(Record16Part68* slot)
+    {
+        DestroyVariableSlotCore((VariableSlotHolder*)slot);
+    }
+    internal  static unsafe void DestroyBlockSlot(NativeBlock16Slot069* slot)
+    {
+        DestroyBlockSlotCore((BlockSlotHolder*)slot);
+    }
+    internal  static unsafe NativeBlock8Slot121* ResetShapeIterator(NativeBlock8Slot121* iterator)
+    {
+        ResetIteratorCore((NativeBlock8Slot113*)iterator);
+        return iterator;
+    }
+    /// <summary>
+    /// The iterator holds a single pointer to a 48-byte node, and the value begins 32 bytes into
+    /// that node. For example, a node at 0x1000 has its value at 0x1020, which leaves 16 bytes for
+    /// the value. If the node layout changes, this offset and ShapeValueAddressAlt must change
+    /// together.
+    /// </summary>
+    internal  static unsafe ValueBlock* ShapeValueAddress(NativeBlock8Slot121* iterator)
+    {
+        return (ValueBlock*)(*(long*)iterator + 32L);
+    }
+    /// <summary>
+    /// Copies only the first 8 bytes, which is the node pointer. That is the whole of the
+    /// iterator's state.
+    /// </summary>
+    internal  static unsafe NativeBlock8Slot121* CopyShapeIterator(NativeBlock8Slot024* source, NativeBlock8Slot121* target)
+    {
+        *(long*)target = *(long*)source;
+        return target;
+    }
+    internal  static unsafe bool ConnectorIteratorEquals(NativeBlock8Slot113* left, NativeBlock8Slot113* _Right)
+    {
+        return *(long*)left != *(long*)_Right;
+    }
+    /// <summary>
+    /// This is a plain reinterpretation with no change to the address, so the container's layout
+    /// must begin with the fields of the target type. The same holds for the other Cast helpers.
+    /// </summary>
+    internal  static unsafe ConstructorSlot* CastContainerBase(ContainerBase* container)
+    {
+        return (ConstructorSlot*)container;
+    }
+    /// <summary>
+    /// Returns room for _Count slots of 48 bytes each and does not construct them. The count check
+    /// comes before the multiplication because ulong arithmetic wraps without an error here.
+    /// 384307168202282325 is the largest count for which count * 48 still fits in 64 bits, so one
+    /// more would wrap and produce a block that is too small.
+    /// </summary>
+    internal  static unsafe NativeBlock48Slot045* AllocateBlockSlots(NodeAllocator* allocator, ulong _Count)
+    {
+        if (_Count > 384307168202282325ul)
+        {
+            ThrowAllocationTooLarge();
+        }
+        ulong byteCount = _Count * 48;
+        void* memory;
+        // Requests of 4096 bytes or more take the AllocateLarge path, and smaller ones go through
+        // @new. For example, 100 slots come to 4800 bytes and take the large path, while 10 slots
+        // come to 480 bytes and do not.
+        if (byteCount >= 4096)
+        {
+            memory = AllocateLarge(byteCount);
+        }
+        else if (byteCount != 0)
+        {
+            memory = @new(byteCount);
+        }
+        else
+        {
+            // A count of zero allocates nothing and returns null. Callers must treat null as an
+            // empty buffer and not as a failure.
+            memory = null;
+        }
+        return (NativeBlock48Slot045*)memory;
+    }
+    internal  static unsafe ulong BlockSlotMaxCount(LinkBase* link)
+    {
+        return 576460752303423487ul;
+    }
+    internal  static unsafe NodeIterator* ReturnLinkBase(NodeIterator* iterator)
+    {
+        return iterator;
+    }
+    internal  static unsafe ulong RouteBaseMaxCount(RouteBase* route)
+    {
+        return 768614336404564650ul;
+    }
+    internal  static unsafe VariableIterator* ReturnRouteBase(VariableIterator* iterator)
+    {
+        return iterator;
+    }
+    /// <summary>
+    /// Follows the same rules as AllocateBlockSlots: the overflow bound, the 4096-byte split and
+    /// null for a zero count, all for 48-byte slots.
+    /// </summary>
+    internal  static unsafe NativeBlock48Slot039* AllocateConstraintSlots(ConstraintAllocator* allocator, ulong _Count)
+    {
+        if (_Count > 384307168202282325ul)
+        {
+            ThrowAllocationTooLarge();
+        }
+        ulong byteCount = _Count * 48;
+        void* memory;
+        if (byteCount >= 4096)
+        {
+            memory = AllocateLarge(byteCount);
+        }
+        else if (byteCount != 0)
+        {
+            memory = @new(byteCount);
+        }
+        else
+        {
+            memory = null;
+        }
+        return (NativeBlock48Slot039*)memory;
+    }
+    internal  static unsafe void MoveNodeRange(Record24N13* allocator, node** _First, node** _Last, node** _Dest)
+    {
+        UninitMoveNodes(_First, _Last, _Dest, (NodePointerAllocator*)allocator);
+    }
+    internal  static unsafe node** MoveNodeRangeResult(Record24N13* allocator, node** _First, node** _Last, node** _Dest)
+    {
+        return UninitMoveNodes(_First, _Last, _Dest, (NodePointerAllocator*)allocator);
+    }
+    /// <summary>
+    /// This matches the 2^61 - 1 bound used for 8-byte node pointers in AllocateNodePointers.
+    /// </summary>
+    internal  static unsafe ulong NodeBaseMaxCount(Record24N13* allocator)
+    {
+        return 2305843009213693951ul;
+    }
+    /// <summary>
+    /// Follows the same rules as AllocateBlockSlots, also for 48-byte slots.
+    /// </summary>
+    internal  static unsafe NativeBlock48Slot044* AllocateVariableSlots(VariableAllocator* allocator, ulong _Count)
+    {
+        if (_Count > 384307168202282325ul)
+        {
+            ThrowAllocationTooLarge();
+        }
+        ulong byteCount = _Count * 48;
+        void* memory;
+        if (byteCount >= 4096)
+        {
+            memory = AllocateLarge(byteCount);
+        }
+        else if (byteCount != 0)
+        {
+            memory = @new(byteCount);
+        }
+        else
+        {
+            memory = null;
+        }
+        return (NativeBlock48Slot044*)memory;
+    }
+    /// <summary>
+    /// Orders by the addresses the two slots hold, not by anything the objects contain. The order
+    /// therefore follows allocation addresses, and it stays fixed only while those objects are not
+    /// moved or freed.
+    /// </summary>
+    internal  static unsafe bool ConnectorIteratorLess(ConnectorIterator* iterator, node** _Left, node** _Right)
+    {
+        return (ulong)*_Left < (ulong)*_Right;
+    }
+    internal  static unsafe ConnectorIterator* CastConnectorBase(ConnectorBase* connector)
+    {
+        return (ConnectorIterator*)connector;
+    }
+    /// <summary>
+    /// Connector slots are 40 bytes each. 461168601842738790 is the largest count whose product
+    /// with 40 fits in 64 bits. For example, 103 slots come to 4120 bytes and take the large path.
+    /// </summary>
+    internal  static unsafe NativeBlock40Slot038* AllocateConnectorSlots(ConnectorAllocator* allocator, ulong _Count)
+    {
+        if (_Count > 461168601842738790ul)
+        {
+            ThrowAllocationTooLarge();
+        }
+        ulong byteCount = _Count * 40;
+        void* memory;
+        if (byteCount >= 4096)
+        {
+            memory = AllocateLarge(byteCount);
+        }
+        else if (byteCount != 0)
+        {
+            memory = @new(byteCount);
+        }
+        else
+        {
+            memory = null;
+        }
+        return (NativeBlock40Slot038*)memory;
+    }
+    /// <summary>
+    /// Each element is a single 8-byte pointer. 2305843009213693951 is 2^61 - 1, and multiplying it
+    /// by 8 gives 2^64 - 8, the largest product that still fits.
+    /// </summary>
+    internal  static unsafe node** AllocateNodePointers(NodePointerAllocator* allocator, ulong _Count)
+    {
+        if (_Count > 2305843009213693951ul)
+        {
+            ThrowAllocationTooLarge();
+        }
+        ulong byteCount = _Count * 8;
+        void* memory;
+        if (byteCount >= 4096)
+        {
+            memory = AllocateLarge(byteCount);
+        }
+        else if (byteCount != 0)
+        {
+            memory = @new(byteCount);
+        }
+        else
+        {
+            memory = null;
+        }
+        return (node**)memory;
+    }
+    internal  static unsafe NodePointerAllocator* ReturnNodePointerAllocator(NodePointerAllocator* allocator)
+    {
+        return allocator;
+    }
+    internal  static unsafe node** ReturnNodePointer(node** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void MoveBlockRange(Record24N02* allocator, Block** _First, Block** _Last, Block** _Dest)
+    {
+        UninitMoveBlocks(_First, _Last, _Dest, (BlockAllocator*)allocator);
+    }
+    internal  static unsafe Block** MoveBlockRangeResult(Record24N02* allocator, Block** _First, Block** _Last, Block** _Dest)
+    {
+        return UninitMoveBlocks(_First, _Last, _Dest, (BlockAllocator*)allocator);
+    }
+    internal  static unsafe Block** UninitFillBlocks(Record24N02* allocator, Block** _Dest, ulong _Count, _Value_init_tag tag)
+    {
+        return UninitValueFillBlocks(_Dest, _Count, (BlockAllocator*)allocator);
+    }
+    internal  static unsafe ulong BlockAllocatorMaxCount(Record24N02* allocator)
+    {
+        return 2305843009213693951ul;
+    }
+    /// <summary>
+    /// Follows the same bound and the same split as AllocateNodePointers, for 8-byte Block
+    /// pointers.
+    /// </summary>
+    internal  static unsafe Block** AllocateBlockPointers(BlockAllocator* allocator, ulong _Count)
+    {
+        if (_Count > 2305843009213693951ul)
+        {
+            ThrowAllocationTooLarge();
+        }
+        ulong byteCount = _Count * 8;
+        void* memory;
+        if (byteCount >= 4096)
+        {
+            memory = AllocateLarge(byteCount);
+        }
+        else if (byteCount != 0)
+        {
+            memory = @new(byteCount);
+        }
+        else
+        {
+            memory = null;
+        }
+        return (Block**)memory;
+    }
+    internal  static unsafe BlockAllocator* ReturnBlockAllocator(BlockAllocator* allocator)
+    {
+        return allocator;
+    }
+    /// <summary>
+    /// A capacity above 2^61 - 1 pointers throws before any reallocation, so the vector is left
+    /// unchanged. Capacities at or below the bound go straight to ReallocateConstraints.
+    /// </summary>
+    internal  static unsafe void ReserveConstraints(Record24N06* vector, ulong _Newcapacity)
+    {
+        if (_Newcapacity > 2305843009213693951ul)
+        {
+            ThrowLengthError();
+        }
+        ReallocateConstraints(vector, _Newcapacity);
+    }
+    internal  static unsafe Constraint** UninitFillConstraints(Record24N06* vector, Constraint** _Dest, ulong _Count, _Value_init_tag tag)
+    {
+        return UninitValueFillConstraints(_Dest, _Count, (ConstrAlloc*)vector);
+    }
+    internal  static unsafe void DestroyConstraintSlotAlt(NativeBlock16Slot092* slot)
+    {
+        DestroyConstraintSlotCore((ConstraintSlotHolder*)slot);
+    }
+    internal  static unsafe void DestroyConnectorSlotAlt(NativeBlock16Slot087* slot)
+    {
+        DestroyConnectorSlotCore((ConnectorSlotHolder*)slot);
+    }
+    internal  static unsafe void DestroyBlockSlotAlt(NativeBlock16Slot093* slot)
+    {
+        DestroyBlockSlotCore((BlockSlotHolder*)slot);
+    }
+    /// <summary>
+    /// The iterator is exactly one pointer wide, and only the node address is stored in it. The
+    /// owner argument is not recorded.
+    /// </summary>
+    internal  static unsafe NativeBlock8Slot121* ConstructShapeIterator(NativeBlock8Slot121* iterator, NativeBlock48Slot045* nodePointer, ConstructorSlot* owner)
+    {
+        *(long*)iterator = (long)nodePointer;
+        return iterator;
+    }
+    internal  static unsafe bool CompareIteratorsEqual(NativeBlock8Slot113* left, NativeBlock8Slot113* _Right)
+    {
+        return *(long*)left == *(long*)_Right;
+    }
+    /// <summary>
+    /// Uses the same 32-byte value offset as ShapeValueAddress, applied to the other iterator type.
+    /// </summary>
+    internal  static unsafe ValueBlock* ShapeValueAddressAlt(NativeBlock8Slot113* iterator)
+    {
+        return (ValueBlock*)(*(long*)iterator + 32L);
+    }
+    /// <summary>
+    /// This must stay equal to the bound checked in AllocateBlockSlots, so that the container never
+    /// reports a size it cannot allocate.
+    /// </summary>
+    internal  static unsafe ulong ContainerMaxCount(ContainerBase* container)
+    {
+        return 384307168202282325ul;
+    }
+    internal  static unsafe NodeIterator* CastLinkBase(LinkBase* link)
+    {
+        return (NodeIterator*)link;
+    }
+    internal  static unsafe ulong LinkBaseMaxCount(NodeIterator* iterator)
+    {
+        return 576460752303423487ul;
+    }
+    internal  static unsafe VariableIterator* CastRouteBase(RouteBase* route)
+    {
+        return (VariableIterator*)route;
+    }
+    internal  static unsafe ulong RouteBaseMaxCountAlt(VariableIterator* iterator)
+    {
+        return 768614336404564650ul;
+    }
+    internal  static unsafe ulong SequenceMaxCount(SequenceBase* sequence)
+    {
+        return 384307168202282325ul;
+    }
+    internal  static unsafe NodePointerAllocator* CastNodeBase(Record24N13* allocator)
+    {
+        return (NodePointerAllocator*)allocator;
+    }
+    internal  static unsafe void MoveNodeRangeWithTag(Record24N13* allocator, node** _First, node** _Last, node** _Dest, DyTag tag)
+    {
+        UninitMoveNodes(_First, _Last, _Dest, (NodePointerAllocator*)allocator);
+    }
+    internal  static unsafe ulong ListMaxCount(ListBase2* list)
+    {
+        return 384307168202282325ul;
+    }
+    internal  static unsafe ConnectorIterator* CastConnectorIterator(Block16_070* iterator)
+    {
+        return (ConnectorIterator*)iterator;
+    }
+    internal  static unsafe ulong NodeBaseMaxCountAlt(NodePointerAllocator* allocator)
+    {
+        return 2305843009213693951ul;
+    }
+    internal  static unsafe BlockAllocator* CastBlockAllocator(Record24N02* allocator)
+    {
+        return (BlockAllocator*)allocator;
+    }
+    internal  static unsafe void MoveBlockRangeWithTag(Record24N02* allocator, Block** _First, Block** _Last, Block** _Dest, DyTag tag)
+    {
+        UninitMoveBlocks(_First, _Last, _Dest, (BlockAllocator*)allocator);
+    }
+    internal  static unsafe ulong BlockAllocatorMaxCountAlt(BlockAllocator* allocator)
+    {
+        return 2305843009213693951ul;
+    }
+    internal  static unsafe NodeAllocator* CastNodeAllocator(ContainerBase* container)
+    {
+        return (NodeAllocator*)container;
+    }
+    internal  static unsafe ulong NodeAllocatorMaxCount(NodeAllocator* allocator)
+    {
+        return 384307168202282325ul;
+    }
+    internal  static unsafe NodeIterator* CastNodeIterator(Block16_019* iterator)
+    {
+        return (NodeIterator*)iterator;
+    }
+    internal  static unsafe VariableIterator* CastVariableIterator(Block16_014* iterator)
+    {
+        return (VariableIterator*)iterator;
+    }
+    internal  static unsafe ConstraintAllocator* CastSequenceBase(SequenceBase* sequence)
+    {
+        return (ConstraintAllocator*)sequence;
+    }
+    internal  static unsafe ulong ConstraintAllocatorMaxCount(ConstraintAllocator* allocator)
+    {
+        return 384307168202282325ul;
+    }
+    internal  static unsafe NodePointerAllocator* CastNodeBaseAlt(Block24_01* allocator)
+    {
+        return (NodePointerAllocator*)allocator;
+    }
+    internal  static unsafe VariableAllocator* CastVariableAllocator(ListBase2* list)
+    {
+        return (VariableAllocator*)list;
+    }
+    internal  static unsafe ulong VariableAllocatorMaxCount(VariableAllocator* allocator)
+    {
+        return 384307168202282325ul;
+    }
+    internal  static unsafe BlockAllocator* CastBlockAllocatorAlt(BlockAllocatorBase* allocator)
+    {
+        return (BlockAllocator*)allocator;
+    }
+    internal  static unsafe NodeAllocator* CastNodeAllocatorAlt(Block16_047* allocator)
+    {
+        return (NodeAllocator*)allocator;
+    }
+    internal  static unsafe ConstraintAllocator* CastConstraintAllocator(Block16_041* allocator)
+    {
+        return (ConstraintAllocator*)allocator;
+    }
+    internal  static unsafe VariableAllocator* CastVariableAllocatorAlt(Block16_046* allocator)
+    {
+        return (VariableAllocator*)allocator;
+    }
+    internal  static unsafe Block** ReturnBlockPointer(Block** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void NoOpRangeRelease(NativeBlock8Slot024* _First, NativeBlock8Slot024* _Last)
+    {
+    }
+    /// <summary>
+    /// Stores the address of the caller's Variable pointer and not the pointer it holds, so
+    /// VariableFromTuple later reads back that same address.
+    /// </summary>
+    internal  static unsafe Record8N12* AssignVariableRef(Record8N12* reference, Variable** value)
+    {
+        *(long*)reference = (long)value;
+        return reference;
+    }
+    /// <summary>
+    /// Frees one slot of 48 bytes, the same element size that AllocateBlockSlots multiplies by. The
+    /// size passed here and the size used in the allocator must change together.
+    /// </summary>
+    internal  static unsafe void DeallocateBlockSlot(NodeAllocator* _Al, NativeBlock48Slot045* _Ptr)
+    {
+        delete(_Ptr, 48ul);
+    }
+    /// <summary>
+    /// The iterator argument is not used, and the shape is destroyed through its own allocator,
+    /// just as in ReleaseShapeWithFlags. The shape's own 16 bytes are not freed here.
+    /// </summary>
+    internal  static unsafe void DestroyAllocatedSlot(NodeIterator* iterator, ShapeNode* _Ptr)
+    {
+        DestroyContainerNodes((ConstructorSlot*)_Ptr, (NodeAllocator*)_Ptr);
+    }
+    internal  static unsafe ShapeNode* ReturnAllocatedSlot(ShapeNode* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static CompareConstraints ReturnCompareConstraints(CompareConstraints _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe Record8N08* AssignBlockRef(Record8N08* reference, Block** value)
+    {
+        *(long*)reference = (long)value;
+        return reference;
+    }
+    internal  static unsafe void DeallocateConstraintSlot(ConstraintAllocator* _Al, NativeBlock48Slot039* _Ptr)
+    {
+        delete(_Ptr, 48ul);
+    }
+    internal  static unsafe node** ConstraintPointerValue(node*** _Val)
+    {
+        return *_Val;
+    }
+    internal  static unsafe node** ReturnNodePointerArg(node** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void* NodePointerAsVoid(node** _It)
+    {
+        return _It;
+    }
+    internal  static unsafe void DeallocateVariableSlot(VariableAllocator* _Al, NativeBlock48Slot044* _Ptr)
+    {
+        delete(_Ptr, 48ul);
+    }
+    internal  static unsafe void NoOpRangeReleaseAlt(NativeBlock8Slot110* _First, NativeBlock8Slot110* _Last)
+    {
+    }
+    /// <summary>
+    /// Connector slots are freed with a size of 40, which matches the multiplier in
+    /// AllocateConnectorSlots.
+    /// </summary>
+    internal  static unsafe void DeallocateConnectorSlot(ConnectorAllocator* _Al, NativeBlock40Slot038* _Ptr)
+    {
+        delete(_Ptr, 40ul);
+    }
+    internal  static unsafe void* BlockPointerAsVoid(Block** _It)
+    {
+        return _It;
+    }
+    internal  static unsafe ConstrAlloc* ReturnConstraintAllocatorArg(ConstrAlloc* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Constraint*** ReturnConstraintArrayArg(Constraint*** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe ConstrAlloc* ReturnConstraintArg(ConstrAlloc* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe VarAlloc* ReturnContainerArg(VarAlloc* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Variable*** ReturnVariableArrayArg(Variable*** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe ConstraintIterator* ReturnIteratorArg(ConstraintIterator* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Record32Part46** ReturnAllocatedPointer(Record32Part46** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void* AllocatedPointerAsVoid(Record32Part46** _It)
+    {
+        return _It;
+    }
+    internal  static unsafe Record32Part46** ReturnAllocatedPointerArg(Record32Part46** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void NoOpReleaseAllocated(Record32Part46** _Obj)
+    {
+    }
+    internal  static unsafe Record24Part41** ReturnPointerSlot(Record24Part41** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void* PointerSlotAsVoid(Record24Part41** _It)
+    {
+        return _It;
+    }
+    internal  static unsafe Record24Part41** ReturnPointerSlotArg(Record24Part41** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe BlockIterator* ReturnNodeArg(BlockIterator* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe ConnectorIterator* ReturnConnectorArg(ConnectorIterator* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void NoOpRangeReleaseTwo(Constraint*** _First, Constraint*** _Last)
+    {
+    }
+    internal  static unsafe void AssignVariableSlot(NativeBlock48Slot045** _Obj, NativeBlock48Slot045** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe void AssignConstraintSlot(NativeBlock48Slot039** _Obj, NativeBlock48Slot039** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe void AssignVariableSlotAlt(NativeBlock48Slot044** _Obj, NativeBlock48Slot044** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe void AssignConnectorSlot(NativeBlock40Slot038** _Obj, NativeBlock40Slot038** source)
+    {
+        *_Obj = *source;
+    }
+    /// <summary>
+    /// Stores the new value and hands back the old one. The old value is read before the write, so
+    /// when both arguments point to the same slot the call leaves it unchanged and returns its
+    /// value. _New_val itself is never modified.
+    /// </summary>
+    internal  static unsafe NativeBlock40Slot038* ExchangeConnectorSlot(NativeBlock40Slot038** _Val, NativeBlock40Slot038** _New_val)
+    {
+        NativeBlock40Slot038* previous;
+        previous = *_Val;
+        *_Val = *_New_val;
+        return previous;
+    }
+    internal  static unsafe node** ReturnNodeSlot(node** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void NoOpConnectorRelease(ConnectorAllocator* allocator, node** _Ptr)
+    {
+    }
+    internal  static unsafe GxPair* ReturnGenericArg(GxPair* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void NoOpReleaseConstraintSlot(NativeBlock48Slot044** _Obj)
+    {
+    }
+    internal  static unsafe VariableNodeValue* ReturnVariableArg(VariableNodeValue* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void NoOpVariableRelease(VariableAllocator* allocator, VariableNodeValue* _Ptr)
+    {
+    }
+    /// <summary>
+    /// Works like ExchangeConnectorSlot, but the new value arrives untyped and is reinterpreted as
+    /// a 48-byte slot pointer. Nothing checks that it really is one.
+    /// </summary>
+    internal  static unsafe NativeBlock48Slot044* ExchangeVariableSlot(NativeBlock48Slot044** _Val, void** _New_val)
+    {
+        NativeBlock48Slot044* previous;
+        previous = *_Val;
+        *_Val = (NativeBlock48Slot044*)*_New_val;
+        return previous;
+    }
+    internal  static unsafe void NoOpReleaseConstraintSlotAlt(NativeBlock48Slot039** _Obj)
+    {
+    }
+    internal  static unsafe BlockNodeValue* ReturnShapeArg(BlockNodeValue* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void NoOpShapeRelease(ConstraintAllocator* allocator, BlockNodeValue* _Ptr)
+    {
+    }
+    internal  static unsafe NativeBlock48Slot039* ExchangeConstraintSlot(NativeBlock48Slot039** _Val, void** _New_val)
+    {
+        NativeBlock48Slot039* previous;
+        previous = *_Val;
+        *_Val = (NativeBlock48Slot039*)*_New_val;
+        return previous;
+    }
+    internal  static unsafe void AssignPointerSlot(Record24Part41** _Obj, Record24Part41** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe Variable** ReturnVariableSlot(Variable** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void NoOpVariableSlotRelease(VariableIterator* iterator, Variable** _Ptr)
+    {
+    }
+    internal  static unsafe void AssignPointerSlotAlt(Record32Part46** _Obj, Record32Part46** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe void NoOpReleaseBlockSlot(NativeBlock48Slot045** _Obj)
+    {
+    }
+    internal  static unsafe void NoOpBlockAllocatorRelease(NodeAllocator* allocator, ValueBlock* _Ptr)
+    {
+    }
+    internal  static unsafe NativeBlock48Slot045* ExchangeBlockSlot(NativeBlock48Slot045** _Val, void** _New_val)
+    {
+        NativeBlock48Slot045* previous;
+        previous = *_Val;
+        *_Val = (NativeBlock48Slot045*)*_New_val;
+        return previous;
+    }
+    internal  static unsafe ConstructorSlot* ReturnBlockSlot(ConstructorSlot* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe node** NodePointerFromSlot(node*** _It)
+    {
+        return *_It;
+    }
+    internal  static unsafe Block** BlockPointerFromSlot(Block*** _It)
+    {
+        return *_It;
+    }
+    /// <summary>
+    /// Destroys the shape's contents in every case. Bit 0 of flags alone decides whether the
+    /// 16-byte shape object itself is also freed, and every other bit is ignored. The same address
+    /// is returned either way. When bit 0 was set, that address no longer points to live memory and
+    /// must not be dereferenced.
+    /// </summary>
+    internal  static unsafe void* ReleaseShapeWithFlags(ShapeNode* shape, uint flags)
+    {
+        // The one shape pointer serves as both the owner and the allocator, so the contents are
+        // released through the shape's own allocator before the shape can be freed.
+        DestroyContainerNodes((ConstructorSlot*)shape, (NodeAllocator*)shape);
+        if ((0 != (flags & 1u)))
+        {
+            delete(shape, 16ul);
+        }
+        return shape;
+    }
+    internal  static unsafe void NoOpReleaseAfm(ReleaseTargetAlt* target)
+    {
+    }
+    internal  static unsafe void NoOpReleaseBdt(ReleaseTarget* target)
+    {
+    }
+    internal  static unsafe Variable** VariablePointerFromValue(ValueBlock* _Val)
+    {
+        return (Variable**)_Val;
+    }
+    internal  static unsafe void DestroyBdv(NativeBlock16Slot062* slot)
+    {
+        DestroyPairSlot((PairSlotHolder*)slot);
+    }
+    internal  static unsafe node** ReturnNodeSlotAlt(node** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe ConstraintIterator* CastToBbj(ContainerBase* container)
+    {
+        return (ConstraintIterator*)container;
+    }
+    internal  static unsafe NodeAllocator* ReturnAllocatorSelf(NodeAllocator* allocator)
+    {
+        return allocator;
+    }
+    internal  static unsafe bool BlockIteratorLess(BlockIterator* iterator, Block** _Left, Block** _Right)
+    {
+        return (ulong)*_Left < (ulong)*_Right;
+    }
+    internal  static unsafe NativeBlock16Slot134* CastByteRange(SequenceBase* sequence)
+    {
+        return (NativeBlock16Slot134*)sequence;
+    }
+    internal  static unsafe BlockIterator* CastBlockIterator(SequenceBase* sequence)
+    {
+        return (BlockIterator*)sequence;
+    }
+    internal  static unsafe ConstraintAllocator* ReturnBbmSelf(ConstraintAllocator* allocator)
+    {
+        return allocator;
+    }
+    internal  static unsafe bool ConstraintIteratorLess(ConstraintIterator* iterator, Variable** _Left, Variable** _Right)
+    {
+        return (ulong)*_Left < (ulong)*_Right;
+    }
+    internal  static unsafe ByteRange* CastTargetRange(ListBase2* list)
+    {
+        return (ByteRange*)list;
+    }
+    internal  static unsafe ConstraintIterator* CastConstraintIterator(ListBase2* list)
+    {
+        return (ConstraintIterator*)list;
+    }
+    internal  static unsafe VariableAllocator* ReturnBbqSelf(VariableAllocator* allocator)
+    {
+        return allocator;
+    }
+    internal  static unsafe ConnectorAllocator* ReturnBbrSelf(ConnectorAllocator* allocator)
+    {
+        return allocator;
+    }
+    internal  static unsafe void DestroyBdy(NativeBlock16Slot086* slot)
+    {
+        DestroyPairSlot((PairSlotHolder*)slot);
+    }
+    internal  static unsafe ConstraintIterator* CastCkIterator(Block16_066* iterator)
+    {
+        return (ConstraintIterator*)iterator;
+    }
+    internal  static unsafe BlockIterator* CastClIterator(Block16_053* iterator)
+    {
+        return (BlockIterator*)iterator;
+    }
+    internal  static unsafe ConstraintIterator* CastCmIterator(Block16_065* iterator)
+    {
+        return (ConstraintIterator*)iterator;
+    }
+    /// <summary>
+    /// This must stay equal to the bound checked in AllocateConnectorSlots.
+    /// </summary>
+    internal  static unsafe ulong ConnectorMaxCount(ConnectorBase* connector)
+    {
+        return 461168601842738790ul;
+    }
+    internal  static unsafe ConnectorAllocator* CastConnectorAllocator(ConnectorBase* connector)
+    {
+        return (ConnectorAllocator*)connector;
+    }
+    internal  static unsafe ulong ConnectorAllocatorMaxCount(ConnectorAllocator* allocator)
+    {
+        return 461168601842738790ul;
+    }
+    internal  static unsafe ConnectorAllocator* CastCaConnector(Block16_040* allocator)
+    {
+        return (ConnectorAllocator*)allocator;
+    }
+    internal  static unsafe ForwardedArg* ReturnFeArg(ForwardedArg* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe NativeBlock40Slot038** ReturnBazPointerArg(NativeBlock40Slot038** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe ValueBlock* ReturnBalArg(ValueBlock* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Variable** VariablePointerFromBal(ValueBlock* _Val)
+    {
+        return (Variable**)_Val;
+    }
+    internal  static unsafe NativeBlock48Slot045** ReturnBavPointerArg(NativeBlock48Slot045** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Record8N12* AssignVariableRefAlt(Record8N12* reference, Variable** _This_arg)
+    {
+        *(long*)reference = (long)_This_arg;
+        return reference;
+    }
+    internal  static unsafe Record8N12* ReturnBdmArg(Record8N12* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void AssignBavSlot(NativeBlock48Slot045** _Obj, NativeBlock48Slot045** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe NativeBlock48Slot045** ReturnBavPointerArgAlt(NativeBlock48Slot045** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe NativeBlock48Slot045* ExchangeBavSlot(NativeBlock48Slot045** _Val, NativeBlock48Slot045** _New_val)
+    {
+        NativeBlock48Slot045* previous;
+        previous = *_Val;
+        *_Val = *_New_val;
+        return previous;
+    }
+    internal  static unsafe void DeallocateBlockSlotAlt(NodeAllocator* _Al, NativeBlock48Slot045* _Ptr)
+    {
+        delete(_Ptr, 48ul);
+    }
+    internal  static unsafe void AssignVariableSlotRef(VariableIterator* iterator, Variable** _Ptr, Variable** source)
+    {
+        *_Ptr = *source;
+    }
+    internal  static unsafe Block** BlockPointerFromBds(BlockNodeValue* _Val)
+    {
+        return (Block**)_Val;
+    }
+    internal  static unsafe NativeBlock48Slot039** ReturnBcoPointerArg(NativeBlock48Slot039** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Record8N08* AssignBlockRefAlt(Record8N08* reference, Block** _This_arg)
+    {
+        *(long*)reference = (long)_This_arg;
+        return reference;
+    }
+    internal  static unsafe Record8N08* ReturnBdoArg(Record8N08* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void AssignBcoSlot(NativeBlock48Slot039** _Obj, NativeBlock48Slot039** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe NativeBlock48Slot039** ReturnBcoPointerArgAlt(NativeBlock48Slot039** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe NativeBlock48Slot039* ExchangeBcoSlot(NativeBlock48Slot039** _Val, NativeBlock48Slot039** _New_val)
+    {
+        NativeBlock48Slot039* previous;
+        previous = *_Val;
+        *_Val = *_New_val;
+        return previous;
+    }
+    internal  static unsafe void DeallocateConstraintSlotAlt(ConstraintAllocator* _Al, NativeBlock48Slot039* _Ptr)
+    {
+        delete(_Ptr, 48ul);
+    }
+    internal  static unsafe Variable** VariablePointerFromBdr(VariableNodeValue* _Val)
+    {
+        return (Variable**)_Val;
+    }
+    internal  static unsafe NativeBlock48Slot044** ReturnBcpPointerArg(NativeBlock48Slot044** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void AssignBcpSlot(NativeBlock48Slot044** _Obj, NativeBlock48Slot044** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe NativeBlock48Slot044** ReturnBcpPointerArgAlt(NativeBlock48Slot044** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe NativeBlock48Slot044* ExchangeBcpSlot(NativeBlock48Slot044** _Val, NativeBlock48Slot044** _New_val)
+    {
+        NativeBlock48Slot044* previous;
+        previous = *_Val;
+        *_Val = *_New_val;
+        return previous;
+    }
+    internal  static unsafe void DeallocateVariableSlotAlt(VariableAllocator* _Al, NativeBlock48Slot044* _Ptr)
+    {
+        delete(_Ptr, 48ul);
+    }
+    internal  static unsafe void NoOpReleaseBazSlot(NativeBlock40Slot038** _Obj)
+    {
+    }
+    internal  static unsafe Constraint** ReturnConstraintPointer(Constraint** _Ptr)
+    {
+        return _Ptr;
+    }
+    internal  static unsafe NativeBlock48Slot045** ReturnBavSlot(NativeBlock48Slot045** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void* BavPointerAsVoid(NativeBlock48Slot045** _It)
+    {
+        return _It;
+    }
+    internal  static unsafe NativeBlock48Slot039** ReturnBcoSlot(NativeBlock48Slot039** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void* BcoPointerAsVoid(NativeBlock48Slot039** _It)
+    {
+        return _It;
+    }
+    internal  static unsafe NativeBlock48Slot044** ReturnBcpSlot(NativeBlock48Slot044** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void* BcpPointerAsVoid(NativeBlock48Slot044** _It)
+    {
+        return _It;
+    }
+    internal  static unsafe NativeBlock40Slot038** ReturnBazSlot(NativeBlock40Slot038** _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe void* BazPointerAsVoid(NativeBlock40Slot038** _It)
+    {
+        return _It;
+    }
+    internal  static unsafe NativeBlock40Slot038** ReturnBazArg(NativeBlock40Slot038** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Record24Part41** ReturnBbwArg(Record24Part41** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Record32Part46** ReturnBaxArg(Record32Part46** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Block** BlockPointerFromRef(Block*** _Val)
+    {
+        return *_Val;
+    }
+    internal  static unsafe NativeBlock40Slot038* ExchangeBazSlot(NativeBlock40Slot038** _Val, void** _New_val)
+    {
+        NativeBlock40Slot038* previous;
+        previous = *_Val;
+        *_Val = (NativeBlock40Slot038*)*_New_val;
+        return previous;
+    }
+    internal  static unsafe NativeBlock16Slot134* ReturnBblArg(NativeBlock16Slot134* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe ByteRange* ReturnBbpArg(ByteRange* _Val)
+    {
+        return _Val;
+    }
+    internal  static unsafe NodeAllocator* ReturnAllocatorPair(NodeAllocator* allocator, NodeAllocator* _Al)
+    {
+        return allocator;
+    }
+    internal  static unsafe void AssignConnectorSlotRef(ConnectorAllocator* allocator, node** _Ptr, node** source)
+    {
+        *_Ptr = *source;
+    }
+    internal  static unsafe void AssignBazSlot(NativeBlock40Slot038** _Obj, NativeBlock40Slot038** source)
+    {
+        *_Obj = *source;
+    }
+    internal  static unsafe NativeBlock40Slot038** ReturnBazArgAlt(NativeBlock40Slot038** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Record8N12* AssignVariableRefExact(Record8N12* reference, _Exact_args_t tag, Variable** _This_arg)
+    {
+        *(long*)reference = (long)_This_arg;
+        return reference;
+    }
+    internal  static unsafe void* BalPointerAsVoid(ValueBlock* _It)
+    {
+        return _It;
+    }
+    internal  static unsafe NativeBlock48Slot045** ReturnBavPointerArgExact(NativeBlock48Slot045** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void* BakPointerAsVoid(ShapeNode* _It)
+    {
+        return _It;
+    }
+    internal  static unsafe Record8N08* AssignBlockRefExact(Record8N08* reference, _Exact_args_t tag, Block** _This_arg)
+    {
+        *(long*)reference = (long)_This_arg;
+        return reference;
+    }
+    internal  static unsafe void* BdsPointerAsVoid(BlockNodeValue* _It)
+    {
+        return _It;
+    }
+    internal  static unsafe NativeBlock48Slot039** ReturnBcoPointerArgExact(NativeBlock48Slot039** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void* BdrPointerAsVoid(VariableNodeValue* _It)
+    {
+        return _It;
+    }
+    internal  static unsafe NativeBlock48Slot044** ReturnBcpPointerArgExact(NativeBlock48Slot044** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Constraint** ReturnConstraintArgExact(Constraint** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void AssignConstraintSlotRef(ConstrAlloc* allocator, Constraint** _Ptr, Constraint** source)
+    {
+        *_Ptr = *source;
+    }
+    internal  static unsafe Variable** ReturnVariableArgExact(Variable** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void AssignVariableSlotAoa(VarAlloc* allocator, Variable** _Ptr, Variable** source)
+    {
+        *_Ptr = *source;
+    }
+    /// <summary>
+    /// _Off counts elements, not bytes. An offset of 2 moves the stored pointer forward by 16
+    /// bytes, and negative offsets move it back.
+    /// </summary>
+    internal  static unsafe void AdvanceConstraintPointer(Constraint*** _Where, long _Off)
+    {
+        *_Where = *_Where + _Off;
+    }
+    internal  static unsafe node** ReturnNodeArgExact(node** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void AssignNodeSlotRef(NodePointerAllocator* allocator, node** _Ptr, node** source)
+    {
+        *_Ptr = *source;
+    }
+    internal  static unsafe Block** ReturnBlockArgExact(Block** _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe void AssignBlockSlotRef(BlockAllocator* allocator, Block** _Ptr, Block** source)
+    {
+        *_Ptr = *source;
+    }
+    internal  static unsafe ConstraintIterator* ReturnBbjFromAlloc(ContainerBase* container, ConstraintIterator* iterator)
+    {
+        return iterator;
+    }
+    internal  static unsafe VariableTuple* AssignVariableTuple(VariableTuple* tuple, Variable** _Arg)
+    {
+        *(long*)tuple = (long)_Arg;
+        return tuple;
+    }
+    /// <summary>
+    /// Reads back the 8-byte address written by AssignVariableRef or AssignVariableTuple.
+    /// </summary>
+    internal  static unsafe Variable** VariableFromTuple(Record8N12* _Tuple)
+    {
+        return *(Variable***)_Tuple;
+    }
+    internal  static unsafe BlockTuple* AssignBlockTuple(BlockTuple* tuple, Block** _Arg)
+    {
+        *(long*)tuple = (long)_Arg;
+        return tuple;
+    }
+    internal  static unsafe Block** BlockFromTuple(Record8N08* _Tuple)
+    {
+        return *(Block***)_Tuple;
+    }
+    internal  static unsafe NodeAllocator* ReturnBbiArg(NodeAllocator* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Record8N12* ReturnBdmArgAlt(Record8N12* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe Record8N08* ReturnBdoArgAlt(Record8N08* _Arg)
+    {
+        return _Arg;
+    }
+    internal  static unsafe ConstraintIterator* ReturnBbjArgAlt(ConstraintIterator* _Arg)
+    {
+        return _Arg;
+    }
+    /// <summary>
+    /// The container's first 8 bytes are passed through as a raw value, and the copy tag and dx tag
+    /// only choose this overload.
+    /// </summary>
+    internal  static unsafe NativeBlock48Slot045* MakeValueBlockAllocation(ContainerBase* container, ValueBlock* _Val, ContainerBase._Copy_tag copyTag, DxTag dxTag)
+    {
+        return BuildValueNode((NodeAllocator*)container, *(long*)container, _Val);
+    }
+    internal  static unsafe void NoOpReleaseBavPtr(ConstructorSlot* owner, NativeBlock48Slot045* _Ptr)
+    {
+    }
+    internal  static unsafe NativeBlock48Slot045* AllocateValueBlock(ContainerBase* container, ValueBlock* value)
+    {
+        return BuildValueNode((NodeAllocator*)container, *(long*)container, value);
+    }
+    /// <summary>
+    /// Allocates nothing and ignores size. Construction happens in place at _Where, so the caller
+    /// must already own at least size bytes there.
+    /// </summary>
+    internal  static unsafe void* PlacementNew(ulong size, void* _Where, PlacementTagsA.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+    internal  static unsafe void* PlacementNew(ulong size, void* _Where, PlacementTagsB.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+    /// <summary>
+    /// Turns a raw pointer back into the managed connector and asks that connector's router to
+    /// repaint it. The pointer must be the value of a GCHandle that is still allocated and whose
+    /// target is an NAvoid.Connector. A zero pointer makes GCHandle.FromIntPtr throw. A target of
+    /// another type makes the cast throw. This method never frees the handle, so whoever allocated
+    /// it keeps ownership and must keep it alive for as long as this callback can fire.
+    /// </summary>
+    internal  static unsafe void ConnectorRepaintFromHandle(void* ptr)
+    {
+        NAvoid.Connector connector;
+        IntPtr handlePointer = new IntPtr(ptr);
+        GCHandle handle = GCHandle.FromIntPtr(handlePointer);
+        // A handle whose target has been cleared yields null here, and the next line then throws
+        // when it reads internal_router.
+        connector = (NAvoid.Connector)handle.Target;
+        // The connector passes itself to its own router, so the router needs no separate lookup to
+        // know which connector changed.
+        connector.internal_router.OnConnectorRepaint(connector);
+    }
+}

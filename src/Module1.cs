@@ -1,0 +1,1270 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+      /// <summary>
+      /// The size handed to delete is always 16 bytes. The allocator argument plays no part.
+      /// </summary>
+      internal static unsafe 
+         void DeallocateProxy(StandardLib.Allocator2* _Al, StandardLib._Container_proxy* _Ptr) {
+                  delete(_Ptr, 16UL);
+      }
+      internal static unsafe 
+         StandardLib._Container_proxy* ProxyPointer(StandardLib._Container_proxy* _Ptr) {
+                  return (_Ptr);
+      }
+      internal static unsafe 
+         StandardLib.IntBuffer* ForwardOi(StandardLib.IntBuffer* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.IteratorOl* ForwardOl(StandardLib.IteratorOl* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.Record16N27* ForwardOe(StandardLib.Record16N27* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void *IteratorToVoid(StandardLib.IteratorNode* _It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib.PairKey* ForwardPk(StandardLib.PairKey* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.IteratorNode* DerefIterator(StandardLib.IteratorNode** _It) {
+                  return (*_It);
+      }
+      internal static unsafe 
+         Avoid.VertInf** ForwardVertexInfo(Avoid.VertInf** _Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         void *VertexInfoToVoid(Avoid.VertInf** _It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib.VertInfBuffer* ForwardPm(StandardLib.VertInfBuffer* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         Avoid.VertInf **DerefVertexInfo(Avoid.VertInf ***_It) {
+                  return (*_It);
+      }
+      internal static unsafe 
+         StandardLib.CheckpointStorage* ForwardFe(StandardLib.CheckpointStorage* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         Avoid.Checkpoint* DerefCheckpoint(Avoid.Checkpoint **_It) {
+                  return (*_It);
+      }
+      internal static unsafe 
+         Avoid.ConnRef** ForwardConnectorRef(Avoid.ConnRef** _Val) {
+                  return (_Val);
+      }
+      /// <summary>
+      /// Intentionally empty: only a ConnRef pointer sits in the slot, and the ConnRef it points to
+      /// is left untouched.
+      /// </summary>
+      internal static unsafe 
+         void NoOpDestroyConnectorRef(StandardLib.AllocatorNode* allocator, Avoid.ConnRef** _Ptr) {
+      }
+      /// <summary>
+      /// The size handed to delete is always 24 bytes, whatever allocator is passed.
+      /// </summary>
+      internal static unsafe 
+         void DeallocateNode(StandardLib.AllocatorNode* _Al, StandardLib.Record24Part31* _Ptr) {
+                  delete(_Ptr, 24UL);
+      }
+      internal static unsafe 
+         Avoid.ConnRef** ForwardConnectorRefPtr(Avoid.ConnRef** _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void NoOpPointRange(Avoid.Point **_First, Avoid.Point **_Last) {
+      }
+      internal static unsafe 
+         Avoid.Point* DerefPoint(Avoid.Point **_Val) {
+                  return (*_Val);
+      }
+      internal static unsafe 
+         Avoid.Point *ForwardPoint(Avoid.Point *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.PointAllocator* ForwardGy(StandardLib.PointAllocator* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         ulong *ForwardUlongPtr(ulong *_Arg) {
+                  return (_Arg);
+      }
+      /// <summary>
+      /// A plain value copy. The allocator argument is not used.
+      /// </summary>
+      internal static unsafe 
+         void CopyUlong(StandardLib.Allocator* allocator, ulong *_Ptr, ulong *value) {
+                  *_Ptr = *value;
+      }
+      internal static unsafe 
+         void NoOpNkRange(StandardLib.IteratorHolder *_First, StandardLib.IteratorHolder *_Last) {
+      }
+      internal static unsafe 
+         StandardLib.Record32Part50 **ForwardOuSlot(StandardLib.Record32Part50 **_Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         void *OuSlotToVoid(StandardLib.Record32Part50 **_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib.Record32Part50 **ForwardOuSlotCopy(StandardLib.Record32Part50 **_Arg) {
+                  return (_Arg);
+      }
+      /// <summary>
+      /// The size handed to delete is always 32 bytes, whatever allocator is passed.
+      /// </summary>
+      internal static unsafe 
+         void DeallocateOu(StandardLib.BlockBuffer* _Al, StandardLib.Record32Part50* _Ptr) {
+                  delete(_Ptr, 32UL);
+      }
+      internal static unsafe 
+         void NoOpOuSlot(StandardLib.Record32Part50 **_Obj) {
+      }
+      internal static unsafe 
+         void NoOpCheckpointRange(Avoid.Checkpoint **_First, Avoid.Checkpoint **_Last) {
+      }
+      internal static unsafe 
+         void NoOpHiRange(StandardLib.Record32N01 **_First, StandardLib.Record32N01 **_Last) {
+      }
+      internal static unsafe 
+         StandardLib.GvBlock* ForwardGv(StandardLib.GvBlock* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.Record32N03 *ForwardOj(StandardLib.Record32N03 *_Ptr) {
+                  return (_Ptr);
+      }
+      /// <summary>
+      /// The allocator argument is not used. Only otc runs, and no memory is released here.
+      /// </summary>
+      internal static unsafe 
+         void ReleaseOj(StandardLib.IteratorOl* allocator, StandardLib.Record32N03* _Ptr) {
+                  otc((StandardLib.Record24N28*) _Ptr);
+      }
+      internal static unsafe 
+         void NoOpPmVertexInfo(StandardLib.VertInfBuffer* allocator, Avoid.VertInf **_Ptr) {
+      }
+      internal static unsafe 
+         void CopyOuSlot(StandardLib.Record32Part50 **_Obj, StandardLib.Record32Part50 **value) {
+                  *_Obj = *value;
+      }
+      internal static unsafe 
+         void NoOpPxOe(StandardLib.BlockBuffer* allocator, StandardLib.Record16N27* _Ptr) {
+      }
+      internal static unsafe 
+         void NoOpRcSlot(StandardLib.NativeBlock192Slot043 **_Obj) {
+      }
+      internal static unsafe 
+         StandardLib.RxValue* ForwardRx(StandardLib.RxValue* _Val) {
+                  return (_Val);
+      }
+      /// <summary>
+      /// Stores the pointer read from _New_val into the slot and returns the previous value, which
+      /// is then the caller's only handle to it.
+      /// </summary>
+      internal static unsafe 
+         StandardLib.NativeBlock192Slot043* ExchangeRc(StandardLib.NativeBlock192Slot043 **_Val, void **_New_val) {
+                  StandardLib.NativeBlock192Slot043* old;
+                  old = *_Val;
+                  *_Val = (StandardLib.NativeBlock192Slot043*) *_New_val;
+                  return (old);
+      }
+      internal static unsafe 
+         StandardLib.RdValue* ForwardRd(StandardLib.RdValue* _Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock16Slot127* ForwardQt(StandardLib.NativeBlock16Slot127* _Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         StandardLib.Record24N10* DerefFh(StandardLib.Record24N10 **_It) {
+                  return (*_It);
+      }
+
+      internal static unsafe 
+         ulong **CopyUlongRange(ulong  **_First, ulong  **_Last, ulong  **_Dest) {
+                  return (ovi(_First, _Last, _Dest));
+                  
+      }
+      internal static unsafe 
+         ulong **DerefUlongSlot(ulong  ***_It) {
+                  return (*_It);
+      }
+      /// <summary>
+      /// Pointer difference, so the result counts ulong* elements, not bytes. It is negative when
+      /// *_Last comes before *_First.
+      /// </summary>
+      internal static unsafe 
+         long UlongRangeCount(ulong  ***_First, ulong  ***_Last) {
+                  return (*_Last - *_First);
+      }
+      internal static unsafe 
+         ulong **OffsetUlongSlot(ulong  ***_It, long _Off) {
+                  return (*_It);
+      }
+      internal static unsafe 
+         void NoOpUlongRange(ulong  **_First, ulong  **_Last) {
+      }
+      /// <summary>
+      /// Byte size for _Count elements at 4 bytes each. The guard keeps count * 4 within 64 bits.
+      /// </summary>
+      internal static
+         ulong BytesForUlongs(ulong _Count) {
+                  if ((4611686018427387903UL < _Count))
+                      nei();
+                  return (_Count * 4UL);
+                  
+      }
+      /// <summary>
+      /// Always runs otc on the object first. The 32-byte block is released only when bit 0 of
+      /// flags is set, so with flags 0 the storage stays in place. The same pointer is returned
+      /// either way and must not be used after a release.
+      /// </summary>
+      internal static unsafe 
+         void *FreeOj(StandardLib.Record32N03 * self, uint flags) {
+                  otc((StandardLib.Record24N28*) self);
+                  if (((flags & 1U) != 0))
+                      delete(self, 32UL);
+                  return ((void*) self);
+      }
+      internal static unsafe 
+         void NoOpRz(StandardLib.RzValue *self) {
+      }
+      internal static unsafe 
+         void NoOpSa(StandardLib.SaValue *self) {
+      }
+      internal static unsafe 
+         void DestroySc(StandardLib.Record16Part59 *self) {
+                  orx((StandardLib.ScNode*) self);
+      }
+      internal static unsafe 
+         void NoOpSd(StandardLib.SdValue *self) {
+      }
+      internal static unsafe 
+         void NoOpSe(StandardLib.SeValue *self) {
+      }
+      internal static unsafe 
+         void DestroySg(StandardLib.NativeBlock16Slot056 *self) {
+                  ory((StandardLib.ShNode*) self);
+      }
+      internal static unsafe 
+         Avoid.Point* ForwardPointValue(Avoid.Point* _Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         StandardLib.RdValue* CastReToRd(StandardLib.RdStorage *self) {
+                  return ((StandardLib.RdValue*) self);
+      }
+      internal static unsafe 
+         StandardLib.Cookie* CastReToSj(StandardLib.RdStorage *self) {
+                  return ((StandardLib.Cookie*) self);
+      }
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static unsafe 
+         bool PointLess(StandardLib.Cookie * self, Avoid.Point* _Left, Avoid.Point* _Right) {
+                  return (peb(_Left, _Right));
+      }
+      internal static unsafe 
+         StandardLib.SkBlock *CastQkToSk(StandardLib.QkBlock *self) {
+                  return ((StandardLib.SkBlock*) self);
+      }
+      /// <summary>
+      /// Runs otc only. The 32-byte block itself is not released.
+      /// </summary>
+      internal static unsafe 
+         void ReleaseOjOnly(StandardLib.Record32N03 *self) {
+                  otc((StandardLib.Record24N28*) self);
+      }
+      internal static unsafe 
+         void CopyUintRange(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest) {
+                  owh(_First, _Last, _Dest, (StandardLib.BitBuffer*) self);
+      }
+      internal static unsafe 
+         uint *AllocateUints(StandardLib.BitBuffer *self, ulong _Count) {
+                  void *block;
+                  ulong size;
+                  // This is the largest count whose byte size, count * 4, still fits in 64 bits.
+                  // Counts above it are sent to nei before the multiply.
+                  if ((4611686018427387903UL < _Count))
+                      nei();
+                  size = _Count * 4UL;
+                  if (4096UL <= size)
+                      block = nkz(size);
+                  else if (size == 0UL)
+                      block = null;
+                  else
+                      block = @new(size);
+                  return ((uint*) block);
+                  
+      }
+      /// <summary>
+      /// The same limit AllocateOws checks for its 24-byte elements.
+      /// </summary>
+      internal static unsafe 
+         ulong MaxCountOt(StandardLib.NodeAllocatorBase *self) {
+                  return (768614336404564650UL);
+      }
+      internal static unsafe 
+         void DestroySm(StandardLib.NativeBlock16Slot080 *self) {
+                  ory((StandardLib.ShNode*) self);
+      }
+      internal static unsafe 
+         StandardLib.Cookie* CastSoToSj(StandardLib.Block16_061 *self) {
+                  return ((StandardLib.Cookie*) self);
+      }
+      internal static unsafe 
+         StandardLib.SkBlock* CastSpToSk(StandardLib.Block16_034 *self) {
+                  return ((StandardLib.SkBlock*) self);
+      }
+      /// <summary>
+      /// The same limit AllocateQs checks for its 56-byte elements.
+      /// </summary>
+      internal static unsafe 
+         ulong MaxCountQk(StandardLib.QkBlock *self) {
+                  return (329406144173384850UL);
+      }
+      internal static unsafe 
+         void CopyUintRangeTagged(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest, StandardLib.DyTag tag) {
+                  owh(_First, _Last, _Dest, (StandardLib.BitBuffer*) self);
+      }
+      internal static unsafe 
+         void ReleaseQd(StandardLib.QdBlock *self) {
+                  otc((StandardLib.Record24N28*) self);
+      }
+      internal static unsafe 
+         StandardLib.AllocatorNode* CastOtToPo(StandardLib.NodeAllocatorBase *self) {
+                  return ((StandardLib.AllocatorNode*) self);
+      }
+      /// <summary>
+      /// The same limit AllocateOws checks for its 24-byte elements.
+      /// </summary>
+      internal static unsafe 
+         ulong MaxCountPo(StandardLib.AllocatorNode *allocator) {
+                  return (768614336404564650UL);
+      }
+      internal static unsafe 
+         ulong MaxCountFf(StandardLib.Record24N23 *self) {
+                  return (576460752303423487UL);
+      }
+      internal static unsafe 
+         ulong MaxCountFg(StandardLib.Record24N14 *self) {
+                  return (9223372036854775807UL);
+      }
+      /// <summary>
+      /// Returns storage for _Count 192-byte elements, using the same zero, small and 4096-byte
+      /// split as AllocateUints.
+      /// </summary>
+      internal static unsafe 
+         StandardLib.NativeBlock192Slot043 *AllocateRc(StandardLib.Alloc192 *self, ulong _Count) {
+                  void *block;
+                  ulong size;
+                  // 96076792050570581 * 192 is just below 2^64, so one more element would wrap the
+                  // byte size. Larger counts go to nei first.
+                  if ((96076792050570581UL < _Count))
+                      nei();
+                  size = _Count * 192UL;
+                  if (4096UL <= size)
+                      block = nkz(size);
+                  else if (size == 0UL)
+                      block = null;
+                  else
+                      block = @new(size);
+                  return ((StandardLib.NativeBlock192Slot043*) block);
+                  
+      }
+      internal static unsafe 
+         StandardLib.SkBlock* CastQkToSkAlt(StandardLib.QkBlock *self) {
+                  return ((StandardLib.SkBlock*) self);
+      }
+      /// <summary>
+      /// The same limit AllocateQs checks for its 56-byte elements.
+      /// </summary>
+      internal static unsafe 
+         ulong MaxCountSk(StandardLib.SkBlock *allocator) {
+                  return (329406144173384850UL);
+      }
+      internal static unsafe 
+         void ReleasePu(StandardLib.Record24N28 *self) {
+                  otc(self);
+      }
+      internal static unsafe 
+         StandardLib.AllocatorNode* CastQaToPo(StandardLib.Block16_005 *self) {
+                  return ((StandardLib.AllocatorNode*) self);
+      }
+      internal static unsafe 
+         ulong MaxCountGv(StandardLib.GvBlock *allocator) {
+                  return (576460752303423487UL);
+      }
+      internal static unsafe 
+         StandardLib.SkBlock* CastSpToSkAlt(StandardLib.Block16_034 *self) {
+                  return ((StandardLib.SkBlock*) self);
+      }
+      internal static unsafe 
+         StandardLib.QrNode* ForwardQr(StandardLib.QrNode* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         bool *ForwardBoolPtr(bool *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         Avoid.Point *CastRxToPoint(StandardLib.RxValue *_Val) {
+                  return ((Avoid.Point*) _Val);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock192Slot043 **ForwardRcSlot(StandardLib.NativeBlock192Slot043 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         bool *ForwardBoolPtrCopy(bool *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.Record8N11 *ConstructTuplePoint(StandardLib.Record8N11 *self, Avoid.Point* _This_arg) {
+                  *(Avoid.Point**) self = _This_arg;
+                  return (self);
+      }
+      internal static unsafe 
+         StandardLib.piecewise_construct_t *ForwardPiecewiseTag(StandardLib.piecewise_construct_t *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.Record8N11 *ForwardRt(StandardLib.Record8N11 *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.EvHolder* ForwardEv(StandardLib.EvHolder* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void CopyRcSlot(StandardLib.NativeBlock192Slot043 **_Obj, StandardLib.NativeBlock192Slot043 **value) {
+                  *_Obj = *value;
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock192Slot043 **ForwardRcSlotCopy(StandardLib.NativeBlock192Slot043 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib._Container_proxy* ForwardProxy(StandardLib._Container_proxy* _Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         void *ProxyToVoid(StandardLib._Container_proxy* _It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib._Container_base12 **ForwardBase12Slot(StandardLib._Container_base12 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         Avoid.VertInf **DerefVertexInfoCopy(Avoid.VertInf ***_Val) {
+                  return (*_Val);
+      }
+      internal static unsafe 
+         void NoOpOwSlot(StandardLib.Record24Part31 **_Obj) {
+      }
+      internal static unsafe 
+         Avoid.Point* ForwardPointArg(Avoid.Point* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void *UlongToVoid(ulong *_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         Avoid.Checkpoint* DerefCheckpointCopy(Avoid.Checkpoint **_Val) {
+                  return (*_Val);
+      }
+      internal static unsafe 
+         Avoid.Checkpoint *ForwardCheckpoint(Avoid.Checkpoint *_Ptr) {
+                  return (_Ptr);
+      }
+      internal static unsafe 
+         sbyte *ForwardSbytePtr(sbyte *_Ptr) {
+                  return (_Ptr);
+      }
+      internal static unsafe 
+         Avoid.Point *ForwardPointPtr(Avoid.Point *_Ptr) {
+                  return (_Ptr);
+      }
+      internal static unsafe 
+         StandardLib.IteratorHolder *ForwardNk(StandardLib.IteratorHolder *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.Record32Part50 **ForwardOuSlotArg(StandardLib.Record32Part50 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void DestroyFh(StandardLib.FhAllocator* allocator, StandardLib.Record24N10* _Ptr) {
+                  nhn(_Ptr);
+      }
+      internal static unsafe 
+         StandardLib.Record24N10* ForwardFh(StandardLib.Record24N10* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void NoOpUlongSlotRange(ulong ***_First, ulong ***_Last) {
+      }
+      internal static unsafe 
+         void AssignUlongSlot(ulong  ***_It, ulong  ***_UIt) {
+                  *_It = *_UIt;
+      }
+      internal static unsafe 
+         ulong **DerefUlongSlotCopy(ulong  ***_Val) {
+                  return (*_Val);
+      }
+      internal static unsafe 
+         int *ForwardIntPtr(int *_Ptr) {
+                  return (_Ptr);
+      }
+      internal static unsafe 
+         int *DerefIntSlot(int **_Val) {
+                  return (*_Val);
+      }
+      internal static unsafe 
+         uint *ForwardUintPtr(uint *_Ptr) {
+                  return (_Ptr);
+      }
+      internal static unsafe 
+         uint *DerefUintSlot(uint **_Val) {
+                  return (*_Val);
+      }
+      internal static unsafe 
+         StandardLib.IteratorNode *ForwardNy(StandardLib.IteratorNode *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void CopyOwSlot(StandardLib.Record24Part31 **_Obj, StandardLib.Record24Part31 **value) {
+                  *_Obj = *value;
+      }
+      internal static unsafe 
+         void NoOpQsSlot(StandardLib.NativeBlock56Slot032 **_Obj) {
+      }
+      internal static unsafe 
+         void NoOpSkPoint(StandardLib.SkBlock* allocator, Avoid.Point* _Ptr) {
+      }
+      /// <summary>
+      /// Stores the pointer read from _New_val into the slot and returns the previous value.
+      /// </summary>
+      internal static unsafe 
+         StandardLib.NativeBlock56Slot032 *ExchangeQs(StandardLib.NativeBlock56Slot032 **_Val, void **_New_val) {
+                  StandardLib.NativeBlock56Slot032 *old;
+                  old = *_Val;
+                  *_Val = (StandardLib.NativeBlock56Slot032*) *_New_val;
+                  return (old);
+      }
+      internal static unsafe 
+         StandardLib.RdValue *ForwardRdCopy(StandardLib.RdValue *_Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         uint *DerefUintSlotCopy(uint **_It) {
+                  return (*_It);
+      }
+
+      /// <summary>
+      /// Byte size for _Count 192-byte elements, guarded by the same limit AllocateRc checks.
+      /// </summary>
+      internal static
+         ulong BytesForRcs(ulong _Count) {
+                  if ((96076792050570581UL < _Count))
+                      nei();
+                  return (_Count * 192UL);
+                  
+      }
+      /// <summary>
+      /// Always runs nhn first, and releases the 24-byte block only when bit 0 of flags is set. The
+      /// returned pointer is self in both cases and must not be used after a release.
+      /// </summary>
+      internal static unsafe 
+         void *FreeFh(StandardLib.Record24N10 *self, uint flags) {
+                  nhn(self);
+                  if (((flags & 1U) != 0))
+                      delete(self, 24UL);
+                  return ((void*) self);
+      }
+      internal static unsafe 
+         void NoOpSu(StandardLib.SuValue *self) {
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock16Slot127* CastQkToQt(StandardLib.QkBlock *self) {
+                  return ((StandardLib.NativeBlock16Slot127*) self);
+      }
+      internal static unsafe 
+         StandardLib.Cookie* CastQkToSj(StandardLib.QkBlock *self) {
+                  return ((StandardLib.Cookie*) self);
+      }
+      internal static unsafe 
+         Avoid.Point* ForwardPointValue2(Avoid.Point* _Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         StandardLib.Cookie* CastSwToSj(StandardLib.Block16_060 *self) {
+                  return ((StandardLib.Cookie*) self);
+      }
+      /// <summary>
+      /// Returns storage for _Count 24-byte elements, using the same zero, small and 4096-byte
+      /// split as AllocateUints.
+      /// </summary>
+      internal static unsafe 
+         StandardLib.Record24Part31 *AllocateOws(StandardLib.AllocatorNode *self, ulong _Count) {
+                  void *block;
+                  ulong size;
+                  // 768614336404564650 * 24 is just below 2^64, so this count keeps the byte size
+                  // from wrapping.
+                  if ((768614336404564650UL < _Count))
+                      nei();
+                  size = _Count * 24UL;
+                  if (4096UL <= size)
+                      block = nkz(size);
+                  else if (size == 0UL)
+                      block = null;
+                  else
+                      block = @new(size);
+                  return ((StandardLib.Record24Part31*) block);
+                  
+      }
+      /// <summary>
+      /// Returns storage for _Count 56-byte elements, using the same zero, small and 4096-byte
+      /// split as AllocateUints.
+      /// </summary>
+      internal static unsafe 
+         StandardLib.NativeBlock56Slot032 *AllocateQs(StandardLib.SkBlock *self, ulong _Count) {
+                  void *block;
+                  ulong size;
+                  // 329406144173384850 * 56 is just below 2^64, so this count keeps the byte size
+                  // from wrapping.
+                  if ((329406144173384850UL < _Count))
+                      nei();
+                  size = _Count * 56UL;
+                  if (4096UL <= size)
+                      block = nkz(size);
+                  else if (size == 0UL)
+                      block = null;
+                  else
+                      block = @new(size);
+                  return ((StandardLib.NativeBlock56Slot032*) block);
+                  
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock56Slot032 **ForwardQsSlot(StandardLib.NativeBlock56Slot032 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void CopyQsSlot(StandardLib.NativeBlock56Slot032 **_Obj, StandardLib.NativeBlock56Slot032 **value) {
+                  *_Obj = *value;
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock56Slot032 **ForwardQsSlotCopy(StandardLib.NativeBlock56Slot032 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.Record8N11* ConstructTuplePointExact(StandardLib.Record8N11* self, StandardLib._Exact_args_t tag, Avoid.Point* _This_arg) {
+                  *(Avoid.Point**) self = _This_arg;
+                  return (self);
+      }
+      internal static unsafe 
+         void *RxToVoid(StandardLib.RxValue *_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock192Slot043 **ForwardRcSlotArg(StandardLib.NativeBlock192Slot043 **_Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         void *RcSlotToVoid(StandardLib.NativeBlock192Slot043 **_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock192Slot043 **ForwardRcSlotAlt(StandardLib.NativeBlock192Slot043 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void *OeToVoid(StandardLib.Record16N27 *_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib.IteratorNode* ForwardNyCopy(StandardLib.IteratorNode* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         Avoid.VertInf **ForwardVertexInfoSlot(Avoid.VertInf **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void CopyVertexInfoSlot(StandardLib.VertInfBuffer* allocator, Avoid.VertInf **_Ptr, Avoid.VertInf **value) {
+                  *_Ptr = *value;
+      }
+      internal static unsafe 
+         Avoid.Checkpoint *ForwardCheckpointCopy(Avoid.Checkpoint *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void CopyConnectorRefSlot(StandardLib.AllocatorNode* allocator, Avoid.ConnRef **_Ptr, Avoid.ConnRef **value) {
+                  *_Ptr = *value;
+      }
+      /// <summary>
+      /// Moves by _Off whole elements, not bytes. A negative offset moves back, and no range is
+      /// checked.
+      /// </summary>
+      internal static unsafe 
+         void AdvanceCheckpoint(Avoid.Checkpoint **_Where, long _Off) {
+                  *_Where += _Off;
+      }
+      internal static unsafe 
+         void AdvanceHi(StandardLib.Record32N01 **_Where, long _Off) {
+                  *_Where += _Off;
+      }
+      internal static unsafe 
+         void AdvanceSbytePtr(sbyte **_Where, long _Off) {
+                  *_Where += _Off;
+      }
+      internal static unsafe 
+         void AdvancePoint(Avoid.Point **_Where, long _Off) {
+                  *_Where += _Off;
+      }
+      internal static unsafe 
+         StandardLib.Record24N10* ForwardFhCopy(StandardLib.Record24N10* _Arg) {
+                  return (_Arg);
+      }
+      /// <summary>
+      /// Copies value into the storage at _Ptr through zjm. The allocator argument is not used.
+      /// </summary>
+      internal static unsafe 
+         void ConstructFh(StandardLib.FhAllocator* allocator, StandardLib.Record24N10* _Ptr, StandardLib.Record24N10* value) {
+                  zjm(_Ptr, value);
+      }
+      internal static unsafe 
+         ulong ***ForwardUlongSlotPtr(ulong ***_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void CopyIntSlot(StandardLib.BitBuffer* allocator, uint *_Ptr, uint *value) {
+                  *_Ptr = *value;
+      }
+      internal static unsafe 
+         StandardLib.IteratorNode* ForwardNyArg(StandardLib.IteratorNode* _Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void DestroyPoint(StandardLib.PointAllocator* allocator, Avoid.Point* _Ptr) {
+                  pdx(_Ptr);
+      }
+      internal static unsafe 
+         StandardLib.Record24Part31 **ForwardOwSlotArg(StandardLib.Record24Part31 **_Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         void *OwSlotToVoid(StandardLib.Record24Part31 **_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib.Record24Part31 **ForwardOwSlotCopy(StandardLib.Record24Part31 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         uint *ForwardUint(uint *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock16Slot127* ForwardQtCopy(StandardLib.NativeBlock16Slot127* _Val) {
+                  return (_Val);
+      }
+
+      /// <summary>
+      /// Byte size for _Count 56-byte elements, guarded by the same limit AllocateQs checks.
+      /// </summary>
+      internal static
+         ulong BytesForQs(ulong _Count) {
+                  if ((329406144173384850UL < _Count))
+                      nei();
+                  return (_Count * 56UL);
+                  
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock56Slot032 **ForwardQsSlotArg(StandardLib.NativeBlock56Slot032 **_Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         void *QsSlotToVoid(StandardLib.NativeBlock56Slot032 **_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         StandardLib.EvHolder *ForwardEvExact(StandardLib.EvHolder *self, StandardLib._Exact_args_t tag) {
+                  return (self);
+      }
+      internal static unsafe 
+         StandardLib.SxValue *StorePointSx(StandardLib.SxValue *self, Avoid.Point* _Arg) {
+                  *(Avoid.Point**) self = _Arg;
+                  return (self);
+      }
+      internal static unsafe 
+         Avoid.Point* TupleFirstPoint(StandardLib.Record8N11 *_Tuple) {
+                  return (*(Avoid.Point**) _Tuple);
+      }
+      internal static unsafe 
+         void *ConnectorRefSlotToVoid(Avoid.ConnRef **_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         ulong **ForwardUlongSlot(ulong **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void CopyUlongSlot(ulong **_Obj, ulong **value) {
+                  *_Obj = *value;
+      }
+      internal static unsafe 
+         void *IntToVoid(int *_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         void *UintToVoid(uint *_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         void *OjToVoid(StandardLib.Record32N03 *_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         void CopyUintSlot(StandardLib.BitBuffer* allocator, uint *_Ptr, uint *value) {
+                  *_Ptr = *value;
+      }
+      internal static unsafe 
+         StandardLib.BitBuffer* ForwardQh(StandardLib.BitBuffer* self) {
+                  return (self);
+      }
+      internal static unsafe 
+         StandardLib.Record8N11 *ForwardRtCopy(StandardLib.Record8N11 *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         ulong **ForwardUlongSlotArg(ulong **_Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         void *UlongSlotToVoid(ulong **_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         void *PlacementNew(ulong size, void *_Where, bb.__clr_placement_new_t tag) {
+                  return (_Where);
+      }
+      internal static unsafe 
+         void NoOpConnectorEnd(Avoid.ConnEnd *self) {
+      }
+      /// <summary>
+      /// The type is the int stored at the very start of the ConnEnd.
+      /// </summary>
+      internal static unsafe 
+         Avoid.ConnEndType ConnectorEndTypeOf(Avoid.ConnEnd *self) {
+                  return ((Avoid.ConnEndType) (*(int*) self));
+                  
+      }
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static unsafe 
+         bool IsEndpointEnd(Avoid.ConnEnd *self) {
+                  int result;
+                  switch (*(int*) self) {
+                      case 1: 
+                      case 2:
+                          result = 1;
+                          break;
+
+                      default:
+                          result = 0;
+                          break;
+                  }
+                  return (result != 0);
+      }
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static unsafe 
+         bool NotEqualTi(StandardLib.StdTiPointer *self, StandardLib.StdTiPointer *_Right) {
+                  return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
+      }
+      internal static unsafe 
+         StandardLib.StdTiPointer *ResetTi(StandardLib.StdTiPointer *self) {
+                  par((StandardLib.NativeBlock8Slot107*) self);
+                  return (self);
+      }
+      internal static unsafe 
+         Avoid.ShapeConnectionPin **ShapePinSlot(StandardLib.StdTiPointer *self) {
+                  return ((Avoid.ShapeConnectionPin**) (*(byte**) self + 32));
+      }
+      internal static unsafe 
+         StandardLib.StdTiPointer *CopyTiFromTj(StandardLib.StdTjPointer *self, StandardLib.StdTiPointer *result) {
+                  *(void**) result = *(void**) self;
+                  return (result);
+      }
+      internal static unsafe 
+         StandardLib.StdTiPointer* ConstructTi(StandardLib.StdTiPointer *self, StandardLib.NativeBlock40Slot035 *_Pnode, StandardLib.NativeBlock16Slot130 *_Plist) {
+                  *(StandardLib.NativeBlock40Slot035**) self = _Pnode;
+                  return (self);
+      }
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static unsafe 
+         bool EqualTi(StandardLib.StdTiPointer *self, StandardLib.StdTiPointer *_Right) {
+                  return ((*(void**) self == *(void**) _Right ? 1 : 0) != 0);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock8Slot107 *ConstructTn(StandardLib.NativeBlock8Slot107 *self, StandardLib.NativeBlock40Slot035 *_Pnode, StandardLib.NativeBlock16Slot130 *_Plist) {
+                  *(StandardLib.NativeBlock40Slot035**) self = _Pnode;
+                  return (self);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock16Slot130 *CastTjToTl(StandardLib.StdTjPointer *self) {
+                  return ((StandardLib.NativeBlock16Slot130*) self);
+      }
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static unsafe 
+         bool NotEqualMj(StandardLib.NativeBlock8Slot099 *self, StandardLib.NativeBlock8Slot099 *_Right) {
+                  return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
+      }
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static unsafe 
+         bool EqualMj(StandardLib.NativeBlock8Slot099 *self, StandardLib.NativeBlock8Slot099 *_Right) {
+                  return ((*(void**) self == *(void**) _Right ? 1 : 0) != 0);
+      }
+      internal static unsafe 
+         void NoOpMiMh(StandardLib.NativeBlock16Slot122 *self, StandardLib.NativeBlock40Slot027 *_Ptr) {
+      }
+      /// <summary>
+      /// Returns a pointer to the larger value, not a copy of it. Ties return _Left, and because
+      /// any comparison with NaN is false, a NaN on either side also returns _Left.
+      /// </summary>
+      internal static unsafe 
+         double *MaxDouble(double *_Left, double *_Right) {
+                  double *larger;
+                  if (*_Left < *_Right)
+                      larger = _Right;
+                  else
+                      larger = _Left;
+                  return (larger);
+                  
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock8Slot099 *ForwardMj(StandardLib.NativeBlock8Slot099 *_It) {
+                  return (_It);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock16Slot130 *ForwardTl(StandardLib.NativeBlock16Slot130 *_Val) {
+                  return (_Val);
+      }
+      /// <summary>
+      /// The temporary means passing the same pointer twice leaves the value unchanged.
+      /// </summary>
+      internal static unsafe 
+         void SwapSbyte(sbyte *_Left, sbyte *_Right) {
+                  sbyte temp;
+                  temp = *_Left;
+                  *_Left = *_Right;
+                  *_Right = temp;
+      }
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static unsafe 
+         bool LessConnectorEnd(StandardLib.MlIterator *self, Avoid.ConnEnd **_Left, Avoid.ConnEnd **_Right) {
+                  return (*_Left < *_Right ? 1 : 0) != 0;
+                  
+      }
+      internal static unsafe 
+         StandardLib.MlIterator *CastMgToMl(StandardLib.MgBlock *self) {
+                  return ((StandardLib.MlIterator*) self);
+      }
+      internal static unsafe 
+         Avoid.ConnEnd **ForwardConnectorEndSlot(Avoid.ConnEnd **_Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         StandardLib.MlIterator *CastMnToMl(StandardLib.Block16_054 *self) {
+                  return ((StandardLib.MlIterator*) self);
+      }
+      internal static unsafe 
+         Avoid.ConnEnd **ForwardConnectorEndSlotCopy(Avoid.ConnEnd **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void NoOpMjRange(StandardLib.NativeBlock8Slot099 *_First, StandardLib.NativeBlock8Slot099 *_Last) {
+      }
+      internal static unsafe 
+         sbyte *ForwardSbyte(sbyte *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void ReleaseTs(StandardLib.NativeBlock16Slot051 *self) {
+                  pcg((StandardLib.TtBlock*) self);
+      }
+      internal static unsafe 
+         Avoid.ConnEnd **ForwardConnectorEndArg(Avoid.ConnEnd **_Val) {
+                  return (_Val);
+      }
+      internal static unsafe 
+         void ReleaseTv(StandardLib.NativeBlock16Slot075 *self) {
+                  pcg((StandardLib.TtBlock*) self);
+      }
+      internal static unsafe 
+         ulong MaxCountMg(StandardLib.MgBlock *self) {
+                  return (461168601842738790UL);
+      }
+      internal static unsafe 
+         StandardLib.MkBlock* CastMgToMk(StandardLib.MgBlock *self) {
+                  return ((StandardLib.MkBlock*) self);
+      }
+      internal static unsafe 
+         ulong MaxCountMk(StandardLib.MkBlock *allocator) {
+                  return (461168601842738790UL);
+      }
+      internal static unsafe 
+         StandardLib.MkBlock* CastMmToMk(StandardLib.Block16_029 *self) {
+                  return ((StandardLib.MkBlock*) self);
+      }
+      internal static unsafe 
+         Avoid.ConnEnd **ForwardConnectorEndAlt(Avoid.ConnEnd **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.MfValue *ForwardMf(StandardLib.MfValue *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock40Slot027 **ForwardMhSlot(StandardLib.NativeBlock40Slot027 **_Arg) {
+                  return (_Arg);
+      }
+      /// <summary>
+      /// Stores the pointer read from _New_val into the slot and returns the previous value.
+      /// </summary>
+      internal static unsafe 
+         StandardLib.NativeBlock40Slot027 *ExchangeMh(StandardLib.NativeBlock40Slot027 **_Val, void **_New_val) {
+                  StandardLib.NativeBlock40Slot027 *old;
+                  old = *_Val;
+                  *_Val = (StandardLib.NativeBlock40Slot027*) *_New_val;
+                  return (old);
+      }
+      internal static unsafe 
+         void CopyConnectorEndSlot(StandardLib.MkBlock* allocator, Avoid.ConnEnd **_Ptr, Avoid.ConnEnd **value) {
+                  *_Ptr = *value;
+      }
+      internal static unsafe 
+         void CopyMhSlot(StandardLib.NativeBlock40Slot027 **_Obj, StandardLib.NativeBlock40Slot027 **value) {
+                  *_Obj = *value;
+      }
+      internal static unsafe 
+         StandardLib.NativeBlock40Slot027 **ForwardMhSlotCopy(StandardLib.NativeBlock40Slot027 **_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         void *ConnectorEndSlotToVoid(Avoid.ConnEnd **_It) {
+                  return ((void*) _It);
+      }
+      internal static unsafe 
+         void *PlacementNew(ulong size, void *_Where, af.__clr_placement_new_t tag) {
+                  return (_Where);
+      }
+      internal static unsafe 
+         void *PlacementNew(ulong size, void *_Where, ap.__clr_placement_new_t tag) {
+                  return (_Where);
+      }
+
+      /// <summary>
+      /// Hands self to ngf as a Polygon pointer, so a Rectangle has to start with the Polygon
+      /// layout.
+      /// </summary>
+      internal static unsafe 
+         void ReleaseRectangle(Avoid.Rectangle *self) {
+                  ngf((Avoid.Polygon*) self);
+      }
+      /// <summary>
+      /// Moves one or both ends of the segment toward the other by shorten_length, measured along
+      /// whichever axis the segment spans more. Bit 0 of mode moves the start (x1, y1), bit 1 moves
+      /// the end (x2, y2), and mode 0 leaves all four values untouched.
+      /// </summary>
+      internal static unsafe 
+         void ShortenConnectorSegment(double *x1, double *y1, double *x2, double *y2, uint mode, double shorten_length) {
+                  if ((mode == 0))
+                      return;
+                  // The start coordinates and both deltas are taken before any write. Every later
+                  // step, including the slope, therefore works from the original segment even
+                  // after one end has moved.
+                  double startY = *y1;
+                  double deltaY = (startY - *y2);
+                  double startX = *x1;
+                  double deltaX = (startX - *x2);
+                  double absDeltaY = Math.Abs(deltaY);
+                  double absDeltaX = Math.Abs(deltaX);
+                  // When the two shortenings would meet or cross, both ends collapse onto the
+                  // midpoint instead. For (0,0)-(10,0) with shorten_length 6, 12 > 10, so both
+                  // ends become (5,0).
+                  if ((mode == 3)) {
+                      // The extent tested is the one on the dominant axis, and a tie between |dx|
+                      // and |dy| uses the Y extent. The test is strict, so a length of exactly
+                      // half the extent takes the normal path below.
+                      if (((absDeltaX > absDeltaY && shorten_length * 2 > absDeltaX) || (absDeltaY >= absDeltaX && shorten_length * 2 > absDeltaY))) {
+                          double midX = (startX - (deltaX * 0.5));
+                          *x2 = midX;
+                          *x1 = midX;
+                          double midY = (*y1 - (deltaY * 0.5));
+                          *y2 = midY;
+                          *y1 = midY;
+                          return;
+                      }
+                  }
+                  else if ((mode == 1)) {
+                      // A start shortening longer than the dominant extent puts the start exactly
+                      // on the end point rather than past it.
+                      if (((absDeltaX > absDeltaY && shorten_length > absDeltaX) || (absDeltaY >= absDeltaX && shorten_length > absDeltaY))) {
+                          *x1 = *x2;
+                          *y1 = *y2;
+                          return;
+                      }
+                  }
+                  else if ((mode == 2)) {
+                      // An end shortening longer than the dominant extent puts the end exactly on
+                      // the start point rather than past it.
+                      if (((absDeltaX > absDeltaY && shorten_length > absDeltaX) || (absDeltaY >= absDeltaX && shorten_length > absDeltaY))) {
+                          *x2 = startX;
+                          *y2 = *y1;
+                          return;
+                      }
+                  }
+
+                  double endX = *x2;
+                  // Vertical segment: only the Y values change, each moving shorten_length toward
+                  // the other end.
+                  if ((startX == endX)) {
+                      // +1 when y grows from start to end, otherwise -1. Equal Y values also give
+                      // -1.
+                      int directionY = ((startY < *y2) ? 1 : -1);
+                      if (((mode & 1) != 0))
+                          *y1 = (directionY * shorten_length + startY);
+                      if (((mode & 2) != 0))
+                          *y2 = (*y2 - directionY * shorten_length);
+                  }
+                  else {
+                      double endY = *y2;
+                      // Horizontal segment: only the X values change, each moving shorten_length
+                      // toward the other end.
+                      if ((startY == endY)) {
+                          int directionX = ((startX < endX) ? 1 : -1);
+                          if (((mode & 1) != 0))
+                              *x1 = (directionX * shorten_length + startX);
+                          if (((mode & 2) != 0))
+                              *x2 = (*x2 - directionX * shorten_length);
+                      }
+                      else {
+                          // Both signs point from the end back toward the start, which is the way
+                          // the end has to move. The start moves the opposite way by subtracting
+                          // the same offsets.
+                          int signX = ((startX < endX) ? -1 : 1);
+                          int signY = ((startY < endY) ? -1 : 1);
+                          // deltaX is non-zero here because equal X values were handled by the
+                          // vertical branch above.
+                          double slope = (deltaY / deltaX);
+                          // The dominant axis moves by exactly shorten_length, and the other axis
+                          // follows the slope so the point stays on the line. The straight-line
+                          // distance moved is therefore at least shorten_length. For (0,0)-(10,5)
+                          // with length 2 the slope is 0.5, and the end becomes (8,4).
+                          if (((mode & 2) != 0)) {
+                              if ((absDeltaY > absDeltaX)) {
+                                  double offsetY = (signY * shorten_length);
+                                  *y2 = (offsetY + endY);
+                                  *x2 = (((1.0 / slope) * offsetY) + *x2);
+                              }
+                              else if ((absDeltaY < absDeltaX)) {
+                                  double offsetX = (signX * shorten_length);
+                                  *y2 = (offsetX * slope + endY);
+                                  *x2 = (*x2 + offsetX);
+                              }
+                          }
+                          // The same offsets are applied from the start, so in the (0,0)-(10,5)
+                          // example the start becomes (2,1). The start and end updates read and
+                          // write different fields, so their order does not change the result.
+                          if (((mode & 1) != 0)) {
+                              if ((absDeltaY > absDeltaX)) {
+                                  double offsetY = (signY * shorten_length);
+                                  *y1 = (*y1 - offsetY);
+                                  *x1 = (*x1 - ((1.0 / slope) * offsetY));
+                              }
+                              else if ((absDeltaY < absDeltaX)) {
+                                  double offsetX = (signX * shorten_length);
+                                  *y1 = (*y1 - offsetX * slope);
+                                  *x1 = (*x1 - offsetX);
+                              }
+                          }
+                      }
+                  }
+      }
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static unsafe 
+         bool NotEqualTy(StandardLib.Block8_013 *self, StandardLib.Block8_013 *_Right) {
+                  return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
+      }
+      internal static unsafe 
+         Avoid.Obstacle **ObstacleSlot(StandardLib.Block8_013 *self) {
+                  return ((Avoid.Obstacle**) (*(byte**) self + 16));
+      }
+      internal static unsafe 
+         StandardLib.Block8_013 *CopyTyFromTz(StandardLib.TzList *self, StandardLib.Block8_013 *result) {
+                  *(void**) result = *(void**) self;
+                  return (result);
+      }
+      internal static unsafe 
+         StandardLib.UbIterator* OffsetUb(StandardLib.Record24N22 *self, ulong _Pos) {
+                  return ((StandardLib.UbIterator*) (*(byte**) self + _Pos * 16));
+      }
+      internal static unsafe 
+         StandardLib.UbIterator* OffsetUbAlt(StandardLib.Record24N22 *self, ulong _Pos) {
+                  return ((StandardLib.UbIterator*) (*(byte**) self + _Pos * 16));
+      }
+      internal static unsafe 
+         void ReleaseUa(StandardLib.Record24N22 *self) {
+                  pgq(self);
+      }
+      internal static unsafe 
+         StandardLib.UcValue *ForwardUc(StandardLib.UcValue *_Arg) {
+                  return (_Arg);
+      }
+      internal static unsafe 
+         StandardLib.Record32N01* OffsetHi(StandardLib.Record24N23 *self, ulong _Pos) {
+                  return ((StandardLib.Record32N01*) (*(byte**) self + _Pos * 32));
+      }
+      internal static unsafe 
+         StandardLib.Record32N01* OffsetHiAlt(StandardLib.Record24N23 *self, ulong _Pos) {
+                  return ((StandardLib.Record32N01*) (*(byte**) self + _Pos * 32));
+      }
+      internal static unsafe 
+         void AssignSbyteFg(StandardLib.Record24N14 *self, sbyte *_Val) {
+                  pgd(self, _Val);
+      }
+      internal static unsafe 
+         void AssignPointFh(StandardLib.Record24N10 *self, Avoid.Point *_Val) {
+                  pgh(self, _Val);
+      }
+      internal static unsafe 
+         StandardLib.Block8_013* ConstructTy(StandardLib.Block8_013 *self, StandardLib.Record24Part38 *_Pnode, StandardLib.Record16Part131 *_Plist) {
+                  *(StandardLib.Record24Part38**) self = _Pnode;
+                  return (self);
+      }
+
+      internal static unsafe 
+         StandardLib.UdBlock *ConstructUd(StandardLib.UdBlock *self, sbyte *_Pval, StandardLib._Container_base0 *_Parg) {
+                  *(sbyte**) self = _Pval;
+                  return (self);
+      }
+ 
+}

@@ -1,0 +1,1338 @@
+internal partial class Module1
+{
+    /// <summary>
+    /// The left value is saved before the right one overwrites it; otherwise it would be lost.
+    /// Passing the same slot twice leaves it unchanged. Values move as 64-bit integers, so the code
+    /// assumes 8-byte pointers.
+    /// </summary>
+    internal static unsafe void SwapPointers(StandardLib.Record88Part30** _Left, StandardLib.Record88Part30** _Right)
+    {
+        StandardLib.Record88Part30* saved = (StandardLib.Record88Part30*)(*(long*)_Left);
+        *(long*)_Left = *(long*)_Right;
+        *(long*)_Right = (long)saved;
+    }
+
+    /// <summary>
+    /// Destructor-style release. qcm always runs, but the memory is freed as 16 bytes only when bit
+    /// 0 of flags is set, and other bits are ignored. The address is returned in both cases, so
+    /// after a freeing call it must not be dereferenced.
+    /// </summary>
+    internal static unsafe void* ReleaseBlock16(StandardLib.StdNqPointer* block, uint flags)
+    {
+        // qcm receives one address viewed as two different types.
+        qcm((StandardLib.NativeBlock16Slot132*)block, (StandardLib.PairPtr*)block);
+        if ((flags & 1u) != 0)
+        {
+            delete((void*)block, 16uL);
+        }
+
+        return (void*)block;
+    }
+
+    /// <summary>
+    /// Same pattern as ReleaseBlock16, with qaf as the cleanup step and a 16-byte free when bit 0
+    /// is set.
+    /// </summary>
+    internal static unsafe void* ReleaseVertexBlock(StandardLib.NodeAllocatorBase* block, uint flags)
+    {
+        qaf((StandardLib.NodeAllocatorBase*)block);
+        if ((flags & 1u) != 0)
+        {
+            delete((void*)block, 16uL);
+        }
+
+        return (void*)block;
+    }
+
+    /// <summary>
+    /// Same pattern as ReleaseBlock16, with qal as the cleanup step and a 16-byte free when bit 0
+    /// is set.
+    /// </summary>
+    internal static unsafe void* ReleaseConnectorBlock(StandardLib.yf* block, uint flags)
+    {
+        qal((StandardLib.yf*)block);
+        if ((flags & 1u) != 0)
+        {
+            delete((void*)block, 16uL);
+        }
+
+        return (void*)block;
+    }
+
+    /// <summary>
+    /// Same pattern as ReleaseBlock16, with pyy as the cleanup step and a 16-byte free when bit 0
+    /// is set.
+    /// </summary>
+    internal static unsafe void* ReleaseRouteBlock(StandardLib.xp* block, uint flags)
+    {
+        pyy(block);
+        if ((flags & 1u) != 0)
+        {
+            delete((void*)block, 16uL);
+        }
+
+        return (void*)block;
+    }
+
+    internal static unsafe void NoOpAawRelease(StandardLib.aaw* block)
+    {
+    }
+
+    internal static unsafe void ReleaseAbdContainer(StandardLib.NativeBlock16Slot061* container)
+    {
+        qop((StandardLib.abe*)container);
+    }
+
+    internal static unsafe Avoid.VertInf** IdentityVertInf(Avoid.VertInf** _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void ReleaseAbgContainer(StandardLib.NativeBlock16Slot052* container)
+    {
+        qoq((StandardLib.abh*)container);
+    }
+
+    internal static unsafe Avoid.ConnRef** IdentityConnRef(Avoid.ConnRef** _Val)
+    {
+        return _Val;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameXl(StandardLib.Record8Part96* self, StandardLib.Record8Part96* _Right)
+    {
+        // True only when both handles hold the same node address. The nodes' contents are never
+        // compared.
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe Avoid.JunctionRef** GetJunctionRefSlot(StandardLib.Record8Part96* self)
+    {
+        // The junction pointer sits 16 bytes past the node start, so self must hold a real node
+        // address. A null handle does not fail here; it yields address 16.
+        return (Avoid.JunctionRef**)(*(long*)self + 16L);
+    }
+
+    internal static unsafe StandardLib.yr* AsYrPointer(StandardLib.yr* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe StandardLib.yw* AsYwPointer(StandardLib.yw* allocator)
+    {
+        return allocator;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameOq(StandardLib.Record8Part92* self, StandardLib.Record8Part92* _Right)
+    {
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe Avoid.ConnRef** GetOqSlot(StandardLib.Record8Part92* self)
+    {
+        // The stored connector pointer is 16 bytes into the node, so the node address in self must
+        // be valid.
+        return (Avoid.ConnRef**)(*(long*)self + 16L);
+    }
+
+    internal static unsafe void CopyNodeRange(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest)
+    {
+        // The same address is passed as self and, cast, as the allocator, so the range copy uses
+        // self's storage for both.
+        qry((StandardLib.StdNqPointer*)_First, (StandardLib.StdNqPointer*)_Last, (StandardLib.StdNqPointer*)_Dest, (StandardLib.zh*)self);
+    }
+
+    /// <summary>
+    /// The limit does not depend on self. It is the same bound that AllocateNodes enforces before
+    /// multiplying by 16, so the two values must change together.
+    /// </summary>
+    internal static unsafe ulong MaxSizeYc(StandardLib.Record24N24* self)
+    {
+        return 1152921504606846975uL;
+    }
+
+    /// <summary>
+    /// Allocates room for _Count elements of 16 bytes each. The allocator argument is never read.
+    /// </summary>
+    internal static unsafe StandardLib.StdNqPointer* AllocateNodes(StandardLib.zh* allocator, ulong _Count)
+    {
+        // Counts above 1152921504606846975 (2^60 - 1) are handed to nei before the size is
+        // computed. Without this check _Count * 16 could wrap past 2^64 and ask for a far smaller
+        // block than the caller expects. At the limit itself the product is 2^64 - 16, which still
+        // fits.
+        if (!(_Count <= 1152921504606846975uL))
+        {
+            nei();
+        }
+
+        // Blocks of 4096 bytes or more come from nkz, and smaller non-zero ones from @new. A zero
+        // count returns null and allocates nothing. For example, 300 elements are 4800 bytes and
+        // take the nkz path, while 10 elements are 160 bytes and take @new.
+        return (StandardLib.StdNqPointer*)((_Count * 16uL >= 4096uL) ? nkz(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+    }
+
+    internal static unsafe void CopyVertexRange(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest)
+    {
+        qsa((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)self);
+    }
+
+    internal static unsafe ulong MaxSizeYd(StandardLib.Record24N18* self)
+    {
+        return 1152921504606846975uL;
+    }
+
+    /// <summary>
+    /// Same count limit and size split as AllocateNodes, with 16 bytes per element.
+    /// </summary>
+    internal static unsafe StandardLib.NodeAllocatorBase* AllocateVertices(StandardLib.zi* allocator, ulong _Count)
+    {
+        if (!(_Count <= 1152921504606846975uL))
+        {
+            nei();
+        }
+
+        return (StandardLib.NodeAllocatorBase*)((_Count * 16uL >= 4096uL) ? nkz(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+    }
+
+    internal static unsafe void CopyConnectorRange(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest)
+    {
+        qsc((StandardLib.yf*)_First, (StandardLib.yf*)_Last, (StandardLib.yf*)_Dest, (StandardLib.zj*)self);
+    }
+
+    internal static unsafe ulong MaxSizeYe(StandardLib.Record24N19* self)
+    {
+        return 1152921504606846975uL;
+    }
+
+    /// <summary>
+    /// Same count limit and size split as AllocateNodes, with 16 bytes per element.
+    /// </summary>
+    internal static unsafe StandardLib.yf* AllocateConnectors(StandardLib.zj* allocator, ulong _Count)
+    {
+        if (!(_Count <= 1152921504606846975uL))
+        {
+            nei();
+        }
+
+        return (StandardLib.yf*)((_Count * 16uL >= 4096uL) ? nkz(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+    }
+
+    internal static unsafe void ReleaseAblContainer(StandardLib.NativeBlock16Slot085* container)
+    {
+        qop((StandardLib.abe*)container);
+    }
+
+    internal static unsafe void ReleaseAbmContainer(StandardLib.NativeBlock16Slot076* container)
+    {
+        qoq((StandardLib.abh*)container);
+    }
+
+    /// <summary>
+    /// A fixed bound that ignores self. MaxSizeOm, MaxSizeYr and MaxSizePj return the same value.
+    /// </summary>
+    internal static unsafe ulong MaxSizeXx(StandardLib.xx* self)
+    {
+        return 461168601842738790uL;
+    }
+
+    internal static unsafe ulong MaxSizeOm(StandardLib.om* self)
+    {
+        return 461168601842738790uL;
+    }
+
+    /// <summary>
+    /// Reinterprets the same address without any offset. This relies on the target layout starting
+    /// at the beginning of self.
+    /// </summary>
+    internal static unsafe StandardLib.zh* CastYcToZh(StandardLib.Record24N24* self)
+    {
+        return (StandardLib.zh*)self;
+    }
+
+    /// <summary>
+    /// The tag only selects this overload; the copy is identical to CopyNodeRange.
+    /// </summary>
+    internal static unsafe void CopyNodeRangeWithAlloc(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.dx tag)
+    {
+        qry((StandardLib.StdNqPointer*)_First, (StandardLib.StdNqPointer*)_Last, (StandardLib.StdNqPointer*)_Dest, (StandardLib.zh*)self);
+    }
+
+    internal static unsafe ulong MaxSizeZh(StandardLib.zh* allocator)
+    {
+        return 1152921504606846975uL;
+    }
+
+    internal static unsafe StandardLib.zi* CastYdToZi(StandardLib.Record24N18* self)
+    {
+        return (StandardLib.zi*)self;
+    }
+
+    /// <summary>
+    /// The tag only selects this overload; the copy is identical to CopyVertexRange.
+    /// </summary>
+    internal static unsafe void CopyVertexRangeWithAlloc(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.dx tag)
+    {
+        qsa((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)self);
+    }
+
+    internal static unsafe ulong MaxSizeZi(StandardLib.zi* allocator)
+    {
+        return 1152921504606846975uL;
+    }
+
+    internal static unsafe StandardLib.zj* CastYeToZj(StandardLib.Record24N19* self)
+    {
+        return (StandardLib.zj*)self;
+    }
+
+    /// <summary>
+    /// The tag only selects this overload; the copy is identical to CopyConnectorRange.
+    /// </summary>
+    internal static unsafe void CopyConnectorRangeWithAlloc(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.dx tag)
+    {
+        qsc((StandardLib.yf*)_First, (StandardLib.yf*)_Last, (StandardLib.yf*)_Dest, (StandardLib.zj*)self);
+    }
+
+    internal static unsafe ulong MaxSizeZj(StandardLib.zj* allocator)
+    {
+        return 1152921504606846975uL;
+    }
+
+    internal static unsafe StandardLib.yr* CastXxToYr(StandardLib.xx* self)
+    {
+        return (StandardLib.yr*)self;
+    }
+
+    internal static unsafe ulong MaxSizeYr(StandardLib.yr* allocator)
+    {
+        return 461168601842738790uL;
+    }
+
+    internal static unsafe ulong MaxSizePj(StandardLib.PairPtr* allocator)
+    {
+        return 461168601842738790uL;
+    }
+
+    /// <summary>
+    /// Same zero-offset reinterpretation as CastYcToZh.
+    /// </summary>
+    internal static unsafe StandardLib.zh* CastZnToZh(StandardLib.Block24_12* self)
+    {
+        return (StandardLib.zh*)self;
+    }
+
+    internal static unsafe StandardLib.zi* CastZoToZi(StandardLib.Block24_06* self)
+    {
+        return (StandardLib.zi*)self;
+    }
+
+    internal static unsafe StandardLib.zj* CastZpToZj(StandardLib.Block24_07* self)
+    {
+        return (StandardLib.zj*)self;
+    }
+
+    internal static unsafe StandardLib.yr* CastZcToYr(StandardLib.Block16_030* self)
+    {
+        return (StandardLib.yr*)self;
+    }
+
+    /// <summary>
+    /// Same swap as SwapPointers, including the saved copy taken before either slot is written.
+    /// </summary>
+    internal static unsafe void SwapPointerValues(StandardLib.Record88Part30** _Left, StandardLib.Record88Part30** _Right)
+    {
+        StandardLib.Record88Part30* saved = (StandardLib.Record88Part30*)(*(long*)_Left);
+        *(long*)_Left = *(long*)_Right;
+        *(long*)_Right = (long)saved;
+    }
+
+    internal static unsafe StandardLib.Record24Part31** IdentityOwPointer(StandardLib.Record24Part31** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.Record24Part35** IdentityYmPointer(StandardLib.Record24Part35** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxPointer(StandardLib.NativeBlock40Slot028** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuPointer(StandardLib.NativeBlock40Slot037** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.zz* IdentityZz(StandardLib.zz* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.PtrSeven* IdentityAaa(StandardLib.PtrSeven* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// The old value is read before the store and returned, so the caller still holds it after the
+    /// slot changes. If both arguments are the same slot, the value stays and is also returned.
+    /// </summary>
+    internal static unsafe StandardLib.NativeBlock40Slot028* ExchangeZxPointer(StandardLib.NativeBlock40Slot028** _Val, StandardLib.NativeBlock40Slot028** _New_val)
+    {
+        StandardLib.NativeBlock40Slot028* previous = (StandardLib.NativeBlock40Slot028*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    /// <summary>
+    /// Frees exactly 40 bytes whatever _Al holds, so _Ptr must point at a block of that size.
+    /// </summary>
+    internal static unsafe void DeallocateZx(StandardLib.yr* _Al, StandardLib.NativeBlock40Slot028* _Ptr)
+    {
+        void* block = _Ptr;
+        delete(block, 40uL);
+    }
+
+    internal static unsafe void NoOpZxDestroy(StandardLib.NativeBlock40Slot028** _Obj)
+    {
+    }
+
+    internal static unsafe Avoid.ConnEnd* IdentityConnEnd(Avoid.ConnEnd* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void DestroyConnEnd(StandardLib.yt* allocator, Avoid.ConnEnd* _Ptr)
+    {
+        NoOpConnectorEnd((Avoid.ConnEnd*)_Ptr);
+    }
+
+    /// <summary>
+    /// Same read-before-write exchange as ExchangeZxPointer.
+    /// </summary>
+    internal static unsafe StandardLib.NativeBlock48Slot041* ExchangeZyPointer(StandardLib.NativeBlock48Slot041** _Val, StandardLib.NativeBlock48Slot041** _New_val)
+    {
+        StandardLib.NativeBlock48Slot041* previous = (StandardLib.NativeBlock48Slot041*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    /// <summary>
+    /// Frees exactly 48 bytes whatever _Al holds, so _Ptr must point at a block of that size.
+    /// </summary>
+    internal static unsafe void DeallocateZy(StandardLib.yw* _Al, StandardLib.NativeBlock48Slot041* _Ptr)
+    {
+        void* block = _Ptr;
+        delete(block, 48uL);
+    }
+
+    internal static unsafe void NoOpZyDestroy(StandardLib.NativeBlock48Slot041** _Obj)
+    {
+    }
+
+    /// <summary>
+    /// The elements are plain pointers, so destroying one requires no work.
+    /// </summary>
+    internal static unsafe void NoOpVertInfDestroy(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr)
+    {
+    }
+
+    internal static unsafe void NoOpRuDestroy(StandardLib.NativeBlock40Slot037** _Obj)
+    {
+    }
+
+    /// <summary>
+    /// Copies the pointer value as a 64-bit integer. The allocator is not used.
+    /// </summary>
+    internal static unsafe void AssignVertInf(StandardLib.yy* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
+    {
+        *(long*)_Ptr = *(long*)value;
+    }
+
+    internal static unsafe void AssignConnRef(StandardLib.AllocatorNode* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
+    {
+        *(long*)_Ptr = *(long*)value;
+    }
+
+    internal static unsafe void AssignJunctionRef(StandardLib.zb* allocator, Avoid.JunctionRef** _Ptr, Avoid.JunctionRef** value)
+    {
+        *(long*)_Ptr = *(long*)value;
+    }
+
+    internal static unsafe void RelinkListHead(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data)
+    {
+        // qtn receives both the list data and the first pointer stored in it, so that field must
+        // be valid before the call.
+        qtn(self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)(*(long*)_List_data));
+    }
+
+    internal static unsafe void RelinkListHeadYn(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data)
+    {
+        // Same as RelinkListHead for the other list type, using qtp.
+        qtp(self, (StandardLib.Record16Part128*)_List_data, (StandardLib.Record16Part128*)(*(long*)_List_data));
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxSlot(StandardLib.NativeBlock40Slot028** _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void* ZxIteratorToPointer(StandardLib.NativeBlock40Slot028** _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxArg(StandardLib.NativeBlock40Slot028** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.NativeBlock48Slot041** IdentityZyPointer(StandardLib.NativeBlock48Slot041** _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void* ZyIteratorToPointer(StandardLib.NativeBlock48Slot041** _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe StandardLib.NativeBlock48Slot041** IdentityZyArg(StandardLib.NativeBlock48Slot041** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuPointerVal(StandardLib.NativeBlock40Slot037** _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void* RuIteratorToPointer(StandardLib.NativeBlock40Slot037** _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuArg(StandardLib.NativeBlock40Slot037** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.Record24Part35** IdentityYmArg(StandardLib.Record24Part35** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.Record24Part43** IdentityYkArg(StandardLib.Record24Part43** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.yt* IdentityYtArg(StandardLib.yt* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe Avoid.JunctionRef** GetJunctionRefPointer(Avoid.JunctionRef*** _Val)
+    {
+        return (Avoid.JunctionRef**)(*(long*)_Val);
+    }
+
+    internal static unsafe void AssignYiPointer(StandardLib.Record88Part30** _Obj, StandardLib.Record88Part30** value)
+    {
+        *(long*)_Obj = *(long*)value;
+    }
+
+    /// <summary>
+    /// Same read-before-write exchange as ExchangeZxPointer.
+    /// </summary>
+    internal static unsafe StandardLib.Record88Part30* ExchangeYiPointer(StandardLib.Record88Part30** _Val, StandardLib.Record88Part30** _New_val)
+    {
+        StandardLib.Record88Part30* previous = (StandardLib.Record88Part30*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe void AssignYmPointer(StandardLib.Record24Part35** _Obj, StandardLib.Record24Part35** value)
+    {
+        *(long*)_Obj = *(long*)value;
+    }
+
+    internal static unsafe StandardLib.Record24Part35* ExchangeYmPointer(StandardLib.Record24Part35** _Val, StandardLib.Record24Part35** _New_val)
+    {
+        StandardLib.Record24Part35* previous = (StandardLib.Record24Part35*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe void AssignOwPointer(StandardLib.Record24Part31** _Obj, StandardLib.Record24Part31** value)
+    {
+        *(long*)_Obj = *(long*)value;
+    }
+
+    internal static unsafe StandardLib.Record24Part31* ExchangeOwPointer(StandardLib.Record24Part31** _Val, StandardLib.Record24Part31** _New_val)
+    {
+        StandardLib.Record24Part31* previous = (StandardLib.Record24Part31*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    /// <summary>
+    /// Same exchange, but the new value is read through an untyped slot and stored without a type
+    /// check.
+    /// </summary>
+    internal static unsafe StandardLib.NativeBlock40Slot037* ExchangeRuPointer(StandardLib.NativeBlock40Slot037** _Val, void** _New_val)
+    {
+        StandardLib.NativeBlock40Slot037* previous = (StandardLib.NativeBlock40Slot037*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe void NoOpConnRefDestroy(StandardLib.yr* allocator, Avoid.ConnRef** _Ptr)
+    {
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot028* ExchangeZxVoid(StandardLib.NativeBlock40Slot028** _Val, void** _New_val)
+    {
+        StandardLib.NativeBlock40Slot028* previous = (StandardLib.NativeBlock40Slot028*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe StandardLib.StdNqPointer* DereferenceNq(StandardLib.StdNqPointer** _It)
+    {
+        return (StandardLib.StdNqPointer*)(*(long*)_It);
+    }
+
+    internal static unsafe StandardLib.NodeAllocatorBase* DereferenceOt(StandardLib.NodeAllocatorBase** _It)
+    {
+        return (StandardLib.NodeAllocatorBase*)(*(long*)_It);
+    }
+
+    internal static unsafe StandardLib.yf* DereferenceYf(StandardLib.yf** _It)
+    {
+        return (StandardLib.yf*)(*(long*)_It);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameXl(StandardLib.Record8Part96* self, StandardLib.Record8Part96* _Right)
+    {
+        // Negation of IsSameXl, true exactly when the stored addresses differ.
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsLessConnRef(StandardLib.ys* comparer, Avoid.ConnRef** _Left, Avoid.ConnRef** _Right)
+    {
+        // Orders by raw address compared as unsigned, and the comparer argument is never read. The
+        // resulting order follows where the objects happened to be allocated, so it can differ
+        // from one run to the next.
+        return (byte)(((ulong)(*(long*)_Left) < (ulong)(*(long*)_Right)) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe StandardLib.NativeBlock16Slot123* CastXxToYq(StandardLib.xx* self)
+    {
+        return (StandardLib.NativeBlock16Slot123*)self;
+    }
+
+    internal static unsafe Avoid.ConnRef** IdentityConnRefArg(Avoid.ConnRef** _Val)
+    {
+        return _Val;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameXm(StandardLib.Record8Part91* self, StandardLib.Record8Part91* _Right)
+    {
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameXm(StandardLib.Record8Part91* self, StandardLib.Record8Part91* _Right)
+    {
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe Avoid.ConnEnd* GetXmEndPointer(StandardLib.Record8Part91* self)
+    {
+        // The connector end is read at 16 bytes into the node. A null handle gives address 16
+        // rather than an error.
+        return (Avoid.ConnEnd*)(*(long*)self + 16L);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameOq(StandardLib.Record8Part92* self, StandardLib.Record8Part92* _Right)
+    {
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsLessVertInf(StandardLib.zf* comparer, Avoid.VertInf** _Left, Avoid.VertInf** _Right)
+    {
+        // Same address ordering as IsLessConnRef. The resulting order is not tied to any property
+        // of the vertices.
+        return (byte)(((ulong)(*(long*)_Left) < (ulong)(*(long*)_Right)) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe Avoid.VertInf** IdentityVertInfArg(Avoid.VertInf** _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe StandardLib.Record88Part30** IdentityYiArg(StandardLib.Record88Part30** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxSlotArg(StandardLib.NativeBlock40Slot028** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void AssignConnRefSlot(StandardLib.yr* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
+    {
+        *(long*)_Ptr = *(long*)value;
+    }
+
+    internal static unsafe void AssignZxPointer(StandardLib.NativeBlock40Slot028** _Obj, StandardLib.NativeBlock40Slot028** value)
+    {
+        *(long*)_Obj = *(long*)value;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxArg2(StandardLib.NativeBlock40Slot028** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuArg2(StandardLib.NativeBlock40Slot037** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void AssignVertInfSlot(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
+    {
+        *(long*)_Ptr = *(long*)value;
+    }
+
+    internal static unsafe void AssignRuPointer(StandardLib.NativeBlock40Slot037** _Obj, StandardLib.NativeBlock40Slot037** value)
+    {
+        *(long*)_Obj = *(long*)value;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuArg3(StandardLib.NativeBlock40Slot037** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.abs* IdentityAbs(StandardLib.abs* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void NoOpAbsDestroy(StandardLib.yw* allocator, StandardLib.abs* _Ptr)
+    {
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOm(StandardLib.om* self, Avoid.VertInf** _Val, StandardLib.om._Copy_tag copyTag, StandardLib.DyTag tag)
+    {
+        // The head pointer stored in self's first field is passed to qux as the position. copyTag
+        // and tag carry no data and are ignored.
+        return qux((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), _Val);
+    }
+
+    internal static unsafe StandardLib.Record24Part31* ExchangeOwPointerAlt(StandardLib.Record24Part31** _Val, StandardLib.Record24Part31** _New_val)
+    {
+        StandardLib.Record24Part31* previous = (StandardLib.Record24Part31*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe StandardLib.Record24Part35* ExchangeYmPointerAlt(StandardLib.Record24Part35** _Val, StandardLib.Record24Part35** _New_val)
+    {
+        StandardLib.Record24Part35* previous = (StandardLib.Record24Part35*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe StandardLib.Record88Part30* ExchangeYiPointerAlt(StandardLib.Record88Part30** _Val, StandardLib.Record88Part30** _New_val)
+    {
+        StandardLib.Record88Part30* previous = (StandardLib.Record88Part30*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    /// <summary>
+    /// Same exchange applied to a 64-bit count instead of a pointer.
+    /// </summary>
+    internal static unsafe ulong ExchangeUlongValues(ulong* _Val, ulong* _New_val)
+    {
+        ulong previous = (ulong)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe void AssignYiPointerAlt(StandardLib.Record88Part30** _Obj, StandardLib.Record88Part30** value)
+    {
+        *(long*)_Obj = *(long*)value;
+    }
+
+    internal static unsafe StandardLib.xp* IdentityXp(StandardLib.xp* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Assignment here goes through pvp instead of a raw 8-byte copy, unlike the pointer slots.
+    /// </summary>
+    internal static unsafe void AssignXpPointer(StandardLib.za* allocator, StandardLib.xp* _Ptr, StandardLib.xp* value)
+    {
+        pvp(_Ptr, (StandardLib.xp*)value);
+    }
+
+    internal static unsafe StandardLib.Record88Part30** IdentityYiSlot(StandardLib.Record88Part30** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.Record24Part35** IdentityYmSlot(StandardLib.Record24Part35** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.Record24Part31** IdentityOwSlot(StandardLib.Record24Part31** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.Record88Part30* ExchangeYiVoid(StandardLib.Record88Part30** _Val, void** _New_val)
+    {
+        StandardLib.Record88Part30* previous = (StandardLib.Record88Part30*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe StandardLib.NativeBlock16Slot123* IdentityYq(StandardLib.NativeBlock16Slot123* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOmAlt(StandardLib.om* self, Avoid.VertInf** value)
+    {
+        // Same call as CreateRuFromOm, without the tag arguments.
+        return qux((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), value);
+    }
+
+    internal static unsafe void* VoidConnEndIterator(Avoid.ConnEnd* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe StandardLib.Record88Part30** IdentityYiSlotArg(StandardLib.Record88Part30** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidNqIterator(StandardLib.StdNqPointer* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe void* VoidOtIterator(StandardLib.NodeAllocatorBase* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe void* VoidYfIterator(StandardLib.yf* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe StandardLib.StdNqPointer* IdentityNq(StandardLib.StdNqPointer* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.NodeAllocatorBase* IdentityOt(StandardLib.NodeAllocatorBase* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void AssignOtPointer(StandardLib.zi* allocator, StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value)
+    {
+        // Assignment goes through pxt instead of a raw 8-byte copy.
+        pxt(_Ptr, (StandardLib.NodeAllocatorBase*)value);
+    }
+
+    internal static unsafe StandardLib.yf* IdentityYf(StandardLib.yf* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void AssignYfPointer(StandardLib.zj* allocator, StandardLib.yf* _Ptr, StandardLib.yf* value)
+    {
+        // Assignment goes through pya instead of a raw 8-byte copy.
+        pya(_Ptr, (StandardLib.yf*)value);
+    }
+
+    internal static unsafe StandardLib.AllocatorNode* IdentityPoAlloc(StandardLib.AllocatorNode* self, StandardLib.AllocatorNode* _Al)
+    {
+        return self;
+    }
+
+    internal static unsafe StandardLib.zb* IdentityZbAlloc(StandardLib.zb* self, StandardLib.zb* _Al)
+    {
+        return self;
+    }
+
+    internal static unsafe StandardLib.zf* IdentityZf(StandardLib.zf* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe StandardLib.PairPtr* IdentityPj(StandardLib.PairPtr* self)
+    {
+        return self;
+    }
+
+    internal static unsafe void AssignVertInfPointer(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
+    {
+        *(long*)_Ptr = *(long*)value;
+    }
+
+    internal static unsafe StandardLib.Record24Part35* ExchangeYmVoid(StandardLib.Record24Part35** _Val, void** _New_val)
+    {
+        StandardLib.Record24Part35* previous = (StandardLib.Record24Part35*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    internal static unsafe StandardLib.Record24Part31* ExchangeOwVoid(StandardLib.Record24Part31** _Val, void** _New_val)
+    {
+        StandardLib.Record24Part31* previous = (StandardLib.Record24Part31*)(*(long*)_Val);
+        *(long*)_Val = *(long*)_New_val;
+        return previous;
+    }
+
+    /// <summary>
+    /// Allocates nothing and ignores size. The storage given in _Where is returned unchanged.
+    /// </summary>
+    internal static unsafe void* PlacementNew(ulong size, void* _Where, o.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static unsafe void RebalanceAcj(StandardLib.Record16N30* self)
+    {
+        // rdu receives one address viewed as two types.
+        rdu((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
+    }
+
+    internal static unsafe void RebalanceAck(StandardLib.ack* self)
+    {
+        // rdo receives one address viewed as two types.
+        rdo((StandardLib.adr*)self, (StandardLib.adt*)self);
+    }
+
+    /// <summary>
+    /// The router pointer is written into the first 8 bytes of the improver. No other field is set
+    /// here.
+    /// </summary>
+    internal static unsafe void SetHyperedgeRouter(Avoid.HyperedgeImprover* self, Avoid.Router* router)
+    {
+        *(long*)self = (long)router;
+    }
+
+    /// <summary>
+    /// Same pattern for tree nodes. roo always runs, and the node is freed as 72 bytes only when
+    /// bit 0 of flags is set. The node must therefore have been allocated as a 72-byte block.
+    /// </summary>
+    internal static unsafe void* ReleaseHyperedgeTreeNode(Avoid.HyperedgeTreeNode* node, uint flags)
+    {
+        roo((Avoid.HyperedgeTreeNode*)node);
+        if ((flags & 1u) != 0)
+        {
+            delete((void*)node, 72uL);
+        }
+
+        return (void*)node;
+    }
+
+    internal static unsafe void NoOpHyperedgeShift(Avoid.HyperedgeImprover* self, uint pass, Avoid.HyperedgeShiftSegment* activeSegment)
+    {
+    }
+
+    internal static unsafe Avoid.HyperedgeTreeEdge** GetHyperedgeEdgeSlot(StandardLib.Record24N08* self, ulong _Pos)
+    {
+        // Returns element _Pos of the buffer whose start is stored in self's first field. There is
+        // no bounds check. Example: _Pos 3 gives the start address plus 24.
+        return (Avoid.HyperedgeTreeEdge**)((long)(_Pos * 8uL) + *(long*)self);
+    }
+
+    internal static unsafe void SetHyperedgeEdgeSlot(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val)
+    {
+        qwy(self, (Avoid.HyperedgeTreeEdge**)_Val);
+    }
+
+    internal static unsafe void ClearAcm(StandardLib.Record24N08* self)
+    {
+        qzt(self);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameMf(StandardLib.MfValue* self, StandardLib.MfValue* _Right)
+    {
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    /// <summary>
+    /// pax runs on the handle, and self is returned so calls can be chained.
+    /// </summary>
+    internal static unsafe StandardLib.MfValue* ReleaseMf(StandardLib.MfValue* self)
+    {
+        pax((StandardLib.NativeBlock8Slot099*)self);
+        return self;
+    }
+
+    internal static unsafe StandardLib.NativeBlock8Slot023* ReleaseAcn(StandardLib.NativeBlock8Slot023* self)
+    {
+        rbl((StandardLib.NativeBlock8Slot112*)self);
+        return self;
+    }
+
+    internal static unsafe StandardLib.abs* GetAcnShiftSlot(StandardLib.NativeBlock8Slot023* self)
+    {
+        // This slot is 32 bytes into the node rather than 16, so the node type behind self has a
+        // larger header than the 16-byte cases.
+        return (StandardLib.abs*)(*(long*)self + 32L);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameAco(StandardLib.aco* self, StandardLib.aco* _Right)
+    {
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameAcp(StandardLib.acp* self, StandardLib.acp* _Right)
+    {
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    internal static unsafe StandardLib.acp* ReleaseAcp(StandardLib.acp* self)
+    {
+        rab((StandardLib.NativeBlock8Slot102*)self);
+        return self;
+    }
+
+    internal static unsafe Avoid.JunctionRef** GetAcpJunctionSlot(StandardLib.acp* self)
+    {
+        // Read at 32 bytes into the node, so a null handle yields address 32.
+        return (Avoid.JunctionRef**)(*(long*)self + 32L);
+    }
+
+    internal static unsafe Avoid.ShiftSegment** GetAbvShiftSlot(StandardLib.Record8Part12* self)
+    {
+        return (Avoid.ShiftSegment**)(*(long*)self + 16L);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameAbu(StandardLib.Block8_015* self, StandardLib.Block8_015* _Right)
+    {
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameAbu(StandardLib.Block8_015* self, StandardLib.Block8_015* _Right)
+    {
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe Avoid.HyperedgeTreeEdge** GetAcqEdgeSlot(StandardLib.Record8Part06* self)
+    {
+        return (Avoid.HyperedgeTreeEdge**)(*(long*)self + 16L);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameAcr(StandardLib.Block8_009* self, StandardLib.Block8_009* _Right)
+    {
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameAcr(StandardLib.Block8_009* self, StandardLib.Block8_009* _Right)
+    {
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe Avoid.HyperedgeTreeEdge** GetAcrEdgeSlot(StandardLib.Block8_009* self)
+    {
+        return (Avoid.HyperedgeTreeEdge**)(*(long*)self + 16L);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsNotSameAbt(StandardLib.abt* self, StandardLib.abt* _Right)
+    {
+        return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    internal static unsafe StandardLib.abt* ReleaseAbt(StandardLib.abt* self)
+    {
+        rak((StandardLib.NativeBlock8Slot101*)self);
+        return self;
+    }
+
+    internal static unsafe Avoid.HyperedgeTreeNode** GetAbtNodeSlot(StandardLib.abt* self)
+    {
+        // Read at 32 bytes into the node, so a null handle yields address 32.
+        return (Avoid.HyperedgeTreeNode**)(*(long*)self + 32L);
+    }
+
+    /// <summary>
+    /// Copies the 8-byte node pointer, so the new handle refers to the same node as source. Target
+    /// is returned for chaining.
+    /// </summary>
+    internal static unsafe StandardLib.Record8Part06* CopyAcuToAcq(StandardLib.StdAcuPointer* source, StandardLib.Record8Part06* target)
+    {
+        *(long*)target = *(long*)source;
+        return target;
+    }
+
+    internal static unsafe Avoid.Obstacle** GetAcxObstacleSlot(StandardLib.Record8Part10* self)
+    {
+        return (Avoid.Obstacle**)(*(long*)self + 16L);
+    }
+
+    /// <summary>
+    /// Same 8-byte copy as CopyAcuToAcq, with target returned.
+    /// </summary>
+    internal static unsafe StandardLib.MfValue* CopyMgToMf(StandardLib.MgBlock* source, StandardLib.MfValue* target)
+    {
+        *(long*)target = *(long*)source;
+        return target;
+    }
+
+    internal static unsafe StandardLib.Record8Part10* CopyTzToAcx(StandardLib.TzList* source, StandardLib.Record8Part10* target)
+    {
+        *(long*)target = *(long*)source;
+        return target;
+    }
+
+    internal static unsafe StandardLib.Record8Part12* CopyAclToAbv(StandardLib.Flag* source, StandardLib.Record8Part12* target)
+    {
+        *(long*)target = *(long*)source;
+        return target;
+    }
+
+    internal static unsafe void ReleaseAcl(StandardLib.Flag* self)
+    {
+        rau(self);
+    }
+
+    internal static unsafe void SetAclShiftSegment(StandardLib.Flag* self, Avoid.ShiftSegment** _Val)
+    {
+        // The pointer currently held in self's first field is passed to rdk together with the new
+        // value.
+        rdk(self, (Avoid.ShiftSegment**)(*(long*)self), (Avoid.ShiftSegment**)_Val);
+    }
+
+    internal static unsafe void ReleaseAcy(StandardLib.acy* self)
+    {
+        // Same call as RebalanceAck, applied to this container.
+        rdo((StandardLib.adr*)self, (StandardLib.adt*)self);
+    }
+
+    internal static unsafe StandardLib.acp* CopyAczToAcp(StandardLib.acz* source, StandardLib.acp* target)
+    {
+        *(long*)target = *(long*)source;
+        return target;
+    }
+
+    internal static unsafe void RebalanceAcz(StandardLib.acz* self)
+    {
+        rdu((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
+    }
+
+    /// <summary>
+    /// Stores the node pointer that rdw returns for the key into target. Target is returned so the
+    /// call can be chained.
+    /// </summary>
+    internal static unsafe StandardLib.NativeBlock8Slot023* CopyYaWithKey(StandardLib.ya* self, StandardLib.NativeBlock8Slot023* target, Avoid.JunctionRef** _Keyval)
+    {
+        *(long*)target = (long)rdw(self, (Avoid.JunctionRef**)_Keyval);
+        return target;
+    }
+
+    internal static unsafe StandardLib.NativeBlock8Slot023* CopyYaToAcn(StandardLib.ya* source, StandardLib.NativeBlock8Slot023* target)
+    {
+        *(long*)target = *(long*)source;
+        return target;
+    }
+
+    /// <summary>
+    /// Only the node pointer is stored, and the list argument is accepted but never kept. The
+    /// resulting handle therefore carries no link back to its list.
+    /// </summary>
+    internal static unsafe StandardLib.abt* InitAbt(StandardLib.abt* self, StandardLib.NativeBlock40Slot029* node, StandardLib.NativeBlock16Slot124* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.Record8Part06* InitAcq(StandardLib.Record8Part06* self, StandardLib.Record24Part34* node, StandardLib.Record16Part127* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.Record8Part10* InitAcx(StandardLib.Record8Part10* self, StandardLib.Record24Part38* node, StandardLib.Record16Part131* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.Record8Part12* InitAbv(StandardLib.Record8Part12* self, StandardLib.Record24Part40* node, StandardLib.Record16Part133* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.acp* InitAcp(StandardLib.acp* self, StandardLib.NativeBlock40Slot030* node, StandardLib.NativeBlock16Slot125* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.NativeBlock8Slot023* InitAcn(StandardLib.NativeBlock8Slot023* self, StandardLib.NativeBlock48Slot041* node, StandardLib.yu* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.Block8_009* InitAcr(StandardLib.Block8_009* self, StandardLib.Record24Part34* node, StandardLib.Record16Part127* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.Block8_015* InitAbu(StandardLib.Block8_015* self, StandardLib.Record24Part40* node, StandardLib.Record16Part133* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.aco* InitAco(StandardLib.aco* self, StandardLib.NativeBlock48Slot041* node, StandardLib.yu* list)
+    {
+        *(long*)self = (long)node;
+        return self;
+    }
+
+    internal static unsafe StandardLib.abs* IdentityAbsVal(StandardLib.abs* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe StandardLib.adk* CastAcmToAdk(StandardLib.Record24N08* self)
+    {
+        return (StandardLib.adk*)self;
+    }
+
+    internal static unsafe void NoOpAcmRangeA(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** first, Avoid.HyperedgeTreeEdge** last)
+    {
+    }
+
+    internal static unsafe void NoOpAcmRangeB(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _First, Avoid.HyperedgeTreeEdge** _Last)
+    {
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameMf(StandardLib.MfValue* self, StandardLib.MfValue* _Right)
+    {
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe StandardLib.abs* GetAcnEndSlot(StandardLib.NativeBlock8Slot023* self)
+    {
+        return (StandardLib.abs*)(*(long*)self + 32L);
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameAco(StandardLib.aco* self, StandardLib.aco* _Right)
+    {
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe StandardLib.aco* ReleaseAco(StandardLib.aco* self)
+    {
+        rbl((StandardLib.NativeBlock8Slot112*)self);
+        return self;
+    }
+
+    /// <summary>
+    /// Same as InitAbt: _Plist is ignored and only the node address is stored.
+    /// </summary>
+    internal static unsafe StandardLib.NativeBlock8Slot112* InitAcc(StandardLib.NativeBlock8Slot112* self, StandardLib.NativeBlock48Slot041* _Pnode, StandardLib.yu* _Plist)
+    {
+        *(long*)self = (long)_Pnode;
+        return self;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameAcp(StandardLib.acp* self, StandardLib.acp* _Right)
+    {
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    internal static unsafe StandardLib.NativeBlock8Slot102* InitAcb(StandardLib.NativeBlock8Slot102* self, StandardLib.NativeBlock40Slot030* _Pnode, StandardLib.NativeBlock16Slot125* _Plist)
+    {
+        *(long*)self = (long)_Pnode;
+        return self;
+    }
+
+    internal static unsafe Avoid.ShiftSegment** GetAbuShiftSlot(StandardLib.Block8_015* self)
+    {
+        return (Avoid.ShiftSegment**)(*(long*)self + 16L);
+    }
+
+    internal static unsafe StandardLib.Record8Part101* InitAdl(StandardLib.Record8Part101* self, StandardLib.Record24Part40* _Pnode, StandardLib.Record16Part133* _Plist)
+    {
+        *(long*)self = (long)_Pnode;
+        return self;
+    }
+
+    internal static unsafe StandardLib.Record8Part95* InitAdm(StandardLib.Record8Part95* self, StandardLib.Record24Part34* _Pnode, StandardLib.Record16Part127* _Plist)
+    {
+        *(long*)self = (long)_Pnode;
+        return self;
+    }
+
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsSameAbt(StandardLib.abt* self, StandardLib.abt* _Right)
+    {
+        return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
+    }
+
+    /// <summary>
+    /// Differs from ReleaseAbt only in calling rbo instead of rak. Self is returned.
+    /// </summary>
+    internal static unsafe StandardLib.abt* ReleaseAbtNode(StandardLib.abt* self)
+    {
+        rbo((StandardLib.NativeBlock8Slot101*)self);
+        return self;
+    }
+
+    internal static unsafe StandardLib.NativeBlock8Slot101* InitAdn(StandardLib.NativeBlock8Slot101* self, StandardLib.NativeBlock40Slot029* _Pnode, StandardLib.NativeBlock16Slot124* _Plist)
+    {
+        *(long*)self = (long)_Pnode;
+        return self;
+    }
+
+    internal static unsafe void NoOpAdbDestroy(StandardLib.NativeBlock16Slot124* self, StandardLib.NativeBlock40Slot029* _Ptr)
+    {
+    }
+
+    internal static unsafe void NoOpAdgDestroy(StandardLib.Record16Part133* self)
+    {
+    }
+}
