@@ -1,0 +1,885 @@
+// Working replacement of the C++ standard library and runtime for Module1: the container,
+// allocator, iterator and tag types that its compiled code points at. A type that Module1
+// reads by offset or size has that size; the others hold nothing.
+using System.Runtime.InteropServices;
+
+namespace StandardLib
+{
+    internal struct Alloc192 { }
+    internal struct Alloc24 { }
+    internal struct Alloc24Range { }
+    internal struct Alloc32Ref { }
+    internal struct Alloc40 { }
+    internal struct Alloc48 { }
+    internal struct Alloc80 { }
+    internal struct Allocator { }
+    internal struct Allocator2 { }
+    internal struct AllocatorNode { }
+    internal struct BitBuffer { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_001 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_003 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_005 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_008 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_010 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_011 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_014 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_019 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_029 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_030 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_033 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_034 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_036 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_037 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_038 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_040 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_041 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_046 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_047 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_050 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_051 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_053 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_054 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_060 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_061 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_065 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_066 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Block16_070 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Block24_01 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Block24_03 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Block24_06 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Block24_07 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Block24_12 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_002 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_003 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_004 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_006 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_007 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_008 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_009 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_011 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_012 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_013 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_014 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_015 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_016 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_019 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_021 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_022 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_023 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_026 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_027 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_028 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_029 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_030 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Block8_031 { }
+    internal struct BlockAllocator { }
+    internal struct BlockAllocatorBase { }
+    internal struct BlockBuffer { }
+    internal struct BlockIterator { }
+    internal struct BlockNodeValue { }
+    internal struct BlockSlotHolder { }
+    internal struct BlockTuple { }
+    internal struct Buffer40 { }
+    internal struct Buffer56 { }
+    internal struct Buffer8 { }
+    internal struct Buffer8Ref { }
+    internal struct ByteRange { }
+    internal struct CheckpointStorage { }
+    internal struct CmpIndexes2 { }
+    internal struct CompareConstraints { }
+    internal struct ConnectorAllocator { }
+    internal struct ConnectorBase { }
+    internal struct ConnectorIterator { }
+    internal struct ConnectorSlotHolder { }
+    internal struct ConstrAlloc { }
+    internal struct ConstrIter { }
+    internal struct ConstraintAllocator { }
+    internal struct ConstraintIterator { }
+    internal struct ConstraintSlotHolder { }
+    internal struct ConstructorSlot { }
+    internal struct ContainerBase
+    {
+        internal struct _Copy_tag { }
+    }
+    internal struct Cookie { }
+    internal struct CtlBase4 { }
+    internal struct CtlBase6 { }
+    internal struct CtlBase7 { }
+    internal struct DxTag { }
+    internal struct DyTag { }
+    internal struct EvHolder { }
+    internal struct FhAllocator { }
+    internal struct Flag { }
+    internal struct ForwardedArg { }
+    internal struct GvBlock { }
+    internal struct GxPair { }
+    internal struct IntBuffer { }
+    internal struct Iter8 { }
+    internal struct IterRef8 { }
+    internal struct IteratorHolder { }
+    internal struct IteratorNode { }
+    internal struct IteratorOl { }
+    internal struct Link { }
+    internal struct LinkBase { }
+    internal struct ListBase { }
+    internal struct ListBase2 { }
+    internal struct ListNodeBuilder { }
+    internal struct MapBase { }
+    internal struct MfValue { }
+    internal struct MgBlock { }
+    internal struct MkBlock { }
+    internal struct MlIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot051 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot052 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot056 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot059 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot061 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot062 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot063 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot068 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot069 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot072 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot073 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot075 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot076 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot079 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot080 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot082 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot083 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot084 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot085 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot086 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot087 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot092 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot093 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot096 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot097 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot122 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot123 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot124 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot125 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot126 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot127 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot128 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot129 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot130 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot131 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot132 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot133 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct NativeBlock16Slot134 { }
+    [StructLayout(LayoutKind.Sequential, Size = 192)]
+    internal struct NativeBlock192Slot043 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct NativeBlock32Slot036 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct NativeBlock32Slot050 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot027 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot028 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot029 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot030 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot031 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot035 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot037 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot038 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct NativeBlock40Slot049 { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
+    internal struct NativeBlock48Slot039 { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
+    internal struct NativeBlock48Slot041 { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
+    internal struct NativeBlock48Slot044 { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
+    internal struct NativeBlock48Slot045 { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
+    internal struct NativeBlock48Slot047 { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
+    internal struct NativeBlock48Slot048 { }
+    [StructLayout(LayoutKind.Sequential, Size = 56)]
+    internal struct NativeBlock56Slot032 { }
+    [StructLayout(LayoutKind.Sequential, Size = 56)]
+    internal struct NativeBlock56Slot034 { }
+    [StructLayout(LayoutKind.Sequential, Size = 56)]
+    internal struct NativeBlock56Slot040 { }
+    [StructLayout(LayoutKind.Sequential, Size = 56)]
+    internal struct NativeBlock56Slot046 { }
+    [StructLayout(LayoutKind.Sequential, Size = 80)]
+    internal struct NativeBlock80Slot033 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot022 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot023 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot024 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot025 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot026 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot099 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot100 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot101 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot102 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot103 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot105 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot106 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot107 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot109 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot110 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot111 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot112 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot113 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot114 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot116 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct NativeBlock8Slot121 { }
+    internal struct Node24Ref { }
+    internal struct Node48 { }
+    internal struct NodeAllocator { }
+    internal struct NodeAllocatorBase { }
+    internal struct NodeIterator { }
+    internal struct NodePointerAllocator { }
+    internal struct PairKey { }
+    internal struct PairPtr { }
+    internal struct PairSlotHolder { }
+    internal struct PointAllocator { }
+    internal struct PolygonAlloc { }
+    internal struct PtrSeven { }
+    internal struct PtrSix { }
+    internal struct PtrTwo { }
+    internal struct QdBlock { }
+    internal struct QkBlock { }
+    internal struct QrNode { }
+    internal struct RdStorage { }
+    internal struct RdValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 168)]
+    internal struct Record168Part28 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N27 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N30 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N31 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N32 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N33 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N34 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N35 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N36 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N38 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N39 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16N40 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part120 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part121 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part122 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part124 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part126 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part127 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part128 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part129 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part130 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part131 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part132 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part133 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part56 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part58 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part59 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part65 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
+    internal struct Record16Part68 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N02 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N05 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N06 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N07 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N08 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N10 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N11 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N12 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N13 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N14 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N15 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N18 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N19 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N21 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N22 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N23 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N24 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N27 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N28 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24N29 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part27 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part29 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part31 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part32 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part34 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part35 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part38 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part40 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part41 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part42 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part43 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part54 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct Record24Part55 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32N01 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32N03 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part45 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part46 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part47 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part48 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part49 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part50 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part52 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part53 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part83 { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    internal struct Record32Part84 { }
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    internal struct Record40Part39 { }
+    [StructLayout(LayoutKind.Sequential, Size = 64)]
+    internal struct Record64Part36 { }
+    [StructLayout(LayoutKind.Sequential, Size = 80)]
+    internal struct Record80N01 { }
+    [StructLayout(LayoutKind.Sequential, Size = 80)]
+    internal struct Record80Part37 { }
+    [StructLayout(LayoutKind.Sequential, Size = 88)]
+    internal struct Record88Part30 { }
+    [StructLayout(LayoutKind.Sequential, Size = 88)]
+    internal struct Record88Part33 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8N01 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8N06 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8N08 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8N09 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8N11 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8N12 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8N14 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part01 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part03 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part05 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part06 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part08 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part09 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part10 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part100 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part101 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part107 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part109 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part11 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part111 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part114 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part116 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part117 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part12 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part13 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part16 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part18 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part19 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part20 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part23 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part24 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part25 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part26 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part88 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part89 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part90 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part91 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part92 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part95 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part96 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part97 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part98 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct Record8Part99 { }
+    [StructLayout(LayoutKind.Sequential, Size = 96)]
+    internal struct Record96Part51 { }
+    internal struct Ref2 { }
+    internal struct ReleaseTarget { }
+    internal struct ReleaseTargetAlt { }
+    internal struct RouteBase { }
+    internal struct RxValue { }
+    internal struct RzValue { }
+    internal struct SaValue { }
+    internal struct ScNode { }
+    internal struct SdValue { }
+    internal struct SeValue { }
+    internal struct SequenceBase { }
+    internal struct ShNode { }
+    internal struct ShapeNode { }
+    internal struct Size8 { }
+    internal struct Size8B { }
+    internal struct Size8C { }
+    internal struct SkBlock { }
+    internal struct Slot
+    {
+        internal struct _Copy_tag { }
+    }
+    internal struct SlotRef
+    {
+        internal struct _Copy_tag { }
+    }
+    internal struct StdAcuPointer { }
+    internal struct StdAghPointer { }
+    internal struct StdAgvPointer { }
+    internal struct StdAgxPointer { }
+    internal struct StdAhdPointer { }
+    internal struct StdAheIterator { }
+    internal struct StdAhkIterator { }
+    internal struct StdAhmVector { }
+    internal struct StdAhsIterator { }
+    internal struct StdAhtAllocator { }
+    internal struct StdAhuAllocator { }
+    internal struct StdAhwAllocator { }
+    internal struct StdAhyAllocator { }
+    internal struct StdAicPointer { }
+    internal struct StdAidPointer { }
+    internal struct StdAigPointer { }
+    internal struct StdAiiPointer { }
+    internal struct StdAinPointer { }
+    internal struct StdAioIterator { }
+    internal struct StdAitPointer { }
+    internal struct StdAivIterator { }
+    internal struct StdAixPointer { }
+    internal struct StdAiyIterator { }
+    internal struct StdAjjPointer { }
+    internal struct StdAjvPointer { }
+    internal struct StdNqPointer { }
+    internal struct StdTiPointer { }
+    internal struct StdTjPointer { }
+    internal struct SuValue { }
+    internal struct SxValue { }
+    internal struct TtBlock { }
+    internal struct TzList { }
+    internal struct UbIterator { }
+    internal struct UcValue { }
+    internal struct UdBlock { }
+    internal struct Val { }
+    internal struct ValueBlock { }
+    internal struct VarAlloc { }
+    internal struct VarIter { }
+    internal struct VarRange { }
+    internal struct VariableAllocator { }
+    internal struct VariableIterator { }
+    internal struct VariableNodeValue { }
+    internal struct VariableSlotHolder { }
+    internal struct VariableTuple { }
+    internal struct VectorHead { }
+    internal struct VertInfBuffer { }
+    internal struct _Container_base0 { }
+    internal struct _Container_base12 { }
+    internal struct _Container_proxy { }
+    internal struct _Exact_args_t { }
+    internal struct _Value_init_tag { }
+    internal struct aaw { }
+    internal struct abe { }
+    internal struct abh { }
+    internal struct abs { }
+    internal struct abt { }
+    internal struct ack { }
+    internal struct aco { }
+    internal struct acp { }
+    internal struct acy { }
+    internal struct acz { }
+    internal struct adk { }
+    internal struct adr { }
+    internal struct adt { }
+    internal struct adu { }
+    internal struct aja { }
+    internal struct alb { }
+    internal struct ale { }
+    internal struct alj { }
+    internal struct aln { }
+    internal struct ami { }
+    internal struct ann { }
+    internal struct aqz { }
+    internal struct arf { }
+    internal struct ase
+    {
+        internal struct _Copy_tag { }
+    }
+    internal struct asf
+    {
+        internal struct _Copy_tag { }
+    }
+    internal struct asg { }
+    internal struct ash { }
+    internal struct asi { }
+    internal struct asj { }
+    internal struct asn { }
+    internal struct asq { }
+    internal struct asy { }
+    internal struct atb { }
+    internal struct ate { }
+    internal struct atf { }
+    internal struct atg { }
+    internal struct ath { }
+    internal struct atk { }
+    internal struct atl { }
+    internal struct atp { }
+    internal struct atr { }
+    internal struct att { }
+    internal struct atv { }
+    internal struct atx { }
+    internal struct atz { }
+    internal struct aud { }
+    internal struct auq { }
+    internal struct aur { }
+    internal struct aut { }
+    internal struct auu { }
+    internal struct auv { }
+    internal struct auz { }
+    internal struct ava { }
+    internal struct avg { }
+    internal struct avi { }
+    internal struct avj { }
+    internal struct awb { }
+    internal struct awd { }
+    internal struct axj { }
+    internal struct axm { }
+    internal struct axz { }
+    internal struct ayi { }
+    internal struct ayp { }
+    internal struct dx { }
+    internal struct forward_iterator_tag { }
+    internal struct ln { }
+    internal struct ls { }
+    internal struct node { }
+    internal struct oa { }
+    internal struct om
+    {
+        internal struct _Copy_tag { }
+    }
+    internal struct piecewise_construct_t { }
+    internal struct ut { }
+    internal struct ve { }
+    internal struct vh { }
+    internal struct vq { }
+    internal struct vw { }
+    internal struct wg { }
+    internal struct wh { }
+    internal struct wi { }
+    internal struct ws { }
+    internal struct xp { }
+    internal struct xx
+    {
+        internal struct _Copy_tag { }
+    }
+    internal struct ya { }
+    internal struct yf { }
+    internal struct yr { }
+    internal struct ys { }
+    internal struct yt { }
+    internal struct yu { }
+    internal struct yw { }
+    internal struct yy { }
+    internal struct za { }
+    internal struct zb { }
+    internal struct zf { }
+    internal struct zh { }
+    internal struct zi { }
+    internal struct zj { }
+    internal struct zz { }
+
+    namespace Internal.Detail
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 8)]
+        internal struct Record8N16 { }
+    }
+}
+
+// Placement-new tag types, each with its nested tag value type.
+internal struct bj
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct o
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct m
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct bb
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct av
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct ap
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct ao
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct am
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct aj
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct ag
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct af
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct ac
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct ab
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct PlacementNewTagsBg
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct PlacementNewTagsAy
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct PlacementNewTagsAx
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct PlacementTagsA
+{
+    internal struct __clr_placement_new_t { }
+}
+internal struct PlacementTagsB
+{
+    internal struct __clr_placement_new_t { }
+}
