@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using Avoid;
 
 namespace NAvoid
@@ -19,6 +20,56 @@ namespace NAvoid
         /// they are needed because the libavoidStyle CheckPoint struct does not exist in the dll
         /// </summary>
         internal IList<CheckPoint> _pendingCheckPoints;
+
+        private GCHandle _handle;
+
+        internal unsafe Connector(Router router, string name, Shape source, int sourcePin, Shape target, int targetPin)
+        {
+            _name = name;
+            internal_router = router;
+            _pendingCheckPoints = new List<CheckPoint>();
+            _connRef = router._router->addConnector(ConnEnd.atPin(source._shapeRef, (uint)sourcePin),
+                ConnEnd.atPin(target._shapeRef, (uint)targetPin));
+            _handle = GCHandle.Alloc(this);
+            _connRef->setCallback(&Module1.ConnectorRepaintFromHandle, (void*)GCHandle.ToIntPtr(_handle));
+        }
+
+        internal void FreeHandle()
+        {
+            if (_handle.IsAllocated) _handle.Free();
+        }
+
+        /// <summary>
+        /// Pushes the queued checkpoints to the native connector, an empty queue included.
+        /// </summary>
+        internal void setRoutingCheckPoints()
+        {
+            unsafe
+            {
+                Avoid.Checkpoint* points = stackalloc Avoid.Checkpoint[_pendingCheckPoints.Count];
+                for (int i = 0; i < _pendingCheckPoints.Count; i++)
+                {
+                    CheckPoint cp = _pendingCheckPoints[i];
+                    points[i].point = new Avoid.Point(cp.Point.X, cp.Point.Y);
+                    points[i].arrivalDirections = (uint)cp.Arrival;
+                    points[i].departureDirections = (uint)cp.Departure;
+                }
+                _connRef->setRoutingCheckpoints(points, (ulong)_pendingCheckPoints.Count);
+            }
+        }
+
+        /// <summary>
+        /// The route's points from source to target, as the last ProcessTransaction left it.
+        /// </summary>
+        public IList<Point> Route()
+        {
+            var points = new List<Point>();
+            unsafe
+            {
+                foreach (Avoid.Point p in _connRef->displayRoute()) points.Add(new Point(p.x, p.y));
+            }
+            return points;
+        }
 
         public bool NeedsRepaint()
         {

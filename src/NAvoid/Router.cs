@@ -19,7 +19,7 @@ namespace NAvoid
         private IDictionary<string, Shape> _attachedShapes;
         private IDictionary<string, Connector> _attachedConnectors;
 
-        internal unsafe Router(RouterFlag flags) 
+        public unsafe Router(RouterFlag flags) 
         {
             _router = CreateRouter(flags);
             _attachedShapes = new Dictionary<string, Shape>();
@@ -77,6 +77,7 @@ namespace NAvoid
                 unsafe {
                     _router->deregisterConnector(conn._connRef);
                 }
+            conn.FreeHandle();
 
             //delete the connector from the collection
             _attachedConnectors.Remove(conn.Name());

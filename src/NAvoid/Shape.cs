@@ -17,6 +17,18 @@ namespace NAvoid
         private int _connectionPins_LastID;
         private string _name;
 
+        internal Shape(Router router, string name, IList<Point> poly)
+        {
+            unsafe
+            {
+                Avoid.Point* points = stackalloc Avoid.Point[poly.Count];
+                for (int i = 0; i < poly.Count; i++) points[i] = new Avoid.Point(poly[i].X, poly[i].Y);
+                _shapeRef = router._router->addShape(points, (ulong)poly.Count);
+            }
+            Pins = new Dictionary<string, int>();
+            _name = name;
+        }
+
         public void AddPin(string name, double offset_x, double offset_y, Direction direction,
             bool exclusive, bool exclusive_by_orientation)
         {
