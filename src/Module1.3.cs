@@ -1,10 +1,12 @@
 internal partial class Module1
 {
     /// <summary>
-    /// p1 is the byte size of the block. Every call in this class passes the fixed size of the
-    /// object it releases: 24, 40, 48 or 104.
+    /// Sized operator delete from libstdc++. p1 is the byte size the block was allocated with
+    /// (by @new, nkz or AllocateLarge): a node's fixed size, or an array's element count times
+    /// its element size.
     /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [System.Runtime.InteropServices.DllImport("libstdc++.so.6", EntryPoint = "_ZdlPvm")]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 
     [System.Security.SuppressUnmanagedCodeSecurity]
 

@@ -352,7 +352,7 @@ namespace StandardLib
     internal struct Node24Ref { }
     internal struct Node48 { }
     internal struct NodeAllocator { }
-    internal struct NodeAllocatorBase { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct NodeAllocatorBase { }
     internal struct NodeIterator { }
     internal struct NodePointerAllocator { }
     internal struct PairKey { }
@@ -666,7 +666,7 @@ namespace StandardLib
     internal struct StdAiyIterator { }
     internal struct StdAjjPointer { }
     internal struct StdAjvPointer { }
-    internal struct StdNqPointer { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct StdNqPointer { }
     internal struct StdTiPointer { }
     internal struct StdTjPointer { }
     internal struct SuValue { }
@@ -788,7 +788,7 @@ namespace StandardLib
         internal struct _Copy_tag { }
     }
     internal struct ya { }
-    internal struct yf { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct yf { }
     internal struct yr { }
     internal struct ys { }
     internal struct yt { }

@@ -4,8 +4,10 @@ using System.Runtime.InteropServices;
 namespace Avoid
 {
     /// <summary>
-    /// A point in the router's plane; y grows downward, so Up is toward smaller y.
+    /// A point in the router's plane; y grows downward, so Up is toward smaller y. Module1 keeps
+    /// points in 24-byte slots.
     /// </summary>
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct Point
     {
         public double x;
@@ -36,7 +38,7 @@ namespace Avoid
         {
             Polygon polygon;
             polygon.size = count;
-            polygon.ps = count == 0 ? null : (Point*)Module1.@new(count * 16UL);
+            polygon.ps = count == 0 ? null : (Point*)Module1.@new(count * (ulong)sizeof(Point));
             for (ulong i = 0; i < count; i++) polygon.ps[i] = points[i];
             return polygon;
         }
@@ -264,7 +266,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ngf(Avoid.Polygon* polygon)
     {
-        if (polygon->ps != null) delete(polygon->ps, polygon->size * 16UL);
+        if (polygon->ps != null) delete(polygon->ps, polygon->size * (ulong)sizeof(Avoid.Point));
         polygon->ps = null;
         polygon->size = 0;
     }

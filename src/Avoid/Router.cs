@@ -240,8 +240,10 @@ namespace Avoid
     internal struct CmpConnPinPtr { }
 
     /// <summary>
-    /// One end of a connector: its type is the int at offset 0 (Module1.ConnectorEndTypeOf).
+    /// One end of a connector (64 bytes, as Module1's lists of ends hold them): its type is the
+    /// int at offset 0 (Module1.ConnectorEndTypeOf).
     /// </summary>
+    [StructLayout(LayoutKind.Sequential, Size = 64)]
     internal unsafe struct ConnEnd
     {
         public ConnEndType type;
@@ -346,8 +348,8 @@ namespace Avoid
 
         public void setRoute(Point[] points)
         {
-            if (route != null) Module1.delete(route, routeSize * 16UL);
-            route = points.Length == 0 ? null : (Point*)Module1.@new((ulong)points.Length * 16UL);
+            if (route != null) Module1.delete(route, routeSize * (ulong)sizeof(Point));
+            route = points.Length == 0 ? null : (Point*)Module1.@new((ulong)points.Length * (ulong)sizeof(Point));
             for (int i = 0; i < points.Length; i++) route[i] = points[i];
             routeSize = (ulong)points.Length;
         }
@@ -390,6 +392,22 @@ internal partial class Module1
         if (lhs->classId != rhs->classId) return lhs->classId < rhs->classId;
         if (lhs->offset.x != rhs->offset.x) return lhs->offset.x < rhs->offset.x;
         return lhs->offset.y < rhs->offset.y;
+    }
+
+    /// <summary>
+    /// The router takes in a cluster's polygon under the cluster's id.
+    /// </summary>
+    internal static unsafe void umf(Avoid.Router* router, Avoid.PolygonInterface* polygon, int id)
+    {
+        router->state().clusters[id] = (IntPtr)polygon;
+    }
+
+    /// <summary>
+    /// The router drops the cluster with that id.
+    /// </summary>
+    internal static unsafe void umg(Avoid.Router* router, int id)
+    {
+        router->state().clusters.Remove(id);
     }
 
     internal static unsafe void uml(Avoid.Router* router, Avoid.RoutingParameter parameter, double value)

@@ -33,6 +33,8 @@ namespace Avoid
         internal readonly List<IntPtr> shapes = new List<IntPtr>();
         internal readonly List<IntPtr> connectors = new List<IntPtr>();
         internal readonly Dictionary<IntPtr, List<IntPtr>> pins = new Dictionary<IntPtr, List<IntPtr>>();
+        /// <summary>The polygons of the active clusters, by cluster id.</summary>
+        internal readonly Dictionary<int, IntPtr> clusters = new Dictionary<int, IntPtr>();
         /// <summary>The routes placed so far in the running transaction.</summary>
         private readonly List<Point[]> placed = new List<Point[]>();
 

@@ -1,0 +1,175 @@
+// Working replacement of the C++ standard library and runtime for Module1, the Nrouter part: the
+// lists, sets, maps, vectors and iterators that src/Nrouter.generated.cs calls.
+// Layouts, as the neighbours read them:
+//   list: head node at 0, size at 8; node: next 0, prev 8, value 16 (24-byte nodes for pointers).
+//   tree: head node at 0, size at 8; node: left 0, parent 8, right 16, color 24, isnil 25,
+//         value 32 (40-byte nodes for pointers, 48 for the JunctionRef map).
+//   vector: first 0, last 8, end of storage 16.
+//   list insert guard (32 bytes): allocator 0, count of nodes added 8, first node 16, last node 24.
+// The 16-byte elements nq, ot, yf and xp are set<VertInf*>, list<ConnRef*>, list<JunctionRef*>
+// and list<ConnEnd>.
+using System;
+
+internal partial class Module1
+{
+    /// <summary>A ConnEnd: its type, a Point, two uints and three pointers.</summary>
+    private const ulong ConnEndBytes = 64ul;
+
+    // ---- list and set copies ----
+
+    /// <summary>Copy-constructs the list at dest from src: a new head, then a node per value.</summary>
+    private static unsafe void CopyListInto(void* dest, void* src, ulong nodeSize)
+    {
+        byte* head = (byte*)@new(nodeSize);
+        *(byte**)head = head;
+        *(byte**)(head + 8) = head;
+        *(byte**)dest = head;
+        *(ulong*)((byte*)dest + 8) = 0;
+        byte* srcHead = *(byte**)src;
+        for (byte* p = *(byte**)srcHead; p != srcHead; p = *(byte**)p)
+        {
+            byte* node = (byte*)@new(nodeSize);
+            Buffer.MemoryCopy(p + 16, node + 16, nodeSize - 16, nodeSize - 16);
+            LinkListNodeBefore(dest, head, node);
+        }
+    }
+
+    /// <summary>list&lt;ConnEnd&gt; copy (80-byte nodes).</summary>
+    internal static unsafe void pvp(StandardLib.xp* _Ptr, StandardLib.xp* value) => CopyListInto(_Ptr, value, 16ul + ConnEndBytes);
+
+    /// <summary>list&lt;ConnRef*&gt; copy (24-byte nodes).</summary>
+    internal static unsafe void pxt(StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value) => CopyListInto(_Ptr, value, 24ul);
+
+    internal static unsafe void pya(StandardLib.yf* _Ptr, StandardLib.yf* value) => pxt((StandardLib.NodeAllocatorBase*)_Ptr, (StandardLib.NodeAllocatorBase*)value);
+
+    /// <summary>set&lt;VertInf*&gt; copy: a new head and a node-for-node copy (same shape and colours).</summary>
+    private static unsafe void CopyVertexSetInto(StandardLib.StdNqPointer* dest, StandardLib.StdNqPointer* src)
+    {
+        byte* head = InitTreeHead((byte*)@new(40ul));
+        byte* root = CopyVertexSubtree((StandardLib.PairPtr*)dest, *(byte**)(*(byte**)src + 8), head, head);
+        *(byte**)(head + 8) = root;
+        if (root != head)
+        {
+            byte* p = root;
+            while ((*(byte**)p)[25] == 0) p = *(byte**)p;
+            *(byte**)head = p;
+            for (p = root; (*(byte**)(p + 16))[25] == 0;) p = *(byte**)(p + 16);
+            *(byte**)(head + 16) = p;
+        }
+        *(byte**)dest = head;
+        *(ulong*)((byte*)dest + 8) = *(ulong*)((byte*)src + 8);
+    }
+
+    /// <summary>Copies the subtree at node under parent; a nil node gives the new head.</summary>
+    private static unsafe byte* CopyVertexSubtree(StandardLib.PairPtr* al, byte* node, byte* parent, byte* head)
+    {
+        if (node[25] != 0) return head;
+        byte* copy = (byte*)qux(al, (StandardLib.NativeBlock40Slot037*)head, (Avoid.VertInf**)(node + 32));
+        copy[24] = node[24];
+        *(byte**)(copy + 8) = parent;
+        *(byte**)copy = CopyVertexSubtree(al, *(byte**)node, copy, head);
+        *(byte**)(copy + 16) = CopyVertexSubtree(al, *(byte**)(node + 16), copy, head);
+        return copy;
+    }
+
+    // ---- uninitialized range copies into vector storage ----
+
+    internal static unsafe StandardLib.StdNqPointer* qry(StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.zh* _Al)
+    {
+        for (; _First != _Last; ++_First, ++_Dest) CopyVertexSetInto(_Dest, _First);
+        return _Dest;
+    }
+
+    internal static unsafe StandardLib.NodeAllocatorBase* qsa(StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.zi* _Al)
+    {
+        for (; _First != _Last; ++_First, ++_Dest) pxt(_Dest, _First);
+        return _Dest;
+    }
+
+    internal static unsafe StandardLib.yf* qsc(StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.zj* _Al)
+        => (StandardLib.yf*)qsa((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)_Al);
+
+    // ---- list destructors: the values need nothing, so the nodes and the head are freed ----
+
+    internal static unsafe void qaf(StandardLib.NodeAllocatorBase* self) => uwk((StandardLib.TzList*)self);
+
+    internal static unsafe void qal(StandardLib.yf* self) => uwk((StandardLib.TzList*)self);
+
+    /// <summary>list&lt;ShiftSegment*&gt;.</summary>
+    internal static unsafe void rau(StandardLib.Flag* self) => uwk((StandardLib.TzList*)self);
+
+    /// <summary>list&lt;ConnEnd&gt;: 80-byte nodes, like the LineSegment list tjq destroys.</summary>
+    internal static unsafe void pyy(StandardLib.xp* self) => tjq((StandardLib.Size8C*)self);
+
+    // ---- tree destructors: every 40-byte node, then the head ----
+
+    internal static unsafe void qop(StandardLib.abe* self) => qcm((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
+
+    internal static unsafe void qoq(StandardLib.abh* self) => qcm((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
+
+    /// <summary>set&lt;JunctionRef*&gt;.</summary>
+    internal static unsafe void rdu(StandardLib.NativeBlock16Slot125* self, StandardLib.adu* _Al) => qcm((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
+
+    internal static unsafe void rdo(StandardLib.adr* self, StandardLib.adt* _Al) => qcm((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
+
+    // ---- tree iterators ----
+
+    /// <summary>set&lt;ConnEnd*&gt; iterator ++: the in-order successor.</summary>
+    internal static unsafe void pax(StandardLib.NativeBlock8Slot099* self) => tju((StandardLib.NativeBlock8Slot106*)self);
+
+    /// <summary>set&lt;JunctionRef*&gt; iterator ++.</summary>
+    internal static unsafe void rab(StandardLib.NativeBlock8Slot102* self) => tju((StandardLib.NativeBlock8Slot106*)self);
+
+    /// <summary>set&lt;HyperedgeTreeNode*&gt; iterator ++.</summary>
+    internal static unsafe void rak(StandardLib.NativeBlock8Slot101* self) => tju((StandardLib.NativeBlock8Slot106*)self);
+
+    /// <summary>set&lt;HyperedgeTreeNode*&gt; iterator --: the in-order predecessor.</summary>
+    internal static unsafe void rbo(StandardLib.NativeBlock8Slot101* self) => tjv((StandardLib.NativeBlock8Slot106*)self);
+
+    /// <summary>map&lt;JunctionRef*, HyperedgeTreeNode*&gt; iterator ++.</summary>
+    internal static unsafe void rbl(StandardLib.NativeBlock8Slot112* self) => tju((StandardLib.NativeBlock8Slot106*)self);
+
+    /// <summary>
+    /// map&lt;JunctionRef*, HyperedgeTreeNode*&gt; find: the node whose key (at +32, ordered by address)
+    /// equals the key, else the head; the same search as uzy's.
+    /// </summary>
+    internal static unsafe StandardLib.NativeBlock48Slot041* rdw(StandardLib.ya* self, Avoid.JunctionRef** _Keyval)
+        => (StandardLib.NativeBlock48Slot041*)uzy((StandardLib.xx*)self, (Avoid.ConnRef**)_Keyval);
+
+    // ---- lists: insertion ----
+
+    /// <summary>
+    /// Links the chain of nodes the insert guard built in before _Insert_before, adds their count to
+    /// the list's size and clears the guard's count, so it frees nothing.
+    /// </summary>
+    internal static unsafe void qtn(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data, StandardLib.Record16Part124* _Insert_before)
+    {
+        byte* guard = (byte*)self;
+        ulong added = *(ulong*)(guard + 8);
+        if (added == 0) return;
+        byte* first = *(byte**)(guard + 16);
+        byte* last = *(byte**)(guard + 24);
+        byte* before = (byte*)_Insert_before;
+        byte* after = *(byte**)(before + 8);
+        *(byte**)(first + 8) = after;
+        *(byte**)after = first;
+        *(byte**)last = before;
+        *(byte**)(before + 8) = last;
+        *(ulong*)((byte*)_List_data + 8) += added;
+        *(ulong*)(guard + 8) = 0;
+    }
+
+    internal static unsafe void qtp(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data, StandardLib.Record16Part128* _Insert_before)
+        => qtn((StandardLib.Record32Part83*)self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)_Insert_before);
+
+    /// <summary>list&lt;ShiftSegment*&gt;: a new node holding *_Val, linked in before _Where.</summary>
+    internal static unsafe StandardLib.Record24Part40* rdk(StandardLib.Flag* self, Avoid.ShiftSegment** _Where, Avoid.ShiftSegment** _Val)
+        => tqq(self, (Avoid.ShiftSegment*)_Where, _Val);
+
+    // ---- vector<HyperedgeTreeEdge*> ----
+
+    internal static unsafe void qwy(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+
+    /// <summary>Frees the buffer and leaves the vector empty (the elements are plain pointers).</summary>
+    internal static unsafe void qzt(StandardLib.Record24N08* self) => tkl((StandardLib.Record24N27*)self);
+}

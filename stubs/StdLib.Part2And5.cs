@@ -1,0 +1,197 @@
+// Working replacement of the C++ standard library and runtime for Module1, parts 2 and 5: the
+// vectors, lists, red-black trees, node guards and iterators that Module1.2.cs and Module1.5.cs call.
+// Layouts, as the neighbours read them:
+//   vector: first at 0, last at 8, end of storage at 16.
+//   list:   head node at 0, size at 8; node: next 0, prev 8, value 16.
+//   tree:   head node at 0, size at 8; node: left 0, parent 8, right 16, color 24, isnil 25, value 32.
+//   node guard: allocator at 0, node under construction at 8 (null once handed over).
+using System;
+
+internal unsafe partial class Module1
+{
+    // ---- vectors ----
+
+    // push_back (copy or move alike) of one plain element: the bodies are tfz and PushBackRaw.
+    internal static void rwr(StandardLib.Record24N15* self, double* _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+
+    internal static void rwt(StandardLib.Record24N15* self, double* _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+
+    internal static void rxm(StandardLib.Record24N29* self, Avoid.ANode** _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+
+    internal static void rxo(StandardLib.Record24N29* self, Avoid.ANode** _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+
+    internal static void rwz(StandardLib.Record24N28* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
+
+    internal static void rxb(StandardLib.Record24N28* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
+
+    // 32-byte elements.
+    internal static void vwb(StandardLib.Record24N23* this_, StandardLib.Record32N01* _Val) => PushBackRaw(this_, _Val, 32ul);
+
+    // ~vector of plain elements: frees the buffer, nulls the pointers (otc).
+    internal static void ryo(StandardLib.Record24N15* self) => otc((StandardLib.Record24N28*)self);
+
+    internal static void rys(StandardLib.Record24N29* self) => otc((StandardLib.Record24N28*)self);
+
+    // Copies plain elements [_First, _Last) into raw storage at _Dest; returns the end (uhk).
+    internal static double* sct(double* _First, double* _Last, double* _Dest, StandardLib.StdAhtAllocator* _Al)
+        => (double*)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+
+    internal static Avoid.ANode** saz(Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.StdAhuAllocator* _Al)
+        => (Avoid.ANode**)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+
+    internal static StandardLib.Record32N01* vwo(StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.GvBlock* _Al)
+        => (StandardLib.Record32N01*)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+
+    // ---- lists ----
+
+    /// <summary>list&lt;ANode*&gt;: a new 24-byte node holding *_Val, linked in before _Where.</summary>
+    internal static void sau(StandardLib.StdAhmVector* self, long _Where, Avoid.ANode** _Val)
+    {
+        StandardLib.StdAhwAllocator* al = (StandardLib.StdAhwAllocator*)self;
+        byte* node = (byte*)AllocateAhpArray(al, 1ul);
+        CopyANodeSlot(al, (Avoid.ANode**)(node + 16), _Val);
+        LinkListNodeBefore(self, (byte*)_Where, node);
+    }
+
+    /// <summary>List of 16-byte pairs: a new 32-byte node holding a copy of *_Val, linked in before _Where.</summary>
+    internal static void skr(StandardLib.StdAioIterator* self, long _Where, StandardLib.StdAitPointer* _Val)
+    {
+        byte* node = (byte*)@new(32ul);
+        Buffer.MemoryCopy(_Val, node + 16, 16, 16);
+        LinkListNodeBefore(self, (byte*)_Where, node);
+    }
+
+    /// <summary>list&lt;EdgePair&gt;: a new 88-byte node holding a copy of the 72-byte EdgePair, linked in before _Where.</summary>
+    internal static void wee(StandardLib.VectorHead* this_, long _Where, Avoid.EdgePair* _Val)
+    {
+        byte* node = (byte*)@new(88ul);
+        Buffer.MemoryCopy(_Val, node + 16, 72, 72);
+        LinkListNodeBefore(this_, (byte*)_Where, node);
+    }
+
+    // Frees every node after the head of a list of 24-byte nodes (ANode* and vh alike).
+    internal static void sas(StandardLib.StdAhwAllocator* _Al, long _Head) => FreeListNodes((byte*)_Head, 24ul);
+
+    internal static void vzk(StandardLib.vw* _Al, long _Head) => sas((StandardLib.StdAhwAllocator*)_Al, _Head);
+
+    // ~list: every node, then the head (TidyList). list<EdgePair>: 88-byte nodes.
+    internal static void FreeNodeBuffer(StandardLib.VectorHead* this_) => StdPart4.TidyList(this_, 88ul);
+
+    // List of 16-byte pairs: 32-byte nodes.
+    internal static void shx(StandardLib.StdAioIterator* self) => StdPart4.TidyList(self, 32ul);
+
+    // ---- node guards: free the node still held (nothing to destroy in the pointer values) ----
+
+    // Pin set, 40-byte tree nodes: the same guard as pcg.
+    internal static void rtw(StandardLib.StdAgvPointer* self) => pcg((StandardLib.TtBlock*)self);
+
+    // list<ANode*> (and list<ClusterRef*>), 24-byte list nodes.
+    internal static void sbw(StandardLib.StdAigPointer* self)
+    {
+        StandardLib.Record24Part27* node = *(StandardLib.Record24Part27**)((byte*)self + 8);
+        if (node != null) FreeAhpArray(*(StandardLib.StdAhwAllocator**)self, node);
+    }
+
+    internal static void wav(StandardLib.ayi* a) => sbw((StandardLib.StdAigPointer*)a);
+
+    // Tree of 8-byte values, 40-byte nodes.
+    internal static void vmn(StandardLib.axj* self)
+    {
+        StandardLib.NativeBlock40Slot049* node = *(StandardLib.NativeBlock40Slot049**)((byte*)self + 8);
+        if (node != null) FreeAvxNode(*(StandardLib.aur**)self, node);
+    }
+
+    // ConnCostRef set, 48-byte nodes.
+    internal static void vmo(StandardLib.axm* self)
+    {
+        StandardLib.NativeBlock48Slot048* node = *(StandardLib.NativeBlock48Slot048**)((byte*)self + 8);
+        if (node != null) FreeAtqNode(*(StandardLib.aut**)self, node);
+    }
+
+    // ---- trees ----
+
+    // Destroying a tree of plain values: every node, then the head.
+    // map keyed by VertInf*, 48-byte nodes.
+    internal static void slp(StandardLib.StdAjjPointer* self, StandardLib.StdAjvPointer* _Al) => FreeTreeNodesAndHead(self, 48ul);
+
+    // set<PointPair>, 80-byte nodes.
+    internal static void wec(StandardLib.NativeBlock16Slot128* self, StandardLib.MapBase* _Al) => FreeTreeNodesAndHead(self, 80ul);
+
+    // Iterator ++: the in-order successor (tju).
+    internal static StandardLib.NativeBlock8Slot109* sih(StandardLib.NativeBlock8Slot109* self)
+    {
+        tju((StandardLib.NativeBlock8Slot106*)self);
+        return self;
+    }
+
+    internal static StandardLib.NativeBlock8Slot105* wdg(StandardLib.NativeBlock8Slot105* self)
+    {
+        tju((StandardLib.NativeBlock8Slot106*)self);
+        return self;
+    }
+
+    // New red nodes whose links point at the head, holding a copy of the value.
+
+    // ConnCostRef set: 16-byte value.
+    internal static StandardLib.NativeBlock48Slot048* vuz(StandardLib.aut* _Al, long _Myhead, StandardLib.ash* _Val)
+    {
+        byte* node = StdPart4.BuyTreeNode((byte*)_Myhead, 48ul);
+        Buffer.MemoryCopy(_Val, node + 32, 16, 16);
+        return (StandardLib.NativeBlock48Slot048*)node;
+    }
+
+    // set<ConnRef*>: 8-byte value.
+    internal static StandardLib.NativeBlock40Slot028* vvd(StandardLib.yr* _Al, long _Myhead, Avoid.ConnRef** _Val)
+    {
+        byte* node = StdPart4.BuyTreeNode((byte*)_Myhead, 40ul);
+        AssignConnRefPointer(_Al, (Avoid.ConnRef**)(node + 32), _Val);
+        return (StandardLib.NativeBlock40Slot028*)node;
+    }
+
+    /// <summary>
+    /// map&lt;ConnRef*, set&lt;ConnRef*&gt;&gt;: the key at +32 and, at +40, a copy of the set: a new head
+    /// and a node-for-node copy of the source tree (same shape and colours), built without a stack.
+    /// </summary>
+    internal static StandardLib.NativeBlock56Slot040* vva(StandardLib.auv* _Al, long _Myhead, StandardLib.atf* _Val)
+    {
+        byte* node = StdPart4.BuyTreeNode((byte*)_Myhead, 56ul);
+        *(long*)(node + 32) = *(long*)_Val;
+        byte* head = InitTreeHead((byte*)@new(40ul));
+        *(byte**)(node + 40) = head;
+        *(ulong*)(node + 48) = *(ulong*)((byte*)_Val + 16);
+        StandardLib.yr* al = (StandardLib.yr*)_Al;
+        byte* root = *(byte**)(*(byte**)((byte*)_Val + 8) + 8);
+        if (root[25] != 0) return (StandardLib.NativeBlock56Slot040*)node;
+        byte* src = root;
+        byte* dst = (byte*)vvd(al, (long)head, (Avoid.ConnRef**)(src + 32));
+        dst[24] = src[24];
+        *(byte**)(head + 8) = dst;
+        while (true)
+        {
+            // Copy a missing left child first, then a missing right one, else climb back.
+            int side = (*(byte**)src)[25] == 0 && *(byte**)dst == head ? 0
+                : (*(byte**)(src + 16))[25] == 0 && *(byte**)(dst + 16) == head ? 16 : -1;
+            if (side >= 0)
+            {
+                src = *(byte**)(src + side);
+                byte* copy = (byte*)vvd(al, (long)head, (Avoid.ConnRef**)(src + 32));
+                copy[24] = src[24];
+                *(byte**)(copy + 8) = dst;
+                *(byte**)(dst + side) = copy;
+                dst = copy;
+            }
+            else if (src == root) break;
+            else
+            {
+                src = *(byte**)(src + 8);
+                dst = *(byte**)(dst + 8);
+            }
+        }
+        byte* p = *(byte**)(head + 8);
+        while ((*(byte**)p)[25] == 0) p = *(byte**)p;
+        *(byte**)head = p;
+        for (p = *(byte**)(head + 8); (*(byte**)(p + 16))[25] == 0;) p = *(byte**)(p + 16);
+        *(byte**)(head + 16) = p;
+        return (StandardLib.NativeBlock56Slot040*)node;
+    }
+}

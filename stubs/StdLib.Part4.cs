@@ -1,0 +1,318 @@
+// Working replacement of the C++ standard library and runtime for Module1, part 4: the vector,
+// list, tree and iterator pieces that Module1.4.cs calls.
+// Layouts: vector = first/last/end pointers; list = head node pointer and size, nodes next (0),
+// prev (8), value (16); tree = head node pointer and size, nodes left (0), parent (8), right (16),
+// color (24, red 0), isnil (25), value (32); the head node's parent is the root.
+internal unsafe partial class Module1
+{
+    // Vector of ConnRef pointers
+
+    // Capacity above the element limit.
+    internal static void ucx() => ThrowLengthError();
+
+    // Moves the elements into a new block of exactly _Newcapacity elements and frees the old one.
+    internal static void ucy(StandardLib.Record24N05* self, ulong _Newcapacity)
+    {
+        byte** v = (byte**)self;
+        ulong bytes = (ulong)(v[1] - v[0]);
+        byte* fresh = (byte*)AllocateConnRefArray((StandardLib.Alloc24Range*)self, _Newcapacity);
+        if (bytes != 0) System.Buffer.MemoryCopy(v[0], fresh, _Newcapacity * 8, bytes);
+        if (v[0] != null) delete(v[0], (ulong)(v[2] - v[0]));
+        v[0] = fresh;
+        v[1] = fresh + bytes;
+        v[2] = fresh + _Newcapacity * 8;
+    }
+
+    // Copies the ConnRef pointers held by the list nodes [_First, _Last) to _Dest; returns the end.
+    internal static Avoid.ConnRef** uid(StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest, StandardLib.Alloc24Range* _Al)
+    {
+        byte* last = *(byte**)&_Last;
+        for (byte* n = *(byte**)&_First; n != last; n = *(byte**)n) *_Dest++ = *(Avoid.ConnRef**)(n + 16);
+        return _Dest;
+    }
+
+    // Copies the ulongs [_First, _Last) to _Dest; returns the end of the copy.
+    internal static ulong* uhk(ulong* _First, ulong* _Last, ulong* _Dest, StandardLib.Allocator* _Al)
+    {
+        ulong bytes = (ulong)((byte*)_Last - (byte*)_First);
+        if (bytes != 0) System.Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
+        return (ulong*)((byte*)_Dest + bytes);
+    }
+
+    // The index comparator: self points at the comparator {ConnRef*, dimension}; orders two route
+    // point indexes by that coordinate of the connector's displayed route.
+    internal static bool szr(long self, ulong lhs, ulong rhs)
+    {
+        Avoid.Point[] ps = (*(Avoid.ConnRef**)self)->displayRoute();
+        bool x = *(ulong*)(self + 8) == 0;
+        return (x ? ps[lhs].x : ps[lhs].y) < (x ? ps[rhs].x : ps[rhs].y);
+    }
+
+    // Node guards {allocator*, node*}: free the node they still hold.
+
+    internal static void ucu(StandardLib.CtlBase4* self)
+    {
+        void* node = *(void**)((byte*)self + 8);
+        if (node != null) delete(node, 32UL);
+    }
+
+    internal static void ucv(StandardLib.CtlBase6* self)
+    {
+        var node = *(StandardLib.NativeBlock56Slot034**)((byte*)self + 8);
+        if (node != null) FreeAngBlock(*(StandardLib.Buffer56**)self, node);
+    }
+
+    internal static void ucw(StandardLib.CtlBase7* self)
+    {
+        void* node = *(void**)((byte*)self + 8);
+        if (node != null) delete(node, 40UL);
+    }
+
+    // Tree nodes: a new red node whose links all point at the head, holding a copy of the value.
+
+    internal static StandardLib.NativeBlock40Slot037* qux(StandardLib.PairPtr* _Al, StandardLib.NativeBlock40Slot037* _Myhead, Avoid.VertInf** _Val)
+    {
+        byte* n = StdPart4.BuyTreeNode((byte*)_Myhead, 40UL);
+        CopyVertInfPointer(_Al, (Avoid.VertInf**)(n + 32), _Val);
+        return (StandardLib.NativeBlock40Slot037*)n;
+    }
+
+    internal static StandardLib.NativeBlock40Slot037* qux(StandardLib.PairPtr* _Al, long _Myhead, Avoid.VertInf** _Val)
+        => qux(_Al, (StandardLib.NativeBlock40Slot037*)_Myhead, _Val);
+
+    // PosVertInf values are 24 bytes (56-byte nodes).
+    internal static StandardLib.NativeBlock56Slot034* ujq(StandardLib.Buffer56* _Al, long _Myhead, Avoid.PosVertInf* _Val)
+    {
+        byte* n = StdPart4.BuyTreeNode((byte*)_Myhead, 56UL);
+        System.Buffer.MemoryCopy(_Val, n + 32, 24, 24);
+        return (StandardLib.NativeBlock56Slot034*)n;
+    }
+
+    // Tree iterators: step to the in-order successor.
+
+    internal static StandardLib.NativeBlock8Slot111* uub(StandardLib.NativeBlock8Slot111* self)
+    {
+        byte* n = *(byte**)self;
+        byte* right = *(byte**)(n + 16);
+        if (right[25] == 0)
+        {
+            n = right;
+            while ((*(byte**)n)[25] == 0) n = *(byte**)n;
+        }
+        else
+        {
+            byte* parent;
+            while ((parent = *(byte**)(n + 8))[25] == 0 && n == *(byte**)(parent + 16)) n = parent;
+            n = parent;
+        }
+        *(byte**)self = n;
+        return self;
+    }
+
+    internal static StandardLib.NativeBlock8Slot100* uvb(StandardLib.NativeBlock8Slot100* self)
+        => (StandardLib.NativeBlock8Slot100*)uub((StandardLib.NativeBlock8Slot111*)self);
+
+    internal static StandardLib.NativeBlock8Slot114* uwn(StandardLib.NativeBlock8Slot114* self)
+        => (StandardLib.NativeBlock8Slot114*)uub((StandardLib.NativeBlock8Slot111*)self);
+
+    // set<ConnRef*> find (40-byte nodes, key at +32, ordered by address): the node, or the head.
+    internal static StandardLib.NativeBlock40Slot028* uzy(StandardLib.xx* self, Avoid.ConnRef** _Keyval)
+    {
+        byte* head = *(byte**)self;
+        byte* where = head;
+        Avoid.ConnRef* key = *_Keyval;
+        for (byte* n = *(byte**)(head + 8); n[25] == 0;)
+        {
+            if (*(Avoid.ConnRef**)(n + 32) < key) n = *(byte**)(n + 16);
+            else { where = n; n = *(byte**)n; }
+        }
+        if (where[25] != 0 || key < *(Avoid.ConnRef**)(where + 32)) where = head;
+        return (StandardLib.NativeBlock40Slot028*)where;
+    }
+
+    // Tree destructors: free every node and the head.
+
+    // 40-byte nodes with 8-byte values.
+    internal static void uzj(StandardLib.auq* self, StandardLib.aur* _Al) => StdPart4.EraseTree(self, 40UL);
+
+    // 48-byte nodes with ConnCostRef values.
+    internal static void uzk(StandardLib.atr* self, StandardLib.aut* _Al) => StdPart4.EraseTree(self, 48UL);
+
+    // 56-byte nodes with 24-byte values.
+    internal static void vak(StandardLib.wg* self, StandardLib.wi* _Al) => StdPart4.EraseTree(self, 56UL);
+
+    // map<ConnRef*, set<ConnRef*>>: 56-byte nodes whose value holds a set (40-byte nodes) at +40.
+    internal static void uzt(StandardLib.atv* self, StandardLib.auv* _Al)
+    {
+        byte* head = *(byte**)self;
+        if (head == null) return;
+        for (byte* n = *(byte**)head; n[25] == 0; uub((StandardLib.NativeBlock8Slot111*)&n))
+            uzj((StandardLib.auq*)(n + 40), (StandardLib.aur*)(n + 40));
+        StdPart4.EraseTree(self, 56UL);
+    }
+
+    // List destructors: free every node and the head.
+
+    // list<ConnCostRef>, 32-byte nodes.
+    internal static void utu(StandardLib.atb* self) => StdPart4.TidyList(self, 32UL);
+
+    // list<pair<ConnRef*, bool>>, 32-byte nodes.
+    internal static void uvy(StandardLib.atl* self) => StdPart4.TidyList(self, 32UL);
+
+    // list<unsigned>, 24-byte nodes.
+    internal static void uvj(StandardLib.asg* self) => StdPart4.TidyList(self, 24UL);
+
+    // list<ClusterRef*>, 24-byte nodes.
+    internal static void uvw(StandardLib.StdAhkIterator* self) => StdPart4.TidyList(self, 24UL);
+
+    // list<Obstacle*>, 24-byte nodes.
+    internal static void uwk(StandardLib.TzList* self) => StdPart4.TidyList(self, 24UL);
+
+    // list of ConnCostRef sets, 32-byte nodes.
+    internal static void uun(StandardLib.asi* self)
+    {
+        byte* head = *(byte**)self;
+        if (head == null) return;
+        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAslNodes((StandardLib.Record16N38*)(n + 16));
+        StdPart4.TidyList(self, 32UL);
+    }
+
+    // list of map<ConnRef*, set<ConnRef*>>, 32-byte nodes.
+    internal static void uuy(StandardLib.ath* self)
+    {
+        byte* head = *(byte**)self;
+        if (head == null) return;
+        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAsjNodes((StandardLib.asj*)(n + 16));
+        StdPart4.TidyList(self, 32UL);
+    }
+
+    // list<ActionInfo>, 168-byte nodes (152-byte ActionInfo).
+    internal static void uvs(StandardLib.atk* self)
+    {
+        byte* head = *(byte**)self;
+        if (head == null) return;
+        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) nml((Avoid.ActionInfo*)(n + 16));
+        StdPart4.TidyList(self, 168UL);
+    }
+
+    // List inserts: a new node with a copy of _Val, linked before _Where.
+
+    internal static void vac(StandardLib.asg* self, long _Where, uint* _Val)
+    {
+        byte* n = (byte*)@new(24UL);
+        *(uint*)(n + 16) = *_Val;
+        StdPart4.LinkBefore(self, (byte*)_Where, n);
+    }
+
+    internal static void vah(StandardLib.atk* self, long _Where, Avoid.ActionInfo* _Val)
+    {
+        byte* n = (byte*)@new(168UL);
+        nmk((Avoid.ActionInfo*)(n + 16), _Val);
+        StdPart4.LinkBefore(self, (byte*)_Where, n);
+    }
+
+    internal static void vaq(StandardLib.atl* self, long _Where, StandardLib.asq* _Val)
+    {
+        byte* n = (byte*)@new(32UL);
+        System.Buffer.MemoryCopy(_Val, n + 16, 16, 16);
+        StdPart4.LinkBefore(self, (byte*)_Where, n);
+    }
+
+    // The value is a ConnCostRef set (48-byte nodes): the new node gets a copy of its tree.
+    internal static void uzl(StandardLib.asi* self, long _Where, StandardLib.Record16N38* _Val)
+    {
+        byte* head = (byte*)@new(48UL);
+        *(byte**)head = *(byte**)(head + 8) = *(byte**)(head + 16) = head;
+        head[24] = 1;
+        head[25] = 1;
+        byte* root = CopyNodes(*(byte**)(*(byte**)_Val + 8), head, head);
+        *(byte**)(head + 8) = root;
+        if (root[25] == 0)
+        {
+            byte* p = root;
+            while ((*(byte**)p)[25] == 0) p = *(byte**)p;
+            *(byte**)head = p;
+            for (p = root; (*(byte**)(p + 16))[25] == 0;) p = *(byte**)(p + 16);
+            *(byte**)(head + 16) = p;
+        }
+        byte* n = (byte*)@new(32UL);
+        *(byte**)(n + 16) = head;
+        *(ulong*)(n + 24) = *(ulong*)((byte*)_Val + 8);
+        StdPart4.LinkBefore(self, (byte*)_Where, n);
+
+        static byte* CopyNodes(byte* src, byte* parent, byte* head)
+        {
+            if (src[25] != 0) return head;
+            byte* n = (byte*)@new(48UL);
+            System.Buffer.MemoryCopy(src + 24, n + 24, 24, 24);
+            *(byte**)(n + 8) = parent;
+            *(byte**)n = CopyNodes(*(byte**)src, n, head);
+            *(byte**)(n + 16) = CopyNodes(*(byte**)(src + 16), n, head);
+            return n;
+        }
+    }
+
+    // Shared bodies for the functions above.
+    private static class StdPart4
+    {
+        internal static byte* BuyTreeNode(byte* head, ulong size)
+        {
+            byte* n = (byte*)@new(size);
+            *(byte**)n = *(byte**)(n + 8) = *(byte**)(n + 16) = head;
+            n[24] = 0;
+            n[25] = 0;
+            return n;
+        }
+
+        // Frees the nodes by right rotations, so no stack is needed; then the head.
+        internal static void EraseTree(void* tree, ulong size)
+        {
+            byte* head = *(byte**)tree;
+            if (head == null) return;
+            byte* n = *(byte**)(head + 8);
+            while (n[25] == 0)
+            {
+                byte* left = *(byte**)n;
+                if (left[25] == 0)
+                {
+                    *(byte**)n = *(byte**)(left + 16);
+                    *(byte**)(left + 16) = n;
+                    n = left;
+                }
+                else
+                {
+                    byte* right = *(byte**)(n + 16);
+                    delete(n, size);
+                    n = right;
+                }
+            }
+            delete(head, size);
+            *(long*)tree = 0;
+            *((long*)tree + 1) = 0;
+        }
+
+        internal static void TidyList(void* list, ulong size)
+        {
+            byte* head = *(byte**)list;
+            if (head == null) return;
+            for (byte* n = *(byte**)head, next; n != head; n = next)
+            {
+                next = *(byte**)n;
+                delete(n, size);
+            }
+            delete(head, size);
+            *(long*)list = 0;
+            *((long*)list + 1) = 0;
+        }
+
+        internal static void LinkBefore(void* list, byte* where, byte* n)
+        {
+            byte* prev = *(byte**)(where + 8);
+            *(byte**)n = where;
+            *(byte**)(n + 8) = prev;
+            *(byte**)prev = n;
+            *(byte**)(where + 8) = n;
+            ++*((ulong*)list + 1);
+        }
+    }
+}
