@@ -11,12 +11,15 @@ internal partial class Module1
 {
     // ---- red-black trees ----
 
-    /// <summary>Frees every node below the head of the tree at tree, then the head itself.</summary>
+    /// <summary>Frees every node below the head of the tree at tree, then the head itself, and empties the tree object.</summary>
     internal static unsafe void FreeTreeNodesAndHead(void* tree, ulong nodeSize)
     {
         byte* head = *(byte**)tree;
+        if (head == null) return;
         FreeSubtree(*(byte**)(head + 8), nodeSize);
         delete(head, nodeSize);
+        *(long*)tree = 0;
+        *((long*)tree + 1) = 0;
     }
 
     /// <summary>Recurses to the right and loops to the left, stopping at the nil head.</summary>
@@ -183,12 +186,7 @@ internal partial class Module1
     internal static unsafe void trd(StandardLib.Alloc24* _Al, ulong** _Head) => FreeListNodes((byte*)_Head, 24ul);
 
     /// <summary>Destroys the list of LineSegments: its 80-byte nodes, then the head.</summary>
-    internal static unsafe void tjq(StandardLib.Size8C* a)
-    {
-        byte* head = *(byte**)a;
-        FreeListNodes(head, 80ul);
-        delete(head, 80ul);
-    }
+    internal static unsafe void tjq(StandardLib.Size8C* a) => StdPart4.TidyList(a, 80ul);
 
     /// <summary>
     /// Guard around a list node being built (allocator at 0, node at 8): the 24-byte node is

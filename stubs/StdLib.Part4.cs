@@ -133,13 +133,13 @@ internal unsafe partial class Module1
     // Tree destructors: free every node and the head.
 
     // 40-byte nodes with 8-byte values.
-    internal static void uzj(StandardLib.auq* self, StandardLib.aur* _Al) => StdPart4.EraseTree(self, 40UL);
+    internal static void uzj(StandardLib.auq* self, StandardLib.aur* _Al) => FreeTreeNodesAndHead(self, 40UL);
 
     // 48-byte nodes with ConnCostRef values.
-    internal static void uzk(StandardLib.atr* self, StandardLib.aut* _Al) => StdPart4.EraseTree(self, 48UL);
+    internal static void uzk(StandardLib.atr* self, StandardLib.aut* _Al) => FreeTreeNodesAndHead(self, 48UL);
 
     // 56-byte nodes with 24-byte values.
-    internal static void vak(StandardLib.wg* self, StandardLib.wi* _Al) => StdPart4.EraseTree(self, 56UL);
+    internal static void vak(StandardLib.wg* self, StandardLib.wi* _Al) => FreeTreeNodesAndHead(self, 56UL);
 
     // map<ConnRef*, set<ConnRef*>>: 56-byte nodes whose value holds a set (40-byte nodes) at +40.
     internal static void uzt(StandardLib.atv* self, StandardLib.auv* _Al)
@@ -148,7 +148,7 @@ internal unsafe partial class Module1
         if (head == null) return;
         for (byte* n = *(byte**)head; n[25] == 0; uub((StandardLib.NativeBlock8Slot111*)&n))
             uzj((StandardLib.auq*)(n + 40), (StandardLib.aur*)(n + 40));
-        StdPart4.EraseTree(self, 56UL);
+        FreeTreeNodesAndHead(self, 56UL);
     }
 
     // List destructors: free every node and the head.
@@ -201,21 +201,21 @@ internal unsafe partial class Module1
     {
         byte* n = (byte*)@new(24UL);
         *(uint*)(n + 16) = *_Val;
-        StdPart4.LinkBefore(self, (byte*)_Where, n);
+        LinkListNodeBefore(self, (byte*)_Where, n);
     }
 
     internal static void vah(StandardLib.atk* self, long _Where, Avoid.ActionInfo* _Val)
     {
         byte* n = (byte*)@new(168UL);
         nmk((Avoid.ActionInfo*)(n + 16), _Val);
-        StdPart4.LinkBefore(self, (byte*)_Where, n);
+        LinkListNodeBefore(self, (byte*)_Where, n);
     }
 
     internal static void vaq(StandardLib.atl* self, long _Where, StandardLib.asq* _Val)
     {
         byte* n = (byte*)@new(32UL);
         System.Buffer.MemoryCopy(_Val, n + 16, 16, 16);
-        StdPart4.LinkBefore(self, (byte*)_Where, n);
+        LinkListNodeBefore(self, (byte*)_Where, n);
     }
 
     // The value is a ConnCostRef set (48-byte nodes): the new node gets a copy of its tree.
@@ -238,7 +238,7 @@ internal unsafe partial class Module1
         byte* n = (byte*)@new(32UL);
         *(byte**)(n + 16) = head;
         *(ulong*)(n + 24) = *(ulong*)((byte*)_Val + 8);
-        StdPart4.LinkBefore(self, (byte*)_Where, n);
+        LinkListNodeBefore(self, (byte*)_Where, n);
 
         static byte* CopyNodes(byte* src, byte* parent, byte* head)
         {
@@ -264,33 +264,6 @@ internal unsafe partial class Module1
             return n;
         }
 
-        // Frees the nodes by right rotations, so no stack is needed; then the head.
-        internal static void EraseTree(void* tree, ulong size)
-        {
-            byte* head = *(byte**)tree;
-            if (head == null) return;
-            byte* n = *(byte**)(head + 8);
-            while (n[25] == 0)
-            {
-                byte* left = *(byte**)n;
-                if (left[25] == 0)
-                {
-                    *(byte**)n = *(byte**)(left + 16);
-                    *(byte**)(left + 16) = n;
-                    n = left;
-                }
-                else
-                {
-                    byte* right = *(byte**)(n + 16);
-                    delete(n, size);
-                    n = right;
-                }
-            }
-            delete(head, size);
-            *(long*)tree = 0;
-            *((long*)tree + 1) = 0;
-        }
-
         internal static void TidyList(void* list, ulong size)
         {
             byte* head = *(byte**)list;
@@ -303,16 +276,6 @@ internal unsafe partial class Module1
             delete(head, size);
             *(long*)list = 0;
             *((long*)list + 1) = 0;
-        }
-
-        internal static void LinkBefore(void* list, byte* where, byte* n)
-        {
-            byte* prev = *(byte**)(where + 8);
-            *(byte**)n = where;
-            *(byte**)(n + 8) = prev;
-            *(byte**)prev = n;
-            *(byte**)(where + 8) = n;
-            ++*((ulong*)list + 1);
         }
     }
 }
