@@ -20,31 +20,13 @@ internal partial class Module1
     internal static unsafe void nmk(Avoid.ActionInfo* dst, Avoid.ActionInfo* src)
     {
         *dst = *src;
-        dst->newPoly = null;
-        if (src->newPoly != null && src->newPolySize != 0)
-        {
-            ulong bytes = src->newPolySize * (ulong)sizeof(Avoid.Point);
-            dst->newPoly = (Avoid.Point*)@new(bytes);
-            Buffer.MemoryCopy(src->newPoly, dst->newPoly, bytes, bytes);
-        }
-        else
-        {
-            dst->newPolySize = 0;
-        }
+        dst->newPoly = Avoid.Polygon.create(src->newPoly.ps, src->newPoly.size);
     }
 
     /// <summary>
     /// The ActionInfo's destructor: releases the outline it owns.
     /// </summary>
-    internal static unsafe void nml(Avoid.ActionInfo* action)
-    {
-        if (action->newPoly != null)
-        {
-            delete(action->newPoly, action->newPolySize * (ulong)sizeof(Avoid.Point));
-        }
-        action->newPoly = null;
-        action->newPolySize = 0;
-    }
+    internal static unsafe void nml(Avoid.ActionInfo* action) => ngf(&action->newPoly);
 
     /// <summary>
     /// Less-than for ActionInfo: by type, then by the object's address.

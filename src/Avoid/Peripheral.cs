@@ -10,8 +10,7 @@ namespace Avoid
     {
         public uint type;
         public void* objPtr;
-        public Point* newPoly;
-        public ulong newPolySize;
+        public Polygon newPoly;
     }
     internal unsafe struct Block { }
     /// <summary>

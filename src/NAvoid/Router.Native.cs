@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace NAvoid
 {
@@ -30,6 +29,7 @@ namespace NAvoid
         /// </summary>
         public Connector AddConnector(string name, Shape source, string sourcePin, Shape target, string targetPin)
         {
+            if (_attachedConnectors.ContainsKey(name)) throw new ArgumentException("A connector named " + name + " exists already.", nameof(name));
             Connector retVal = new Connector(this, name, source, source.Pins[sourcePin], target, target.Pins[targetPin]);
             _attachedConnectors.Add(name, retVal);
             return retVal;
