@@ -350,6 +350,7 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct NativeBlock8Slot121 { }
     internal struct Node24Ref { }
+    [StructLayout(LayoutKind.Sequential, Size = 48)]
     internal struct Node48 { }
     internal struct NodeAllocator { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct NodeAllocatorBase { }
