@@ -48,21 +48,6 @@ internal partial class Module1
         v[2] = block + newCap * elemSize;
     }
 
-    /// <summary>
-    /// Frees every node of the subtree rooted at n (48-byte nodes), right side by recursion and
-    /// left side by the loop.
-    /// </summary>
-    private static unsafe void EraseBlockSubtree(StandardLib.NodeAllocator* al, byte* n)
-    {
-        while (n[25] == 0)
-        {
-            EraseBlockSubtree(al, *(byte**)(n + 16));
-            byte* left = *(byte**)n;
-            DeallocateBlockSlot(al, (StandardLib.NativeBlock48Slot045*)n);
-            n = left;
-        }
-    }
-
     // ---- vectors ----
 
     /// <summary>
@@ -98,8 +83,8 @@ internal partial class Module1
         dst[1] = dst[2] = block + bytes;
     }
 
-    /// <summary>push_back of one 24-byte Point (x @0, y @8, then id and vn).</summary>
-    internal static unsafe void pgh(StandardLib.Record24N10* self, Avoid.Point* _Val) => PushBackRaw(self, _Val, 24UL);
+    /// <summary>push_back of one Point (x @0, y @8), the element size AdvancePoint steps by.</summary>
+    internal static unsafe void pgh(StandardLib.Record24N10* self, Avoid.Point* _Val) => PushBackRaw(self, _Val, (ulong)sizeof(Avoid.Point));
 
     /// <summary>push_back of one byte.</summary>
     internal static unsafe void pgd(StandardLib.Record24N14* self, sbyte* _Val) => PushBackRaw(self, _Val, 1UL);
@@ -158,12 +143,8 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointers of [_First, _Last) to _Dest in order; returns the end of the copy.
     /// </summary>
-    internal static unsafe StandardLib.node** UninitMoveNodes(StandardLib.node** _First, StandardLib.node** _Last, StandardLib.node** _Dest, StandardLib.NodePointerAllocator* al)
-    {
-        while (_First != _Last)
-            *_Dest++ = *_First++;
-        return _Dest;
-    }
+    internal static unsafe StandardLib.node** UninitMoveNodes(StandardLib.node** _First, StandardLib.node** _Last, StandardLib.node** _Dest, StandardLib.NodePointerAllocator* al) =>
+        (StandardLib.node**)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, null);
 
     internal static unsafe Avoid.Block** UninitMoveBlocks(Avoid.Block** _First, Avoid.Block** _Last, Avoid.Block** _Dest, StandardLib.BlockAllocator* al) =>
         (Avoid.Block**)UninitMoveNodes((StandardLib.node**)_First, (StandardLib.node**)_Last, (StandardLib.node**)_Dest, null);
@@ -172,12 +153,8 @@ internal partial class Module1
         (ulong**)UninitMoveNodes((StandardLib.node**)_First, (StandardLib.node**)_Last, (StandardLib.node**)_Dest, null);
 
     /// <summary>Copies the uints of [_First, _Last) to _Dest; returns the end of the copy.</summary>
-    internal static unsafe uint* owh(uint* _First, uint* _Last, uint* _Dest, StandardLib.BitBuffer* al)
-    {
-        while (_First != _Last)
-            *_Dest++ = *_First++;
-        return _Dest;
-    }
+    internal static unsafe uint* owh(uint* _First, uint* _Last, uint* _Dest, StandardLib.BitBuffer* al) =>
+        (uint*)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, null);
 
     // ---- trees ----
 
@@ -202,40 +179,13 @@ internal partial class Module1
     /// Frees every node of the tree (48-byte nodes), then its head node. The 16-byte tree object
     /// itself is left to the caller.
     /// </summary>
-    internal static unsafe void DestroyContainerNodes(StandardLib.ConstructorSlot* tree, StandardLib.NodeAllocator* al)
-    {
-        byte* head = *(byte**)tree;
-        if (head == null)
-            return;
-        EraseBlockSubtree(al, *(byte**)(head + 8));
-        DeallocateBlockSlot(al, (StandardLib.NativeBlock48Slot045*)head);
-        *(byte**)tree = null;
-        *(ulong*)((byte*)tree + 8) = 0;
-    }
+    internal static unsafe void DestroyContainerNodes(StandardLib.ConstructorSlot* tree, StandardLib.NodeAllocator* al) => FreeTreeNodesAndHead(tree, 48ul);
 
     /// <summary>
     /// ++ on a tree iterator (one node pointer): the in-order successor. Past the last node it
     /// climbs to the head, which is end().
     /// </summary>
-    internal static unsafe void ResetIteratorCore(StandardLib.NativeBlock8Slot113* iterator)
-    {
-        byte* n = *(byte**)iterator;
-        byte* right = *(byte**)(n + 16);
-        if (right[25] == 0)
-        {
-            n = right;
-            while ((*(byte**)n)[25] == 0)
-                n = *(byte**)n;
-        }
-        else
-        {
-            byte* parent;
-            while ((parent = *(byte**)(n + 8))[25] == 0 && n == *(byte**)(parent + 16))
-                n = parent;
-            n = parent;
-        }
-        *(byte**)iterator = n;
-    }
+    internal static unsafe void ResetIteratorCore(StandardLib.NativeBlock8Slot113* iterator) => tju((StandardLib.NativeBlock8Slot106*)iterator);
 
     internal static unsafe void par(StandardLib.NativeBlock8Slot107* self) => ResetIteratorCore((StandardLib.NativeBlock8Slot113*)self);
 

@@ -55,11 +55,7 @@ internal unsafe partial class Module1
 
     /// <summary>List of 16-byte pairs: a new 32-byte node holding a copy of *_Val, linked in before _Where.</summary>
     internal static void skr(StandardLib.StdAioIterator* self, long _Where, StandardLib.StdAitPointer* _Val)
-    {
-        byte* node = (byte*)@new(32ul);
-        Buffer.MemoryCopy(_Val, node + 16, 16, 16);
-        LinkListNodeBefore(self, (byte*)_Where, node);
-    }
+        => vaq((StandardLib.atl*)self, _Where, (StandardLib.asq*)_Val);
 
     /// <summary>list&lt;EdgePair&gt;: a new 88-byte node holding a copy of the 72-byte EdgePair, linked in before _Where.</summary>
     internal static void wee(StandardLib.VectorHead* this_, long _Where, Avoid.EdgePair* _Val)
@@ -134,64 +130,21 @@ internal unsafe partial class Module1
 
     // ConnCostRef set: 16-byte value.
     internal static StandardLib.NativeBlock48Slot048* vuz(StandardLib.aut* _Al, long _Myhead, StandardLib.ash* _Val)
-    {
-        byte* node = StdPart4.BuyTreeNode((byte*)_Myhead, 48ul);
-        Buffer.MemoryCopy(_Val, node + 32, 16, 16);
-        return (StandardLib.NativeBlock48Slot048*)node;
-    }
+        => (StandardLib.NativeBlock48Slot048*)BuildValueNode((StandardLib.NodeAllocator*)_Al, _Myhead, (StandardLib.ValueBlock*)_Val);
 
     // set<ConnRef*>: 8-byte value.
     internal static StandardLib.NativeBlock40Slot028* vvd(StandardLib.yr* _Al, long _Myhead, Avoid.ConnRef** _Val)
-    {
-        byte* node = StdPart4.BuyTreeNode((byte*)_Myhead, 40ul);
-        AssignConnRefPointer(_Al, (Avoid.ConnRef**)(node + 32), _Val);
-        return (StandardLib.NativeBlock40Slot028*)node;
-    }
+        => (StandardLib.NativeBlock40Slot028*)qux((StandardLib.PairPtr*)_Al, _Myhead, (Avoid.VertInf**)_Val);
 
     /// <summary>
-    /// map&lt;ConnRef*, set&lt;ConnRef*&gt;&gt;: the key at +32 and, at +40, a copy of the set: a new head
-    /// and a node-for-node copy of the source tree (same shape and colours), built without a stack.
+    /// map&lt;ConnRef*, set&lt;ConnRef*&gt;&gt;: the key at +32 and, at +40, a copy of the set (CopyVertexSetInto:
+    /// a new head and a node-for-node copy of the source tree, same shape and colours).
     /// </summary>
     internal static StandardLib.NativeBlock56Slot040* vva(StandardLib.auv* _Al, long _Myhead, StandardLib.atf* _Val)
     {
         byte* node = StdPart4.BuyTreeNode((byte*)_Myhead, 56ul);
         *(long*)(node + 32) = *(long*)_Val;
-        byte* head = InitTreeHead((byte*)@new(40ul));
-        *(byte**)(node + 40) = head;
-        *(ulong*)(node + 48) = *(ulong*)((byte*)_Val + 16);
-        StandardLib.yr* al = (StandardLib.yr*)_Al;
-        byte* root = *(byte**)(*(byte**)((byte*)_Val + 8) + 8);
-        if (root[25] != 0) return (StandardLib.NativeBlock56Slot040*)node;
-        byte* src = root;
-        byte* dst = (byte*)vvd(al, (long)head, (Avoid.ConnRef**)(src + 32));
-        dst[24] = src[24];
-        *(byte**)(head + 8) = dst;
-        while (true)
-        {
-            // Copy a missing left child first, then a missing right one, else climb back.
-            int side = (*(byte**)src)[25] == 0 && *(byte**)dst == head ? 0
-                : (*(byte**)(src + 16))[25] == 0 && *(byte**)(dst + 16) == head ? 16 : -1;
-            if (side >= 0)
-            {
-                src = *(byte**)(src + side);
-                byte* copy = (byte*)vvd(al, (long)head, (Avoid.ConnRef**)(src + 32));
-                copy[24] = src[24];
-                *(byte**)(copy + 8) = dst;
-                *(byte**)(dst + side) = copy;
-                dst = copy;
-            }
-            else if (src == root) break;
-            else
-            {
-                src = *(byte**)(src + 8);
-                dst = *(byte**)(dst + 8);
-            }
-        }
-        byte* p = *(byte**)(head + 8);
-        while ((*(byte**)p)[25] == 0) p = *(byte**)p;
-        *(byte**)head = p;
-        for (p = *(byte**)(head + 8); (*(byte**)(p + 16))[25] == 0;) p = *(byte**)(p + 16);
-        *(byte**)(head + 16) = p;
+        CopyVertexSetInto((StandardLib.StdNqPointer*)(node + 40), (StandardLib.StdNqPointer*)((byte*)_Val + 8));
         return (StandardLib.NativeBlock56Slot040*)node;
     }
 }

@@ -11,17 +11,7 @@ internal unsafe partial class Module1
     internal static void ucx() => ThrowLengthError();
 
     // Moves the elements into a new block of exactly _Newcapacity elements and frees the old one.
-    internal static void ucy(StandardLib.Record24N05* self, ulong _Newcapacity)
-    {
-        byte** v = (byte**)self;
-        ulong bytes = (ulong)(v[1] - v[0]);
-        byte* fresh = (byte*)AllocateConnRefArray((StandardLib.Alloc24Range*)self, _Newcapacity);
-        if (bytes != 0) System.Buffer.MemoryCopy(v[0], fresh, _Newcapacity * 8, bytes);
-        if (v[0] != null) delete(v[0], (ulong)(v[2] - v[0]));
-        v[0] = fresh;
-        v[1] = fresh + bytes;
-        v[2] = fresh + _Newcapacity * 8;
-    }
+    internal static void ucy(StandardLib.Record24N05* self, ulong _Newcapacity) => ReallocateConstraints((StandardLib.Record24N06*)self, _Newcapacity);
 
     // Copies the ConnRef pointers held by the list nodes [_First, _Last) to _Dest; returns the end.
     internal static Avoid.ConnRef** uid(StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest, StandardLib.Alloc24Range* _Al)
@@ -91,23 +81,7 @@ internal unsafe partial class Module1
     // Tree iterators: step to the in-order successor.
 
     internal static StandardLib.NativeBlock8Slot111* uub(StandardLib.NativeBlock8Slot111* self)
-    {
-        byte* n = *(byte**)self;
-        byte* right = *(byte**)(n + 16);
-        if (right[25] == 0)
-        {
-            n = right;
-            while ((*(byte**)n)[25] == 0) n = *(byte**)n;
-        }
-        else
-        {
-            byte* parent;
-            while ((parent = *(byte**)(n + 8))[25] == 0 && n == *(byte**)(parent + 16)) n = parent;
-            n = parent;
-        }
-        *(byte**)self = n;
-        return self;
-    }
+        => (StandardLib.NativeBlock8Slot111*)tju((StandardLib.NativeBlock8Slot106*)self);
 
     internal static StandardLib.NativeBlock8Slot100* uvb(StandardLib.NativeBlock8Slot100* self)
         => (StandardLib.NativeBlock8Slot100*)uub((StandardLib.NativeBlock8Slot111*)self);
