@@ -77,7 +77,8 @@ namespace Avoid
             if (router->nudgeOrthogonalSegments)
             {
                 nudge(results.Where(r => ((ConnRef*)r.conn)->type == ConnType.Orthogonal).ToList(),
-                    router->parameters[(int)RoutingParameter.IdealNudgingDistance]);
+                    router->parameters[(int)RoutingParameter.IdealNudgingDistance],
+                    shapes.Select(shape => ((ShapeRef*)shape)->polygon.boundingBox()).ToList());
             }
             var changed = new List<IntPtr>();
             foreach (var (c, route) in results)
@@ -248,10 +249,11 @@ namespace Avoid
 
         /// <summary>
         /// Spreads overlapping collinear segments of different orthogonal connectors apart by
-        /// distance, centred on where they were. First and last segments (at the ends) and
+        /// distance, centred on where they were, but moved or drawn closer so that they stay half
+        /// a distance clear of the shapes beside them. First and last segments (at the ends) and
         /// segments through a checkpoint stay put.
         /// </summary>
-        private static void nudge(List<(IntPtr conn, Point[] route)> routes, double distance)
+        private static void nudge(List<(IntPtr conn, Point[] route)> routes, double distance, List<Box> boxes)
         {
             foreach (bool horizontal in new[] { true, false })
             {
@@ -293,9 +295,22 @@ namespace Avoid
                 foreach (var members in Enumerable.Range(0, segments.Count).GroupBy(find).Where(g => g.Count() > 1))
                 {
                     var ordered = members.OrderBy(i => segments[i].route).ThenBy(i => segments[i].index).ToList();
+                    double at = segments[ordered[0]].at, lo = ordered.Min(i => segments[i].lo), hi = ordered.Max(i => segments[i].hi);
+                    double below = double.MinValue, above = double.MaxValue;
+                    foreach (Box box in boxes)
+                    {
+                        double boxLo = horizontal ? box.min.x : box.min.y, boxHi = horizontal ? box.max.x : box.max.y;
+                        double nearSide = horizontal ? box.max.y : box.max.x, farSide = horizontal ? box.min.y : box.min.x;
+                        if (boxLo >= hi || boxHi <= lo) continue;
+                        if (nearSide <= at + Geometry.Epsilon) below = Math.Max(below, nearSide + distance / 2);
+                        else if (farSide >= at - Geometry.Epsilon) above = Math.Min(above, farSide - distance / 2);
+                    }
+                    double spacing = Math.Max(0, Math.Min(distance, (above - below) / (ordered.Count - 1)));
+                    double first = at - (ordered.Count - 1) / 2.0 * spacing;
+                    first = Math.Min(Math.Max(first, below), above - (ordered.Count - 1) * spacing);
                     for (int m = 0; m < ordered.Count; m++)
                     {
-                        double shift = (m - (ordered.Count - 1) / 2.0) * distance;
+                        double shift = first + m * spacing - at;
                         var s = segments[ordered[m]];
                         Point[] route = routes[s.route].route;
                         for (int k = s.index; k <= s.index + 1; k++)

@@ -192,6 +192,26 @@ namespace NAvoid.Tests
         }
 
         [Fact]
+        public void NudgedSegmentsStayHalfADistanceClearOfShapes()
+        {
+            using Router router = RouterTests.NewRouter();
+            router.SetRoutingOption(NAvoid.RoutingOptions.NudgeOrthogonalSegments, true);
+            Shape a = router.AddRectangle("a", 0, 0, 20, 20);
+            Shape b = router.AddRectangle("b", 0, 100, 20, 120);
+            router.AddRectangle("wall", -10, 50, 60, 70);
+            var tops = new List<double>();
+            foreach (double y in new[] { 0.2, 0.5, 0.8 })
+            {
+                a.AddPin("p" + y, 1, y, Direction.Right, false, false);
+                b.AddPin("p" + y, 0, y, Direction.Left, false, false);
+                router.AddConnector("c" + y, a, "p" + y, b, "p" + y).SetRoutingType(RoutingTypes.Orthogonal);
+            }
+            router.ProcessTransaction();
+            foreach (Connector c in router.AttachedConnectors().Values) tops.Add(c.Route().Min(p => p.Y));
+            Assert.Equal(new[] { -20.0, -16.0, -12.0 }, tops.OrderBy(y => y));
+        }
+
+        [Fact]
         public void DeletedShapeLeavesTheEndWhereItsPinWas()
         {
             using Router router = RouterTests.NewRouter();
