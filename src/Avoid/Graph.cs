@@ -120,6 +120,19 @@ namespace Avoid
             nodes[count].g = g;
             return (long)count++;
         }
+
+        /// <summary>
+        /// The points of the search path that ends in state index, from start (the vertex before
+        /// the search's source, when there is one) onward.
+        /// </summary>
+        public List<Point> pathTo(long index, VertInf* start)
+        {
+            var points = new List<Point>();
+            for (long i = index; i >= 0; i = nodes[i].prev) points.Add(nodes[i].vertex->point);
+            if (start != null) points.Add(start->point);
+            points.Reverse();
+            return points;
+        }
     }
 
     /// <summary>
@@ -236,7 +249,7 @@ internal partial class Module1
                 if (w == prev || (w->terminal && w != tar)) continue;
                 if (v == src && !mayLeave(src, w)) continue;
                 if (w == tar && !mayLeave(tar, v)) continue;
-                double g = node.g + edge->length + state.stepPenalty(lineRef, prev, v, w);
+                double g = node.g + edge->length + state.stepPenalty(lineRef, self, index, start, w);
                 var key = ((IntPtr)w, (IntPtr)v);
                 if (best.TryGetValue(key, out double known) && known <= g) continue;
                 best[key] = g;

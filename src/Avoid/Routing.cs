@@ -6,22 +6,27 @@ namespace Avoid
 {
     /// <summary>
     /// An end or checkpoint of a route: where it is, the directions a route may use there, and the
-    /// shape and pin it belongs to, if any.
+    /// shape and pin it belongs to, if any. A pin on its shape's boundary is left away from the
+    /// shape where it can be; allowed keeps all the directions that the pin permits.
     /// </summary>
     internal unsafe struct Terminal
     {
         public Point point;
         public uint directions;
+        public uint allowed;
         public ShapeRef* shape;
         public ShapeConnectionPin* pin;
 
-        public Terminal(Point point, uint directions, ShapeRef* shape, ShapeConnectionPin* pin)
+        public Terminal(Point point, uint directions, ShapeRef* shape, ShapeConnectionPin* pin, uint allowed = 0)
         {
             this.point = point;
             this.directions = directions == 0 ? 15u : directions;
+            this.allowed = allowed == 0 ? this.directions : allowed;
             this.shape = shape;
             this.pin = pin;
         }
+
+        public Terminal widened() => new Terminal(point, allowed, shape, pin);
     }
 
     /// <summary>
@@ -111,7 +116,7 @@ namespace Avoid
             {
                 foreach (Terminal dst in candidates(&conn->dst, usage))
                 {
-                    Point[] route = graph.route(conn, src, dst);
+                    Point[] route = graph.route(conn, src, dst) ?? graph.route(conn, src.widened(), dst.widened());
                     double cost = route == null ? double.MaxValue / 2 : routeCost(conn->router, route);
                     route ??= straightRoute(conn, src, dst);
                     if (cost < bestCost - Geometry.Epsilon)
@@ -153,11 +158,15 @@ namespace Avoid
             {
                 ShapeConnectionPin* pin = (ShapeConnectionPin*)p;
                 if (pin->classId != end->pinClass) continue;
-                uint dirs = pin->directions();
+                uint dirs = pin->directions(), allowed = pin->visDirections == 0 ? 15u : pin->visDirections;
                 usage.TryGetValue(p, out uint used);
-                if (pin->exclusive && pin->exclusiveByOrientation) dirs &= ~used;
+                if (pin->exclusive && pin->exclusiveByOrientation)
+                {
+                    dirs &= ~used;
+                    allowed &= ~used;
+                }
                 else if (pin->exclusive && used != 0) continue;
-                if (dirs != 0) result.Add(new Terminal(pin->position(), dirs, end->shape, pin));
+                if (dirs != 0) result.Add(new Terminal(pin->position(), dirs, end->shape, pin, allowed));
             }
             return result;
         }
@@ -185,40 +194,140 @@ namespace Avoid
         private double routeCost(Router* router, Point[] route)
         {
             double cost = 0;
+            int crossings = 0;
+            var path = new List<Point> { route[0] };
             for (int i = 1; i < route.Length; i++)
             {
                 cost += Geometry.distance(route[i - 1], route[i]);
-                cost += router->parameters[(int)RoutingParameter.CrossingPenalty] * crossings(route[i - 1], route[i]);
+                crossings += crossingsTo(path, route[i]);
             }
-            return cost + router->parameters[(int)RoutingParameter.SegmentPenalty] * Math.Max(0, route.Length - 2);
+            return cost + router->parameters[(int)RoutingParameter.CrossingPenalty] * crossings
+                + router->parameters[(int)RoutingParameter.SegmentPenalty] * Math.Max(0, route.Length - 2);
         }
 
         /// <summary>
-        /// What a search step from v to w costs beyond its length: a bend at v, and crossings.
+        /// What the search step from state index (at vertex v) to w costs beyond its length: a
+        /// bend at v, and the crossings that the step decides.
         /// </summary>
-        internal double stepPenalty(ConnRef* conn, VertInf* prev, VertInf* v, VertInf* w)
+        internal double stepPenalty(ConnRef* conn, AStarPathPrivate* search, long index, VertInf* start, VertInf* w)
         {
+            ANode node = search->nodes[index];
+            VertInf* v = node.vertex;
+            VertInf* prev = node.prev >= 0 ? search->nodes[node.prev].vertex : start;
             double penalty = 0;
             if (prev != null && !continuesStraight(prev->point, v->point, w->point))
             {
                 penalty += conn->router->parameters[(int)RoutingParameter.SegmentPenalty];
             }
             double crossing = conn->router->parameters[(int)RoutingParameter.CrossingPenalty];
-            if (crossing > 0) penalty += crossing * crossings(v->point, w->point);
+            if (crossing > 0) penalty += crossing * crossingsTo(search->pathTo(index, start), w->point);
             return penalty;
         }
 
-        private int crossings(Point a, Point b)
+        /// <summary>
+        /// Extends path to w and returns the crossings of placed routes that this decides: where
+        /// the new segment passes through one, and at the points of the path that are no longer
+        /// its end. Corners of placed routes that lie inside the new segment become points of the
+        /// path. Meeting a route at an end, or touching it and going back to the same side, is no
+        /// crossing; running along it for a while is one when the path leaves it on the other
+        /// side from where it came.
+        /// </summary>
+        private int crossingsTo(List<Point> path, Point w)
         {
+            Point v = path[path.Count - 1];
             int count = 0;
+            var inner = new List<Point>();
             foreach (Point[] route in placed)
             {
-                for (int i = 1; i < route.Length; i++)
+                for (int i = 0; i < route.Length; i++)
                 {
-                    if (Geometry.segmentsCross(a, b, route[i - 1], route[i])) count++;
+                    if (i > 0 && Geometry.segmentsCross(v, w, route[i - 1], route[i])) count++;
+                    if (Geometry.onSegment(route[i], v, w) && !Geometry.samePoint(route[i], v) && !Geometry.samePoint(route[i], w)
+                        && !inner.Any(p => Geometry.samePoint(p, route[i])))
+                    {
+                        inner.Add(route[i]);
+                    }
+                }
+            }
+            int decided = Math.Max(1, path.Count - 1);
+            path.AddRange(inner.OrderBy(p => Geometry.distance(v, p)));
+            path.Add(w);
+            for (int i = decided; i < path.Count - 1; i++) count += crossingsAt(path, i);
+            return count;
+        }
+
+        /// <summary>
+        /// The crossings at path[i], an inner point of the path, of the placed routes through it.
+        /// </summary>
+        private int crossingsAt(List<Point> path, int i)
+        {
+            int count = 0;
+            Point x = path[i], before = path[i - 1], after = path[i + 1];
+            foreach (Point[] route in placed)
+            {
+                foreach (var (back, forward) in passes(route, x))
+                {
+                    if (sameDirection(x, after, back) || sameDirection(x, after, forward)) continue;
+                    if (!sameDirection(x, before, back) && !sameDirection(x, before, forward))
+                    {
+                        if (leftOf(x, back, forward, before) != leftOf(x, back, forward, after)) count++;
+                        continue;
+                    }
+                    // The path ran along the route up to x: find where it joined it.
+                    int join = i - 1;
+                    while (join > 0 && alongRoute(route, path[join], path[join - 1])) join--;
+                    if (join == 0) continue;
+                    foreach (var (joinBack, joinForward) in passes(route, path[join]))
+                    {
+                        Point next = path[join + 1];
+                        if (!sameDirection(path[join], next, joinBack) && !sameDirection(path[join], next, joinForward)) continue;
+                        if (leftOf(path[join], joinBack, joinForward, path[join - 1]) != leftOf(x, back, forward, after)) count++;
+                        break;
+                    }
                 }
             }
             return count;
+        }
+
+        /// <summary>
+        /// Each time the route passes through x other than at its own ends: the route's points
+        /// just before and just after x.
+        /// </summary>
+        private static IEnumerable<(Point back, Point forward)> passes(Point[] route, Point x)
+        {
+            for (int k = 0; k + 1 < route.Length; k++)
+            {
+                if (!Geometry.onSegment(x, route[k], route[k + 1]) || Geometry.samePoint(x, route[k + 1])) continue;
+                if (!Geometry.samePoint(x, route[k])) yield return (route[k], route[k + 1]);
+                else if (k > 0) yield return (route[k - 1], route[k + 1]);
+            }
+        }
+
+        private static bool alongRoute(Point[] route, Point x, Point p)
+        {
+            return passes(route, x).Any(pass => sameDirection(x, p, pass.back) || sameDirection(x, p, pass.forward));
+        }
+
+        private static bool sameDirection(Point x, Point p, Point q)
+        {
+            double ux = p.x - x.x, uy = p.y - x.y, vx = q.x - x.x, vy = q.y - x.y;
+            return Math.Abs(ux * vy - uy * vx) <= Geometry.Epsilon * Math.Sqrt((ux * ux + uy * uy) * (vx * vx + vy * vy))
+                && ux * vx + uy * vy > 0;
+        }
+
+        /// <summary>
+        /// Whether p lies on one side (the same one at every point) of a route that runs from
+        /// back through x to forward: turning from forward toward p meets p before back.
+        /// </summary>
+        private static bool leftOf(Point x, Point back, Point forward, Point p)
+        {
+            double start = Math.Atan2(forward.y - x.y, forward.x - x.x);
+            double turn(Point q)
+            {
+                double angle = Math.Atan2(q.y - x.y, q.x - x.x) - start;
+                return angle < 0 ? angle + 2 * Math.PI : angle;
+            }
+            return turn(p) < turn(back);
         }
 
         private static bool continuesStraight(Point a, Point b, Point c)
@@ -382,7 +491,7 @@ namespace Avoid
                 for (int j = i + 1; j < vertices.Count; j++)
                 {
                     VertInf* a = (VertInf*)vertices[i], b = (VertInf*)vertices[j];
-                    if (visible(a->point, b->point, null, null)) EdgeInf.connect(a, b);
+                    if (visible(a->point, b->point, false, null, false, null)) EdgeInf.connect(a, b);
                 }
             }
         }
@@ -431,25 +540,36 @@ namespace Avoid
             {
                 VertInf* a = (VertInf*)line[i - 1], b = (VertInf*)line[i];
                 bool aligned = Math.Abs(a->point.x - b->point.x) < Geometry.Epsilon || Math.Abs(a->point.y - b->point.y) < Geometry.Epsilon;
-                if (aligned && visible(a->point, b->point, null, null)) EdgeInf.connect(a, b);
+                if (aligned && visible(a->point, b->point, false, null, false, null)) EdgeInf.connect(a, b);
             }
         }
 
         /// <summary>
-        /// Whether segment ab keeps out of every shape and its buffer; for the shapes of the
-        /// segment's own ends only the shape itself counts.
+        /// Whether segment ab keeps out of every shape and its buffer. An end of the segment that
+        /// is a route's end or checkpoint (a terminal) may lie in shapes' buffers, and the segment
+        /// may pass those; the terminal's own shape (shapeA, shapeB) counts without its buffer,
+        /// and not at all when the terminal lies inside it.
         /// </summary>
-        private bool visible(Point a, Point b, ShapeRef* shapeA, ShapeRef* shapeB)
+        private bool visible(Point a, Point b, bool terminalA, ShapeRef* shapeA, bool terminalB, ShapeRef* shapeB)
         {
             foreach (Blocker o in blockers)
             {
-                bool own = o.shape == shapeA || o.shape == shapeB;
+                if ((o.shape == shapeA && inside(o, a, false)) || (o.shape == shapeB && inside(o, b, false))) continue;
+                bool bufferFree = o.shape == shapeA || o.shape == shapeB
+                    || (terminalA && inside(o, a, true)) || (terminalB && inside(o, b, true));
                 bool blocked = orthogonal
-                    ? Geometry.segmentEntersBox(a, b, own ? o.box : o.bufferedBox)
-                    : Geometry.segmentEntersPolygon(a, b, own ? o.polygon : o.buffered);
+                    ? Geometry.segmentEntersBox(a, b, bufferFree ? o.box : o.bufferedBox)
+                    : Geometry.segmentEntersPolygon(a, b, bufferFree ? o.polygon : o.buffered);
                 if (blocked) return false;
             }
             return true;
+        }
+
+        private bool inside(Blocker o, Point p, bool buffered)
+        {
+            return orthogonal
+                ? Geometry.boxContainsStrictly(buffered ? o.bufferedBox : o.box, p)
+                : Geometry.insidePolygon(p, buffered ? o.buffered : o.polygon);
         }
 
         /// <summary>
@@ -486,21 +606,21 @@ namespace Avoid
                             nearestDistance = along;
                         }
                     }
-                    if (nearest != null && visible(p, nearest->point, shape, null)) EdgeInf.connect(v, nearest);
+                    if (nearest != null && visible(p, nearest->point, true, shape, false, null)) EdgeInf.connect(v, nearest);
                 }
             }
             else
             {
                 foreach (IntPtr o in vertices)
                 {
-                    if (visible(p, ((VertInf*)o)->point, shape, null)) EdgeInf.connect(v, (VertInf*)o);
+                    if (visible(p, ((VertInf*)o)->point, true, shape, false, null)) EdgeInf.connect(v, (VertInf*)o);
                 }
             }
             foreach (var (t, tShape) in added)
             {
                 Point q = ((VertInf*)t)->point;
                 bool aligned = Math.Abs(q.x - p.x) < Geometry.Epsilon || Math.Abs(q.y - p.y) < Geometry.Epsilon;
-                if ((aligned || !orthogonal) && visible(p, q, shape, (ShapeRef*)tShape)) EdgeInf.connect(v, (VertInf*)t);
+                if ((aligned || !orthogonal) && visible(p, q, true, shape, true, (ShapeRef*)tShape)) EdgeInf.connect(v, (VertInf*)t);
             }
             added.Add(((IntPtr)v, (IntPtr)shape));
             return v;

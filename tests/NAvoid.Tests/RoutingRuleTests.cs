@@ -26,6 +26,24 @@ namespace NAvoid.Tests
             }
         }
 
+        private static void AssertOutside(IList<Point> route, double left, double top, double right, double bottom)
+        {
+            for (int i = 1; i < route.Count; i++)
+            {
+                for (int k = 0; k <= 200; k++)
+                {
+                    double x = route[i - 1].X + (route[i].X - route[i - 1].X) * k / 200;
+                    double y = route[i - 1].Y + (route[i].Y - route[i - 1].Y) * k / 200;
+                    Assert.False(x > left + 1e-6 && x < right - 1e-6 && y > top + 1e-6 && y < bottom - 1e-6, $"({x}, {y}) is inside the shape");
+                }
+            }
+        }
+
+        private static void AssertAxisParallel(IList<Point> route)
+        {
+            for (int i = 1; i < route.Count; i++) Assert.True(route[i].X == route[i - 1].X || route[i].Y == route[i - 1].Y);
+        }
+
         [Theory]
         [InlineData(RoutingTypes.PolyLine)]
         [InlineData(RoutingTypes.Orthogonal)]
@@ -40,9 +58,41 @@ namespace NAvoid.Tests
             IList<Point> route = c.Route();
             AssertClear(route, 40, -30, 60, 50, 4);
             AssertClear(route, 60, -5, 90, 25, 0);
+            if (type == RoutingTypes.Orthogonal) AssertAxisParallel(route);
+        }
+
+        [Theory]
+        [InlineData(RoutingTypes.PolyLine)]
+        [InlineData(RoutingTypes.Orthogonal)]
+        public void EndsInsideTheirShapeOrAnotherShapesBufferAreLeftAroundTheShapes(RoutingTypes type)
+        {
+            using Router router = RouterTests.NewRouter();
+            Shape a = router.AddRectangle("a", 0, 0, 40, 40);
+            a.AddPin("p", 0.5, 0.5, Direction.None, false, false);
+            Shape b = router.AddRectangle("b", 0, 200, 40, 240);
+            b.AddPin("p", 0.5, 0.5, Direction.None, false, false);
+            router.AddRectangle("m", -20, 100, 60, 140);
+            Connector centres = router.AddConnector("centres", a, "p", b, "p");
+            router.AddRectangle("near", 100, 0, 120, 20);
+            Shape close = router.AddRectangle("close", 100, 22, 120, 40);
+            close.AddPin("p", 0, 0.5, Direction.None, false, false);
+            Shape far = router.AddRectangle("far", 200, 0, 220, 20);
+            far.AddPin("p", 0.5, 0, Direction.None, false, false);
+            Connector buffered = router.AddConnector("buffered", close, "p", far, "p");
+            centres.SetRoutingType(type);
+            buffered.SetRoutingType(type);
+            router.ProcessTransaction();
+            IList<Point> route = centres.Route();
+            Assert.Equal((20.0, 20.0, 220.0, 20.0), (route[0].X, route[0].Y, route[^1].X, route[^1].Y));
+            AssertClear(route, 100, -20, 140, 60, 4);
+            IList<Point> other = buffered.Route();
+            Assert.Equal((22.0, 110.0, 10.0, 200.0), (other[0].X, other[0].Y, other[^1].X, other[^1].Y));
+            AssertOutside(other, 0, 100, 20, 120);
+            AssertOutside(other, 22, 100, 40, 120);
             if (type == RoutingTypes.Orthogonal)
             {
-                for (int i = 1; i < route.Count; i++) Assert.True(route[i].X == route[i - 1].X || route[i].Y == route[i - 1].Y);
+                AssertAxisParallel(route);
+                AssertAxisParallel(other);
             }
         }
 
@@ -145,23 +195,64 @@ namespace NAvoid.Tests
             Assert.Equal(3, c.Route().Count);
         }
 
-        [Fact]
-        public void CrossingPenaltyRoutesAroundPlacedConnectors()
+        /// <summary>
+        /// Whether the route meets the horizontal stretch at y between x0 and x1 (ends excluded).
+        /// </summary>
+        private static bool Meets(IList<Point> route, double y, double x0, double x1)
+        {
+            for (int i = 1; i < route.Count; i++)
+            {
+                Point p = route[i - 1], q = route[i];
+                if (p.Y == y && q.Y == y)
+                {
+                    if (Math.Max(Math.Min(p.X, q.X), x0) < Math.Min(Math.Max(p.X, q.X), x1)) return true;
+                }
+                else if (Math.Min(p.Y, q.Y) <= y && y <= Math.Max(p.Y, q.Y))
+                {
+                    double x = p.X + (q.X - p.X) * (y - p.Y) / (q.Y - p.Y);
+                    if (x > x0 && x < x1) return true;
+                }
+            }
+            return false;
+        }
+
+        [Theory]
+        [InlineData(RoutingTypes.PolyLine)]
+        [InlineData(RoutingTypes.Orthogonal)]
+        public void CrossingPenaltyRoutesAroundPlacedConnectors(RoutingTypes type)
         {
             using Router router = RouterTests.NewRouter();
-            RouterTests.TwoBoxes(router);
+            RouterTests.TwoBoxes(router).SetRoutingType(type);
             Shape top = router.AddRectangle("top", -60, 50, -40, 70);
             top.AddPin("p", 0.5, 1, Direction.All, false, false);
             Shape bottom = router.AddRectangle("bottom", 60, 50, 80, 70);
             bottom.AddPin("p", 0.5, 0, Direction.All, false, false);
             Connector down = router.AddConnector("down", top, "p", bottom, "p");
+            down.SetRoutingType(type);
             router.ProcessTransaction();
             Assert.Equal(2, down.Route().Count);
             router.SetRoutingPenalty(RoutingParameters.CrossingPenalty, 1000);
             router.ProcessTransaction();
-            IList<Point> route = down.Route();
-            Assert.True(route.Count > 2);
-            Assert.DoesNotContain(route, p => p.X > 20 && p.X < 100 && Math.Abs(p.Y - 10) < 1e-9);
+            Assert.True(down.Route().Count > 2);
+            Assert.False(Meets(down.Route(), 10, 20, 100));
+
+            // A placed route that only touches the straight line and turns back is no crossing.
+            using Router touching = RouterTests.NewRouter();
+            Shape upper = touching.AddRectangle("upper", -20, 10, 0, 30);
+            upper.AddPin("p", 1, 0.5, Direction.All, false, false);
+            Shape lower = touching.AddRectangle("lower", 20, 10, 40, 30);
+            lower.AddPin("p", 1, 0.5, Direction.All, false, false);
+            Connector bracket = touching.AddConnector("bracket", upper, "p", lower, "p");
+            bracket.SetRoutingType(type);
+            bracket.AddCheckPoint(60, 10, Direction.All, Direction.Down);
+            touching.AddRectangle("top", -60, 50, -40, 70).AddPin("p", 0.5, 1, Direction.All, false, false);
+            touching.AddRectangle("bottom", 60, 50, 80, 70).AddPin("p", 0.5, 0, Direction.All, false, false);
+            Connector straight = touching.AddConnector("straight", touching.AttachedShapes()["top"], "p", touching.AttachedShapes()["bottom"], "p");
+            straight.SetRoutingType(type);
+            touching.SetRoutingPenalty(RoutingParameters.CrossingPenalty, 1000);
+            touching.ProcessTransaction();
+            Assert.True(Meets(bracket.Route(), 10, 59, 61));
+            Assert.Equal(2, straight.Route().Count);
         }
 
         [Fact]
