@@ -1213,12 +1213,12 @@ skr(self, *(long*)self, _Val);
 }
 
 /// <summary>
-/// This returns true when the two iterators hold different values.
+/// This returns true when the two iterators hold the same value.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool EqualsAiv(StandardLib.StdAivIterator* self, StandardLib.StdAivIterator* _Right)
 {
-return (bool)(!(bool)(*(long*)self == *(long*)_Right ? true : false));
+return (bool)(*(long*)self == *(long*)_Right ? true : false);
 }
 
 /// <summary>

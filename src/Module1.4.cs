@@ -4,7 +4,8 @@ internal unsafe partial class Module1
   {
     // 2305843009213693951 is 2^61 - 1, the largest count of 8-byte elements whose byte size fits
     // in 64 bits (18446744073709551615 / 8, rounded down). The check runs before ucy, so ucy never
-    // receives a capacity above that bound.
+    // receives a capacity above that bound. A capacity at or below the current one changes nothing.
+    if (_Newcapacity <= (ulong)((*((long*)self + 2) - *(long*)self) / 8L)) return;
     if (_Newcapacity > 2305843009213693951UL) ucx();
     ucy(self, _Newcapacity);
   }

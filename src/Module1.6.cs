@@ -97,7 +97,7 @@ internal partial class Module1
     }
     internal  static unsafe bool ConnectorIteratorEquals(NativeBlock8Slot113* left, NativeBlock8Slot113* _Right)
     {
-        return *(long*)left != *(long*)_Right;
+        return *(long*)left == *(long*)_Right;
     }
     /// <summary>
     /// This is a plain reinterpretation with no change to the address, so the container's layout
@@ -342,11 +342,16 @@ internal partial class Module1
         return allocator;
     }
     /// <summary>
-    /// A capacity above 2^61 - 1 pointers throws before any reallocation, so the vector is left
-    /// unchanged. Capacities at or below the bound go straight to ReallocateConstraints.
+    /// A capacity at or below the current one leaves the vector unchanged. A larger capacity above
+    /// 2^61 - 1 pointers throws before any reallocation, so the vector is left unchanged too; the
+    /// rest go to ReallocateConstraints.
     /// </summary>
     internal  static unsafe void ReserveConstraints(Record24N06* vector, ulong _Newcapacity)
     {
+        if (_Newcapacity <= (ulong)((*((long*)vector + 2) - *(long*)vector) / 8L))
+        {
+            return;
+        }
         if (_Newcapacity > 2305843009213693951ul)
         {
             ThrowLengthError();
