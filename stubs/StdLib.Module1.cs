@@ -1,5 +1,5 @@
 // Working replacement of the C++ standard library and runtime for Module1: the container part for
-// the callers in Module1.6.cs and Module1.cs (vectors, tree nodes and iterators, node holders).
+// the callers in Module1.SolverBlocks.cs and Module1.cs (vectors, tree nodes and iterators, node holders).
 // Layouts, as Module1 reads them:
 //   vector: first @0, last @8, end @16; its buffer is freed with delete(first, end - first).
 //   tree:   head node pointer @0, size @8. Node: left @0, parent @8, right @16, color byte @24

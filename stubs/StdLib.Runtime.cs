@@ -1,7 +1,7 @@
 // Working replacement of the C++ standard library and runtime for Module1: the runtime part
 // (operator new, the large-block allocation and the throw helpers). operator new and the sized
-// operator delete (Module1.3.cs) are the machine's libstdc++ ones, so every block @new hands out
-// is released by delete(ptr, bytes) with the byte size it was allocated with.
+// operator delete (Module1.Nudging.cs) are the machine's libstdc++ ones, so every block @new
+// hands out is released by delete(ptr, bytes) with the byte size it was allocated with.
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;

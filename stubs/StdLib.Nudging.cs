@@ -1,5 +1,5 @@
-// Working replacement of the C++ standard library and runtime for Module1, part 3: the
-// vectors, lists, red-black trees and their iterators and node guards used by Module1.3.cs.
+// Working replacement of the C++ standard library and runtime for Module1, the nudging part: the
+// vectors, lists, red-black trees and their iterators and node guards used by Module1.Nudging.cs.
 // Layouts, as the neighbours read them:
 //   vector: first at 0, last at 8, end of storage at 16.
 //   list:   head node at 0, size at 8; node: next 0, prev 8, value 16.
@@ -186,7 +186,7 @@ internal partial class Module1
     internal static unsafe void trd(StandardLib.Alloc24* _Al, ulong** _Head) => FreeListNodes((byte*)_Head, 24ul);
 
     /// <summary>Destroys the list of LineSegments: its 80-byte nodes, then the head.</summary>
-    internal static unsafe void tjq(StandardLib.Size8C* a) => StdPart4.TidyList(a, 80ul);
+    internal static unsafe void tjq(StandardLib.Size8C* a) => StdNodes.TidyList(a, 80ul);
 
     /// <summary>
     /// Guard around a list node being built (allocator at 0, node at 8): the 24-byte node is

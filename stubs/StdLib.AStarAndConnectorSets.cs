@@ -1,5 +1,6 @@
-// Working replacement of the C++ standard library and runtime for Module1, parts 2 and 5: the
-// vectors, lists, red-black trees, node guards and iterators that Module1.2.cs and Module1.5.cs call.
+// Working replacement of the C++ standard library and runtime for Module1, the A* and
+// connector-set part: the vectors, lists, red-black trees, node guards and iterators that
+// Module1.AStar.cs and Module1.ConnectorSets.cs call.
 // Layouts, as the neighbours read them:
 //   vector: first at 0, last at 8, end of storage at 16.
 //   list:   head node at 0, size at 8; node: next 0, prev 8, value 16.
@@ -71,10 +72,10 @@ internal unsafe partial class Module1
     internal static void vzk(StandardLib.vw* _Al, long _Head) => sas((StandardLib.StdAhwAllocator*)_Al, _Head);
 
     // ~list: every node, then the head (TidyList). list<EdgePair>: 88-byte nodes.
-    internal static void FreeNodeBuffer(StandardLib.VectorHead* this_) => StdPart4.TidyList(this_, 88ul);
+    internal static void FreeNodeBuffer(StandardLib.VectorHead* this_) => StdNodes.TidyList(this_, 88ul);
 
     // List of 16-byte pairs: 32-byte nodes.
-    internal static void shx(StandardLib.StdAioIterator* self) => StdPart4.TidyList(self, 32ul);
+    internal static void shx(StandardLib.StdAioIterator* self) => StdNodes.TidyList(self, 32ul);
 
     // ---- node guards: free the node still held (nothing to destroy in the pointer values) ----
 
@@ -142,7 +143,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static StandardLib.NativeBlock56Slot040* vva(StandardLib.auv* _Al, long _Myhead, StandardLib.atf* _Val)
     {
-        byte* node = StdPart4.BuyTreeNode((byte*)_Myhead, 56ul);
+        byte* node = StdNodes.BuyTreeNode((byte*)_Myhead, 56ul);
         *(long*)(node + 32) = *(long*)_Val;
         CopyVertexSetInto((StandardLib.StdNqPointer*)(node + 40), (StandardLib.StdNqPointer*)((byte*)_Val + 8));
         return (StandardLib.NativeBlock56Slot040*)node;

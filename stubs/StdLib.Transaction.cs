@@ -1,5 +1,5 @@
-// Working replacement of the C++ standard library and runtime for Module1, part 4: the vector,
-// list, tree and iterator pieces that Module1.4.cs calls.
+// Working replacement of the C++ standard library and runtime for Module1, the transaction part:
+// the vector, list, tree and iterator pieces that Module1.Transaction.cs calls.
 // Layouts: vector = first/last/end pointers; list = head node pointer and size, nodes next (0),
 // prev (8), value (16); tree = head node pointer and size, nodes left (0), parent (8), right (16),
 // color (24, red 0), isnil (25), value (32); the head node's parent is the root.
@@ -62,7 +62,7 @@ internal unsafe partial class Module1
 
     internal static StandardLib.NativeBlock40Slot037* qux(StandardLib.PairPtr* _Al, StandardLib.NativeBlock40Slot037* _Myhead, Avoid.VertInf** _Val)
     {
-        byte* n = StdPart4.BuyTreeNode((byte*)_Myhead, 40UL);
+        byte* n = StdNodes.BuyTreeNode((byte*)_Myhead, 40UL);
         CopyVertInfPointer(_Al, (Avoid.VertInf**)(n + 32), _Val);
         return (StandardLib.NativeBlock40Slot037*)n;
     }
@@ -73,7 +73,7 @@ internal unsafe partial class Module1
     // PosVertInf values are 24 bytes (56-byte nodes).
     internal static StandardLib.NativeBlock56Slot034* ujq(StandardLib.Buffer56* _Al, long _Myhead, Avoid.PosVertInf* _Val)
     {
-        byte* n = StdPart4.BuyTreeNode((byte*)_Myhead, 56UL);
+        byte* n = StdNodes.BuyTreeNode((byte*)_Myhead, 56UL);
         System.Buffer.MemoryCopy(_Val, n + 32, 24, 24);
         return (StandardLib.NativeBlock56Slot034*)n;
     }
@@ -128,19 +128,19 @@ internal unsafe partial class Module1
     // List destructors: free every node and the head.
 
     // list<ConnCostRef>, 32-byte nodes.
-    internal static void utu(StandardLib.atb* self) => StdPart4.TidyList(self, 32UL);
+    internal static void utu(StandardLib.atb* self) => StdNodes.TidyList(self, 32UL);
 
     // list<pair<ConnRef*, bool>>, 32-byte nodes.
-    internal static void uvy(StandardLib.atl* self) => StdPart4.TidyList(self, 32UL);
+    internal static void uvy(StandardLib.atl* self) => StdNodes.TidyList(self, 32UL);
 
     // list<unsigned>, 24-byte nodes.
-    internal static void uvj(StandardLib.asg* self) => StdPart4.TidyList(self, 24UL);
+    internal static void uvj(StandardLib.asg* self) => StdNodes.TidyList(self, 24UL);
 
     // list<ClusterRef*>, 24-byte nodes.
-    internal static void uvw(StandardLib.StdAhkIterator* self) => StdPart4.TidyList(self, 24UL);
+    internal static void uvw(StandardLib.StdAhkIterator* self) => StdNodes.TidyList(self, 24UL);
 
     // list<Obstacle*>, 24-byte nodes.
-    internal static void uwk(StandardLib.TzList* self) => StdPart4.TidyList(self, 24UL);
+    internal static void uwk(StandardLib.TzList* self) => StdNodes.TidyList(self, 24UL);
 
     // list of ConnCostRef sets, 32-byte nodes.
     internal static void uun(StandardLib.asi* self)
@@ -148,7 +148,7 @@ internal unsafe partial class Module1
         byte* head = *(byte**)self;
         if (head == null) return;
         for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAslNodes((StandardLib.Record16N38*)(n + 16));
-        StdPart4.TidyList(self, 32UL);
+        StdNodes.TidyList(self, 32UL);
     }
 
     // list of map<ConnRef*, set<ConnRef*>>, 32-byte nodes.
@@ -157,7 +157,7 @@ internal unsafe partial class Module1
         byte* head = *(byte**)self;
         if (head == null) return;
         for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAsjNodes((StandardLib.asj*)(n + 16));
-        StdPart4.TidyList(self, 32UL);
+        StdNodes.TidyList(self, 32UL);
     }
 
     // list<ActionInfo>, 168-byte nodes (152-byte ActionInfo).
@@ -166,7 +166,7 @@ internal unsafe partial class Module1
         byte* head = *(byte**)self;
         if (head == null) return;
         for (byte* n = *(byte**)head; n != head; n = *(byte**)n) nml((Avoid.ActionInfo*)(n + 16));
-        StdPart4.TidyList(self, 168UL);
+        StdNodes.TidyList(self, 168UL);
     }
 
     // List inserts: a new node with a copy of _Val, linked before _Where.
@@ -227,7 +227,7 @@ internal unsafe partial class Module1
     }
 
     // Shared bodies for the functions above.
-    private static class StdPart4
+    private static class StdNodes
     {
         internal static byte* BuyTreeNode(byte* head, ulong size)
         {
