@@ -123,7 +123,7 @@ return _Where;
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool ComparePinsByPointer(Avoid.CmpConnPinPtr* self, Avoid.ShapeConnectionPin* lhs, Avoid.ShapeConnectionPin* rhs)
 {
-return npu(lhs, rhs);
+return IsConnectionPinBefore(lhs, rhs);
 }
 
 internal static unsafe StandardLib.StdTiPointer* CopyTjToTi(StandardLib.StdTjPointer* self, StandardLib.StdTiPointer* result)
@@ -143,11 +143,11 @@ return _Val;
 }
 
 /// <summary>
-/// ClearAgu and ClearAgy both hand their object to rtw viewed as the same type.
+/// ClearAgu and ClearAgy both hand their object to ReleasePinSetNodeGuard viewed as the same type.
 /// </summary>
 internal static unsafe void ClearAgu(StandardLib.NativeBlock16Slot059* self)
 {
-rtw((StandardLib.StdAgvPointer*)self);
+ReleasePinSetNodeGuard((StandardLib.StdAgvPointer*)self);
 }
 
 internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtr(Avoid.ShapeConnectionPin** _Val)
@@ -162,7 +162,7 @@ return (StandardLib.StdAgxPointer*)self;
 
 internal static unsafe void ClearAgy(StandardLib.NativeBlock16Slot083* self)
 {
-rtw((StandardLib.StdAgvPointer*)self);
+ReleasePinSetNodeGuard((StandardLib.StdAgvPointer*)self);
 }
 
 internal static unsafe StandardLib.StdAgxPointer* CastAgzToAgx(StandardLib.Block16_037* self)
@@ -250,12 +250,12 @@ internal static unsafe StandardLib.NativeBlock40Slot035* AllocateTkArray(Standar
 {
 if (_Count > 461168601842738790UL)
 {
-nei();
+ThrowAllocationTooLarge();
 }
 ulong _Bytes = _Count * 40UL;
-// A request of 4096 bytes or more goes to nkz, and smaller ones go to @new. A zero count returns
-// null without calling either.
-void* _Ptr = _Bytes >= 4096UL ? nkz(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
+// A request of 4096 bytes or more goes to AllocateLarge, and smaller ones go to @new. A zero count
+// returns null without calling either.
+void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
 return (StandardLib.NativeBlock40Slot035*)_Ptr;
 }
 
@@ -390,16 +390,16 @@ return direction;
 
 /// <summary>
 /// Classifies how a route leaving curr in currDir must bend to enter dest travelling in destDir.
-/// Directions are single bits 1, 2, 4 and 8, and rvu's result is tested against those bits and
-/// their unions. The checks run in a fixed order, and the first match wins. For example, currDir 1
-/// and destDir 2 are perpendicular, so an rvu result of 3 (1|2) gives 1. The same pair with a
-/// result of 4 gives 3.
+/// Directions are single bits 1, 2, 4 and 8, and GetDirectionBitsToPoint's result is tested against
+/// those bits and their unions. The checks run in a fixed order, and the first match wins. For
+/// example, currDir 1 and destDir 2 are perpendicular, so an GetDirectionBitsToPoint result of 3
+/// (1|2) gives 1. The same pair with a result of 4 gives 3.
 /// </summary>
 internal static unsafe int ClassifyVisibilityCase(Avoid.Point* curr, uint currDir, Avoid.Point* dest, uint destDir)
 {
-	uint edgeCount = rvu(curr, dest);
+	uint edgeCount = GetDirectionBitsToPoint(curr, dest);
 	// This is the direction that points back against destDir. For destDir 2 it is 8. Cases 2 and 4
-	// test rvu's bits against it.
+	// test GetDirectionBitsToPoint's bits against it.
 	uint reverseDir = RotateDirectionOpposite(destDir);
 	// Only a quarter turn either way counts as perpendicular. Opposite directions, equal
 	// directions, 0 and multi-bit values all give false here.
@@ -408,8 +408,8 @@ internal static unsafe int ClassifyVisibilityCase(Avoid.Point* curr, uint currDi
 	// otherwise decide this input too.
 	if ((currDir == destDir) && (edgeCount == currDir))
 		return 0;
-	// Cases 1 and 3 are split by order: any perpendicular input whose rvu result is currDir,
-	// destDir or their union returns 1 here before the case-3 test is reached.
+	// Cases 1 and 3 are split by order: any perpendicular input whose GetDirectionBitsToPoint result
+	// is currDir, destDir or their union returns 1 here before the case-3 test is reached.
 	if (perpendicular)
 	{
 		if ((edgeCount == (currDir | destDir)))
@@ -421,7 +421,7 @@ internal static unsafe int ClassifyVisibilityCase(Avoid.Point* curr, uint currDi
 	}
 	if ((currDir == destDir) && (edgeCount != currDir) && ((reverseDir & edgeCount) == 0))
 		return 2;
-	// The directions are opposite, and rvu points along neither of them.
+	// The directions are opposite, and GetDirectionBitsToPoint points along neither of them.
 	if ((currDir == reverseDir) && (edgeCount != destDir) && (edgeCount != currDir))
 		return 2;
 	if (perpendicular && (edgeCount != (currDir | destDir)) && (edgeCount != currDir))
@@ -445,15 +445,15 @@ return self;
 }
 
 /// <summary>
-/// When pkv holds for both edges, they are ordered by pjy around the vertex stored by
-/// InitRotationComparer. Otherwise, including when only one edge passes, address order is used. The
-/// result is still a fixed order for any pair.
+/// When IsEdgeLengthNonZero holds for both edges, they are ordered by IsEdgeAngleLessAroundVertex
+/// around the vertex stored by InitRotationComparer. Otherwise, including when only one edge
+/// passes, address order is used. The result is still a fixed order for any pair.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool CompareEdgesByRotation(Avoid.CmpVisEdgeRotation* self, Avoid.EdgeInf* u, Avoid.EdgeInf* v)
 {
-if ((pkv(u) && pkv(v)))
-return pjy(u, (Avoid.VertInf*)*(long*)self, v);
+if ((IsEdgeLengthNonZero(u) && IsEdgeLengthNonZero(v)))
+return IsEdgeAngleLessAroundVertex(u, (Avoid.VertInf*)*(long*)self, v);
 return u < v ? true : false;
 }
 
@@ -464,7 +464,7 @@ bool _Does_construct = false;
 Avoid.AStarPathPrivate* created;
 try
 {
-created = memory != null ? rvi(memory) : (Avoid.AStarPathPrivate*)null;
+created = memory != null ? InitAStarPathPrivate(memory) : (Avoid.AStarPathPrivate*)null;
 _Does_construct = true;
 }
 finally
@@ -485,28 +485,28 @@ internal static unsafe void DestroyAStarPath(Avoid.AStarPath* self)
 Avoid.AStarPathPrivate* _Ptr = (Avoid.AStarPathPrivate*)*(long*)self;
 if (_Ptr != null)
 {
-rvj(_Ptr);
+FreeAStarPathNodes(_Ptr);
 delete((void*)_Ptr, 120UL);
 }
 }
 
 /// <summary>
 /// The holder must have been set up by CreateAStarPath with a non-null private object. The pointer
-/// is passed to rwi without a check.
+/// is passed to SearchAStarRoute without a check.
 /// </summary>
 internal static unsafe void RunAStarSearch(Avoid.AStarPath* self, Avoid.ConnRef* lineRef, Avoid.VertInf* src, Avoid.VertInf* tar, Avoid.VertInf* start)
 {
-rwi((Avoid.AStarPathPrivate*)*(long*)self, lineRef, src, tar, start);
+SearchAStarRoute((Avoid.AStarPathPrivate*)*(long*)self, lineRef, src, tar, start);
 }
 
 /// <summary>
-/// Bit 0 of flags decides whether the 120-byte block is freed after rvj. Other bits are ignored.
-/// The returned address is self even when the block has just been freed, so it must not be
-/// dereferenced in that case.
+/// Bit 0 of flags decides whether the 120-byte block is freed after FreeAStarPathNodes. Other bits
+/// are ignored. The returned address is self even when the block has just been freed, so it must
+/// not be dereferenced in that case.
 /// </summary>
 internal static unsafe void* ReleaseAStarPathPrivate(Avoid.AStarPathPrivate* self, uint flags)
 {
-rvj(self);
+FreeAStarPathNodes(self);
 if ((flags & 1) != 0)
 delete((void*)self, 120UL);
 return (void*)self;
@@ -539,17 +539,17 @@ return (double*)((long)(_Pos * 8) + *(long*)self);
 
 internal static unsafe void PushDoubleSlot(StandardLib.Record24N15* self, double* _Val)
 {
-rwr(self, _Val);
+PushBackDouble(self, _Val);
 }
 
 internal static unsafe void PushDoubleSlotZ(StandardLib.Record24N15* self, double* _Val)
 {
-rwt(self, _Val);
+PushBackDoubleAlt(self, _Val);
 }
 
 internal static unsafe void ResetDoubleVector(StandardLib.Record24N15* self)
 {
-ryo(self);
+DestroyDoubleVector(self);
 }
 
 /// <summary>
@@ -562,12 +562,12 @@ return (uint*)((long)(_Pos * 4) + *(long*)self);
 
 internal static unsafe void PushUintSlot(StandardLib.Record24N28* self, uint* _Val)
 {
-rwz(self, _Val);
+PushBackUint(self, _Val);
 }
 
 internal static unsafe void PushUintSlotZ(StandardLib.Record24N28* self, uint* _Val)
 {
-rxb(self, _Val);
+PushBackUintAlt(self, _Val);
 }
 
 internal static unsafe Avoid.ANode** FirstANodeSlot(StandardLib.Record24N29* self)
@@ -591,17 +591,17 @@ return result;
 
 internal static unsafe void PushANodeSlot(StandardLib.Record24N29* self, Avoid.ANode** _Val)
 {
-rxm(self, _Val);
+PushBackANodePtr(self, _Val);
 }
 
 internal static unsafe void PushANodeSlotZ(StandardLib.Record24N29* self, Avoid.ANode** _Val)
 {
-rxo(self, _Val);
+PushBackANodePtrAlt(self, _Val);
 }
 
 internal static unsafe void ClearANodeVector(StandardLib.Record24N29* self)
 {
-rys(self);
+DestroyANodePtrVector(self);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
@@ -628,7 +628,7 @@ return (Avoid.VertInf**)((long)(_Pos * 8) + *(long*)self);
 
 internal static unsafe void InsertANodeSlot(StandardLib.StdAhmVector* self, Avoid.ANode** _Val)
 {
-sau(self, *(long*)self, _Val);
+InsertANodeIntoList(self, *(long*)self, _Val);
 }
 
 internal static unsafe StandardLib.Block8_030* CopyAhmIterator(StandardLib.StdAhmVector* self, StandardLib.Block8_030* result)
@@ -765,12 +765,12 @@ internal static unsafe void NoOpANodeRangeH(StandardLib.Record24N29* self, Avoid
 }
 
 /// <summary>
-/// The move is done by saz using this vector's allocator view. The tagged variant ignores its tag
-/// and behaves the same way.
+/// The move is done by UninitMoveANodePtrs using this vector's allocator view. The tagged variant
+/// ignores its tag and behaves the same way.
 /// </summary>
 internal static unsafe void MoveANodeRange(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
 {
-saz(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
 }
 
 internal static unsafe StandardLib.StdAhwAllocator* CastAhzToAhw(StandardLib.Block16_001* self)
@@ -795,10 +795,10 @@ internal static unsafe Avoid.ANode** AllocateANodeArray(StandardLib.StdAhuAlloca
 {
 if (_Count > 2305843009213693951UL)
 {
-nei();
+ThrowAllocationTooLarge();
 }
 ulong _Bytes = _Count * 8UL;
-void* _Ptr = _Bytes >= 4096UL ? nkz(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
+void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
 return (Avoid.ANode**)_Ptr;
 }
 
@@ -809,7 +809,7 @@ return (StandardLib.StdAhuAllocator*)self;
 
 internal static unsafe void MoveANodeRangeTagged(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.DyTag tag)
 {
-saz(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
 }
 
 /// <summary>
@@ -941,7 +941,7 @@ internal static unsafe void NoOpAid(StandardLib.StdAidPointer* self)
 
 internal static unsafe void ClearAie(StandardLib.Record16Part56* self)
 {
-sbw((StandardLib.StdAigPointer*)self);
+ReleaseANodeListNodeGuard((StandardLib.StdAigPointer*)self);
 }
 
 internal static unsafe Avoid.ANode** DerefAheIterator(StandardLib.StdAheIterator* self)
@@ -951,12 +951,12 @@ return (Avoid.ANode**)*(long*)self;
 
 internal static unsafe void MoveDoubleRange(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest)
 {
-sct(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
 }
 
 internal static unsafe double* MoveDoubleRangeReturn(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest)
 {
-return sct(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+return UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
 }
 
 internal static unsafe ulong MaxSizeAhh(StandardLib.Record24N15* self)
@@ -972,10 +972,10 @@ internal static unsafe double* AllocateDoubleArray(StandardLib.StdAhtAllocator* 
 {
 if (_Count > 2305843009213693951UL)
 {
-nei();
+ThrowAllocationTooLarge();
 }
 ulong _Bytes = _Count * 8UL;
-void* _Ptr = _Bytes >= 4096UL ? nkz(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
+void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
 return (double*)_Ptr;
 }
 
@@ -986,12 +986,12 @@ return self;
 
 internal static unsafe uint* MoveUintRange(StandardLib.Record24N28* self, uint* _First, uint* _Last, uint* _Dest)
 {
-return owh(_First, _Last, _Dest, (StandardLib.BitBuffer*)self);
+return UninitMoveUints(_First, _Last, _Dest, (StandardLib.BitBuffer*)self);
 }
 
 internal static unsafe Avoid.ANode** MoveANodeRangeReturn(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
 {
-return saz(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+return UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
 }
 
 internal static unsafe ulong MaxSizeAhm(StandardLib.StdAhmVector* self)
@@ -1011,7 +1011,7 @@ return (StandardLib.StdAhtAllocator*)self;
 
 internal static unsafe void MoveDoubleRangeTagged(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest, StandardLib.DyTag tag)
 {
-sct(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
 }
 
 internal static unsafe ulong MaxSizeAht(StandardLib.StdAhtAllocator* allocator)
@@ -1099,10 +1099,10 @@ internal static unsafe StandardLib.Record24Part27* AllocateAhpArray(StandardLib.
 {
 if (_Count > 768614336404564650UL)
 {
-nei();
+ThrowAllocationTooLarge();
 }
 ulong _Bytes = _Count * 24UL;
-void* _Ptr = _Bytes >= 4096UL ? nkz(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
+void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
 return (StandardLib.Record24Part27*)_Ptr;
 }
 
@@ -1141,32 +1141,32 @@ return _Where;
 }
 
 /// <summary>
-/// Used as a less-than test, this puts edges with larger pkd values first. Equal values give false
-/// both ways, which keeps the ordering strict.
+/// Used as a less-than test, this puts edges with larger GetEdgeLength values first. Equal values
+/// give false both ways, which keeps the ordering strict.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool CompareEdgesByLength(Avoid.CmpEdgeInf* comparer, Avoid.EdgeInf* lhs, Avoid.EdgeInf* rhs)
 {
-return pkd(lhs) > pkd(rhs) ? true : false;
+return GetEdgeLength(lhs) > GetEdgeLength(rhs) ? true : false;
 }
 
 /// <summary>
-/// vxs is called before the null test on ptr. For a non-null ptr, vxo runs before the 224-byte
-/// block is released with a sized delete.
+/// DetachVertexEdges is called before the null test on ptr. For a non-null ptr, DestroyVertInf runs
+/// before the 224-byte block is released with a sized delete.
 /// </summary>
 internal static unsafe void DeleteVertexInf(Avoid.delete_vertex* self, Avoid.VertInf* ptr)
 {
-vxs(ptr, false);
+DetachVertexEdges(ptr, false);
 if (ptr != null)
 {
-vxo(ptr);
+DestroyVertInf(ptr);
 delete((void*)ptr, 224UL);
 }
 }
 
 internal static unsafe void ClearAin(StandardLib.StdAinPointer* self)
 {
-slp((StandardLib.StdAjjPointer*)self, (StandardLib.StdAjvPointer*)self);
+DestroyVertInfMap((StandardLib.StdAjjPointer*)self, (StandardLib.StdAjvPointer*)self);
 }
 
 internal static unsafe Avoid.VertInf*** GetVertInfArray(StandardLib.Record8Part13* self)
@@ -1203,13 +1203,13 @@ return result;
 
 internal static unsafe void ClearAio(StandardLib.StdAioIterator* self)
 {
-shx(self);
+DestroyPairList(self);
 }
 
 internal static unsafe void PushAitSlot(StandardLib.StdAioIterator* self, StandardLib.StdAitPointer* _Val)
 {
-// The position passed to skr is the iterator's own stored value.
-skr(self, *(long*)self, _Val);
+// The position passed to InsertPairIntoList is the iterator's own stored value.
+InsertPairIntoList(self, *(long*)self, _Val);
 }
 
 /// <summary>
@@ -1265,7 +1265,7 @@ return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : f
 
 internal static unsafe StandardLib.PtrSeven* ClearAaa(StandardLib.PtrSeven* self)
 {
-sih((StandardLib.NativeBlock8Slot109*)self);
+StepVertInfTreeIteratorNext((StandardLib.NativeBlock8Slot109*)self);
 return self;
 }
 

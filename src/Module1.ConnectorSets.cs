@@ -117,11 +117,12 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// The first argument is not read. uzk receives the same address under two different views.
+    /// The first argument is not read. FreeConnCostRefSetNodesAndHead receives the same address
+    /// under two different views.
     /// </summary>
     internal static void UnlinkAuuFromAsl(StandardLib.auu* _, StandardLib.Record16N38* _Ptr)
     {
-        uzk((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
+        FreeConnCostRefSetNodesAndHead((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
         return;
     }
     
@@ -139,13 +140,14 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// uzt always runs. Bit 0 of A_0 decides whether the 16-byte block is also released. The same
-    /// address is returned either way, so after a freeing call the caller must not dereference it.
-    /// The size given to the sized delete has to match the block's real size.
+    /// FreeConnRefSetMapNodesAndHead always runs. Bit 0 of A_0 decides whether the 16-byte block is
+    /// also released. The same address is returned either way, so after a freeing call the caller
+    /// must not dereference it. The size given to the sized delete has to match the block's real
+    /// size.
     /// </summary>
     internal static void* DestroyAsjAndFree(StandardLib.asj* _Ptr, uint A_0)
     {
-        uzt((StandardLib.atv*)_Ptr, ((StandardLib.auv*)_Ptr));
+        FreeConnRefSetMapNodesAndHead((StandardLib.atv*)_Ptr, ((StandardLib.auv*)_Ptr));
         // Only bit 0 is tested and the other bits are ignored. A_0 of 2 destroys without freeing,
         // and 3 destroys and frees.
         if ((A_0 & 1u) != 0u)
@@ -157,12 +159,12 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Same pattern as DestroyAsjAndFree: nml always runs, and bit 0 of A_0 also releases the
-    /// 152-byte ActionInfo.
+    /// Same pattern as DestroyAsjAndFree: DestroyActionInfo always runs, and bit 0 of A_0 also
+    /// releases the 152-byte ActionInfo.
     /// </summary>
     internal static void* DestroyActionInfoAndFree(Avoid.ActionInfo* _Ptr, uint A_0)
     {
-        nml(_Ptr);
+        DestroyActionInfo(_Ptr);
         if ((A_0 & 1u) != 0u)
         {
             delete(_Ptr, ((ulong)152));
@@ -172,11 +174,12 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Same pattern, with uzk called exactly as in UnlinkAuuFromAsl and bit 0 releasing 16 bytes.
+    /// Same pattern, with FreeConnCostRefSetNodesAndHead called exactly as in UnlinkAuuFromAsl and
+    /// bit 0 releasing 16 bytes.
     /// </summary>
     internal static void* DestroyAslAndFree(StandardLib.Record16N38* _Ptr, uint A_0)
     {
-        uzk((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
+        FreeConnCostRefSetNodesAndHead((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
         if ((A_0 & 1u) != 0u)
         {
             delete(_Ptr, ((ulong)16));
@@ -192,12 +195,12 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// vmn receives the block viewed as axj. ClearAxqLinks makes the same call for another block
-    /// type.
+    /// ReleaseConnRefSetNodeGuard receives the block viewed as axj. ClearAxqLinks makes the same
+    /// call for another block type.
     /// </summary>
     internal static void ClearAxiLinks(StandardLib.NativeBlock16Slot073* _Ptr)
     {
-        vmn(((StandardLib.axj*)_Ptr));
+        ReleaseConnRefSetNodeGuard(((StandardLib.axj*)_Ptr));
         return;
     }
     
@@ -209,11 +212,12 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// vmo receives the block viewed as axm. ClearAxrLinks makes the same call.
+    /// ReleaseConnCostRefSetNodeGuard receives the block viewed as axm. ClearAxrLinks makes the
+    /// same call.
     /// </summary>
     internal static void ClearAxlLinks(StandardLib.NativeBlock16Slot072* _Ptr)
     {
-        vmo(((StandardLib.axm*)_Ptr));
+        ReleaseConnCostRefSetNodeGuard(((StandardLib.axm*)_Ptr));
         return;
     }
     
@@ -256,14 +260,14 @@ internal unsafe partial class Module1
     
     internal static void ClearAxqLinks(StandardLib.NativeBlock16Slot097* _Ptr)
     {
-        vmn(((StandardLib.axj*)_Ptr));
+        ReleaseConnRefSetNodeGuard(((StandardLib.axj*)_Ptr));
         return;
     }
     
     
     internal static void ClearAxrLinks(StandardLib.NativeBlock16Slot096* _Ptr)
     {
-        vmo(((StandardLib.axm*)_Ptr));
+        ReleaseConnCostRefSetNodeGuard(((StandardLib.axm*)_Ptr));
         return;
     }
     
@@ -304,8 +308,8 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Reinterprets the pointer with no offset adjustment. Of the arguments, vuz in CopyAseToAtq
-    /// relies on the same view.
+    /// Reinterprets the pointer with no offset adjustment. Of the arguments, BuyConnCostRefSetNode
+    /// in CopyAseToAtq relies on the same view.
     /// </summary>
     internal static StandardLib.aut* CastAseToAut(StandardLib.ase* _Ptr)
     {
@@ -497,11 +501,12 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// nmk receives the destination first and the source second. The first argument is not read.
+    /// CopyConstructActionInfo receives the destination first and the source second. The first
+    /// argument is not read.
     /// </summary>
     internal static void AssignActionInfo(StandardLib.auz* _, Avoid.ActionInfo* _Ptr, Avoid.ActionInfo* a)
     {
-        nmk(_Ptr, a);
+        CopyConstructActionInfo(_Ptr, a);
         return;
     }
     
@@ -751,15 +756,16 @@ internal unsafe partial class Module1
         // ulong. 576460752303423487 * 32 is 2^64 - 32, the largest multiple of 32 that still fits.
         if (((_Count) > ((ulong)576460752303423487)))
         {
-            nei();
+            ThrowAllocationTooLarge();
         }
         // Byte size of the request. For example, 3 elements need 96 bytes.
         _V0 = ((ulong)((_Count) * ((ulong)32)));
-        // Requests of 4096 bytes or more go through nkz and smaller ones through @new. 128
-        // elements is exactly 4096 bytes and takes nkz; 127 elements is 4064 bytes and takes @new.
+        // Requests of 4096 bytes or more go through AllocateLarge and smaller ones through @new.
+        // 128 elements is exactly 4096 bytes and takes AllocateLarge; 127 elements is 4064 bytes
+        // and takes @new.
         if (_V0 >= ((ulong)4096))
         {
-            return ((StandardLib.Record32Part49*)(nkz(_V0)));
+            return ((StandardLib.Record32Part49*)(AllocateLarge(_V0)));
         }
         else
         if ((_V0) != 0)
@@ -936,7 +942,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsActionInfoLess(StandardLib.Val* this_, Avoid.ActionInfo* _Left, Avoid.ActionInfo* _Right)
     {
-        return nmt(_Left, _Right);
+        return IsActionInfoBefore(_Left, _Right);
     }
     
     
@@ -1141,12 +1147,12 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// The copy tag and _Ne are not read, so this behaves exactly like CopyAseToAtqRef. vuz
-    /// receives the container's first word as its second argument.
+    /// The copy tag and _Ne are not read, so this behaves exactly like CopyAseToAtqRef.
+    /// BuyConnCostRefSetNode receives the container's first word as its second argument.
     /// </summary>
     internal static StandardLib.NativeBlock48Slot048* CopyAseToAtq(StandardLib.ase* this_, StandardLib.ash* _Val, StandardLib.ase._Copy_tag _2, StandardLib.DyTag _Ne)
     {
-        return vuz(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
+        return BuyConnCostRefSetNode(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
     }
     
     
@@ -1155,7 +1161,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static StandardLib.NativeBlock56Slot040* CopyAsfToAtu(StandardLib.asf* this_, StandardLib.atf* _Val, StandardLib.asf._Copy_tag _2, StandardLib.dx _Ne)
     {
-        return vva(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
+        return BuyConnRefSetMapNode(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
     }
     
     
@@ -1179,13 +1185,13 @@ internal unsafe partial class Module1
     
     internal static StandardLib.NativeBlock48Slot048* CopyAseToAtqRef(StandardLib.ase* this_, StandardLib.ash* _Val)
     {
-        return vuz(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
+        return BuyConnCostRefSetNode(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
     }
     
     
     internal static StandardLib.NativeBlock56Slot040* CopyAsfToAtuRef(StandardLib.asf* this_, StandardLib.atf* _Val)
     {
-        return vva(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
+        return BuyConnRefSetMapNode(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
     }
     
     
@@ -1194,7 +1200,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static StandardLib.NativeBlock40Slot028* CopyXxToZx(StandardLib.xx* this_, Avoid.ConnRef** _Val, StandardLib.xx._Copy_tag _2, StandardLib.DyTag _Ne)
     {
-        return vvd(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
+        return BuyConnRefSetNode(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
     }
     
     
@@ -1206,7 +1212,7 @@ internal unsafe partial class Module1
     
     internal static StandardLib.NativeBlock40Slot028* CopyXxToZxRef(StandardLib.xx* this_, Avoid.ConnRef** _Val)
     {
-        return vvd(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
+        return BuyConnRefSetNode(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
     }
     
     
@@ -1246,7 +1252,7 @@ internal unsafe partial class Module1
     
     internal static void ForwardFfHi(StandardLib.Record24N23* this_, StandardLib.Record32N01* _Val)
     {
-        vwb(this_, _Val);
+        PushBack32ByteElement(this_, _Val);
         return;
     }
     
@@ -1269,25 +1275,25 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// All three range copies pass the same arguments to vwo. Only CopyHiRangeResult returns its
-    /// result, and the tagged variant ignores the tag.
+    /// All three range copies pass the same arguments to UninitMove32ByteElements. Only
+    /// CopyHiRangeResult returns its result, and the tagged variant ignores the tag.
     /// </summary>
     internal static void CopyHiRange(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest)
     {
-        vwo(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+        UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
         return;
     }
     
     
     internal static StandardLib.Record32N01* CopyHiRangeResult(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest)
     {
-        return vwo(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+        return UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
     }
     
     
     internal static void CopyHiRangeTagged(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.DyTag _Sm)
     {
-        vwo(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+        UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
         return;
     }
     
@@ -1300,8 +1306,8 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// Maps a connector offset to a distance against the box along toDim. Two offsets are
-    /// sentinels: 0 yields -1 and -1 yields 0. Any other offset yields pep(shapeBox, toDim) minus
-    /// the offset, so with pep at 10 and an offset of 3 the result is 7.
+    /// sentinels: 0 yields -1 and -1 yields 0. Any other offset yields GetBoxExtentInDim(shapeBox,
+    /// toDim) minus the offset, so with GetBoxExtentInDim at 10 and an offset of 3 the result is 7.
     /// </summary>
     internal static double DistanceToBoxSide(double offset, Avoid.Box* shapeBox, ulong toDim)
     {
@@ -1324,9 +1330,9 @@ internal unsafe partial class Module1
             }
             else
             {
-                // The result is not clamped. An offset larger than the pep value gives a negative
-                // result, e.g. 10 and 12 give -2.
-                return (pep(shapeBox, toDim) - offset);
+                // The result is not clamped. An offset larger than the GetBoxExtentInDim value
+                // gives a negative result, e.g. 10 and 12 give -2.
+                return (GetBoxExtentInDim(shapeBox, toDim) - offset);
             }
         }
     }
@@ -1394,24 +1400,25 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// sas gets the head pointer value before the 24-byte block it points at is released. Swapping
-    /// the two calls would hand sas a freed address. Only the pointed-to block is freed, not _Pr
-    /// itself.
+    /// FreeANodeListNodes gets the head pointer value before the 24-byte block it points at is
+    /// released. Swapping the two calls would hand FreeANodeListNodes a freed address. Only the
+    /// pointed-to block is freed, not _Pr itself.
     /// </summary>
     internal static void DestroyAhmAndFree(StandardLib.StdAhmVector* _Pr)
     {
-        sas(((StandardLib.StdAhwAllocator*)_Pr), *(long*)_Pr);
+        FreeANodeListNodes(((StandardLib.StdAhwAllocator*)_Pr), *(long*)_Pr);
         delete(*(void**)_Pr, ((ulong)24));
         return;
     }
     
     
     /// <summary>
-    /// Same order rule as DestroyAhmAndFree, with vzk running before the 24-byte block is released.
+    /// Same order rule as DestroyAhmAndFree, with Free24ByteListNodes running before the 24-byte
+    /// block is released.
     /// </summary>
     internal static void DestroyVhAndFree(StandardLib.vh* _Pr)
     {
-        vzk(((StandardLib.vw*)_Pr), *(long*)_Pr);
+        Free24ByteListNodes(((StandardLib.vw*)_Pr), *(long*)_Pr);
         delete(*(void**)_Pr, ((ulong)24));
         return;
     }
@@ -1549,7 +1556,7 @@ internal unsafe partial class Module1
     
     internal static void ReleaseAyh(StandardLib.Record16Part58* a)
     {
-        wav(((StandardLib.ayi*)a));
+        Release24ByteListNodeGuard(((StandardLib.ayi*)a));
         return;
     }
     
@@ -1624,13 +1631,13 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// wbp gets _Other first and the stored pointer second, and its result is returned unchanged.
-    /// Swapping the arguments changes what is being asked.
+    /// IsEdgePairBefore gets _Other first and the stored pointer second, and its result is returned
+    /// unchanged. Swapping the arguments changes what is being asked.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsEdgePairLess(StandardLib.Internal.Detail.Record8N16* this_, Avoid.EdgePair* _Other)
     {
-        return wbp(_Other, (*((long*)this_)));
+        return IsEdgePairBefore(_Other, (*((long*)this_)));
     }
     
     
@@ -1642,11 +1649,12 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// wec receives the same address under two different views. ClearAyqLinks does likewise.
+    /// DestroyPointPairSet receives the same address under two different views. ClearAyqLinks does
+    /// likewise.
     /// </summary>
     internal static void ClearAynLinks(StandardLib.Record16N32* a)
     {
-        wec(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
+        DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
         return;
     }
     
@@ -1663,7 +1671,7 @@ internal unsafe partial class Module1
     
     internal static StandardLib.ayp* ClearAypLinks(StandardLib.ayp* this_)
     {
-        wdg(((StandardLib.NativeBlock8Slot105*)this_));
+        StepPointPairSetIteratorNext(((StandardLib.NativeBlock8Slot105*)this_));
         return this_;
     }
     
@@ -1692,7 +1700,7 @@ internal unsafe partial class Module1
     
     internal static void ClearAyqLinks(StandardLib.ListBase* a)
     {
-        wec(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
+        DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
         return;
     }
     
@@ -1737,7 +1745,7 @@ internal unsafe partial class Module1
     
     internal static void PushEdgePair(StandardLib.VectorHead* this_, Avoid.EdgePair* _Val)
     {
-        wee(this_, (*((long*)this_)), _Val);
+        InsertEdgePairIntoList(this_, (*((long*)this_)), _Val);
         return;
     }
     

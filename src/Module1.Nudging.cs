@@ -2,7 +2,7 @@ internal partial class Module1
 {
     /// <summary>
     /// Sized operator delete from libstdc++. p1 is the byte size the block was allocated with
-    /// (by @new, nkz or AllocateLarge): a node's fixed size, or an array's element count times
+    /// (by @new, AllocateLarge or AllocateLarge): a node's fixed size, or an array's element count times
     /// its element size.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("libstdc++.so.6", EntryPoint = "_ZdlPvm")]
@@ -13,10 +13,10 @@ internal partial class Module1
     internal static extern unsafe void delete(void* @p0, ulong @p1);
 
     /// <summary>
-    /// The allocator pointer is reinterpreted as aja and handed to svd. The returned pointer is
-    /// whatever svd returns for the destination range.
+    /// The allocator pointer is reinterpreted as aja and handed to CopyEdgeInfPointerRange. The
+    /// returned pointer is whatever CopyEdgeInfPointerRange returns for the destination range.
     /// </summary>
-    internal static unsafe Avoid.EdgeInf** CopyEdgeInfRange(StandardLib.Record24N07* a, Avoid.EdgeInf** @_First, Avoid.EdgeInf** @_Last, Avoid.EdgeInf** @_Dest) => svd(_First, _Last, _Dest, (StandardLib.aja*)a);
+    internal static unsafe Avoid.EdgeInf** CopyEdgeInfRange(StandardLib.Record24N07* a, Avoid.EdgeInf** @_First, Avoid.EdgeInf** @_Last, Avoid.EdgeInf** @_Dest) => CopyEdgeInfPointerRange(_First, _Last, _Dest, (StandardLib.aja*)a);
 
     internal static unsafe Avoid.VertInf** IdentityVertInfPtr(Avoid.VertInf** @_Ptr) => _Ptr;
 
@@ -100,23 +100,24 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The same address is passed to sxq in both roles, as the container and as its allocator.
+    /// The same address is passed to DestroyConnectionPinSet in both roles, as the container and as
+    /// its allocator.
     /// </summary>
-    internal static unsafe void ResetAld(StandardLib.Record16N34* a) => sxq((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
+    internal static unsafe void ResetAld(StandardLib.Record16N34* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
 
     /// <summary>
-    /// Runs npg on the pin first. The 104 bytes are released only when bit 0 of dtor_0 is set; with
-    /// the bit clear the memory stays with the caller. The same address is returned either way, so
-    /// once it has been released it must not be dereferenced.
+    /// Runs DestroyShapeConnectionPin on the pin first. The 104 bytes are released only when bit 0
+    /// of dtor_0 is set; with the bit clear the memory stays with the caller. The same address is
+    /// returned either way, so once it has been released it must not be dereferenced.
     /// </summary>
     internal static unsafe void* DisposeShapeConnectionPin(Avoid.ShapeConnectionPin* a, uint dtor_0)
     {
-        npg(a);
+        DestroyShapeConnectionPin(a);
         if ((dtor_0 & 1) != 0) Module1.delete(a, 104ul);
         return (void*)a;
     }
 
-    internal static unsafe void ResetTj(StandardLib.StdTjPointer* a) => sxq((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
+    internal static unsafe void ResetTj(StandardLib.StdTjPointer* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
 
     internal static unsafe StandardLib.Record8Part99* ZeroUi(StandardLib.Record8Part99* a)
     {
@@ -154,10 +155,10 @@ internal partial class Module1
     internal static unsafe bool EqualsTn(StandardLib.NativeBlock8Slot107* _, StandardLib.NativeBlock8Slot107* @_Right) => *((Avoid.PinT**)_) == *((Avoid.PinT***)_Right);
 
     /// <summary>
-    /// The result of sxv overwrites the first word of a. a is used both as the source passed to sxv
-    /// and as the destination.
+    /// The result of BuyPinSetHead overwrites the first word of a. a is used both as the source
+    /// passed to BuyPinSetHead and as the destination.
     /// </summary>
-    internal static unsafe void AssignTjFromAgx(StandardLib.StdTjPointer* a) => *((StandardLib.StdAgxPointer**)a) = sxv((StandardLib.StdAgxPointer*)a);
+    internal static unsafe void AssignTjFromAgx(StandardLib.StdTjPointer* a) => *((StandardLib.StdAgxPointer**)a) = BuyPinSetHead((StandardLib.StdAgxPointer*)a);
 
     internal static unsafe StandardLib.ale* CastAlfToAle(StandardLib.Block16_011* _) => (StandardLib.ale*)_;
 
@@ -228,9 +229,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Hands the whole record to sys, reinterpreted as alj.
+    /// Hands the whole record to DestroyPointerListNodeGuard, reinterpreted as alj.
     /// </summary>
-    internal static unsafe void ResetAli(StandardLib.Record16Part65* a) => sys((StandardLib.alj*)a);
+    internal static unsafe void ResetAli(StandardLib.Record16Part65* a) => DestroyPointerListNodeGuard((StandardLib.alj*)a);
 
     internal static unsafe StandardLib.StdAgxPointer* IdentityAgxPtr(StandardLib.StdAgxPointer* _) => _;
 
@@ -268,13 +269,13 @@ internal partial class Module1
         // 768614336404564650 is the largest count whose byte size fits in 64 bits:
         // 768614336404564650 × 24 = 18446744073709551600, and one more element would wrap. The
         // check runs before the multiply so the multiply cannot overflow.
-        if (_Count > 768614336404564650ul) Module1.nei();
+        if (_Count > 768614336404564650ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 24ul;
         void* @return;
-        // Requests of 4096 bytes or more go through nkz and smaller nonzero ones through new. At
-        // 24 bytes per element, 170 elements (4080 bytes) still use new and 171 (4104 bytes) use
-        // nkz. A count of zero allocates nothing and yields null.
-        if (dtor_0 >= 4096ul) @return = Module1.nkz(dtor_0);
+        // Requests of 4096 bytes or more go through AllocateLarge and smaller nonzero ones through
+        // new. At 24 bytes per element, 170 elements (4080 bytes) still use new and 171 (4104
+        // bytes) use AllocateLarge. A count of zero allocates nothing and yields null.
+        if (dtor_0 >= 4096ul) @return = Module1.AllocateLarge(dtor_0);
         else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
         else @return = null;
         return (StandardLib.Record24Part38*)@return;
@@ -306,18 +307,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Turns the two tests into a sign: -1 when tai holds, otherwise 1 when taj holds, else 0. tai
-    /// is tested first, so it wins when both hold.
+    /// Turns the two tests into a sign: -1 when IsShiftSegmentLowCBend holds, otherwise 1 when
+    /// IsShiftSegmentHighCBend holds, else 0. IsShiftSegmentLowCBend is tested first, so it wins
+    /// when both hold.
     /// </summary>
     internal static unsafe int NudgingShiftSide(Avoid.NudgingShiftSegment* a)
     {
-        if (tai(a)) return -1;
-        return taj(a) ? 1 : 0;
+        if (IsShiftSegmentLowCBend(a)) return -1;
+        return IsShiftSegmentHighCBend(a) ? 1 : 0;
     }
 
-    internal static unsafe void ResetAlz(StandardLib.Record16N36* a) => qcm((StandardLib.NativeBlock16Slot132*)a, (StandardLib.PairPtr*)a);
+    internal static unsafe void ResetAlz(StandardLib.Record16N36* a) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)a, (StandardLib.PairPtr*)a);
 
-    internal static unsafe void ResetAma(StandardLib.Record16N33* a) => tpl((StandardLib.NativeBlock16Slot129*)a, (StandardLib.Buffer56*)a);
+    internal static unsafe void ResetAma(StandardLib.Record16N33* a) => DestroyPosVertInfSet((StandardLib.NativeBlock16Slot129*)a, (StandardLib.Buffer56*)a);
 
     internal static unsafe StandardLib.PtrSix* ZeroAlr(StandardLib.PtrSix* a)
     {
@@ -327,9 +329,9 @@ internal partial class Module1
 
     internal static unsafe StandardLib.Size8C* CastSegmentListWrapper(Avoid.SegmentListWrapper* a) => (StandardLib.Size8C*)a;
 
-    internal static unsafe void ClearSegmentList(Avoid.SegmentListWrapper* a) => tjq((StandardLib.Size8C*)a);
+    internal static unsafe void ClearSegmentList(Avoid.SegmentListWrapper* a) => DestroyLineSegmentList((StandardLib.Size8C*)a);
 
-    internal static unsafe void ResetAmc(StandardLib.Record16N31* a) => tpu((StandardLib.NativeBlock16Slot126*)a, (StandardLib.Buffer40*)a);
+    internal static unsafe void ResetAmc(StandardLib.Record16N31* a) => DestroyNodePointerSet((StandardLib.NativeBlock16Slot126*)a, (StandardLib.Buffer40*)a);
 
     internal static unsafe StandardLib.Record8Part12* ZeroAbv(StandardLib.Record8Part12* a)
     {
@@ -343,9 +345,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetOa(StandardLib.oa* a) => toz((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
+    internal static unsafe void ResetOa(StandardLib.oa* a) => DestroyPointMap((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
 
-    internal static unsafe void ResetAme(StandardLib.Record16N35* a) => tox((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
+    internal static unsafe void ResetAme(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
 
     /// <summary>
     /// DestroyConstraint always runs. The 48-byte block is released only when bit 0 of dtor_0 is
@@ -364,7 +366,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.Polygon* ElementPolygonAt(StandardLib.Record24N11* a, ulong _Pos) => *((Avoid.Polygon**)a) + _Pos;
 
-    internal static unsafe void ClearAmf(StandardLib.Record24N11* a) => tih(a);
+    internal static unsafe void ClearAmf(StandardLib.Record24N11* a) => DestroyPolygonVector(a);
 
     internal static unsafe StandardLib.PolygonAlloc* IdentityAmg(StandardLib.PolygonAlloc* a) => a;
 
@@ -374,7 +376,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.ConnRef** ConnRefAt(StandardLib.Record24N05* a, ulong _Pos) => *((Avoid.ConnRef***)a) + _Pos;
 
-    internal static unsafe void ClearAmh(StandardLib.Record24N05* a) => tii(a);
+    internal static unsafe void ClearAmh(StandardLib.Record24N05* a) => DestroyConnRefPtrVector(a);
 
     /// <summary>
     /// Steps the stored Constraint pointer forward one element and returns the same iterator, so
@@ -420,12 +422,12 @@ internal partial class Module1
     internal static unsafe void ClearAmn(StandardLib.Size8* a) => ClearAmnAndFree(a);
 
     /// <summary>
-    /// The head pointer read from a is passed to too as the insert position, so the value goes at
-    /// that position in the list.
+    /// The head pointer read from a is passed to InsertPotentialConstraintNode as the insert
+    /// position, so the value goes at the end of the list, before the head.
     /// </summary>
-    internal static unsafe void PushBackAmn(StandardLib.Size8* a, Avoid.PotentialSegmentConstraint* @_Val) => too(a, *((Avoid.PotentialSegmentConstraint**)a), _Val);
+    internal static unsafe void PushBackAmn(StandardLib.Size8* a, Avoid.PotentialSegmentConstraint* @_Val) => InsertPotentialConstraintNode(a, *((Avoid.PotentialSegmentConstraint**)a), _Val);
 
-    internal static unsafe void PushBackAmo(StandardLib.Size8B* a, ulong* @_Val) => tor(a, *((ulong**)a), _Val);
+    internal static unsafe void PushBackAmo(StandardLib.Size8B* a, ulong* @_Val) => InsertULongListNode(a, *((ulong**)a), _Val);
 
     internal static unsafe StandardLib.Record8Part25* CopyAmoToAml(StandardLib.Size8B* a, StandardLib.Record8Part25* @_0)
     {
@@ -435,7 +437,7 @@ internal partial class Module1
 
     internal static unsafe void ClearAmo(StandardLib.Size8B* a) => ClearAmoAndFree(a);
 
-    internal static unsafe void ResetAmp(StandardLib.Ref2* a) => tox((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
+    internal static unsafe void ResetAmp(StandardLib.Ref2* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
 
     /// <summary>
     /// Writes zero as a 64-bit integer into the first word rather than as a typed null pointer.
@@ -446,11 +448,11 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetRe(StandardLib.RdStorage* a) => toz((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
+    internal static unsafe void ResetRe(StandardLib.RdStorage* a) => DestroyPointMap((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
 
     internal static unsafe StandardLib.Node48* UyAt(StandardLib.Record24N21* a, ulong _Pos) => *((StandardLib.Node48**)a) + _Pos;
 
-    internal static unsafe void ClearAmq(StandardLib.Record24N21* a) => tjh(a);
+    internal static unsafe void ClearAmq(StandardLib.Record24N21* a) => DestroyNode48Vector(a);
 
     internal static unsafe StandardLib.Alloc48* IdentityAmr(StandardLib.Alloc48* a) => a;
 
@@ -465,7 +467,7 @@ internal partial class Module1
     /// <summary>
     /// Same pattern as PushBackAmn: the head pointer stored in a is the insert position.
     /// </summary>
-    internal static unsafe void PushBackAmb(StandardLib.Size8C* a, Avoid.LineSegment* @_Val) => tph(a, *((Avoid.LineSegment**)a), _Val);
+    internal static unsafe void PushBackAmb(StandardLib.Size8C* a, Avoid.LineSegment* @_Val) => InsertLineSegmentNode(a, *((Avoid.LineSegment**)a), _Val);
 
     internal static unsafe StandardLib.Record8Part09* CopyAmbToAms(StandardLib.Size8C* a, StandardLib.Record8Part09* @_0)
     {
@@ -473,11 +475,11 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void ClearAmb(StandardLib.Size8C* a) => tjq((StandardLib.Size8C*)a);
+    internal static unsafe void ClearAmb(StandardLib.Size8C* a) => DestroyLineSegmentList((StandardLib.Size8C*)a);
 
     internal static unsafe StandardLib.Record8N06* ResetAmt(StandardLib.Record8N06* a)
     {
-        tju((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
@@ -487,13 +489,13 @@ internal partial class Module1
 
     internal static unsafe StandardLib.PtrSix* ResetAlr(StandardLib.PtrSix* a)
     {
-        tju((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
     internal static unsafe StandardLib.PtrSix* ResetAlrV(StandardLib.PtrSix* a)
     {
-        tjv((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
@@ -515,7 +517,7 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void ResetAlu(StandardLib.Slot* a) => tpl((StandardLib.NativeBlock16Slot129*)a, (StandardLib.Buffer56*)a);
+    internal static unsafe void ResetAlu(StandardLib.Slot* a) => DestroyPosVertInfSet((StandardLib.NativeBlock16Slot129*)a, (StandardLib.Buffer56*)a);
 
     internal static unsafe StandardLib.PtrSeven* CopyAlvToAaa(StandardLib.SlotRef* a, StandardLib.PtrSeven* @_0)
     {
@@ -529,7 +531,7 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void ResetAlv(StandardLib.SlotRef* a) => qcm((StandardLib.NativeBlock16Slot132*)a, (StandardLib.PairPtr*)a);
+    internal static unsafe void ResetAlv(StandardLib.SlotRef* a) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)a, (StandardLib.PairPtr*)a);
 
     internal static unsafe ulong* BeginAmw(StandardLib.Record24N27* a) => *((ulong**)a);
 
@@ -549,21 +551,21 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAmwValue(StandardLib.Record24N27* a, ulong* @_Val) => tfz((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void SetAmwValue(StandardLib.Record24N27* a, ulong* @_Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
 
-    internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => tkl((StandardLib.Record24N27*)a);
+    internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => DestroyULongVector((StandardLib.Record24N27*)a);
 
     internal static unsafe bool NotEqualAln(StandardLib.aln* a, StandardLib.aln* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
 
     internal static unsafe StandardLib.aln* ResetAlnForward(StandardLib.aln* a)
     {
-        tko((StandardLib.NativeBlock8Slot103*)a);
+        StepNodeSetIteratorNext((StandardLib.NativeBlock8Slot103*)a);
         return a;
     }
 
     internal static unsafe StandardLib.aln* ResetAlnBackward(StandardLib.aln* a)
     {
-        tkp((StandardLib.NativeBlock8Slot103*)a);
+        StepNodeSetIteratorPrev((StandardLib.NativeBlock8Slot103*)a);
         return a;
     }
 
@@ -578,7 +580,7 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void ResetAmx(StandardLib.Buffer8* a) => tpu((StandardLib.NativeBlock16Slot126*)a, (StandardLib.Buffer40*)a);
+    internal static unsafe void ResetAmx(StandardLib.Buffer8* a) => DestroyNodePointerSet((StandardLib.NativeBlock16Slot126*)a, (StandardLib.Buffer40*)a);
 
     internal static unsafe StandardLib.ConstrIter* CopyAcwToAlp(StandardLib.Record24N06* a, StandardLib.ConstrIter* @_0)
     {
@@ -586,11 +588,11 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAcwConstraint(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => tgr((StandardLib.Record24N06*)a, (Avoid.Constraint**)_Val);
+    internal static unsafe void SetAcwConstraint(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr((StandardLib.Record24N06*)a, (Avoid.Constraint**)_Val);
 
-    internal static unsafe void SetAcwConstraintAlt(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => tgt((StandardLib.Record24N06*)a, (Avoid.Constraint**)_Val);
+    internal static unsafe void SetAcwConstraintAlt(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt((StandardLib.Record24N06*)a, (Avoid.Constraint**)_Val);
 
-    internal static unsafe void ClearAcw(StandardLib.Record24N06* a) => tkx((StandardLib.Record24N06*)a);
+    internal static unsafe void ClearAcw(StandardLib.Record24N06* a) => DestroyConstraintPtrVector((StandardLib.Record24N06*)a);
 
     internal static unsafe Avoid.Variable** VariableAt(StandardLib.VarRange* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
 
@@ -602,13 +604,13 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAmdVariable(StandardLib.VarRange* a, Avoid.Variable** @_Val) => thc((StandardLib.VarRange*)a, (Avoid.Variable**)_Val);
+    internal static unsafe void SetAmdVariable(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtr((StandardLib.VarRange*)a, (Avoid.Variable**)_Val);
 
-    internal static unsafe void SetAmdVariableAlt(StandardLib.VarRange* a, Avoid.Variable** @_Val) => the((StandardLib.VarRange*)a, (Avoid.Variable**)_Val);
+    internal static unsafe void SetAmdVariableAlt(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt((StandardLib.VarRange*)a, (Avoid.Variable**)_Val);
 
-    internal static unsafe void ClearAmd(StandardLib.VarRange* a) => tla((StandardLib.VarRange*)a);
+    internal static unsafe void ClearAmd(StandardLib.VarRange* a) => DestroyVariablePtrVector((StandardLib.VarRange*)a);
 
-    internal static unsafe void SetAclShiftSegment2(StandardLib.Flag* a, Avoid.ShiftSegment** @_Val) => tqq(a, *((Avoid.ShiftSegment**)a), _Val);
+    internal static unsafe void SetAclShiftSegment2(StandardLib.Flag* a, Avoid.ShiftSegment** @_Val) => InsertShiftSegmentNode(a, *((Avoid.ShiftSegment**)a), _Val);
 
     internal static unsafe StandardLib.Alloc24Range* IdentityAmy(StandardLib.Alloc24Range* a) => a;
 
@@ -729,22 +731,23 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// tqz is handed the head pointer read from a before that 40-byte head block is released.
-    /// Swapping the two calls would give tqz memory that has already been freed.
+    /// FreePotentialConstraintNodes is handed the head pointer read from a before that 40-byte head
+    /// block is released. Swapping the two calls would give FreePotentialConstraintNodes memory
+    /// that has already been freed.
     /// </summary>
     internal static unsafe void ClearAmnAndFree(StandardLib.Size8* a)
     {
-        tqz((StandardLib.Alloc40*)a, *((Avoid.PotentialSegmentConstraint***)a));
+        FreePotentialConstraintNodes((StandardLib.Alloc40*)a, *((Avoid.PotentialSegmentConstraint***)a));
         Module1.delete(*((StandardLib.Record40Part39**)a), 40ul);
     }
 
     /// <summary>
-    /// Same order as ClearAmnAndFree: trd works from the head pointer, then the 24-byte head block
-    /// is released.
+    /// Same order as ClearAmnAndFree: FreeULongListNodes works from the head pointer, then the
+    /// 24-byte head block is released.
     /// </summary>
     internal static unsafe void ClearAmoAndFree(StandardLib.Size8B* a)
     {
-        trd((StandardLib.Alloc24*)a, *((ulong***)a));
+        FreeULongListNodes((StandardLib.Alloc24*)a, *((ulong***)a));
         Module1.delete(*((StandardLib.Record24Part54**)a), 24ul);
     }
 
@@ -790,7 +793,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.PtrSeven* ResetAaa(StandardLib.PtrSeven* a)
     {
-        suv((StandardLib.NativeBlock8Slot109*)a);
+        StepShiftSegmentIteratorPrev((StandardLib.NativeBlock8Slot109*)a);
         return a;
     }
 
@@ -883,14 +886,14 @@ internal partial class Module1
     /// <summary>
     /// Same scheme as AllocateUeArray with 40-byte elements: 461168601842738790 × 40 =
     /// 18446744073709551600 is the last size that fits in 64 bits. At 4096 bytes the path switches,
-    /// so 102 elements (4080 bytes) use new and 103 (4120 bytes) use nkz.
+    /// so 102 elements (4080 bytes) use new and 103 (4120 bytes) use AllocateLarge.
     /// </summary>
     internal static unsafe StandardLib.Record40Part39* AllocateAmz(StandardLib.Alloc40* a, ulong _Count)
     {
-        if (_Count > 461168601842738790ul) Module1.nei();
+        if (_Count > 461168601842738790ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 40ul;
         void* @return;
-        if (dtor_0 >= 4096ul) @return = Module1.nkz(dtor_0);
+        if (dtor_0 >= 4096ul) @return = Module1.AllocateLarge(dtor_0);
         else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
         else @return = null;
         return (StandardLib.Record40Part39*)@return;
@@ -903,10 +906,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe StandardLib.Record24Part54* AllocateAnb(StandardLib.Alloc24* a, ulong _Count)
     {
-        if (_Count > 768614336404564650ul) Module1.nei();
+        if (_Count > 768614336404564650ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 24ul;
         void* @return;
-        if (dtor_0 >= 4096ul) @return = Module1.nkz(dtor_0);
+        if (dtor_0 >= 4096ul) @return = Module1.AllocateLarge(dtor_0);
         else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
         else @return = null;
         return (StandardLib.Record24Part54*)@return;
@@ -917,15 +920,15 @@ internal partial class Module1
     internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnqAlt(StandardLib.Ref2* a) => (StandardLib.NativeBlock16Slot131*)a;
 
     /// <summary>
-    /// Replaces the first word of a with the result of tsb. Whatever pointer was there before is
-    /// overwritten, not released.
+    /// Replaces the first word of a with the result of BuyUnsignedPairSetHead. Whatever pointer was
+    /// there before is overwritten, not released.
     /// </summary>
-    internal static unsafe void ResetAmpFromAns(StandardLib.Ref2* a) => *((void**)a) = tsb((StandardLib.Alloc32Ref*)a);
+    internal static unsafe void ResetAmpFromAns(StandardLib.Ref2* a) => *((void**)a) = BuyUnsignedPairSetHead((StandardLib.Alloc32Ref*)a);
 
     /// <summary>
-    /// Same overwrite as ResetAmpFromAns, using tsc.
+    /// Same overwrite as ResetAmpFromAns, using BuyPointMapHead.
     /// </summary>
-    internal static unsafe void ResetReFromRf(StandardLib.RdStorage* a) => *((void**)a) = tsc((StandardLib.Alloc192*)a);
+    internal static unsafe void ResetReFromRf(StandardLib.RdStorage* a) => *((void**)a) = BuyPointMapHead((StandardLib.Alloc192*)a);
 
     internal static unsafe StandardLib.Alloc48* CastAmqToAmr(StandardLib.Record24N21* a) => (StandardLib.Alloc48*)a;
 
@@ -941,14 +944,14 @@ internal partial class Module1
 
     /// <summary>
     /// Same scheme with 80-byte elements: 230584300921369395 × 80 = 18446744073709551600 fits in 64
-    /// bits. 51 elements (4080 bytes) use new, 52 (4160 bytes) use nkz, and zero returns null.
+    /// bits. 51 elements (4080 bytes) use new, 52 (4160 bytes) use AllocateLarge, and zero returns null.
     /// </summary>
     internal static unsafe StandardLib.Record80Part37* AllocateAne(StandardLib.Alloc80* a, ulong _Count)
     {
-        if (_Count > 230584300921369395ul) Module1.nei();
+        if (_Count > 230584300921369395ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 80ul;
         void* @return;
-        if (dtor_0 >= 4096ul) @return = Module1.nkz(dtor_0);
+        if (dtor_0 >= 4096ul) @return = Module1.AllocateLarge(dtor_0);
         else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
         else @return = null;
         return (StandardLib.Record80Part37*)@return;

@@ -2,12 +2,13 @@ internal unsafe partial class Module1
 {
   internal static void ReserveChecked(StandardLib.Record24N05* self, ulong _Newcapacity)
   {
-    // 2305843009213693951 is 2^61 - 1, the largest count of 8-byte elements whose byte size fits
-    // in 64 bits (18446744073709551615 / 8, rounded down). The check runs before ucy, so ucy never
-    // receives a capacity above that bound. A capacity at or below the current one changes nothing.
+    // 2305843009213693951 is 2^61 - 1, the largest count of 8-byte elements whose byte size fits in
+    // 64 bits (18446744073709551615 / 8, rounded down). The check runs before
+    // ReallocateConnRefVector, so ReallocateConnRefVector never receives a capacity above that
+    // bound. A capacity at or below the current one changes nothing.
     if (_Newcapacity <= (ulong)((*((long*)self + 2) - *(long*)self) / 8L)) return;
-    if (_Newcapacity > 2305843009213693951UL) ucx();
-    ucy(self, _Newcapacity);
+    if (_Newcapacity > 2305843009213693951UL) ThrowConnRefVectorTooLong();
+    ReallocateConnRefVector(self, _Newcapacity);
   }
 
   /// <summary>
@@ -35,19 +36,19 @@ internal unsafe partial class Module1
 
   internal static void DestroyAqq(StandardLib.NativeBlock16Slot084* self)
   {
-    // Only the pointer type changes before the call to ucu, so the destroyed layout must match
-    // CtlBase4 at offset zero.
-    ucu((StandardLib.CtlBase4*)self);
+    // Only the pointer type changes before the call to FreeGuarded32ByteListNode, so the destroyed
+    // layout must match CtlBase4 at offset zero.
+    FreeGuarded32ByteListNode((StandardLib.CtlBase4*)self);
   }
 
   internal static void DestroyAqr(StandardLib.NativeBlock16Slot079* self)
   {
-    ucv((StandardLib.CtlBase6*)self);
+    FreeGuardedPosVertInfNode((StandardLib.CtlBase6*)self);
   }
 
   internal static void DestroyAqs(StandardLib.NativeBlock16Slot082* self)
   {
-    ucw((StandardLib.CtlBase7*)self);
+    FreeGuarded40ByteNode((StandardLib.CtlBase7*)self);
   }
 
   /// <summary>
@@ -136,13 +137,13 @@ internal unsafe partial class Module1
   {
     // The count is bounded before multiplying, so _Count * 8 cannot wrap. The largest accepted
     // count gives 2^64 - 8 bytes.
-    if (_Count > 2305843009213693951UL) nei();
+    if (_Count > 2305843009213693951UL) ThrowAllocationTooLarge();
     ulong n = _Count * 8;
     void* obj;
-    // Requests of 4096 bytes or more go through nkz and smaller ones through @new. A zero count
-    // returns null without allocating. Example: 512 pointers are 4096 bytes and go to nkz, while
-    // 511 pointers are 4088 bytes and go to @new.
-    if (n >= 4096) obj = nkz(n); else obj = n == 0 ? null : @new(n);
+    // Requests of 4096 bytes or more go through AllocateLarge and smaller ones through @new. A zero
+    // count returns null without allocating. Example: 512 pointers are 4096 bytes and go to
+    // AllocateLarge, while 511 pointers are 4088 bytes and go to @new.
+    if (n >= 4096) obj = AllocateLarge(n); else obj = n == 0 ? null : @new(n);
     return (Avoid.ConnRef**) obj;
   }
 
@@ -168,15 +169,15 @@ internal unsafe partial class Module1
 
   internal static ulong* CopyUlongRange(StandardLib.Record24N27* self, ulong* _First, ulong* _Last, ulong* _Dest)
   {
-    // self is passed to uhk viewed as an Allocator, so its layout must start like one.
-    return uhk(_First, _Last, _Dest, (StandardLib.Allocator*)self);
+    // self is passed to UninitCopyPlainRange viewed as an Allocator, so its layout must start like one.
+    return UninitCopyPlainRange(_First, _Last, _Dest, (StandardLib.Allocator*)self);
   }
 
   internal static bool IsOrderedPair(StandardLib.CmpIndexes2* self, ulong* left, ulong* right)
   {
     // self, left and right are each read as signed 64-bit values and reinterpreted as ulong before
-    // szr sees them. Negative bit patterns therefore arrive as large unsigned numbers.
-    return szr(*(long*)self, (ulong)(*(long*)left), (ulong)(*(long*)right));
+    // IsRoutePointIndexLess sees them. Negative bit patterns therefore arrive as large unsigned numbers.
+    return IsRoutePointIndexLess(*(long*)self, (ulong)(*(long*)left), (ulong)(*(long*)right));
   }
 
   internal static Avoid.PosVertInf* ToPosVertInfPointer(Avoid.PosVertInf* _Arg)
@@ -216,8 +217,9 @@ internal unsafe partial class Module1
 
   internal static Avoid.ConnRef** CopyConnRefRange(StandardLib.Record24N05* self, StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest)
   {
-    // _First and _Last are passed by value, and self is reinterpreted as an Alloc24Range for uid.
-    return uid(_First, _Last, _Dest, (StandardLib.Alloc24Range*) self);
+    // _First and _Last are passed by value, and self is reinterpreted as an Alloc24Range for
+    // CopyConnRefListToArray.
+    return CopyConnRefListToArray(_First, _Last, _Dest, (StandardLib.Alloc24Range*) self);
   }
 
   internal static Avoid.UnsignedPair* ToUnsignedPairPointer(Avoid.UnsignedPair* _Arg)
@@ -256,7 +258,7 @@ internal unsafe partial class Module1
 
   internal static void CopyLineSegment(StandardLib.Alloc80* allocator, Avoid.LineSegment* _Ptr, Avoid.LineSegment* value)
   {
-    tap(_Ptr, value);
+    CopyConstructLineSegment(_Ptr, value);
   }
 
   internal static StandardLib.Buffer8Ref* ToAnxPointer(StandardLib.Buffer8Ref* _Arg)
@@ -408,7 +410,7 @@ internal unsafe partial class Module1
 
   internal static bool LessPosVertInf(StandardLib.Buffer8Ref* self, Avoid.PosVertInf* _Left, Avoid.PosVertInf* _Right)
   {
-    return tan(_Left, _Right);
+    return IsPosVertInfBefore(_Left, _Right);
   }
 
   internal static Avoid.PosVertInf* ReturnPosVertInf(Avoid.PosVertInf* _Val)
@@ -502,7 +504,7 @@ internal unsafe partial class Module1
 
   internal static bool LessLineSegment(StandardLib.Val* self, Avoid.LineSegment* _Left, Avoid.LineSegment* _Right)
   {
-    return taq(_Left, _Right);
+    return IsLineSegmentBefore(_Left, _Right);
   }
 
   internal static void* AddressOfLineSegment(Avoid.LineSegment* _It)
@@ -513,20 +515,20 @@ internal unsafe partial class Module1
   internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfCopy(StandardLib.Slot* self, Avoid.PosVertInf* _Val, StandardLib.Slot._Copy_tag copyTag, StandardLib.DyTag genericTag)
   {
     // Both tag parameters are unused. The first 8 bytes of self, read as a head pointer, and the
-    // value go to ujq.
-    return ujq((StandardLib.Buffer56*)self, *(long*) self, _Val);
+    // value go to BuyPosVertInfTreeNode.
+    return BuyPosVertInfTreeNode((StandardLib.Buffer56*)self, *(long*) self, _Val);
   }
 
   internal static StandardLib.NativeBlock40Slot037* ConstructVertInfCopy(StandardLib.SlotRef* self, Avoid.VertInf** _Val, StandardLib.SlotRef._Copy_tag copyTag, StandardLib.DyTag genericTag)
   {
-    // Both tag parameters are unused. The first 8 bytes of self are passed to qux as the head
-    // pointer.
-    return qux((StandardLib.PairPtr*)self, *(long*) self, _Val);
+    // Both tag parameters are unused. The first 8 bytes of self are passed to BuyVertInfTreeNode as
+    // the head pointer.
+    return BuyVertInfTreeNode((StandardLib.PairPtr*)self, *(long*) self, _Val);
   }
 
   internal static void DestroyPolygon(StandardLib.PolygonAlloc* allocator, Avoid.Polygon* _Ptr)
   {
-    ngg(_Ptr);
+    FreePolygonPoints(_Ptr);
   }
 
   internal static StandardLib.Node48* ReturnUyPointer(StandardLib.Node48* _Ptr)
@@ -575,12 +577,12 @@ internal unsafe partial class Module1
   /// </summary>
   internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfAt(StandardLib.Slot* self, Avoid.PosVertInf* _Val)
   {
-    return ujq((StandardLib.Buffer56*)self, *(long*) self, _Val);
+    return BuyPosVertInfTreeNode((StandardLib.Buffer56*)self, *(long*) self, _Val);
   }
 
   internal static StandardLib.NativeBlock40Slot037* ConstructVertInfAt(StandardLib.SlotRef* self, Avoid.VertInf** _Val)
   {
-    return qux((StandardLib.PairPtr*)self, *(long*) self, _Val);
+    return BuyVertInfTreeNode((StandardLib.PairPtr*)self, *(long*) self, _Val);
   }
 
   internal static void* AddressOfPolygon(Avoid.Polygon* _It)
@@ -618,18 +620,19 @@ internal unsafe partial class Module1
 
   internal static void ResetVeState(StandardLib.ve* self)
   {
-    // Performs the same vak call as ReleaseWhNodes, on the object viewed as both wg and wi.
-    vak((StandardLib.wg*)self, (StandardLib.wi*)self);
+    // Performs the same FreeTree56NodesAndHead call as ReleaseWhNodes, on the object viewed as both
+    // wg and wi.
+    FreeTree56NodesAndHead((StandardLib.wg*)self, (StandardLib.wi*)self);
   }
 
   /// <summary>
-  /// Destroys a ConnRef through nsb, then frees its 328 bytes only when bit 0 of flags is set. The
-  /// pointer is returned in both cases, but after a freeing call it no longer addresses live
-  /// memory.
+  /// Destroys a ConnRef through DestroyConnRefInPlace, then frees its 328 bytes only when bit 0 of
+  /// flags is set. The pointer is returned in both cases, but after a freeing call it no longer
+  /// addresses live memory.
   /// </summary>
   internal static void* DestroyConnRef(Avoid.ConnRef* self, uint flags)
   {
-    nsb(self);
+    DestroyConnRefInPlace(self);
     // Only the lowest flag bit is tested; other bits have no effect here.
     if ((flags & 1u) != 0u) delete((void*)self, 328UL);
     return (void*) self;
@@ -651,27 +654,27 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// The order is fixed: vzv runs on the cluster first, then its index (vzz) and polygon (waa) are
-  /// read and handed to umf. The unsigned index is cast to int, so values above int.MaxValue arrive
-  /// negative.
+  /// The order is fixed: MakeClusterActive runs on the cluster first, then its index (GetClusterId)
+  /// and polygon (GetClusterPolygon) are read and handed to AddClusterPolygonToRouter. The unsigned
+  /// index is cast to int, so values above int.MaxValue arrive negative.
   /// </summary>
   internal static void DetachClusterPolygon(Avoid.Router* router, Avoid.ClusterRef* cluster)
   {
-    vzv(cluster);
-    uint polyConnection = vzz(cluster);
-    Avoid.ReferencingPolygon* referencingPolygon = waa(cluster);
-    umf(router, (Avoid.PolygonInterface*)referencingPolygon, (int)polyConnection);
+    MakeClusterActive(cluster);
+    uint polyConnection = GetClusterId(cluster);
+    Avoid.ReferencingPolygon* referencingPolygon = GetClusterPolygon(cluster);
+    AddClusterPolygonToRouter(router, (Avoid.PolygonInterface*)referencingPolygon, (int)polyConnection);
   }
 
   /// <summary>
-  /// Same sequence as DetachClusterPolygon, but vzw runs first and umg receives only the index,
-  /// with no polygon.
+  /// Same sequence as DetachClusterPolygon, but MakeClusterInactive runs first and
+  /// RemoveClusterFromRouter receives only the index, with no polygon.
   /// </summary>
   internal static void RemoveClusterIndex(Avoid.Router* router, Avoid.ClusterRef* cluster)
   {
-    vzw(cluster);
-    uint polyConnection = vzz(cluster);
-    umg(router, (int)polyConnection);
+    MakeClusterInactive(cluster);
+    uint polyConnection = GetClusterId(cluster);
+    RemoveClusterFromRouter(router, (int)polyConnection);
   }
 
   internal static Avoid.CmpConnCostRef* ReturnCmpConnCostRef(Avoid.CmpConnCostRef* self)
@@ -681,20 +684,20 @@ internal unsafe partial class Module1
 
   internal static void ReleaseAslNodes(StandardLib.Record16N38* self)
   {
-    // The same object is passed to uzk as both its atr and its aut view, so the layouts must agree
-    // at offset zero.
-    uzk((StandardLib.atr*)self, (StandardLib.aut*)self);
+    // The same object is passed to FreeConnCostRefSetNodesAndHead as both its atr and its aut view,
+    // so the layouts must agree at offset zero.
+    FreeConnCostRefSetNodesAndHead((StandardLib.atr*)self, (StandardLib.aut*)self);
   }
 
   internal static void ReleaseAsmNodes(StandardLib.Record16N39* self)
   {
-    // The same object is passed to uzj as both its auq and its aur view.
-    uzj((StandardLib.auq*)self, (StandardLib.aur*)self);
+    // The same object is passed to FreeConnRefSetNodesAndHead as both its auq and its aur view.
+    FreeConnRefSetNodesAndHead((StandardLib.auq*)self, (StandardLib.aur*)self);
   }
 
   internal static void ReleaseAsjNodes(StandardLib.asj* self)
   {
-    uzt((StandardLib.atv*)self, (StandardLib.auv*)self);
+    FreeConnRefSetMapNodesAndHead((StandardLib.atv*)self, (StandardLib.auv*)self);
   }
 
   /// <summary>
@@ -721,17 +724,17 @@ internal unsafe partial class Module1
 
   internal static void ClearCrossingConnectors(Avoid.CrossingConnectorsInfo* self)
   {
-    uuy((StandardLib.ath*)self);
+    TidyConnRefSetMapList((StandardLib.ath*)self);
   }
 
   internal static void SetRoutingParameter(Avoid.Router* router, Avoid.RoutingParameter penType, double penVal)
   {
-    uml(router, penType, penVal);
+    ApplyRoutingParameter(router, penType, penVal);
   }
 
   internal static void ClearConnRerouteFlags(Avoid.ConnRerouteFlagDelegate* self)
   {
-    uvy((StandardLib.atl*)self);
+    TidyConnRerouteFlagList((StandardLib.atl*)self);
   }
 
   internal static StandardLib.Record8Part18* ZeroAso(StandardLib.Record8Part18* self)
@@ -787,7 +790,7 @@ internal unsafe partial class Module1
 
   internal static StandardLib.NativeBlock8Slot025* ResetAsx(StandardLib.NativeBlock8Slot025* self)
   {
-    uwn((StandardLib.NativeBlock8Slot114*)self);
+    StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
     return self;
   }
 
@@ -821,7 +824,7 @@ internal unsafe partial class Module1
 
   internal static void ClearAtb(StandardLib.atb* self)
   {
-    utu(self);
+    TidyConnCostRefList(self);
   }
 
   internal static StandardLib.Record16N38* GetAtcHeaderNode(StandardLib.Record8Part24* self)
@@ -841,7 +844,7 @@ internal unsafe partial class Module1
 
   internal static StandardLib.ate* ResetAte(StandardLib.ate* self)
   {
-    uub((StandardLib.NativeBlock8Slot111*)self);
+    StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
     return self;
   }
 
@@ -853,7 +856,7 @@ internal unsafe partial class Module1
 
   internal static void ReleaseAtgNodes(StandardLib.atg* self)
   {
-    uzj((StandardLib.auq*)self, (StandardLib.aur*)self);
+    FreeConnRefSetNodesAndHead((StandardLib.auq*)self, (StandardLib.aur*)self);
   }
 
   internal static StandardLib.arf* CopyAseToArf(StandardLib.ase* self, StandardLib.arf* result)
@@ -864,14 +867,14 @@ internal unsafe partial class Module1
 
   internal static void ReleaseAseNodes(StandardLib.ase* self)
   {
-    uzk((StandardLib.atr*)self, (StandardLib.aut*)self);
+    FreeConnCostRefSetNodesAndHead((StandardLib.atr*)self, (StandardLib.aut*)self);
   }
 
   internal static void InsertIntoAsi(StandardLib.asi* self, StandardLib.Record16N38* _Val)
   {
-    // The head node pointer is read from the first 8 bytes of self and passed to uzl alongside the
-    // container itself.
-    uzl(self, *(long*)self, _Val);
+    // The head node pointer is read from the first 8 bytes of self and passed to
+    // InsertConnCostRefSetListNode alongside the container itself.
+    InsertConnCostRefSetListNode(self, *(long*)self, _Val);
   }
 
   internal static StandardLib.Record8Part24* CopyAsiToAtc(StandardLib.asi* self, StandardLib.Record8Part24* result)
@@ -882,7 +885,7 @@ internal unsafe partial class Module1
 
   internal static void ClearAsi(StandardLib.asi* self)
   {
-    uun(self);
+    TidyConnCostRefSetList(self);
   }
 
   internal static StandardLib.NativeBlock8Slot022* CopyAsfToAre(StandardLib.asf* self, StandardLib.NativeBlock8Slot022* result)
@@ -893,7 +896,7 @@ internal unsafe partial class Module1
 
   internal static void ReleaseAsfNodes(StandardLib.asf* self)
   {
-    uzt((StandardLib.atv*)self, (StandardLib.auv*)self);
+    FreeConnRefSetMapNodesAndHead((StandardLib.atv*)self, (StandardLib.auv*)self);
   }
 
   internal static StandardLib.asj* GetAskHeaderNode(StandardLib.Record8Part16* self)
@@ -930,7 +933,7 @@ internal unsafe partial class Module1
 
   internal static void ClearAth(StandardLib.ath* self)
   {
-    uuy(self);
+    TidyConnRefSetMapList(self);
   }
 
   internal static bool IsZzEqual(StandardLib.zz* self, StandardLib.zz* _Right)
@@ -940,7 +943,7 @@ internal unsafe partial class Module1
 
   internal static StandardLib.zz* ResetZz(StandardLib.zz* self)
   {
-    uvb((StandardLib.NativeBlock8Slot100*)self);
+    StepConnRefSetIteratorNext((StandardLib.NativeBlock8Slot100*)self);
     return self;
   }
 
@@ -952,7 +955,7 @@ internal unsafe partial class Module1
 
   internal static StandardLib.zz* FindConnRefInZz(StandardLib.xx* self, StandardLib.zz* result, Avoid.ConnRef** _Keyval)
   {
-    *(long*)result = (long)uzy(self, _Keyval);
+    *(long*)result = (long)FindConnRefInSet(self, _Keyval);
     return result;
   }
 
@@ -980,13 +983,13 @@ internal unsafe partial class Module1
 
   internal static void ClearAsg(StandardLib.asg* self)
   {
-    uvj(self);
+    TidyUnsignedList(self);
   }
 
   internal static void InsertAsgValue(StandardLib.asg* self, uint* _Val)
   {
-    // The head node pointer is read from the first 8 bytes of self and passed to vac.
-    vac(self, *(long*)self, _Val);
+    // The head node pointer is read from the first 8 bytes of self and passed to InsertUnsignedListNode.
+    InsertUnsignedListNode(self, *(long*)self, _Val);
   }
 
   internal static Avoid.ActionInfo* GetArbActionInfo(StandardLib.Block8_031* self)
@@ -1021,8 +1024,9 @@ internal unsafe partial class Module1
 
   internal static void InsertAtkActionInfo(StandardLib.atk* self, Avoid.ActionInfo* _Val)
   {
-    // The head node pointer is read from the first 8 bytes of self and passed to vah.
-    vah(self, *(long*)self, _Val);
+    // The head node pointer is read from the first 8 bytes of self and passed to
+    // InsertActionInfoListNode.
+    InsertActionInfoListNode(self, *(long*)self, _Val);
   }
 
   internal static StandardLib.Block8_031* CopyAtkToArb(StandardLib.atk* self, StandardLib.Block8_031* result)
@@ -1033,7 +1037,7 @@ internal unsafe partial class Module1
 
   internal static void ClearAtk(StandardLib.atk* self)
   {
-    uvs(self);
+    TidyActionInfoList(self);
   }
 
   internal static StandardLib.NativeBlock8Slot025* CopyWhToAsx(StandardLib.wh* self, StandardLib.NativeBlock8Slot025* result)
@@ -1044,7 +1048,7 @@ internal unsafe partial class Module1
 
   internal static void ReleaseWhNodes(StandardLib.wh* self)
   {
-    vak((StandardLib.wg*)self, (StandardLib.wi*)self);
+    FreeTree56NodesAndHead((StandardLib.wg*)self, (StandardLib.wi*)self);
   }
 
   internal static StandardLib.Block8_004* CopyAhkToAhj(StandardLib.StdAhkIterator* self, StandardLib.Block8_004* result)
@@ -1055,7 +1059,7 @@ internal unsafe partial class Module1
 
   internal static void ClearAhk(StandardLib.StdAhkIterator* self)
   {
-    uvw(self);
+    TidyClusterRefList(self);
   }
 
   internal static StandardLib.Record8Part18* CopyAtlToAso(StandardLib.atl* self, StandardLib.Record8Part18* result)
@@ -1066,13 +1070,14 @@ internal unsafe partial class Module1
 
   internal static void ClearAtl(StandardLib.atl* self)
   {
-    uvy(self);
+    TidyConnRerouteFlagList(self);
   }
 
   internal static void InsertAtlValue(StandardLib.atl* self, StandardLib.asq* _Val)
   {
-    // The head node pointer is read from the first 8 bytes of self and passed to vaq.
-    vaq(self, *(long*)self, _Val);
+    // The head node pointer is read from the first 8 bytes of self and passed to
+    // InsertConnRerouteFlagListNode.
+    InsertConnRerouteFlagListNode(self, *(long*)self, _Val);
   }
 
   internal static StandardLib.Block8_006* CopyOtToNb(StandardLib.NodeAllocatorBase* self, StandardLib.Block8_006* result)
@@ -1083,7 +1088,7 @@ internal unsafe partial class Module1
 
   internal static void ClearTz(StandardLib.TzList* self)
   {
-    uwk(self);
+    TidyObstacleList(self);
   }
 
   internal static sbyte* GetFgBytePointer(StandardLib.Record24N14* self, ulong _Pos)
@@ -1297,7 +1302,7 @@ internal unsafe partial class Module1
 
   internal static StandardLib.asy* ResetAsy(StandardLib.asy* self)
   {
-    uwn((StandardLib.NativeBlock8Slot114*)self);
+    StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
     return self;
   }
 

@@ -150,11 +150,12 @@ internal partial class Module1
                   return (_Ptr);
       }
       /// <summary>
-      /// The allocator argument is not used. Only otc runs, and no memory is released here.
+      /// The allocator argument is not used. Only DestroyPlainVector runs: it frees the
+      /// vector's buffer, but not the 32-byte object itself.
       /// </summary>
       internal static unsafe 
          void ReleaseOj(StandardLib.IteratorOl* allocator, StandardLib.Record32N03* _Ptr) {
-                  otc((StandardLib.Record24N28*) _Ptr);
+                  DestroyPlainVector((StandardLib.Record24N28*) _Ptr);
       }
       internal static unsafe 
          void NoOpPmVertexInfo(StandardLib.VertInfBuffer* allocator, Avoid.VertInf **_Ptr) {
@@ -199,7 +200,7 @@ internal partial class Module1
 
       internal static unsafe 
          ulong **CopyUlongRange(ulong  **_First, ulong  **_Last, ulong  **_Dest) {
-                  return (ovi(_First, _Last, _Dest));
+                  return (UninitMoveUlongPointers(_First, _Last, _Dest));
                   
       }
       internal static unsafe 
@@ -227,18 +228,18 @@ internal partial class Module1
       internal static
          ulong BytesForUlongs(ulong _Count) {
                   if ((4611686018427387903UL < _Count))
-                      nei();
+                      ThrowAllocationTooLarge();
                   return (_Count * 4UL);
                   
       }
       /// <summary>
-      /// Always runs otc on the object first. The 32-byte block is released only when bit 0 of
-      /// flags is set, so with flags 0 the storage stays in place. The same pointer is returned
-      /// either way and must not be used after a release.
+      /// Always runs DestroyPlainVector on the object first. The 32-byte block is released only
+      /// when bit 0 of flags is set, so with flags 0 the storage stays in place. The same pointer
+      /// is returned either way and must not be used after a release.
       /// </summary>
       internal static unsafe 
          void *FreeOj(StandardLib.Record32N03 * self, uint flags) {
-                  otc((StandardLib.Record24N28*) self);
+                  DestroyPlainVector((StandardLib.Record24N28*) self);
                   if (((flags & 1U) != 0))
                       delete(self, 32UL);
                   return ((void*) self);
@@ -251,7 +252,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void DestroySc(StandardLib.Record16Part59 *self) {
-                  orx((StandardLib.ScNode*) self);
+                  FreePointMapNodeGuard((StandardLib.ScNode*) self);
       }
       internal static unsafe 
          void NoOpSd(StandardLib.SdValue *self) {
@@ -261,7 +262,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void DestroySg(StandardLib.NativeBlock16Slot056 *self) {
-                  ory((StandardLib.ShNode*) self);
+                  FreePointSetNodeGuard((StandardLib.ShNode*) self);
       }
       internal static unsafe 
          Avoid.Point* ForwardPointValue(Avoid.Point* _Val) {
@@ -278,34 +279,34 @@ internal partial class Module1
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
          bool PointLess(StandardLib.Cookie * self, Avoid.Point* _Left, Avoid.Point* _Right) {
-                  return (peb(_Left, _Right));
+                  return (ComparePointsXThenY(_Left, _Right));
       }
       internal static unsafe 
          StandardLib.SkBlock *CastQkToSk(StandardLib.QkBlock *self) {
                   return ((StandardLib.SkBlock*) self);
       }
       /// <summary>
-      /// Runs otc only. The 32-byte block itself is not released.
+      /// Runs DestroyPlainVector only. The 32-byte block itself is not released.
       /// </summary>
       internal static unsafe 
          void ReleaseOjOnly(StandardLib.Record32N03 *self) {
-                  otc((StandardLib.Record24N28*) self);
+                  DestroyPlainVector((StandardLib.Record24N28*) self);
       }
       internal static unsafe 
          void CopyUintRange(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest) {
-                  owh(_First, _Last, _Dest, (StandardLib.BitBuffer*) self);
+                  UninitMoveUints(_First, _Last, _Dest, (StandardLib.BitBuffer*) self);
       }
       internal static unsafe 
          uint *AllocateUints(StandardLib.BitBuffer *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // This is the largest count whose byte size, count * 4, still fits in 64 bits.
-                  // Counts above it are sent to nei before the multiply.
+                  // Counts above it are sent to ThrowAllocationTooLarge before the multiply.
                   if ((4611686018427387903UL < _Count))
-                      nei();
+                      ThrowAllocationTooLarge();
                   size = _Count * 4UL;
                   if (4096UL <= size)
-                      block = nkz(size);
+                      block = AllocateLarge(size);
                   else if (size == 0UL)
                       block = null;
                   else
@@ -322,7 +323,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void DestroySm(StandardLib.NativeBlock16Slot080 *self) {
-                  ory((StandardLib.ShNode*) self);
+                  FreePointSetNodeGuard((StandardLib.ShNode*) self);
       }
       internal static unsafe 
          StandardLib.Cookie* CastSoToSj(StandardLib.Block16_061 *self) {
@@ -341,11 +342,11 @@ internal partial class Module1
       }
       internal static unsafe 
          void CopyUintRangeTagged(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest, StandardLib.DyTag tag) {
-                  owh(_First, _Last, _Dest, (StandardLib.BitBuffer*) self);
+                  UninitMoveUints(_First, _Last, _Dest, (StandardLib.BitBuffer*) self);
       }
       internal static unsafe 
          void ReleaseQd(StandardLib.QdBlock *self) {
-                  otc((StandardLib.Record24N28*) self);
+                  DestroyPlainVector((StandardLib.Record24N28*) self);
       }
       internal static unsafe 
          StandardLib.AllocatorNode* CastOtToPo(StandardLib.NodeAllocatorBase *self) {
@@ -375,12 +376,12 @@ internal partial class Module1
                   void *block;
                   ulong size;
                   // 96076792050570581 * 192 is just below 2^64, so one more element would wrap the
-                  // byte size. Larger counts go to nei first.
+                  // byte size. Larger counts go to ThrowAllocationTooLarge first.
                   if ((96076792050570581UL < _Count))
-                      nei();
+                      ThrowAllocationTooLarge();
                   size = _Count * 192UL;
                   if (4096UL <= size)
-                      block = nkz(size);
+                      block = AllocateLarge(size);
                   else if (size == 0UL)
                       block = null;
                   else
@@ -401,7 +402,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void ReleasePu(StandardLib.Record24N28 *self) {
-                  otc(self);
+                  DestroyPlainVector(self);
       }
       internal static unsafe 
          StandardLib.AllocatorNode* CastQaToPo(StandardLib.Block16_005 *self) {
@@ -513,7 +514,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void DestroyFh(StandardLib.FhAllocator* allocator, StandardLib.Record24N10* _Ptr) {
-                  nhn(_Ptr);
+                  DestroyPointVector(_Ptr);
       }
       internal static unsafe 
          StandardLib.Record24N10* ForwardFh(StandardLib.Record24N10* _Arg) {
@@ -585,17 +586,18 @@ internal partial class Module1
       internal static
          ulong BytesForRcs(ulong _Count) {
                   if ((96076792050570581UL < _Count))
-                      nei();
+                      ThrowAllocationTooLarge();
                   return (_Count * 192UL);
                   
       }
       /// <summary>
-      /// Always runs nhn first, and releases the 24-byte block only when bit 0 of flags is set. The
-      /// returned pointer is self in both cases and must not be used after a release.
+      /// Always runs DestroyPointVector first, and releases the 24-byte block only when bit 0 of
+      /// flags is set. The returned pointer is self in both cases and must not be used after a
+      /// release.
       /// </summary>
       internal static unsafe 
          void *FreeFh(StandardLib.Record24N10 *self, uint flags) {
-                  nhn(self);
+                  DestroyPointVector(self);
                   if (((flags & 1U) != 0))
                       delete(self, 24UL);
                   return ((void*) self);
@@ -630,10 +632,10 @@ internal partial class Module1
                   // 768614336404564650 * 24 is just below 2^64, so this count keeps the byte size
                   // from wrapping.
                   if ((768614336404564650UL < _Count))
-                      nei();
+                      ThrowAllocationTooLarge();
                   size = _Count * 24UL;
                   if (4096UL <= size)
-                      block = nkz(size);
+                      block = AllocateLarge(size);
                   else if (size == 0UL)
                       block = null;
                   else
@@ -652,10 +654,10 @@ internal partial class Module1
                   // 329406144173384850 * 56 is just below 2^64, so this count keeps the byte size
                   // from wrapping.
                   if ((329406144173384850UL < _Count))
-                      nei();
+                      ThrowAllocationTooLarge();
                   size = _Count * 56UL;
                   if (4096UL <= size)
-                      block = nkz(size);
+                      block = AllocateLarge(size);
                   else if (size == 0UL)
                       block = null;
                   else
@@ -745,11 +747,12 @@ internal partial class Module1
                   return (_Arg);
       }
       /// <summary>
-      /// Copies value into the storage at _Ptr through zjm. The allocator argument is not used.
+      /// Copies value into the storage at _Ptr through CopyConstructPointVector. The allocator
+      /// argument is not used.
       /// </summary>
       internal static unsafe 
          void ConstructFh(StandardLib.FhAllocator* allocator, StandardLib.Record24N10* _Ptr, StandardLib.Record24N10* value) {
-                  zjm(_Ptr, value);
+                  CopyConstructPointVector(_Ptr, value);
       }
       internal static unsafe 
          ulong ***ForwardUlongSlotPtr(ulong ***_Arg) {
@@ -765,7 +768,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void DestroyPoint(StandardLib.PointAllocator* allocator, Avoid.Point* _Ptr) {
-                  pdx(_Ptr);
+                  NoOpDestroyPoint(_Ptr);
       }
       internal static unsafe 
          StandardLib.Record24Part31 **ForwardOwSlotArg(StandardLib.Record24Part31 **_Val) {
@@ -794,7 +797,7 @@ internal partial class Module1
       internal static
          ulong BytesForQs(ulong _Count) {
                   if ((329406144173384850UL < _Count))
-                      nei();
+                      ThrowAllocationTooLarge();
                   return (_Count * 56UL);
                   
       }
@@ -901,7 +904,7 @@ internal partial class Module1
       }
       internal static unsafe 
          StandardLib.StdTiPointer *ResetTi(StandardLib.StdTiPointer *self) {
-                  par((StandardLib.NativeBlock8Slot107*) self);
+                  StepPinSetIteratorNext((StandardLib.NativeBlock8Slot107*) self);
                   return (self);
       }
       internal static unsafe 
@@ -1008,7 +1011,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void ReleaseTs(StandardLib.NativeBlock16Slot051 *self) {
-                  pcg((StandardLib.TtBlock*) self);
+                  FreePinSetNodeGuard((StandardLib.TtBlock*) self);
       }
       internal static unsafe 
          Avoid.ConnEnd **ForwardConnectorEndArg(Avoid.ConnEnd **_Val) {
@@ -1016,7 +1019,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void ReleaseTv(StandardLib.NativeBlock16Slot075 *self) {
-                  pcg((StandardLib.TtBlock*) self);
+                  FreePinSetNodeGuard((StandardLib.TtBlock*) self);
       }
       internal static unsafe 
          ulong MaxCountMg(StandardLib.MgBlock *self) {
@@ -1082,12 +1085,12 @@ internal partial class Module1
       }
 
       /// <summary>
-      /// Hands self to ngf as a Polygon pointer, so a Rectangle has to start with the Polygon
-      /// layout.
+      /// Hands self to FreePolygonPoints as a Polygon pointer, so a Rectangle has to start with the
+      /// Polygon layout.
       /// </summary>
       internal static unsafe 
          void ReleaseRectangle(Avoid.Rectangle *self) {
-                  ngf((Avoid.Polygon*) self);
+                  FreePolygonPoints((Avoid.Polygon*) self);
       }
       /// <summary>
       /// Moves one or both ends of the segment toward the other by shorten_length, measured along
@@ -1233,7 +1236,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void ReleaseUa(StandardLib.Record24N22 *self) {
-                  pgq(self);
+                  Destroy16ByteElementVector(self);
       }
       internal static unsafe 
          StandardLib.UcValue *ForwardUc(StandardLib.UcValue *_Arg) {
@@ -1249,11 +1252,11 @@ internal partial class Module1
       }
       internal static unsafe 
          void AssignSbyteFg(StandardLib.Record24N14 *self, sbyte *_Val) {
-                  pgd(self, _Val);
+                  PushBackSbyte(self, _Val);
       }
       internal static unsafe 
          void AssignPointFh(StandardLib.Record24N10 *self, Avoid.Point *_Val) {
-                  pgh(self, _Val);
+                  PushBackPoint(self, _Val);
       }
       internal static unsafe 
          StandardLib.Block8_013* ConstructTy(StandardLib.Block8_013 *self, StandardLib.Record24Part38 *_Pnode, StandardLib.Record16Part131 *_Plist) {

@@ -13,14 +13,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Destructor-style release. qcm always runs, but the memory is freed as 16 bytes only when bit
-    /// 0 of flags is set, and other bits are ignored. The address is returned in both cases, so
-    /// after a freeing call it must not be dereferenced.
+    /// Destructor-style release. DestroyPointerSet always runs, but the memory is freed as 16 bytes
+    /// only when bit 0 of flags is set, and other bits are ignored. The address is returned in both
+    /// cases, so after a freeing call it must not be dereferenced.
     /// </summary>
     internal static unsafe void* ReleaseBlock16(StandardLib.StdNqPointer* block, uint flags)
     {
-        // qcm receives one address viewed as two different types.
-        qcm((StandardLib.NativeBlock16Slot132*)block, (StandardLib.PairPtr*)block);
+        // DestroyPointerSet receives one address viewed as two different types.
+        DestroyPointerSet((StandardLib.NativeBlock16Slot132*)block, (StandardLib.PairPtr*)block);
         if ((flags & 1u) != 0)
         {
             delete((void*)block, 16uL);
@@ -30,12 +30,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as ReleaseBlock16, with qaf as the cleanup step and a 16-byte free when bit 0
-    /// is set.
+    /// Same pattern as ReleaseBlock16, with DestroyConnRefList as the cleanup step and a 16-byte
+    /// free when bit 0 is set.
     /// </summary>
     internal static unsafe void* ReleaseVertexBlock(StandardLib.NodeAllocatorBase* block, uint flags)
     {
-        qaf((StandardLib.NodeAllocatorBase*)block);
+        DestroyConnRefList((StandardLib.NodeAllocatorBase*)block);
         if ((flags & 1u) != 0)
         {
             delete((void*)block, 16uL);
@@ -45,12 +45,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as ReleaseBlock16, with qal as the cleanup step and a 16-byte free when bit 0
-    /// is set.
+    /// Same pattern as ReleaseBlock16, with DestroyJunctionRefList as the cleanup step and a
+    /// 16-byte free when bit 0 is set.
     /// </summary>
     internal static unsafe void* ReleaseConnectorBlock(StandardLib.yf* block, uint flags)
     {
-        qal((StandardLib.yf*)block);
+        DestroyJunctionRefList((StandardLib.yf*)block);
         if ((flags & 1u) != 0)
         {
             delete((void*)block, 16uL);
@@ -60,12 +60,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as ReleaseBlock16, with pyy as the cleanup step and a 16-byte free when bit 0
-    /// is set.
+    /// Same pattern as ReleaseBlock16, with DestroyConnEndList as the cleanup step and a 16-byte
+    /// free when bit 0 is set.
     /// </summary>
     internal static unsafe void* ReleaseRouteBlock(StandardLib.xp* block, uint flags)
     {
-        pyy(block);
+        DestroyConnEndList(block);
         if ((flags & 1u) != 0)
         {
             delete((void*)block, 16uL);
@@ -80,7 +80,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAbdContainer(StandardLib.NativeBlock16Slot061* container)
     {
-        qop((StandardLib.abe*)container);
+        DestroyVertInfSet((StandardLib.abe*)container);
     }
 
     internal static unsafe Avoid.VertInf** IdentityVertInf(Avoid.VertInf** _Val)
@@ -90,7 +90,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAbgContainer(StandardLib.NativeBlock16Slot052* container)
     {
-        qoq((StandardLib.abh*)container);
+        DestroyConnRefSet((StandardLib.abh*)container);
     }
 
     internal static unsafe Avoid.ConnRef** IdentityConnRef(Avoid.ConnRef** _Val)
@@ -140,7 +140,7 @@ internal partial class Module1
     {
         // The same address is passed as self and, cast, as the allocator, so the range copy uses
         // self's storage for both.
-        qry((StandardLib.StdNqPointer*)_First, (StandardLib.StdNqPointer*)_Last, (StandardLib.StdNqPointer*)_Dest, (StandardLib.zh*)self);
+        UninitCopyVertInfSets((StandardLib.StdNqPointer*)_First, (StandardLib.StdNqPointer*)_Last, (StandardLib.StdNqPointer*)_Dest, (StandardLib.zh*)self);
     }
 
     /// <summary>
@@ -157,24 +157,24 @@ internal partial class Module1
     /// </summary>
     internal static unsafe StandardLib.StdNqPointer* AllocateNodes(StandardLib.zh* allocator, ulong _Count)
     {
-        // Counts above 1152921504606846975 (2^60 - 1) are handed to nei before the size is
-        // computed. Without this check _Count * 16 could wrap past 2^64 and ask for a far smaller
-        // block than the caller expects. At the limit itself the product is 2^64 - 16, which still
-        // fits.
+        // Counts above 1152921504606846975 (2^60 - 1) are handed to ThrowAllocationTooLarge before
+        // the size is computed. Without this check _Count * 16 could wrap past 2^64 and ask for a
+        // far smaller block than the caller expects. At the limit itself the product is 2^64 - 16,
+        // which still fits.
         if (!(_Count <= 1152921504606846975uL))
         {
-            nei();
+            ThrowAllocationTooLarge();
         }
 
-        // Blocks of 4096 bytes or more come from nkz, and smaller non-zero ones from @new. A zero
-        // count returns null and allocates nothing. For example, 300 elements are 4800 bytes and
-        // take the nkz path, while 10 elements are 160 bytes and take @new.
-        return (StandardLib.StdNqPointer*)((_Count * 16uL >= 4096uL) ? nkz(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+        // Blocks of 4096 bytes or more come from AllocateLarge, and smaller non-zero ones from
+        // @new. A zero count returns null and allocates nothing. For example, 300 elements are 4800
+        // bytes and take the AllocateLarge path, while 10 elements are 160 bytes and take @new.
+        return (StandardLib.StdNqPointer*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
     }
 
     internal static unsafe void CopyVertexRange(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest)
     {
-        qsa((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)self);
+        UninitCopyConnRefLists((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)self);
     }
 
     internal static unsafe ulong MaxSizeYd(StandardLib.Record24N18* self)
@@ -189,15 +189,15 @@ internal partial class Module1
     {
         if (!(_Count <= 1152921504606846975uL))
         {
-            nei();
+            ThrowAllocationTooLarge();
         }
 
-        return (StandardLib.NodeAllocatorBase*)((_Count * 16uL >= 4096uL) ? nkz(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+        return (StandardLib.NodeAllocatorBase*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
     }
 
     internal static unsafe void CopyConnectorRange(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest)
     {
-        qsc((StandardLib.yf*)_First, (StandardLib.yf*)_Last, (StandardLib.yf*)_Dest, (StandardLib.zj*)self);
+        UninitCopyJunctionRefLists((StandardLib.yf*)_First, (StandardLib.yf*)_Last, (StandardLib.yf*)_Dest, (StandardLib.zj*)self);
     }
 
     internal static unsafe ulong MaxSizeYe(StandardLib.Record24N19* self)
@@ -212,20 +212,20 @@ internal partial class Module1
     {
         if (!(_Count <= 1152921504606846975uL))
         {
-            nei();
+            ThrowAllocationTooLarge();
         }
 
-        return (StandardLib.yf*)((_Count * 16uL >= 4096uL) ? nkz(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+        return (StandardLib.yf*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
     }
 
     internal static unsafe void ReleaseAblContainer(StandardLib.NativeBlock16Slot085* container)
     {
-        qop((StandardLib.abe*)container);
+        DestroyVertInfSet((StandardLib.abe*)container);
     }
 
     internal static unsafe void ReleaseAbmContainer(StandardLib.NativeBlock16Slot076* container)
     {
-        qoq((StandardLib.abh*)container);
+        DestroyConnRefSet((StandardLib.abh*)container);
     }
 
     /// <summary>
@@ -255,7 +255,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyNodeRangeWithAlloc(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.dx tag)
     {
-        qry((StandardLib.StdNqPointer*)_First, (StandardLib.StdNqPointer*)_Last, (StandardLib.StdNqPointer*)_Dest, (StandardLib.zh*)self);
+        UninitCopyVertInfSets((StandardLib.StdNqPointer*)_First, (StandardLib.StdNqPointer*)_Last, (StandardLib.StdNqPointer*)_Dest, (StandardLib.zh*)self);
     }
 
     internal static unsafe ulong MaxSizeZh(StandardLib.zh* allocator)
@@ -273,7 +273,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyVertexRangeWithAlloc(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.dx tag)
     {
-        qsa((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)self);
+        UninitCopyConnRefLists((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)self);
     }
 
     internal static unsafe ulong MaxSizeZi(StandardLib.zi* allocator)
@@ -291,7 +291,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyConnectorRangeWithAlloc(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.dx tag)
     {
-        qsc((StandardLib.yf*)_First, (StandardLib.yf*)_Last, (StandardLib.yf*)_Dest, (StandardLib.zj*)self);
+        UninitCopyJunctionRefLists((StandardLib.yf*)_First, (StandardLib.yf*)_Last, (StandardLib.yf*)_Dest, (StandardLib.zj*)self);
     }
 
     internal static unsafe ulong MaxSizeZj(StandardLib.zj* allocator)
@@ -465,15 +465,15 @@ internal partial class Module1
 
     internal static unsafe void RelinkListHead(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data)
     {
-        // qtn receives both the list data and the first pointer stored in it, so that field must
-        // be valid before the call.
-        qtn(self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)(*(long*)_List_data));
+        // AttachGuardNodesToConnRefList receives both the list data and the first pointer stored in
+        // it, so that field must be valid before the call.
+        AttachGuardNodesToConnRefList(self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)(*(long*)_List_data));
     }
 
     internal static unsafe void RelinkListHeadYn(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data)
     {
-        // Same as RelinkListHead for the other list type, using qtp.
-        qtp(self, (StandardLib.Record16Part128*)_List_data, (StandardLib.Record16Part128*)(*(long*)_List_data));
+        // Same as RelinkListHead for the other list type, using AttachGuardNodesToJunctionRefList.
+        AttachGuardNodesToJunctionRefList(self, (StandardLib.Record16Part128*)_List_data, (StandardLib.Record16Part128*)(*(long*)_List_data));
     }
 
     internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxSlot(StandardLib.NativeBlock40Slot028** _Val)
@@ -737,9 +737,9 @@ internal partial class Module1
 
     internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOm(StandardLib.om* self, Avoid.VertInf** _Val, StandardLib.om._Copy_tag copyTag, StandardLib.DyTag tag)
     {
-        // The head pointer stored in self's first field is passed to qux as the position. copyTag
-        // and tag carry no data and are ignored.
-        return qux((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), _Val);
+        // The head pointer stored in self's first field is passed to BuyVertInfTreeNode as the
+        // position. copyTag and tag carry no data and are ignored.
+        return BuyVertInfTreeNode((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), _Val);
     }
 
     internal static unsafe StandardLib.Record24Part31* ExchangeOwPointerAlt(StandardLib.Record24Part31** _Val, StandardLib.Record24Part31** _New_val)
@@ -784,11 +784,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Assignment here goes through pvp instead of a raw 8-byte copy, unlike the pointer slots.
+    /// Assignment here goes through CopyConnEndList instead of a raw 8-byte copy, unlike the
+    /// pointer slots.
     /// </summary>
     internal static unsafe void AssignXpPointer(StandardLib.za* allocator, StandardLib.xp* _Ptr, StandardLib.xp* value)
     {
-        pvp(_Ptr, (StandardLib.xp*)value);
+        CopyConnEndList(_Ptr, (StandardLib.xp*)value);
     }
 
     internal static unsafe StandardLib.Record88Part30** IdentityYiSlot(StandardLib.Record88Part30** _Arg)
@@ -821,7 +822,7 @@ internal partial class Module1
     internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOmAlt(StandardLib.om* self, Avoid.VertInf** value)
     {
         // Same call as CreateRuFromOm, without the tag arguments.
-        return qux((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), value);
+        return BuyVertInfTreeNode((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), value);
     }
 
     internal static unsafe void* VoidConnEndIterator(Avoid.ConnEnd* _It)
@@ -861,8 +862,8 @@ internal partial class Module1
 
     internal static unsafe void AssignOtPointer(StandardLib.zi* allocator, StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value)
     {
-        // Assignment goes through pxt instead of a raw 8-byte copy.
-        pxt(_Ptr, (StandardLib.NodeAllocatorBase*)value);
+        // Assignment goes through CopyConnRefList instead of a raw 8-byte copy.
+        CopyConnRefList(_Ptr, (StandardLib.NodeAllocatorBase*)value);
     }
 
     internal static unsafe StandardLib.yf* IdentityYf(StandardLib.yf* _Arg)
@@ -872,8 +873,8 @@ internal partial class Module1
 
     internal static unsafe void AssignYfPointer(StandardLib.zj* allocator, StandardLib.yf* _Ptr, StandardLib.yf* value)
     {
-        // Assignment goes through pya instead of a raw 8-byte copy.
-        pya(_Ptr, (StandardLib.yf*)value);
+        // Assignment goes through CopyJunctionRefList instead of a raw 8-byte copy.
+        CopyJunctionRefList(_Ptr, (StandardLib.yf*)value);
     }
 
     internal static unsafe StandardLib.AllocatorNode* IdentityPoAlloc(StandardLib.AllocatorNode* self, StandardLib.AllocatorNode* _Al)
@@ -925,14 +926,14 @@ internal partial class Module1
 
     internal static unsafe void RebalanceAcj(StandardLib.Record16N30* self)
     {
-        // rdu receives one address viewed as two types.
-        rdu((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
+        // FreeJunctionRefSetNodesAndHead receives one address viewed as two types.
+        FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
     }
 
     internal static unsafe void RebalanceAck(StandardLib.ack* self)
     {
-        // rdo receives one address viewed as two types.
-        rdo((StandardLib.adr*)self, (StandardLib.adt*)self);
+        // FreeAdrSetNodesAndHead receives one address viewed as two types.
+        FreeAdrSetNodesAndHead((StandardLib.adr*)self, (StandardLib.adt*)self);
     }
 
     /// <summary>
@@ -945,12 +946,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern for tree nodes. roo always runs, and the node is freed as 72 bytes only when
-    /// bit 0 of flags is set. The node must therefore have been allocated as a 72-byte block.
+    /// Same pattern for tree nodes. DestroyHyperedgeTreeNode always runs, and the node is freed as
+    /// 72 bytes only when bit 0 of flags is set. The node must therefore have been allocated as a
+    /// 72-byte block.
     /// </summary>
     internal static unsafe void* ReleaseHyperedgeTreeNode(Avoid.HyperedgeTreeNode* node, uint flags)
     {
-        roo((Avoid.HyperedgeTreeNode*)node);
+        DestroyHyperedgeTreeNode((Avoid.HyperedgeTreeNode*)node);
         if ((flags & 1u) != 0)
         {
             delete((void*)node, 72uL);
@@ -972,12 +974,12 @@ internal partial class Module1
 
     internal static unsafe void SetHyperedgeEdgeSlot(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val)
     {
-        qwy(self, (Avoid.HyperedgeTreeEdge**)_Val);
+        PushBackHyperedgeTreeEdge(self, (Avoid.HyperedgeTreeEdge**)_Val);
     }
 
     internal static unsafe void ClearAcm(StandardLib.Record24N08* self)
     {
-        qzt(self);
+        DestroyHyperedgeEdgeVector(self);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -987,17 +989,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// pax runs on the handle, and self is returned so calls can be chained.
+    /// StepConnEndSetIteratorNext runs on the handle, and self is returned so calls can be chained.
     /// </summary>
     internal static unsafe StandardLib.MfValue* ReleaseMf(StandardLib.MfValue* self)
     {
-        pax((StandardLib.NativeBlock8Slot099*)self);
+        StepConnEndSetIteratorNext((StandardLib.NativeBlock8Slot099*)self);
         return self;
     }
 
     internal static unsafe StandardLib.NativeBlock8Slot023* ReleaseAcn(StandardLib.NativeBlock8Slot023* self)
     {
-        rbl((StandardLib.NativeBlock8Slot112*)self);
+        StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
         return self;
     }
 
@@ -1022,7 +1024,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.acp* ReleaseAcp(StandardLib.acp* self)
     {
-        rab((StandardLib.NativeBlock8Slot102*)self);
+        StepJunctionRefSetIteratorNext((StandardLib.NativeBlock8Slot102*)self);
         return self;
     }
 
@@ -1079,7 +1081,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.abt* ReleaseAbt(StandardLib.abt* self)
     {
-        rak((StandardLib.NativeBlock8Slot101*)self);
+        StepHyperedgeNodeSetIteratorNext((StandardLib.NativeBlock8Slot101*)self);
         return self;
     }
 
@@ -1127,20 +1129,20 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAcl(StandardLib.Flag* self)
     {
-        rau(self);
+        DestroyShiftSegmentList(self);
     }
 
     internal static unsafe void SetAclShiftSegment(StandardLib.Flag* self, Avoid.ShiftSegment** _Val)
     {
-        // The pointer currently held in self's first field is passed to rdk together with the new
-        // value.
-        rdk(self, (Avoid.ShiftSegment**)(*(long*)self), (Avoid.ShiftSegment**)_Val);
+        // The pointer currently held in self's first field is passed to EmplaceShiftSegmentInList
+        // together with the new value.
+        EmplaceShiftSegmentInList(self, (Avoid.ShiftSegment**)(*(long*)self), (Avoid.ShiftSegment**)_Val);
     }
 
     internal static unsafe void ReleaseAcy(StandardLib.acy* self)
     {
         // Same call as RebalanceAck, applied to this container.
-        rdo((StandardLib.adr*)self, (StandardLib.adt*)self);
+        FreeAdrSetNodesAndHead((StandardLib.adr*)self, (StandardLib.adt*)self);
     }
 
     internal static unsafe StandardLib.acp* CopyAczToAcp(StandardLib.acz* source, StandardLib.acp* target)
@@ -1151,16 +1153,16 @@ internal partial class Module1
 
     internal static unsafe void RebalanceAcz(StandardLib.acz* self)
     {
-        rdu((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
+        FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
     }
 
     /// <summary>
-    /// Stores the node pointer that rdw returns for the key into target. Target is returned so the
-    /// call can be chained.
+    /// Stores the node pointer that FindJunctionInNodeMap returns for the key into target. Target
+    /// is returned so the call can be chained.
     /// </summary>
     internal static unsafe StandardLib.NativeBlock8Slot023* CopyYaWithKey(StandardLib.ya* self, StandardLib.NativeBlock8Slot023* target, Avoid.JunctionRef** _Keyval)
     {
-        *(long*)target = (long)rdw(self, (Avoid.JunctionRef**)_Keyval);
+        *(long*)target = (long)FindJunctionInNodeMap(self, (Avoid.JunctionRef**)_Keyval);
         return target;
     }
 
@@ -1265,7 +1267,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.aco* ReleaseAco(StandardLib.aco* self)
     {
-        rbl((StandardLib.NativeBlock8Slot112*)self);
+        StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
         return self;
     }
 
@@ -1314,11 +1316,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Differs from ReleaseAbt only in calling rbo instead of rak. Self is returned.
+    /// Differs from ReleaseAbt only in calling StepHyperedgeNodeSetIteratorPrev instead of
+    /// StepHyperedgeNodeSetIteratorNext. Self is returned.
     /// </summary>
     internal static unsafe StandardLib.abt* ReleaseAbtNode(StandardLib.abt* self)
     {
-        rbo((StandardLib.NativeBlock8Slot101*)self);
+        StepHyperedgeNodeSetIteratorPrev((StandardLib.NativeBlock8Slot101*)self);
         return self;
     }
 

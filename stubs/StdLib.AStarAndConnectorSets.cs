@@ -12,41 +12,43 @@ internal unsafe partial class Module1
 {
     // ---- vectors ----
 
-    // push_back (copy or move alike) of one plain element: the bodies are tfz and PushBackRaw.
-    internal static void rwr(StandardLib.Record24N15* self, double* _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+    // push_back (copy or move alike) of one plain element: the bodies are PushBack8ByteElement and
+    // PushBackRaw.
+    internal static void PushBackDouble(StandardLib.Record24N15* self, double* _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
 
-    internal static void rwt(StandardLib.Record24N15* self, double* _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static void PushBackDoubleAlt(StandardLib.Record24N15* self, double* _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
 
-    internal static void rxm(StandardLib.Record24N29* self, Avoid.ANode** _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static void PushBackANodePtr(StandardLib.Record24N29* self, Avoid.ANode** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
 
-    internal static void rxo(StandardLib.Record24N29* self, Avoid.ANode** _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static void PushBackANodePtrAlt(StandardLib.Record24N29* self, Avoid.ANode** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
 
-    internal static void rwz(StandardLib.Record24N28* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
+    internal static void PushBackUint(StandardLib.Record24N28* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
 
-    internal static void rxb(StandardLib.Record24N28* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
+    internal static void PushBackUintAlt(StandardLib.Record24N28* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
 
     // 32-byte elements.
-    internal static void vwb(StandardLib.Record24N23* this_, StandardLib.Record32N01* _Val) => PushBackRaw(this_, _Val, 32ul);
+    internal static void PushBack32ByteElement(StandardLib.Record24N23* this_, StandardLib.Record32N01* _Val) => PushBackRaw(this_, _Val, 32ul);
 
-    // ~vector of plain elements: frees the buffer, nulls the pointers (otc).
-    internal static void ryo(StandardLib.Record24N15* self) => otc((StandardLib.Record24N28*)self);
+    // ~vector of plain elements: frees the buffer, nulls the pointers (DestroyPlainVector).
+    internal static void DestroyDoubleVector(StandardLib.Record24N15* self) => DestroyPlainVector((StandardLib.Record24N28*)self);
 
-    internal static void rys(StandardLib.Record24N29* self) => otc((StandardLib.Record24N28*)self);
+    internal static void DestroyANodePtrVector(StandardLib.Record24N29* self) => DestroyPlainVector((StandardLib.Record24N28*)self);
 
-    // Copies plain elements [_First, _Last) into raw storage at _Dest; returns the end (uhk).
-    internal static double* sct(double* _First, double* _Last, double* _Dest, StandardLib.StdAhtAllocator* _Al)
-        => (double*)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+    // Copies plain elements [_First, _Last) into raw storage at _Dest; returns the end
+    // (UninitCopyPlainRange).
+    internal static double* UninitMoveDoubles(double* _First, double* _Last, double* _Dest, StandardLib.StdAhtAllocator* _Al)
+        => (double*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
 
-    internal static Avoid.ANode** saz(Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.StdAhuAllocator* _Al)
-        => (Avoid.ANode**)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+    internal static Avoid.ANode** UninitMoveANodePtrs(Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.StdAhuAllocator* _Al)
+        => (Avoid.ANode**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
 
-    internal static StandardLib.Record32N01* vwo(StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.GvBlock* _Al)
-        => (StandardLib.Record32N01*)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+    internal static StandardLib.Record32N01* UninitMove32ByteElements(StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.GvBlock* _Al)
+        => (StandardLib.Record32N01*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
 
     // ---- lists ----
 
     /// <summary>list&lt;ANode*&gt;: a new 24-byte node holding *_Val, linked in before _Where.</summary>
-    internal static void sau(StandardLib.StdAhmVector* self, long _Where, Avoid.ANode** _Val)
+    internal static void InsertANodeIntoList(StandardLib.StdAhmVector* self, long _Where, Avoid.ANode** _Val)
     {
         StandardLib.StdAhwAllocator* al = (StandardLib.StdAhwAllocator*)self;
         byte* node = (byte*)AllocateAhpArray(al, 1ul);
@@ -54,12 +56,14 @@ internal unsafe partial class Module1
         LinkListNodeBefore(self, (byte*)_Where, node);
     }
 
-    /// <summary>List of 16-byte pairs: a new 32-byte node holding a copy of *_Val, linked in before _Where.</summary>
-    internal static void skr(StandardLib.StdAioIterator* self, long _Where, StandardLib.StdAitPointer* _Val)
-        => vaq((StandardLib.atl*)self, _Where, (StandardLib.asq*)_Val);
+    /// <summary>List of 16-byte pairs: a new 32-byte node holding a copy of *_Val, linked in before
+    /// _Where.</summary>
+    internal static void InsertPairIntoList(StandardLib.StdAioIterator* self, long _Where, StandardLib.StdAitPointer* _Val)
+        => InsertConnRerouteFlagListNode((StandardLib.atl*)self, _Where, (StandardLib.asq*)_Val);
 
-    /// <summary>list&lt;EdgePair&gt;: a new 88-byte node holding a copy of the 72-byte EdgePair, linked in before _Where.</summary>
-    internal static void wee(StandardLib.VectorHead* this_, long _Where, Avoid.EdgePair* _Val)
+    /// <summary>list&lt;EdgePair&gt;: a new 88-byte node holding a copy of the 72-byte EdgePair,
+    /// linked in before _Where.</summary>
+    internal static void InsertEdgePairIntoList(StandardLib.VectorHead* this_, long _Where, Avoid.EdgePair* _Val)
     {
         byte* node = (byte*)@new(88ul);
         Buffer.MemoryCopy(_Val, node + 16, 72, 72);
@@ -67,39 +71,39 @@ internal unsafe partial class Module1
     }
 
     // Frees every node after the head of a list of 24-byte nodes (ANode* and vh alike).
-    internal static void sas(StandardLib.StdAhwAllocator* _Al, long _Head) => FreeListNodes((byte*)_Head, 24ul);
+    internal static void FreeANodeListNodes(StandardLib.StdAhwAllocator* _Al, long _Head) => FreeListNodes((byte*)_Head, 24ul);
 
-    internal static void vzk(StandardLib.vw* _Al, long _Head) => sas((StandardLib.StdAhwAllocator*)_Al, _Head);
+    internal static void Free24ByteListNodes(StandardLib.vw* _Al, long _Head) => FreeANodeListNodes((StandardLib.StdAhwAllocator*)_Al, _Head);
 
     // ~list: every node, then the head (TidyList). list<EdgePair>: 88-byte nodes.
     internal static void FreeNodeBuffer(StandardLib.VectorHead* this_) => StdNodes.TidyList(this_, 88ul);
 
     // List of 16-byte pairs: 32-byte nodes.
-    internal static void shx(StandardLib.StdAioIterator* self) => StdNodes.TidyList(self, 32ul);
+    internal static void DestroyPairList(StandardLib.StdAioIterator* self) => StdNodes.TidyList(self, 32ul);
 
     // ---- node guards: free the node still held (nothing to destroy in the pointer values) ----
 
-    // Pin set, 40-byte tree nodes: the same guard as pcg.
-    internal static void rtw(StandardLib.StdAgvPointer* self) => pcg((StandardLib.TtBlock*)self);
+    // Pin set, 40-byte tree nodes: the same guard as FreePinSetNodeGuard.
+    internal static void ReleasePinSetNodeGuard(StandardLib.StdAgvPointer* self) => FreePinSetNodeGuard((StandardLib.TtBlock*)self);
 
     // list<ANode*> (and list<ClusterRef*>), 24-byte list nodes.
-    internal static void sbw(StandardLib.StdAigPointer* self)
+    internal static void ReleaseANodeListNodeGuard(StandardLib.StdAigPointer* self)
     {
         StandardLib.Record24Part27* node = *(StandardLib.Record24Part27**)((byte*)self + 8);
         if (node != null) FreeAhpArray(*(StandardLib.StdAhwAllocator**)self, node);
     }
 
-    internal static void wav(StandardLib.ayi* a) => sbw((StandardLib.StdAigPointer*)a);
+    internal static void Release24ByteListNodeGuard(StandardLib.ayi* a) => ReleaseANodeListNodeGuard((StandardLib.StdAigPointer*)a);
 
     // Tree of 8-byte values, 40-byte nodes.
-    internal static void vmn(StandardLib.axj* self)
+    internal static void ReleaseConnRefSetNodeGuard(StandardLib.axj* self)
     {
         StandardLib.NativeBlock40Slot049* node = *(StandardLib.NativeBlock40Slot049**)((byte*)self + 8);
         if (node != null) FreeAvxNode(*(StandardLib.aur**)self, node);
     }
 
     // ConnCostRef set, 48-byte nodes.
-    internal static void vmo(StandardLib.axm* self)
+    internal static void ReleaseConnCostRefSetNodeGuard(StandardLib.axm* self)
     {
         StandardLib.NativeBlock48Slot048* node = *(StandardLib.NativeBlock48Slot048**)((byte*)self + 8);
         if (node != null) FreeAtqNode(*(StandardLib.aut**)self, node);
@@ -109,39 +113,40 @@ internal unsafe partial class Module1
 
     // Destroying a tree of plain values: every node, then the head.
     // map keyed by VertInf*, 48-byte nodes.
-    internal static void slp(StandardLib.StdAjjPointer* self, StandardLib.StdAjvPointer* _Al) => FreeTreeNodesAndHead(self, 48ul);
+    internal static void DestroyVertInfMap(StandardLib.StdAjjPointer* self, StandardLib.StdAjvPointer* _Al) => FreeTreeNodesAndHead(self, 48ul);
 
     // set<PointPair>, 80-byte nodes.
-    internal static void wec(StandardLib.NativeBlock16Slot128* self, StandardLib.MapBase* _Al) => FreeTreeNodesAndHead(self, 80ul);
+    internal static void DestroyPointPairSet(StandardLib.NativeBlock16Slot128* self, StandardLib.MapBase* _Al) => FreeTreeNodesAndHead(self, 80ul);
 
-    // Iterator ++: the in-order successor (tju).
-    internal static StandardLib.NativeBlock8Slot109* sih(StandardLib.NativeBlock8Slot109* self)
+    // Iterator ++: the in-order successor (StepTreeIteratorNext).
+    internal static StandardLib.NativeBlock8Slot109* StepVertInfTreeIteratorNext(StandardLib.NativeBlock8Slot109* self)
     {
-        tju((StandardLib.NativeBlock8Slot106*)self);
+        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
         return self;
     }
 
-    internal static StandardLib.NativeBlock8Slot105* wdg(StandardLib.NativeBlock8Slot105* self)
+    internal static StandardLib.NativeBlock8Slot105* StepPointPairSetIteratorNext(StandardLib.NativeBlock8Slot105* self)
     {
-        tju((StandardLib.NativeBlock8Slot106*)self);
+        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
         return self;
     }
 
     // New red nodes whose links point at the head, holding a copy of the value.
 
     // ConnCostRef set: 16-byte value.
-    internal static StandardLib.NativeBlock48Slot048* vuz(StandardLib.aut* _Al, long _Myhead, StandardLib.ash* _Val)
+    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetNode(StandardLib.aut* _Al, long _Myhead, StandardLib.ash* _Val)
         => (StandardLib.NativeBlock48Slot048*)BuildValueNode((StandardLib.NodeAllocator*)_Al, _Myhead, (StandardLib.ValueBlock*)_Val);
 
     // set<ConnRef*>: 8-byte value.
-    internal static StandardLib.NativeBlock40Slot028* vvd(StandardLib.yr* _Al, long _Myhead, Avoid.ConnRef** _Val)
-        => (StandardLib.NativeBlock40Slot028*)qux((StandardLib.PairPtr*)_Al, _Myhead, (Avoid.VertInf**)_Val);
+    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetNode(StandardLib.yr* _Al, long _Myhead, Avoid.ConnRef** _Val)
+        => (StandardLib.NativeBlock40Slot028*)BuyVertInfTreeNode((StandardLib.PairPtr*)_Al, _Myhead, (Avoid.VertInf**)_Val);
 
     /// <summary>
-    /// map&lt;ConnRef*, set&lt;ConnRef*&gt;&gt;: the key at +32 and, at +40, a copy of the set (CopyVertexSetInto:
-    /// a new head and a node-for-node copy of the source tree, same shape and colours).
+    /// map&lt;ConnRef*, set&lt;ConnRef*&gt;&gt;: the key at +32 and, at +40, a copy of the set
+    /// (CopyVertexSetInto: a new head and a node-for-node copy of the source tree, same shape and
+    /// colours).
     /// </summary>
-    internal static StandardLib.NativeBlock56Slot040* vva(StandardLib.auv* _Al, long _Myhead, StandardLib.atf* _Val)
+    internal static StandardLib.NativeBlock56Slot040* BuyConnRefSetMapNode(StandardLib.auv* _Al, long _Myhead, StandardLib.atf* _Val)
     {
         byte* node = StdNodes.BuyTreeNode((byte*)_Myhead, 56ul);
         *(long*)(node + 32) = *(long*)_Val;

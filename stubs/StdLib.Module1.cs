@@ -1,6 +1,6 @@
 // Working replacement of the C++ standard library and runtime for Module1: the container part for
-// the callers in Module1.SolverBlocks.cs and Module1.cs (vectors, tree nodes and iterators, node holders).
-// Layouts, as Module1 reads them:
+// the callers in Module1.SolverBlocks.cs and Module1.cs (vectors, tree nodes and iterators, node
+// holders). Layouts, as Module1 reads them:
 //   vector: first @0, last @8, end @16; its buffer is freed with delete(first, end - first).
 //   tree:   head node pointer @0, size @8. Node: left @0, parent @8, right @16, color byte @24
 //           (0 red, 1 black), is-nil byte @25, value @32. The head is the nil node of every leaf.
@@ -15,7 +15,7 @@ internal partial class Module1
     /// Array storage by the 4096-byte split Module1's allocators use; null for zero bytes.
     /// </summary>
     private static unsafe byte* AllocateVectorBytes(ulong bytes) =>
-        (byte*)(bytes >= 4096UL ? nkz(bytes) : bytes != 0UL ? @new(bytes) : null);
+        (byte*)(bytes >= 4096UL ? AllocateLarge(bytes) : bytes != 0UL ? @new(bytes) : null);
 
     /// <summary>
     /// Appends one elemSize-byte value to a vector, growing the buffer by half when it is full.
@@ -42,7 +42,7 @@ internal partial class Module1
         Buffer.MemoryCopy(value, block + size * elemSize, elemSize, elemSize);
         if (size != 0)
             Buffer.MemoryCopy(v[0], block, size * elemSize, size * elemSize);
-        otc((StandardLib.Record24N28*)vector);
+        DestroyPlainVector((StandardLib.Record24N28*)vector);
         v[0] = block;
         v[1] = block + (size + 1) * elemSize;
         v[2] = block + newCap * elemSize;
@@ -54,7 +54,7 @@ internal partial class Module1
     /// ~vector for trivially destructible elements: frees the buffer (end - first bytes) and
     /// leaves the vector empty.
     /// </summary>
-    internal static unsafe void otc(StandardLib.Record24N28* self)
+    internal static unsafe void DestroyPlainVector(StandardLib.Record24N28* self)
     {
         byte** v = (byte**)self;
         if (v[0] != null)
@@ -63,15 +63,15 @@ internal partial class Module1
     }
 
     /// <summary>~vector of 16-byte elements.</summary>
-    internal static unsafe void pgq(StandardLib.Record24N22* self) => otc((StandardLib.Record24N28*)self);
+    internal static unsafe void Destroy16ByteElementVector(StandardLib.Record24N22* self) => DestroyPlainVector((StandardLib.Record24N28*)self);
 
     /// <summary>~vector of 24-byte Points.</summary>
-    internal static unsafe void nhn(StandardLib.Record24N10* self) => otc((StandardLib.Record24N28*)self);
+    internal static unsafe void DestroyPointVector(StandardLib.Record24N10* self) => DestroyPlainVector((StandardLib.Record24N28*)self);
 
     /// <summary>
     /// Copy-constructs the Point vector at self from value: a buffer of exactly value's size.
     /// </summary>
-    internal static unsafe void zjm(StandardLib.Record24N10* self, StandardLib.Record24N10* value)
+    internal static unsafe void CopyConstructPointVector(StandardLib.Record24N10* self, StandardLib.Record24N10* value)
     {
         byte** src = (byte**)value;
         byte** dst = (byte**)self;
@@ -84,10 +84,10 @@ internal partial class Module1
     }
 
     /// <summary>push_back of one Point (x @0, y @8), the element size AdvancePoint steps by.</summary>
-    internal static unsafe void pgh(StandardLib.Record24N10* self, Avoid.Point* _Val) => PushBackRaw(self, _Val, (ulong)sizeof(Avoid.Point));
+    internal static unsafe void PushBackPoint(StandardLib.Record24N10* self, Avoid.Point* _Val) => PushBackRaw(self, _Val, (ulong)sizeof(Avoid.Point));
 
     /// <summary>push_back of one byte.</summary>
-    internal static unsafe void pgd(StandardLib.Record24N14* self, sbyte* _Val) => PushBackRaw(self, _Val, 1UL);
+    internal static unsafe void PushBackSbyte(StandardLib.Record24N14* self, sbyte* _Val) => PushBackRaw(self, _Val, 1UL);
 
     /// <summary>
     /// Moves the vector of Constraint pointers into a new buffer of exactly _Newcapacity slots.
@@ -98,7 +98,7 @@ internal partial class Module1
         long size = v[1] - v[0];
         Avoid.Constraint** block = (Avoid.Constraint**)AllocateNodePointers((StandardLib.NodePointerAllocator*)vector, _Newcapacity);
         UninitMoveNodes((StandardLib.node**)v[0], (StandardLib.node**)v[1], (StandardLib.node**)block, null);
-        otc((StandardLib.Record24N28*)vector);
+        DestroyPlainVector((StandardLib.Record24N28*)vector);
         v[0] = block;
         v[1] = block + size;
         v[2] = block + _Newcapacity;
@@ -144,17 +144,17 @@ internal partial class Module1
     /// Copies the pointers of [_First, _Last) to _Dest in order; returns the end of the copy.
     /// </summary>
     internal static unsafe StandardLib.node** UninitMoveNodes(StandardLib.node** _First, StandardLib.node** _Last, StandardLib.node** _Dest, StandardLib.NodePointerAllocator* al) =>
-        (StandardLib.node**)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, null);
+        (StandardLib.node**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, null);
 
     internal static unsafe Avoid.Block** UninitMoveBlocks(Avoid.Block** _First, Avoid.Block** _Last, Avoid.Block** _Dest, StandardLib.BlockAllocator* al) =>
         (Avoid.Block**)UninitMoveNodes((StandardLib.node**)_First, (StandardLib.node**)_Last, (StandardLib.node**)_Dest, null);
 
-    internal static unsafe ulong** ovi(ulong** _First, ulong** _Last, ulong** _Dest) =>
+    internal static unsafe ulong** UninitMoveUlongPointers(ulong** _First, ulong** _Last, ulong** _Dest) =>
         (ulong**)UninitMoveNodes((StandardLib.node**)_First, (StandardLib.node**)_Last, (StandardLib.node**)_Dest, null);
 
     /// <summary>Copies the uints of [_First, _Last) to _Dest; returns the end of the copy.</summary>
-    internal static unsafe uint* owh(uint* _First, uint* _Last, uint* _Dest, StandardLib.BitBuffer* al) =>
-        (uint*)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, null);
+    internal static unsafe uint* UninitMoveUints(uint* _First, uint* _Last, uint* _Dest, StandardLib.BitBuffer* al) =>
+        (uint*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, null);
 
     // ---- trees ----
 
@@ -185,12 +185,12 @@ internal partial class Module1
     /// ++ on a tree iterator (one node pointer): the in-order successor. Past the last node it
     /// climbs to the head, which is end().
     /// </summary>
-    internal static unsafe void ResetIteratorCore(StandardLib.NativeBlock8Slot113* iterator) => tju((StandardLib.NativeBlock8Slot106*)iterator);
+    internal static unsafe void ResetIteratorCore(StandardLib.NativeBlock8Slot113* iterator) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)iterator);
 
-    internal static unsafe void par(StandardLib.NativeBlock8Slot107* self) => ResetIteratorCore((StandardLib.NativeBlock8Slot113*)self);
+    internal static unsafe void StepPinSetIteratorNext(StandardLib.NativeBlock8Slot107* self) => ResetIteratorCore((StandardLib.NativeBlock8Slot113*)self);
 
     /// <summary>Point order: by x, then by y.</summary>
-    internal static unsafe bool peb(Avoid.Point* _Left, Avoid.Point* _Right)
+    internal static unsafe bool ComparePointsXThenY(Avoid.Point* _Left, Avoid.Point* _Right)
     {
         double lx = *(double*)_Left, rx = *(double*)_Right;
         if (lx == rx)
@@ -199,7 +199,7 @@ internal partial class Module1
     }
 
     /// <summary>Empty: a Point holds nothing to release.</summary>
-    internal static unsafe void pdx(Avoid.Point* _Ptr) { }
+    internal static unsafe void NoOpDestroyPoint(Avoid.Point* _Ptr) { }
 
     // ---- node holders: free the node the holder still owns ----
 
@@ -236,7 +236,7 @@ internal partial class Module1
         DestroyBlockSlotCore((StandardLib.BlockSlotHolder*)holder);
 
     /// <summary>Holder of a 40-byte pin-set node.</summary>
-    internal static unsafe void pcg(StandardLib.TtBlock* holder)
+    internal static unsafe void FreePinSetNodeGuard(StandardLib.TtBlock* holder)
     {
         var node = *(StandardLib.NativeBlock40Slot035**)((byte*)holder + 8);
         if (node != null)
@@ -244,7 +244,7 @@ internal partial class Module1
     }
 
     /// <summary>Holder of a 56-byte Point-set node (32-byte header, 24-byte Point).</summary>
-    internal static unsafe void ory(StandardLib.ShNode* holder)
+    internal static unsafe void FreePointSetNodeGuard(StandardLib.ShNode* holder)
     {
         void* node = *(void**)((byte*)holder + 8);
         if (node != null)
@@ -252,7 +252,7 @@ internal partial class Module1
     }
 
     /// <summary>Holder of a 192-byte Point-keyed map node.</summary>
-    internal static unsafe void orx(StandardLib.ScNode* holder)
+    internal static unsafe void FreePointMapNodeGuard(StandardLib.ScNode* holder)
     {
         void* node = *(void**)((byte*)holder + 8);
         if (node != null)

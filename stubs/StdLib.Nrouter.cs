@@ -35,14 +35,15 @@ internal partial class Module1
     }
 
     /// <summary>list&lt;ConnEnd&gt; copy (80-byte nodes).</summary>
-    internal static unsafe void pvp(StandardLib.xp* _Ptr, StandardLib.xp* value) => CopyListInto(_Ptr, value, 16ul + ConnEndBytes);
+    internal static unsafe void CopyConnEndList(StandardLib.xp* _Ptr, StandardLib.xp* value) => CopyListInto(_Ptr, value, 16ul + ConnEndBytes);
 
     /// <summary>list&lt;ConnRef*&gt; copy (24-byte nodes).</summary>
-    internal static unsafe void pxt(StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value) => CopyListInto(_Ptr, value, 24ul);
+    internal static unsafe void CopyConnRefList(StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value) => CopyListInto(_Ptr, value, 24ul);
 
-    internal static unsafe void pya(StandardLib.yf* _Ptr, StandardLib.yf* value) => pxt((StandardLib.NodeAllocatorBase*)_Ptr, (StandardLib.NodeAllocatorBase*)value);
+    internal static unsafe void CopyJunctionRefList(StandardLib.yf* _Ptr, StandardLib.yf* value) => CopyConnRefList((StandardLib.NodeAllocatorBase*)_Ptr, (StandardLib.NodeAllocatorBase*)value);
 
-    /// <summary>set&lt;VertInf*&gt; copy: a new head and a node-for-node copy (same shape and colours).</summary>
+    /// <summary>set&lt;VertInf*&gt; copy: a new head and a node-for-node copy (same shape and
+    /// colours).</summary>
     private static unsafe void CopyVertexSetInto(StandardLib.StdNqPointer* dest, StandardLib.StdNqPointer* src)
     {
         byte* head = InitTreeHead((byte*)@new(40ul));
@@ -64,7 +65,7 @@ internal partial class Module1
     private static unsafe byte* CopyVertexSubtree(StandardLib.PairPtr* al, byte* node, byte* parent, byte* head)
     {
         if (node[25] != 0) return head;
-        byte* copy = (byte*)qux(al, (StandardLib.NativeBlock40Slot037*)head, (Avoid.VertInf**)(node + 32));
+        byte* copy = (byte*)BuyVertInfTreeNode(al, (StandardLib.NativeBlock40Slot037*)head, (Avoid.VertInf**)(node + 32));
         copy[24] = node[24];
         *(byte**)(copy + 8) = parent;
         *(byte**)copy = CopyVertexSubtree(al, *(byte**)node, copy, head);
@@ -74,67 +75,68 @@ internal partial class Module1
 
     // ---- uninitialized range copies into vector storage ----
 
-    internal static unsafe StandardLib.StdNqPointer* qry(StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.zh* _Al)
+    internal static unsafe StandardLib.StdNqPointer* UninitCopyVertInfSets(StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.zh* _Al)
     {
         for (; _First != _Last; ++_First, ++_Dest) CopyVertexSetInto(_Dest, _First);
         return _Dest;
     }
 
-    internal static unsafe StandardLib.NodeAllocatorBase* qsa(StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.zi* _Al)
+    internal static unsafe StandardLib.NodeAllocatorBase* UninitCopyConnRefLists(StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.zi* _Al)
     {
-        for (; _First != _Last; ++_First, ++_Dest) pxt(_Dest, _First);
+        for (; _First != _Last; ++_First, ++_Dest) CopyConnRefList(_Dest, _First);
         return _Dest;
     }
 
-    internal static unsafe StandardLib.yf* qsc(StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.zj* _Al)
-        => (StandardLib.yf*)qsa((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)_Al);
+    internal static unsafe StandardLib.yf* UninitCopyJunctionRefLists(StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.zj* _Al)
+        => (StandardLib.yf*)UninitCopyConnRefLists((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)_Al);
 
     // ---- list destructors: the values need nothing, so the nodes and the head are freed ----
 
-    internal static unsafe void qaf(StandardLib.NodeAllocatorBase* self) => uwk((StandardLib.TzList*)self);
+    internal static unsafe void DestroyConnRefList(StandardLib.NodeAllocatorBase* self) => TidyObstacleList((StandardLib.TzList*)self);
 
-    internal static unsafe void qal(StandardLib.yf* self) => uwk((StandardLib.TzList*)self);
+    internal static unsafe void DestroyJunctionRefList(StandardLib.yf* self) => TidyObstacleList((StandardLib.TzList*)self);
 
     /// <summary>list&lt;ShiftSegment*&gt;.</summary>
-    internal static unsafe void rau(StandardLib.Flag* self) => uwk((StandardLib.TzList*)self);
+    internal static unsafe void DestroyShiftSegmentList(StandardLib.Flag* self) => TidyObstacleList((StandardLib.TzList*)self);
 
-    /// <summary>list&lt;ConnEnd&gt;: 80-byte nodes, like the LineSegment list tjq destroys.</summary>
-    internal static unsafe void pyy(StandardLib.xp* self) => tjq((StandardLib.Size8C*)self);
+    /// <summary>list&lt;ConnEnd&gt;: 80-byte nodes, like the LineSegment list
+    /// DestroyLineSegmentList destroys.</summary>
+    internal static unsafe void DestroyConnEndList(StandardLib.xp* self) => DestroyLineSegmentList((StandardLib.Size8C*)self);
 
     // ---- tree destructors: every 40-byte node, then the head ----
 
-    internal static unsafe void qop(StandardLib.abe* self) => qcm((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
+    internal static unsafe void DestroyVertInfSet(StandardLib.abe* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
 
-    internal static unsafe void qoq(StandardLib.abh* self) => qcm((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
+    internal static unsafe void DestroyConnRefSet(StandardLib.abh* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
 
     /// <summary>set&lt;JunctionRef*&gt;.</summary>
-    internal static unsafe void rdu(StandardLib.NativeBlock16Slot125* self, StandardLib.adu* _Al) => qcm((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
+    internal static unsafe void FreeJunctionRefSetNodesAndHead(StandardLib.NativeBlock16Slot125* self, StandardLib.adu* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
 
-    internal static unsafe void rdo(StandardLib.adr* self, StandardLib.adt* _Al) => qcm((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
+    internal static unsafe void FreeAdrSetNodesAndHead(StandardLib.adr* self, StandardLib.adt* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
 
     // ---- tree iterators ----
 
     /// <summary>set&lt;ConnEnd*&gt; iterator ++: the in-order successor.</summary>
-    internal static unsafe void pax(StandardLib.NativeBlock8Slot099* self) => tju((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepConnEndSetIteratorNext(StandardLib.NativeBlock8Slot099* self) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
 
     /// <summary>set&lt;JunctionRef*&gt; iterator ++.</summary>
-    internal static unsafe void rab(StandardLib.NativeBlock8Slot102* self) => tju((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepJunctionRefSetIteratorNext(StandardLib.NativeBlock8Slot102* self) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
 
     /// <summary>set&lt;HyperedgeTreeNode*&gt; iterator ++.</summary>
-    internal static unsafe void rak(StandardLib.NativeBlock8Slot101* self) => tju((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepHyperedgeNodeSetIteratorNext(StandardLib.NativeBlock8Slot101* self) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
 
     /// <summary>set&lt;HyperedgeTreeNode*&gt; iterator --: the in-order predecessor.</summary>
-    internal static unsafe void rbo(StandardLib.NativeBlock8Slot101* self) => tjv((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepHyperedgeNodeSetIteratorPrev(StandardLib.NativeBlock8Slot101* self) => StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)self);
 
     /// <summary>map&lt;JunctionRef*, HyperedgeTreeNode*&gt; iterator ++.</summary>
-    internal static unsafe void rbl(StandardLib.NativeBlock8Slot112* self) => tju((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepJunctionNodeMapIteratorNext(StandardLib.NativeBlock8Slot112* self) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
 
     /// <summary>
     /// map&lt;JunctionRef*, HyperedgeTreeNode*&gt; find: the node whose key (at +32, ordered by address)
-    /// equals the key, else the head; the same search as uzy's.
+    /// equals the key, else the head; the same search as FindConnRefInSet's.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock48Slot041* rdw(StandardLib.ya* self, Avoid.JunctionRef** _Keyval)
-        => (StandardLib.NativeBlock48Slot041*)uzy((StandardLib.xx*)self, (Avoid.ConnRef**)_Keyval);
+    internal static unsafe StandardLib.NativeBlock48Slot041* FindJunctionInNodeMap(StandardLib.ya* self, Avoid.JunctionRef** _Keyval)
+        => (StandardLib.NativeBlock48Slot041*)FindConnRefInSet((StandardLib.xx*)self, (Avoid.ConnRef**)_Keyval);
 
     // ---- lists: insertion ----
 
@@ -142,7 +144,7 @@ internal partial class Module1
     /// Links the chain of nodes the insert guard built in before _Insert_before, adds their count to
     /// the list's size and clears the guard's count, so it frees nothing.
     /// </summary>
-    internal static unsafe void qtn(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data, StandardLib.Record16Part124* _Insert_before)
+    internal static unsafe void AttachGuardNodesToConnRefList(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data, StandardLib.Record16Part124* _Insert_before)
     {
         byte* guard = (byte*)self;
         ulong added = *(ulong*)(guard + 8);
@@ -159,17 +161,17 @@ internal partial class Module1
         *(ulong*)(guard + 8) = 0;
     }
 
-    internal static unsafe void qtp(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data, StandardLib.Record16Part128* _Insert_before)
-        => qtn((StandardLib.Record32Part83*)self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)_Insert_before);
+    internal static unsafe void AttachGuardNodesToJunctionRefList(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data, StandardLib.Record16Part128* _Insert_before)
+        => AttachGuardNodesToConnRefList((StandardLib.Record32Part83*)self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)_Insert_before);
 
     /// <summary>list&lt;ShiftSegment*&gt;: a new node holding *_Val, linked in before _Where.</summary>
-    internal static unsafe StandardLib.Record24Part40* rdk(StandardLib.Flag* self, Avoid.ShiftSegment** _Where, Avoid.ShiftSegment** _Val)
-        => tqq(self, (Avoid.ShiftSegment*)_Where, _Val);
+    internal static unsafe StandardLib.Record24Part40* EmplaceShiftSegmentInList(StandardLib.Flag* self, Avoid.ShiftSegment** _Where, Avoid.ShiftSegment** _Val)
+        => InsertShiftSegmentNode(self, (Avoid.ShiftSegment*)_Where, _Val);
 
     // ---- vector<HyperedgeTreeEdge*> ----
 
-    internal static unsafe void qwy(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val) => tfz((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static unsafe void PushBackHyperedgeTreeEdge(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
 
     /// <summary>Frees the buffer and leaves the vector empty (the elements are plain pointers).</summary>
-    internal static unsafe void qzt(StandardLib.Record24N08* self) => tkl((StandardLib.Record24N27*)self);
+    internal static unsafe void DestroyHyperedgeEdgeVector(StandardLib.Record24N08* self) => DestroyULongVector((StandardLib.Record24N27*)self);
 }

@@ -11,7 +11,8 @@ internal partial class Module1
 {
     // ---- red-black trees ----
 
-    /// <summary>Frees every node below the head of the tree at tree, then the head itself, and empties the tree object.</summary>
+    /// <summary>Frees every node below the head of the tree at tree, then the head itself, and
+    /// empties the tree object.</summary>
     internal static unsafe void FreeTreeNodesAndHead(void* tree, ulong nodeSize)
     {
         byte* head = *(byte**)tree;
@@ -46,28 +47,29 @@ internal partial class Module1
     }
 
     // Destroying a set: the values are pointers or plain values, so only the nodes are freed.
-    internal static unsafe void qcm(StandardLib.NativeBlock16Slot132* a, StandardLib.PairPtr* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyPointerSet(StandardLib.NativeBlock16Slot132* a, StandardLib.PairPtr* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void sxq(StandardLib.NativeBlock16Slot130* a, StandardLib.StdAgxPointer* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyConnectionPinSet(StandardLib.NativeBlock16Slot130* a, StandardLib.StdAgxPointer* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void tpu(StandardLib.NativeBlock16Slot126* a, StandardLib.Buffer40* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyNodePointerSet(StandardLib.NativeBlock16Slot126* a, StandardLib.Buffer40* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void tox(StandardLib.NativeBlock16Slot131* a, StandardLib.Alloc32Ref* _Al) => FreeTreeNodesAndHead(a, 32ul);
+    internal static unsafe void DestroyUnsignedPairSet(StandardLib.NativeBlock16Slot131* a, StandardLib.Alloc32Ref* _Al) => FreeTreeNodesAndHead(a, 32ul);
 
-    internal static unsafe void tpl(StandardLib.NativeBlock16Slot129* a, StandardLib.Buffer56* _Al) => FreeTreeNodesAndHead(a, 56ul);
+    internal static unsafe void DestroyPosVertInfSet(StandardLib.NativeBlock16Slot129* a, StandardLib.Buffer56* _Al) => FreeTreeNodesAndHead(a, 56ul);
 
     /// <summary>The Point-keyed map of 192-byte nodes; the mapped values are not destroyed.</summary>
-    internal static unsafe void toz(StandardLib.RdValue* a, StandardLib.Alloc192* _Al) => FreeTreeNodesAndHead(a, 192ul);
+    internal static unsafe void DestroyPointMap(StandardLib.RdValue* a, StandardLib.Alloc192* _Al) => FreeTreeNodesAndHead(a, 192ul);
 
     // Head nodes for a new, empty tree.
-    internal static unsafe StandardLib.StdAgxPointer* sxv(StandardLib.StdAgxPointer* _Al) => (StandardLib.StdAgxPointer*)InitTreeHead((byte*)AllocateTkArray(_Al, 1ul));
+    internal static unsafe StandardLib.StdAgxPointer* BuyPinSetHead(StandardLib.StdAgxPointer* _Al) => (StandardLib.StdAgxPointer*)InitTreeHead((byte*)AllocateTkArray(_Al, 1ul));
 
-    internal static unsafe StandardLib.NativeBlock32Slot036* tsb(StandardLib.Alloc32Ref* _Al) => (StandardLib.NativeBlock32Slot036*)InitTreeHead((byte*)Module1.@new(32ul));
+    internal static unsafe StandardLib.NativeBlock32Slot036* BuyUnsignedPairSetHead(StandardLib.Alloc32Ref* _Al) => (StandardLib.NativeBlock32Slot036*)InitTreeHead((byte*)Module1.@new(32ul));
 
-    internal static unsafe StandardLib.NativeBlock192Slot043* tsc(StandardLib.Alloc192* _Al) => (StandardLib.NativeBlock192Slot043*)InitTreeHead((byte*)AllocateRc(_Al, 1ul));
+    internal static unsafe StandardLib.NativeBlock192Slot043* BuyPointMapHead(StandardLib.Alloc192* _Al) => (StandardLib.NativeBlock192Slot043*)InitTreeHead((byte*)AllocateRc(_Al, 1ul));
 
-    /// <summary>In-order step forward: leftmost of the right subtree, else up while coming from the right.</summary>
-    internal static unsafe StandardLib.NativeBlock8Slot106* tju(StandardLib.NativeBlock8Slot106* a)
+    /// <summary>In-order step forward: leftmost of the right subtree, else up while coming from the
+    /// right.</summary>
+    internal static unsafe StandardLib.NativeBlock8Slot106* StepTreeIteratorNext(StandardLib.NativeBlock8Slot106* a)
     {
         byte* p = *(byte**)a;
         byte* r = *(byte**)(p + 16);
@@ -87,7 +89,7 @@ internal partial class Module1
     }
 
     /// <summary>In-order step back; from the head (end) it goes to the rightmost node.</summary>
-    internal static unsafe StandardLib.NativeBlock8Slot106* tjv(StandardLib.NativeBlock8Slot106* a)
+    internal static unsafe StandardLib.NativeBlock8Slot106* StepTreeIteratorPrev(StandardLib.NativeBlock8Slot106* a)
     {
         byte* p = *(byte**)a;
         if (p[25] != 0)
@@ -109,21 +111,21 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot103* tko(StandardLib.NativeBlock8Slot103* a)
+    internal static unsafe StandardLib.NativeBlock8Slot103* StepNodeSetIteratorNext(StandardLib.NativeBlock8Slot103* a)
     {
-        tju((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot103* tkp(StandardLib.NativeBlock8Slot103* a)
+    internal static unsafe StandardLib.NativeBlock8Slot103* StepNodeSetIteratorPrev(StandardLib.NativeBlock8Slot103* a)
     {
-        tjv((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot109* suv(StandardLib.NativeBlock8Slot109* a)
+    internal static unsafe StandardLib.NativeBlock8Slot109* StepShiftSegmentIteratorPrev(StandardLib.NativeBlock8Slot109* a)
     {
-        tjv((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
@@ -153,84 +155,85 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe StandardLib.Record40Part39* too(StandardLib.Size8* a, Avoid.PotentialSegmentConstraint* _Where, Avoid.PotentialSegmentConstraint* _Val)
+    internal static unsafe StandardLib.Record40Part39* InsertPotentialConstraintNode(StandardLib.Size8* a, Avoid.PotentialSegmentConstraint* _Where, Avoid.PotentialSegmentConstraint* _Val)
     {
         byte* node = (byte*)AllocateAmz((StandardLib.Alloc40*)a, 1ul);
         Buffer.MemoryCopy(_Val, node + 16, 24, 24);
         return (StandardLib.Record40Part39*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
-    internal static unsafe StandardLib.Record24Part54* tor(StandardLib.Size8B* a, ulong* _Where, ulong* _Val)
+    internal static unsafe StandardLib.Record24Part54* InsertULongListNode(StandardLib.Size8B* a, ulong* _Where, ulong* _Val)
     {
         byte* node = (byte*)AllocateAnb((StandardLib.Alloc24*)a, 1ul);
         CopyULongValue((StandardLib.Alloc24*)a, (ulong*)(node + 16), _Val);
         return (StandardLib.Record24Part54*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
-    internal static unsafe StandardLib.Record80Part37* tph(StandardLib.Size8C* a, Avoid.LineSegment* _Where, Avoid.LineSegment* _Val)
+    internal static unsafe StandardLib.Record80Part37* InsertLineSegmentNode(StandardLib.Size8C* a, Avoid.LineSegment* _Where, Avoid.LineSegment* _Val)
     {
         byte* node = (byte*)AllocateAne((StandardLib.Alloc80*)a, 1ul);
         CopyLineSegment((StandardLib.Alloc80*)a, (Avoid.LineSegment*)(node + 16), _Val);
         return (StandardLib.Record80Part37*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
-    internal static unsafe StandardLib.Record24Part40* tqq(StandardLib.Flag* a, Avoid.ShiftSegment* _Where, Avoid.ShiftSegment** _Val)
+    internal static unsafe StandardLib.Record24Part40* InsertShiftSegmentNode(StandardLib.Flag* a, Avoid.ShiftSegment* _Where, Avoid.ShiftSegment** _Val)
     {
         byte* node = (byte*)AllocateAnb((StandardLib.Alloc24*)a, 1ul);
         CopyShiftSegmentPointer((StandardLib.Link*)a, (Avoid.ShiftSegment**)(node + 16), _Val);
         return (StandardLib.Record24Part40*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
-    internal static unsafe void tqz(StandardLib.Alloc40* _Al, Avoid.PotentialSegmentConstraint** _Head) => FreeListNodes((byte*)_Head, 40ul);
+    internal static unsafe void FreePotentialConstraintNodes(StandardLib.Alloc40* _Al, Avoid.PotentialSegmentConstraint** _Head) => FreeListNodes((byte*)_Head, 40ul);
 
-    internal static unsafe void trd(StandardLib.Alloc24* _Al, ulong** _Head) => FreeListNodes((byte*)_Head, 24ul);
+    internal static unsafe void FreeULongListNodes(StandardLib.Alloc24* _Al, ulong** _Head) => FreeListNodes((byte*)_Head, 24ul);
 
     /// <summary>Destroys the list of LineSegments: its 80-byte nodes, then the head.</summary>
-    internal static unsafe void tjq(StandardLib.Size8C* a) => StdNodes.TidyList(a, 80ul);
+    internal static unsafe void DestroyLineSegmentList(StandardLib.Size8C* a) => StdNodes.TidyList(a, 80ul);
 
     /// <summary>
     /// Guard around a list node being built (allocator at 0, node at 8): the 24-byte node is
     /// freed unless it was linked in and the pointer cleared.
     /// </summary>
-    internal static unsafe void sys(StandardLib.alj* a)
+    internal static unsafe void DestroyPointerListNodeGuard(StandardLib.alj* a)
     {
         StandardLib.Record24Part38* node = *(StandardLib.Record24Part38**)((byte*)a + 8);
         if (node != null) DeallocateUe24(*(StandardLib.ale**)a, node);
     }
 
-    // ---- vectors (the shared bodies are PushBackRaw and otc, in StdLib.Module1.cs) ----
+    // ---- vectors (the shared bodies are PushBackRaw and DestroyPlainVector, in StdLib.Module1.cs) ----
 
     /// <summary>push_back of one 8-byte element.</summary>
-    internal static unsafe void tfz(StandardLib.Record24N27* a, ulong* _Val) => PushBackRaw(a, _Val, 8ul);
+    internal static unsafe void PushBack8ByteElement(StandardLib.Record24N27* a, ulong* _Val) => PushBackRaw(a, _Val, 8ul);
 
-    internal static unsafe void tgr(StandardLib.Record24N06* a, Avoid.Constraint** _Val) => tfz((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackConstraintPtr(StandardLib.Record24N06* a, Avoid.Constraint** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
 
-    internal static unsafe void tgt(StandardLib.Record24N06* a, Avoid.Constraint** _Val) => tfz((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackConstraintPtrAlt(StandardLib.Record24N06* a, Avoid.Constraint** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
 
-    internal static unsafe void thc(StandardLib.VarRange* a, Avoid.Variable** _Val) => tfz((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackVariablePtr(StandardLib.VarRange* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
 
-    internal static unsafe void the(StandardLib.VarRange* a, Avoid.Variable** _Val) => tfz((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackVariablePtrAlt(StandardLib.VarRange* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
 
     /// <summary>Destroys a vector whose elements need no destruction.</summary>
-    internal static unsafe void tkl(StandardLib.Record24N27* a) => otc((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyULongVector(StandardLib.Record24N27* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
 
-    internal static unsafe void tii(StandardLib.Record24N05* a) => otc((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyConnRefPtrVector(StandardLib.Record24N05* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
 
-    internal static unsafe void tjh(StandardLib.Record24N21* a) => otc((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyNode48Vector(StandardLib.Record24N21* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
 
-    internal static unsafe void tkx(StandardLib.Record24N06* a) => otc((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyConstraintPtrVector(StandardLib.Record24N06* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
 
-    internal static unsafe void tla(StandardLib.VarRange* a) => otc((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyVariablePtrVector(StandardLib.VarRange* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
 
     /// <summary>Destroys the vector of Polygons: each element, then the buffer.</summary>
-    internal static unsafe void tih(StandardLib.Record24N11* a)
+    internal static unsafe void DestroyPolygonVector(StandardLib.Record24N11* a)
     {
         Avoid.Polygon* last = *(Avoid.Polygon**)((byte*)a + 8);
         for (Avoid.Polygon* p = *(Avoid.Polygon**)a; p < last; p++) DestroyPolygon((StandardLib.PolygonAlloc*)a, p);
-        otc((StandardLib.Record24N28*)a);
+        DestroyPlainVector((StandardLib.Record24N28*)a);
     }
 
-    /// <summary>Copies the EdgeInf pointers of [_First, _Last) to _Dest; returns the end of the copy (uhk).</summary>
-    internal static unsafe Avoid.EdgeInf** svd(Avoid.EdgeInf** _First, Avoid.EdgeInf** _Last, Avoid.EdgeInf** _Dest, StandardLib.aja* _Al) =>
-        (Avoid.EdgeInf**)uhk((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+    /// <summary>Copies the EdgeInf pointers of [_First, _Last) to _Dest; returns the end of the
+    /// copy (UninitCopyPlainRange).</summary>
+    internal static unsafe Avoid.EdgeInf** CopyEdgeInfPointerRange(Avoid.EdgeInf** _First, Avoid.EdgeInf** _Last, Avoid.EdgeInf** _Dest, StandardLib.aja* _Al) =>
+        (Avoid.EdgeInf**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
 }

@@ -22,17 +22,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* AllocateLarge(ulong bytes) => @new(bytes);
 
-    internal static unsafe void* nkz(ulong bytes) => AllocateLarge(bytes);
-
     /// <summary>
     /// An element count whose byte size does not fit in 64 bits (C++ bad_array_new_length).
     /// </summary>
     [DoesNotReturn]
     internal static void ThrowAllocationTooLarge() =>
         throw new OutOfMemoryException("bad array new length: the requested byte size does not fit in 64 bits");
-
-    [DoesNotReturn]
-    internal static void nei() => ThrowAllocationTooLarge();
 
     /// <summary>
     /// A container asked to grow past its largest size (C++ length_error).

@@ -8,13 +8,13 @@ internal unsafe partial class Module1
     // Vector of ConnRef pointers
 
     // Capacity above the element limit.
-    internal static void ucx() => ThrowLengthError();
+    internal static void ThrowConnRefVectorTooLong() => ThrowLengthError();
 
     // Moves the elements into a new block of exactly _Newcapacity elements and frees the old one.
-    internal static void ucy(StandardLib.Record24N05* self, ulong _Newcapacity) => ReallocateConstraints((StandardLib.Record24N06*)self, _Newcapacity);
+    internal static void ReallocateConnRefVector(StandardLib.Record24N05* self, ulong _Newcapacity) => ReallocateConstraints((StandardLib.Record24N06*)self, _Newcapacity);
 
     // Copies the ConnRef pointers held by the list nodes [_First, _Last) to _Dest; returns the end.
-    internal static Avoid.ConnRef** uid(StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest, StandardLib.Alloc24Range* _Al)
+    internal static Avoid.ConnRef** CopyConnRefListToArray(StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest, StandardLib.Alloc24Range* _Al)
     {
         byte* last = *(byte**)&_Last;
         for (byte* n = *(byte**)&_First; n != last; n = *(byte**)n) *_Dest++ = *(Avoid.ConnRef**)(n + 16);
@@ -22,7 +22,7 @@ internal unsafe partial class Module1
     }
 
     // Copies the ulongs [_First, _Last) to _Dest; returns the end of the copy.
-    internal static ulong* uhk(ulong* _First, ulong* _Last, ulong* _Dest, StandardLib.Allocator* _Al)
+    internal static ulong* UninitCopyPlainRange(ulong* _First, ulong* _Last, ulong* _Dest, StandardLib.Allocator* _Al)
     {
         ulong bytes = (ulong)((byte*)_Last - (byte*)_First);
         if (bytes != 0) System.Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
@@ -31,7 +31,7 @@ internal unsafe partial class Module1
 
     // The index comparator: self points at the comparator {ConnRef*, dimension}; orders two route
     // point indexes by that coordinate of the connector's displayed route.
-    internal static bool szr(long self, ulong lhs, ulong rhs)
+    internal static bool IsRoutePointIndexLess(long self, ulong lhs, ulong rhs)
     {
         Avoid.Point[] ps = (*(Avoid.ConnRef**)self)->displayRoute();
         bool x = *(ulong*)(self + 8) == 0;
@@ -40,19 +40,19 @@ internal unsafe partial class Module1
 
     // Node guards {allocator*, node*}: free the node they still hold.
 
-    internal static void ucu(StandardLib.CtlBase4* self)
+    internal static void FreeGuarded32ByteListNode(StandardLib.CtlBase4* self)
     {
         void* node = *(void**)((byte*)self + 8);
         if (node != null) delete(node, 32UL);
     }
 
-    internal static void ucv(StandardLib.CtlBase6* self)
+    internal static void FreeGuardedPosVertInfNode(StandardLib.CtlBase6* self)
     {
         var node = *(StandardLib.NativeBlock56Slot034**)((byte*)self + 8);
         if (node != null) FreeAngBlock(*(StandardLib.Buffer56**)self, node);
     }
 
-    internal static void ucw(StandardLib.CtlBase7* self)
+    internal static void FreeGuarded40ByteNode(StandardLib.CtlBase7* self)
     {
         void* node = *(void**)((byte*)self + 8);
         if (node != null) delete(node, 40UL);
@@ -60,18 +60,18 @@ internal unsafe partial class Module1
 
     // Tree nodes: a new red node whose links all point at the head, holding a copy of the value.
 
-    internal static StandardLib.NativeBlock40Slot037* qux(StandardLib.PairPtr* _Al, StandardLib.NativeBlock40Slot037* _Myhead, Avoid.VertInf** _Val)
+    internal static StandardLib.NativeBlock40Slot037* BuyVertInfTreeNode(StandardLib.PairPtr* _Al, StandardLib.NativeBlock40Slot037* _Myhead, Avoid.VertInf** _Val)
     {
         byte* n = StdNodes.BuyTreeNode((byte*)_Myhead, 40UL);
         CopyVertInfPointer(_Al, (Avoid.VertInf**)(n + 32), _Val);
         return (StandardLib.NativeBlock40Slot037*)n;
     }
 
-    internal static StandardLib.NativeBlock40Slot037* qux(StandardLib.PairPtr* _Al, long _Myhead, Avoid.VertInf** _Val)
-        => qux(_Al, (StandardLib.NativeBlock40Slot037*)_Myhead, _Val);
+    internal static StandardLib.NativeBlock40Slot037* BuyVertInfTreeNode(StandardLib.PairPtr* _Al, long _Myhead, Avoid.VertInf** _Val)
+        => BuyVertInfTreeNode(_Al, (StandardLib.NativeBlock40Slot037*)_Myhead, _Val);
 
     // PosVertInf values are 24 bytes (56-byte nodes).
-    internal static StandardLib.NativeBlock56Slot034* ujq(StandardLib.Buffer56* _Al, long _Myhead, Avoid.PosVertInf* _Val)
+    internal static StandardLib.NativeBlock56Slot034* BuyPosVertInfTreeNode(StandardLib.Buffer56* _Al, long _Myhead, Avoid.PosVertInf* _Val)
     {
         byte* n = StdNodes.BuyTreeNode((byte*)_Myhead, 56UL);
         System.Buffer.MemoryCopy(_Val, n + 32, 24, 24);
@@ -80,17 +80,17 @@ internal unsafe partial class Module1
 
     // Tree iterators: step to the in-order successor.
 
-    internal static StandardLib.NativeBlock8Slot111* uub(StandardLib.NativeBlock8Slot111* self)
-        => (StandardLib.NativeBlock8Slot111*)tju((StandardLib.NativeBlock8Slot106*)self);
+    internal static StandardLib.NativeBlock8Slot111* StepConnRefSetMapIteratorNext(StandardLib.NativeBlock8Slot111* self)
+        => (StandardLib.NativeBlock8Slot111*)StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
 
-    internal static StandardLib.NativeBlock8Slot100* uvb(StandardLib.NativeBlock8Slot100* self)
-        => (StandardLib.NativeBlock8Slot100*)uub((StandardLib.NativeBlock8Slot111*)self);
+    internal static StandardLib.NativeBlock8Slot100* StepConnRefSetIteratorNext(StandardLib.NativeBlock8Slot100* self)
+        => (StandardLib.NativeBlock8Slot100*)StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
 
-    internal static StandardLib.NativeBlock8Slot114* uwn(StandardLib.NativeBlock8Slot114* self)
-        => (StandardLib.NativeBlock8Slot114*)uub((StandardLib.NativeBlock8Slot111*)self);
+    internal static StandardLib.NativeBlock8Slot114* StepTree56IteratorNext(StandardLib.NativeBlock8Slot114* self)
+        => (StandardLib.NativeBlock8Slot114*)StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
 
     // set<ConnRef*> find (40-byte nodes, key at +32, ordered by address): the node, or the head.
-    internal static StandardLib.NativeBlock40Slot028* uzy(StandardLib.xx* self, Avoid.ConnRef** _Keyval)
+    internal static StandardLib.NativeBlock40Slot028* FindConnRefInSet(StandardLib.xx* self, Avoid.ConnRef** _Keyval)
     {
         byte* head = *(byte**)self;
         byte* where = head;
@@ -107,43 +107,43 @@ internal unsafe partial class Module1
     // Tree destructors: free every node and the head.
 
     // 40-byte nodes with 8-byte values.
-    internal static void uzj(StandardLib.auq* self, StandardLib.aur* _Al) => FreeTreeNodesAndHead(self, 40UL);
+    internal static void FreeConnRefSetNodesAndHead(StandardLib.auq* self, StandardLib.aur* _Al) => FreeTreeNodesAndHead(self, 40UL);
 
     // 48-byte nodes with ConnCostRef values.
-    internal static void uzk(StandardLib.atr* self, StandardLib.aut* _Al) => FreeTreeNodesAndHead(self, 48UL);
+    internal static void FreeConnCostRefSetNodesAndHead(StandardLib.atr* self, StandardLib.aut* _Al) => FreeTreeNodesAndHead(self, 48UL);
 
     // 56-byte nodes with 24-byte values.
-    internal static void vak(StandardLib.wg* self, StandardLib.wi* _Al) => FreeTreeNodesAndHead(self, 56UL);
+    internal static void FreeTree56NodesAndHead(StandardLib.wg* self, StandardLib.wi* _Al) => FreeTreeNodesAndHead(self, 56UL);
 
     // map<ConnRef*, set<ConnRef*>>: 56-byte nodes whose value holds a set (40-byte nodes) at +40.
-    internal static void uzt(StandardLib.atv* self, StandardLib.auv* _Al)
+    internal static void FreeConnRefSetMapNodesAndHead(StandardLib.atv* self, StandardLib.auv* _Al)
     {
         byte* head = *(byte**)self;
         if (head == null) return;
-        for (byte* n = *(byte**)head; n[25] == 0; uub((StandardLib.NativeBlock8Slot111*)&n))
-            uzj((StandardLib.auq*)(n + 40), (StandardLib.aur*)(n + 40));
+        for (byte* n = *(byte**)head; n[25] == 0; StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)&n))
+            FreeConnRefSetNodesAndHead((StandardLib.auq*)(n + 40), (StandardLib.aur*)(n + 40));
         FreeTreeNodesAndHead(self, 56UL);
     }
 
     // List destructors: free every node and the head.
 
     // list<ConnCostRef>, 32-byte nodes.
-    internal static void utu(StandardLib.atb* self) => StdNodes.TidyList(self, 32UL);
+    internal static void TidyConnCostRefList(StandardLib.atb* self) => StdNodes.TidyList(self, 32UL);
 
     // list<pair<ConnRef*, bool>>, 32-byte nodes.
-    internal static void uvy(StandardLib.atl* self) => StdNodes.TidyList(self, 32UL);
+    internal static void TidyConnRerouteFlagList(StandardLib.atl* self) => StdNodes.TidyList(self, 32UL);
 
     // list<unsigned>, 24-byte nodes.
-    internal static void uvj(StandardLib.asg* self) => StdNodes.TidyList(self, 24UL);
+    internal static void TidyUnsignedList(StandardLib.asg* self) => StdNodes.TidyList(self, 24UL);
 
     // list<ClusterRef*>, 24-byte nodes.
-    internal static void uvw(StandardLib.StdAhkIterator* self) => StdNodes.TidyList(self, 24UL);
+    internal static void TidyClusterRefList(StandardLib.StdAhkIterator* self) => StdNodes.TidyList(self, 24UL);
 
     // list<Obstacle*>, 24-byte nodes.
-    internal static void uwk(StandardLib.TzList* self) => StdNodes.TidyList(self, 24UL);
+    internal static void TidyObstacleList(StandardLib.TzList* self) => StdNodes.TidyList(self, 24UL);
 
     // list of ConnCostRef sets, 32-byte nodes.
-    internal static void uun(StandardLib.asi* self)
+    internal static void TidyConnCostRefSetList(StandardLib.asi* self)
     {
         byte* head = *(byte**)self;
         if (head == null) return;
@@ -152,7 +152,7 @@ internal unsafe partial class Module1
     }
 
     // list of map<ConnRef*, set<ConnRef*>>, 32-byte nodes.
-    internal static void uuy(StandardLib.ath* self)
+    internal static void TidyConnRefSetMapList(StandardLib.ath* self)
     {
         byte* head = *(byte**)self;
         if (head == null) return;
@@ -161,31 +161,31 @@ internal unsafe partial class Module1
     }
 
     // list<ActionInfo>, 168-byte nodes (152-byte ActionInfo).
-    internal static void uvs(StandardLib.atk* self)
+    internal static void TidyActionInfoList(StandardLib.atk* self)
     {
         byte* head = *(byte**)self;
         if (head == null) return;
-        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) nml((Avoid.ActionInfo*)(n + 16));
+        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) DestroyActionInfo((Avoid.ActionInfo*)(n + 16));
         StdNodes.TidyList(self, 168UL);
     }
 
     // List inserts: a new node with a copy of _Val, linked before _Where.
 
-    internal static void vac(StandardLib.asg* self, long _Where, uint* _Val)
+    internal static void InsertUnsignedListNode(StandardLib.asg* self, long _Where, uint* _Val)
     {
         byte* n = (byte*)@new(24UL);
         *(uint*)(n + 16) = *_Val;
         LinkListNodeBefore(self, (byte*)_Where, n);
     }
 
-    internal static void vah(StandardLib.atk* self, long _Where, Avoid.ActionInfo* _Val)
+    internal static void InsertActionInfoListNode(StandardLib.atk* self, long _Where, Avoid.ActionInfo* _Val)
     {
         byte* n = (byte*)@new(168UL);
-        nmk((Avoid.ActionInfo*)(n + 16), _Val);
+        CopyConstructActionInfo((Avoid.ActionInfo*)(n + 16), _Val);
         LinkListNodeBefore(self, (byte*)_Where, n);
     }
 
-    internal static void vaq(StandardLib.atl* self, long _Where, StandardLib.asq* _Val)
+    internal static void InsertConnRerouteFlagListNode(StandardLib.atl* self, long _Where, StandardLib.asq* _Val)
     {
         byte* n = (byte*)@new(32UL);
         System.Buffer.MemoryCopy(_Val, n + 16, 16, 16);
@@ -193,7 +193,7 @@ internal unsafe partial class Module1
     }
 
     // The value is a ConnCostRef set (48-byte nodes): the new node gets a copy of its tree.
-    internal static void uzl(StandardLib.asi* self, long _Where, StandardLib.Record16N38* _Val)
+    internal static void InsertConnCostRefSetListNode(StandardLib.asi* self, long _Where, StandardLib.Record16N38* _Val)
     {
         byte* head = (byte*)@new(48UL);
         *(byte**)head = *(byte**)(head + 8) = *(byte**)(head + 16) = head;

@@ -27,7 +27,7 @@ namespace Avoid
     }
 
     /// <summary>
-    /// A polygon owns its points, allocated with Module1.@new and released by ngf.
+    /// A polygon owns its points, allocated with Module1.@new and released by FreePolygonPoints.
     /// </summary>
     internal unsafe struct Polygon
     {
@@ -67,7 +67,8 @@ namespace Avoid
     }
 
     /// <summary>
-    /// Module1.ReleaseRectangle hands a Rectangle to ngf as a Polygon, so it starts with one.
+    /// Module1.ReleaseRectangle hands a Rectangle to FreePolygonPoints as a Polygon, so it starts
+    /// with one.
     /// </summary>
     internal struct Rectangle
     {
@@ -243,7 +244,7 @@ internal partial class Module1
     /// The direction bits of dest as seen from curr: Up (1) when dest is above, Right (2),
     /// Down (4), Left (8); two bits for a diagonal, 0 for the same point.
     /// </summary>
-    internal static unsafe uint rvu(Avoid.Point* curr, Avoid.Point* dest)
+    internal static unsafe uint GetDirectionBitsToPoint(Avoid.Point* curr, Avoid.Point* dest)
     {
         uint dirs = 0;
         if (dest->y < curr->y - Avoid.Geometry.Epsilon) dirs |= 1;
@@ -256,7 +257,7 @@ internal partial class Module1
     /// <summary>
     /// The box's extent along dimension dim: 0 its width, 1 its height.
     /// </summary>
-    internal static unsafe double pep(Avoid.Box* box, ulong dim)
+    internal static unsafe double GetBoxExtentInDim(Avoid.Box* box, ulong dim)
     {
         return dim == 0 ? box->max.x - box->min.x : box->max.y - box->min.y;
     }
@@ -264,12 +265,10 @@ internal partial class Module1
     /// <summary>
     /// Releases the points that a polygon owns.
     /// </summary>
-    internal static unsafe void ngf(Avoid.Polygon* polygon)
+    internal static unsafe void FreePolygonPoints(Avoid.Polygon* polygon)
     {
         if (polygon->ps != null) delete(polygon->ps, polygon->size * (ulong)sizeof(Avoid.Point));
         polygon->ps = null;
         polygon->size = 0;
     }
-
-    internal static unsafe void ngg(Avoid.Polygon* polygon) => ngf(polygon);
 }

@@ -17,7 +17,8 @@ namespace Avoid
         public EdgeInf** edges;
         public int edgeCount;
         public int edgeCapacity;
-        /// <summary>The directions in which a route may leave (or, at a target, be entered from).</summary>
+        /// <summary>The directions in which a route may leave (or, at a target, be entered
+        /// from).</summary>
         public uint visDirections;
         /// <summary>A route's end or checkpoint: a search passes it only as source or target.</summary>
         public bool terminal;
@@ -154,7 +155,7 @@ internal partial class Module1
     /// Unhooks every edge of the vertex from its neighbours and empties its list. The edges are
     /// freed unless keepEdges is set. A null vertex is left alone.
     /// </summary>
-    internal static unsafe void vxs(Avoid.VertInf* vertex, bool keepEdges)
+    internal static unsafe void DetachVertexEdges(Avoid.VertInf* vertex, bool keepEdges)
     {
         if (vertex == null) return;
         for (int i = 0; i < vertex->edgeCount; i++)
@@ -169,26 +170,26 @@ internal partial class Module1
     /// <summary>
     /// The vertex's destructor: releases its edge list.
     /// </summary>
-    internal static unsafe void vxo(Avoid.VertInf* vertex)
+    internal static unsafe void DestroyVertInf(Avoid.VertInf* vertex)
     {
-        vxs(vertex, false);
+        DetachVertexEdges(vertex, false);
         if (vertex->edges != null) delete(vertex->edges, (ulong)vertex->edgeCapacity * 8UL);
         vertex->edges = null;
         vertex->edgeCapacity = 0;
     }
 
-    internal static unsafe double pkd(Avoid.EdgeInf* edge) => edge->length;
+    internal static unsafe double GetEdgeLength(Avoid.EdgeInf* edge) => edge->length;
 
     /// <summary>
     /// Whether the edge has a direction: its ends are apart.
     /// </summary>
-    internal static unsafe bool pkv(Avoid.EdgeInf* edge) => edge->length > Avoid.Geometry.Epsilon;
+    internal static unsafe bool IsEdgeLengthNonZero(Avoid.EdgeInf* edge) => edge->length > Avoid.Geometry.Epsilon;
 
     /// <summary>
     /// Rotation order around a vertex: u comes first when its far end lies at a smaller angle
     /// (measured from the positive x axis) as seen from the vertex, the shorter edge on a tie.
     /// </summary>
-    internal static unsafe bool pjy(Avoid.EdgeInf* u, Avoid.VertInf* around, Avoid.EdgeInf* v)
+    internal static unsafe bool IsEdgeAngleLessAroundVertex(Avoid.EdgeInf* u, Avoid.VertInf* around, Avoid.EdgeInf* v)
     {
         Avoid.Point c = around->point, pu = u->otherEnd(around)->point, pv = v->otherEnd(around)->point;
         double au = Math.Atan2(pu.y - c.y, pu.x - c.x), av = Math.Atan2(pv.y - c.y, pv.x - c.x);
@@ -196,13 +197,13 @@ internal partial class Module1
         return u->length < v->length;
     }
 
-    internal static unsafe Avoid.AStarPathPrivate* rvi(Avoid.AStarPathPrivate* self)
+    internal static unsafe Avoid.AStarPathPrivate* InitAStarPathPrivate(Avoid.AStarPathPrivate* self)
     {
         *self = default;
         return self;
     }
 
-    internal static unsafe void rvj(Avoid.AStarPathPrivate* self)
+    internal static unsafe void FreeAStarPathNodes(Avoid.AStarPathPrivate* self)
     {
         if (self->nodes != null) delete(self->nodes, self->capacity * (ulong)sizeof(Avoid.ANode));
         self->nodes = null;
@@ -217,7 +218,7 @@ internal partial class Module1
     /// visDirections. On success each vertex's pathNext points back toward src; when tar cannot
     /// be reached its pathNext is null.
     /// </summary>
-    internal static unsafe void rwi(Avoid.AStarPathPrivate* self, Avoid.ConnRef* lineRef, Avoid.VertInf* src, Avoid.VertInf* tar, Avoid.VertInf* start)
+    internal static unsafe void SearchAStarRoute(Avoid.AStarPathPrivate* self, Avoid.ConnRef* lineRef, Avoid.VertInf* src, Avoid.VertInf* tar, Avoid.VertInf* start)
     {
         Avoid.RouterState state = lineRef->router->state();
         bool orthogonal = lineRef->routingType() == Avoid.ConnType.Orthogonal;
@@ -263,6 +264,6 @@ internal partial class Module1
 
     private static unsafe bool mayLeave(Avoid.VertInf* end, Avoid.VertInf* other)
     {
-        return end->visDirections == 0 || (rvu(&end->point, &other->point) & end->visDirections) != 0;
+        return end->visDirections == 0 || (GetDirectionBitsToPoint(&end->point, &other->point) & end->visDirections) != 0;
     }
 }

@@ -17,7 +17,7 @@ internal partial class Module1
     /// Copy-constructs an ActionInfo at dst from src (AssignActionInfo: destination first). dst is
     /// raw storage; the copy gets its own newPoly.
     /// </summary>
-    internal static unsafe void nmk(Avoid.ActionInfo* dst, Avoid.ActionInfo* src)
+    internal static unsafe void CopyConstructActionInfo(Avoid.ActionInfo* dst, Avoid.ActionInfo* src)
     {
         *dst = *src;
         dst->newPoly = Avoid.Polygon.create(src->newPoly.ps, src->newPoly.size);
@@ -26,12 +26,12 @@ internal partial class Module1
     /// <summary>
     /// The ActionInfo's destructor: releases the outline it owns.
     /// </summary>
-    internal static unsafe void nml(Avoid.ActionInfo* action) => ngf(&action->newPoly);
+    internal static unsafe void DestroyActionInfo(Avoid.ActionInfo* action) => FreePolygonPoints(&action->newPoly);
 
     /// <summary>
     /// Less-than for ActionInfo: by type, then by the object's address.
     /// </summary>
-    internal static unsafe bool nmt(Avoid.ActionInfo* lhs, Avoid.ActionInfo* rhs)
+    internal static unsafe bool IsActionInfoBefore(Avoid.ActionInfo* lhs, Avoid.ActionInfo* rhs)
     {
         if (lhs->type != rhs->type) return lhs->type < rhs->type;
         return (ulong)lhs->objPtr < (ulong)rhs->objPtr;
@@ -41,7 +41,7 @@ internal partial class Module1
     /// The tree node's destructor: releases its edge vector. The edges themselves are shared with
     /// the neighbouring nodes and are freed by whoever takes the tree apart.
     /// </summary>
-    internal static unsafe void roo(Avoid.HyperedgeTreeNode* node)
+    internal static unsafe void DestroyHyperedgeTreeNode(Avoid.HyperedgeTreeNode* node)
     {
         ClearAcm(&node->edges);
     }
@@ -49,7 +49,7 @@ internal partial class Module1
     /// <summary>
     /// Whether the route turns toward lower coordinates at both ends of the segment.
     /// </summary>
-    internal static unsafe bool tai(Avoid.NudgingShiftSegment* segment)
+    internal static unsafe bool IsShiftSegmentLowCBend(Avoid.NudgingShiftSegment* segment)
     {
         return segment->startTurn < 0 && segment->endTurn < 0;
     }
@@ -57,7 +57,7 @@ internal partial class Module1
     /// <summary>
     /// Whether the route turns toward higher coordinates at both ends of the segment.
     /// </summary>
-    internal static unsafe bool taj(Avoid.NudgingShiftSegment* segment)
+    internal static unsafe bool IsShiftSegmentHighCBend(Avoid.NudgingShiftSegment* segment)
     {
         return segment->startTurn > 0 && segment->endTurn > 0;
     }
@@ -65,7 +65,7 @@ internal partial class Module1
     /// <summary>
     /// Less-than for PosVertInf: by position, then by the vertex's address.
     /// </summary>
-    internal static unsafe bool tan(Avoid.PosVertInf* lhs, Avoid.PosVertInf* rhs)
+    internal static unsafe bool IsPosVertInfBefore(Avoid.PosVertInf* lhs, Avoid.PosVertInf* rhs)
     {
         if (lhs->pos != rhs->pos) return lhs->pos < rhs->pos;
         return (ulong)lhs->vert < (ulong)rhs->vert;
@@ -74,7 +74,7 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs a LineSegment at dst from src (CopyLineSegment); it holds no owned memory.
     /// </summary>
-    internal static unsafe void tap(Avoid.LineSegment* dst, Avoid.LineSegment* src)
+    internal static unsafe void CopyConstructLineSegment(Avoid.LineSegment* dst, Avoid.LineSegment* src)
     {
         *dst = *src;
     }
@@ -82,7 +82,7 @@ internal partial class Module1
     /// <summary>
     /// Less-than for LineSegment: by pos, then begin, then finish.
     /// </summary>
-    internal static unsafe bool taq(Avoid.LineSegment* lhs, Avoid.LineSegment* rhs)
+    internal static unsafe bool IsLineSegmentBefore(Avoid.LineSegment* lhs, Avoid.LineSegment* rhs)
     {
         if (lhs->pos != rhs->pos) return lhs->pos < rhs->pos;
         if (lhs->begin != rhs->begin) return lhs->begin < rhs->begin;
@@ -92,7 +92,7 @@ internal partial class Module1
     /// <summary>
     /// Marks the cluster active, before its router takes in its polygon (DetachClusterPolygon).
     /// </summary>
-    internal static unsafe void vzv(Avoid.ClusterRef* cluster)
+    internal static unsafe void MakeClusterActive(Avoid.ClusterRef* cluster)
     {
         cluster->active = true;
     }
@@ -100,7 +100,7 @@ internal partial class Module1
     /// <summary>
     /// Marks the cluster inactive, before its router drops its index (RemoveClusterIndex).
     /// </summary>
-    internal static unsafe void vzw(Avoid.ClusterRef* cluster)
+    internal static unsafe void MakeClusterInactive(Avoid.ClusterRef* cluster)
     {
         cluster->active = false;
     }
@@ -108,7 +108,7 @@ internal partial class Module1
     /// <summary>
     /// The cluster's id.
     /// </summary>
-    internal static unsafe uint vzz(Avoid.ClusterRef* cluster)
+    internal static unsafe uint GetClusterId(Avoid.ClusterRef* cluster)
     {
         return cluster->id;
     }
@@ -116,7 +116,7 @@ internal partial class Module1
     /// <summary>
     /// The cluster's polygon, held inside the ClusterRef.
     /// </summary>
-    internal static unsafe Avoid.ReferencingPolygon* waa(Avoid.ClusterRef* cluster)
+    internal static unsafe Avoid.ReferencingPolygon* GetClusterPolygon(Avoid.ClusterRef* cluster)
     {
         return &cluster->polygon;
     }
@@ -125,7 +125,7 @@ internal partial class Module1
     /// Less-than for EdgePair: whether self comes before the pair at rhs (IsEdgePairLess passes
     /// the stored pointer as a long). By distance, then by the two vertices' addresses.
     /// </summary>
-    internal static unsafe bool wbp(Avoid.EdgePair* self, long rhs)
+    internal static unsafe bool IsEdgePairBefore(Avoid.EdgePair* self, long rhs)
     {
         Avoid.EdgePair* other = (Avoid.EdgePair*)rhs;
         if (self->distance != other->distance) return self->distance < other->distance;

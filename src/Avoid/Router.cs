@@ -98,7 +98,7 @@ namespace Avoid
             }
             state.pins.Remove((IntPtr)shape);
             state.shapes.Remove((IntPtr)shape);
-            Module1.ngf(&shape->polygon);
+            Module1.FreePolygonPoints(&shape->polygon);
             Module1.delete(shape, (ulong)sizeof(ShapeRef));
         }
 
@@ -362,7 +362,7 @@ internal partial class Module1
     /// The connector's destructor: it leaves its router's list and frees its route and
     /// checkpoints.
     /// </summary>
-    internal static unsafe void nsb(Avoid.ConnRef* conn)
+    internal static unsafe void DestroyConnRefInPlace(Avoid.ConnRef* conn)
     {
         conn->router->state().connectors.Remove((IntPtr)conn);
         conn->setRoute(Array.Empty<Avoid.Point>());
@@ -372,7 +372,7 @@ internal partial class Module1
     /// <summary>
     /// The pin's destructor: it leaves its shape's pins, and no connector keeps it as its pin.
     /// </summary>
-    internal static unsafe void npg(Avoid.ShapeConnectionPin* pin)
+    internal static unsafe void DestroyShapeConnectionPin(Avoid.ShapeConnectionPin* pin)
     {
         Avoid.RouterState state = pin->shape->router->state();
         state.pins[(IntPtr)pin->shape].Remove((IntPtr)pin);
@@ -386,7 +386,7 @@ internal partial class Module1
     /// <summary>
     /// Pin order: by shape, then class, then position on the shape.
     /// </summary>
-    internal static unsafe bool npu(Avoid.ShapeConnectionPin* lhs, Avoid.ShapeConnectionPin* rhs)
+    internal static unsafe bool IsConnectionPinBefore(Avoid.ShapeConnectionPin* lhs, Avoid.ShapeConnectionPin* rhs)
     {
         if (lhs->shape != rhs->shape) return lhs->shape < rhs->shape;
         if (lhs->classId != rhs->classId) return lhs->classId < rhs->classId;
@@ -397,7 +397,7 @@ internal partial class Module1
     /// <summary>
     /// The router takes in a cluster's polygon under the cluster's id.
     /// </summary>
-    internal static unsafe void umf(Avoid.Router* router, Avoid.PolygonInterface* polygon, int id)
+    internal static unsafe void AddClusterPolygonToRouter(Avoid.Router* router, Avoid.PolygonInterface* polygon, int id)
     {
         router->state().clusters[id] = (IntPtr)polygon;
     }
@@ -405,12 +405,12 @@ internal partial class Module1
     /// <summary>
     /// The router drops the cluster with that id.
     /// </summary>
-    internal static unsafe void umg(Avoid.Router* router, int id)
+    internal static unsafe void RemoveClusterFromRouter(Avoid.Router* router, int id)
     {
         router->state().clusters.Remove(id);
     }
 
-    internal static unsafe void uml(Avoid.Router* router, Avoid.RoutingParameter parameter, double value)
+    internal static unsafe void ApplyRoutingParameter(Avoid.Router* router, Avoid.RoutingParameter parameter, double value)
     {
         router->setRoutingParameter(parameter, value);
     }

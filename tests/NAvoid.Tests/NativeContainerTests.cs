@@ -34,7 +34,7 @@ namespace NAvoid.Tests
             long* grown = (long*)vector[0];
             Assert.Equal(8, (vector[2] - vector[0]) / 8);
             Assert.Equal(new long[] { 1, 2, 3 }, new[] { grown[0], grown[1], grown[2] });
-            Module1.otc((Record24N28*)vector);
+            Module1.DestroyPlainVector((Record24N28*)vector);
         }
     }
 }
