@@ -72,7 +72,7 @@ return _Val;
 
 internal static unsafe void* AdcPtrToVoid(StandardLib.Record24Part34** _It)
 {
-return (void*)_It;
+return _It;
 }
 
 internal static unsafe StandardLib.Record24Part34** IdentityAdcPtrH(StandardLib.Record24Part34** _Arg)
@@ -281,7 +281,7 @@ return _Arg;
 
 internal static unsafe void* PinPtrToVoid(Avoid.ShapeConnectionPin** _It)
 {
-return (void*)_It;
+return _It;
 }
 
 internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtrA(StandardLib.NativeBlock40Slot035** _Val)
@@ -291,7 +291,7 @@ return _Val;
 
 internal static unsafe void* TkPtrToVoid(StandardLib.NativeBlock40Slot035** _It)
 {
-return (void*)_It;
+return _It;
 }
 
 internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementNewTagsAx.__clr_placement_new_t tag)
@@ -311,13 +311,13 @@ internal static int SignOfDifference(double difference)
 {
 if (difference > 0d)
 {
-return (int)1;
+return 1;
 }
 if (difference < 0d)
 {
-return (int)-1;
+return -1;
 }
-return (int)0;
+return 0;
 }
 
 /// <summary>
@@ -470,7 +470,7 @@ _Does_construct = true;
 finally
 {
 if (!_Does_construct)
-delete((void*)memory, 120UL);
+delete(memory, 120UL);
 }
 *(long*)self = (long)created;
 return self;
@@ -486,7 +486,7 @@ Avoid.AStarPathPrivate* _Ptr = (Avoid.AStarPathPrivate*)*(long*)self;
 if (_Ptr != null)
 {
 FreeAStarPathNodes(_Ptr);
-delete((void*)_Ptr, 120UL);
+delete(_Ptr, 120UL);
 }
 }
 
@@ -508,8 +508,8 @@ internal static unsafe void* ReleaseAStarPathPrivate(Avoid.AStarPathPrivate* sel
 {
 FreeAStarPathNodes(self);
 if ((flags & 1) != 0)
-delete((void*)self, 120UL);
-return (void*)self;
+delete(self, 120UL);
+return self;
 }
 
 internal static unsafe Avoid.ANode** GetANodeArray(StandardLib.Block8_030* self)
@@ -520,7 +520,7 @@ return (Avoid.ANode**)(*(long*)self + 16L);
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool NotEqualsAhf(StandardLib.Block8_002* self, StandardLib.Block8_002* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
 internal static unsafe Avoid.ANode** GetANodePtrArray(StandardLib.Block8_002* self)
@@ -607,7 +607,7 @@ DestroyANodePtrVector(self);
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool NotEqualsAhj(StandardLib.Block8_004* self, StandardLib.Block8_004* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
 internal static unsafe Avoid.ClusterRef** GetClusterRefArray(StandardLib.Block8_004* self)
@@ -676,7 +676,7 @@ return self;
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool EqualsAhf(StandardLib.Block8_002* self, StandardLib.Block8_002* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right) ? true : false);
+return (*(long*)self == *(long*)_Right ? true : false);
 }
 
 internal static unsafe StandardLib.Record8Part88* InitAhrIterator(StandardLib.Record8Part88* self, StandardLib.Record24Part27* _Pnode, StandardLib.Record16Part120* _Plist)
@@ -717,7 +717,7 @@ return 2305843009213693951UL;
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool EqualsAhj(StandardLib.Block8_004* self, StandardLib.Block8_004* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right) ? true : false);
+return (*(long*)self == *(long*)_Right ? true : false);
 }
 
 internal static unsafe StandardLib.Record8Part90* InitAhvIterator(StandardLib.Record8Part90* self, StandardLib.Record24Part29* _Pnode, StandardLib.Record16Part122* _Plist)
@@ -909,7 +909,7 @@ return _Val;
 /// </summary>
 internal static unsafe void FreeAhpArray(StandardLib.StdAhwAllocator* _Al, StandardLib.Record24Part27* _Ptr)
 {
-delete((void*)_Ptr, 24UL);
+delete(_Ptr, 24UL);
 }
 
 internal static unsafe StandardLib.Record16Part120* IdentityAhq(StandardLib.Record16Part120* _Val)
@@ -1050,12 +1050,12 @@ return self;
 
 internal static unsafe void* DoublePtrToVoid(double* _It)
 {
-return (void*)_It;
+return _It;
 }
 
 internal static unsafe void* ANodePtrToVoid(Avoid.ANode** _It)
 {
-return (void*)_It;
+return _It;
 }
 
 internal static unsafe Avoid.ANode** IdentityANodePtrL(Avoid.ANode** _Val)
@@ -1069,7 +1069,7 @@ internal static unsafe void NoOpANodeSlot(StandardLib.StdAhwAllocator* allocator
 
 internal static unsafe void FreeAhpBlock(StandardLib.StdAhwAllocator* _Al, StandardLib.Record24Part27* _Ptr)
 {
-delete((void*)_Ptr, 24UL);
+delete(_Ptr, 24UL);
 }
 
 internal static unsafe Avoid.ANode** DerefANodePtrPtrQ(Avoid.ANode*** _Val)
@@ -1122,7 +1122,7 @@ return _Val;
 
 internal static unsafe void* AhpPtrToVoid(StandardLib.Record24Part27** _It)
 {
-return (void*)_It;
+return _It;
 }
 
 internal static unsafe StandardLib.Record24Part27** IdentityAhpPtrJ(StandardLib.Record24Part27** _Arg)
@@ -1160,7 +1160,7 @@ DetachVertexEdges(ptr, false);
 if (ptr != null)
 {
 DestroyVertInf(ptr);
-delete((void*)ptr, 224UL);
+delete(ptr, 224UL);
 }
 }
 
@@ -1181,13 +1181,13 @@ return (Avoid.VertInf***)(*(long*)self + 16L);
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool NotEqualsAir(StandardLib.Block8_016* self, StandardLib.Block8_016* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool NotEqualsAis(StandardLib.Block8_022* self, StandardLib.Block8_022* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
 internal static unsafe StandardLib.StdAitPointer* GetAitArray(StandardLib.Block8_022* self)
@@ -1218,7 +1218,7 @@ InsertPairIntoList(self, *(long*)self, _Val);
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool EqualsAiv(StandardLib.StdAivIterator* self, StandardLib.StdAivIterator* _Right)
 {
-return (bool)(*(long*)self == *(long*)_Right ? true : false);
+return *(long*)self == *(long*)_Right ? true : false;
 }
 
 /// <summary>
@@ -1232,7 +1232,7 @@ return (StandardLib.StdAixPointer*)(*(long*)self + 32L);
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool EqualsAiy(StandardLib.StdAiyIterator* self, StandardLib.StdAiyIterator* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right ? true : false));
+return *(long*)self == *(long*)_Right ? true : false;
 }
 
 internal static unsafe StandardLib.StdNqPointer* GetNqArray(StandardLib.Record8Part23* self)
@@ -1248,19 +1248,19 @@ return (StandardLib.StdNqPointer*)(*(long*)self + 16L);
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool NotEqualsAij(StandardLib.Block8_026* self, StandardLib.Block8_026* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool EqualsAij(StandardLib.Block8_026* self, StandardLib.Block8_026* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right ? true : false));
+return *(long*)self == *(long*)_Right ? true : false;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool NotEqualsAaa(StandardLib.PtrSeven* self, StandardLib.PtrSeven* _Right)
 {
-return ((bool)(*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
+return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
 internal static unsafe StandardLib.PtrSeven* ClearAaa(StandardLib.PtrSeven* self)

@@ -152,7 +152,7 @@ internal unsafe partial class Module1
         // and 3 destroys and frees.
         if ((A_0 & 1u) != 0u)
         {
-            delete(_Ptr, ((ulong)16));
+            delete(_Ptr, 16);
         }
         return _Ptr;
     }
@@ -167,7 +167,7 @@ internal unsafe partial class Module1
         DestroyActionInfo(_Ptr);
         if ((A_0 & 1u) != 0u)
         {
-            delete(_Ptr, ((ulong)152));
+            delete(_Ptr, 152);
         }
         return _Ptr;
     }
@@ -182,7 +182,7 @@ internal unsafe partial class Module1
         FreeConnCostRefSetNodesAndHead((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
         if ((A_0 & 1u) != 0u)
         {
-            delete(_Ptr, ((ulong)16));
+            delete(_Ptr, 16);
         }
         return _Ptr;
     }
@@ -278,7 +278,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ulong AtgKeyValue(StandardLib.atg* this_)
     {
-        return ((ulong)461168601842738790);
+        return 461168601842738790;
     }
     
     
@@ -287,7 +287,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ulong AseKeyValue(StandardLib.ase* this_)
     {
-        return ((ulong)384307168202282325);
+        return 384307168202282325;
     }
     
     
@@ -303,7 +303,7 @@ internal unsafe partial class Module1
     
     internal static ulong AurKeyValue(StandardLib.aur* A_0)
     {
-        return ((ulong)461168601842738790);
+        return 461168601842738790;
     }
     
     
@@ -319,7 +319,7 @@ internal unsafe partial class Module1
     
     internal static ulong AutKeyValue(StandardLib.aut* A_0)
     {
-        return ((ulong)384307168202282325);
+        return 384307168202282325;
     }
     
     
@@ -396,7 +396,7 @@ internal unsafe partial class Module1
     {
         StandardLib.NativeBlock40Slot049* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.NativeBlock40Slot049**)_New_val;
+        *_Val = *_New_val;
         return _V0;
     }
     
@@ -407,7 +407,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void FreeAvxNode(StandardLib.aur* _Al, StandardLib.NativeBlock40Slot049* _Ptr)
     {
-        delete(_Ptr, ((ulong)40));
+        delete(_Ptr, 40);
         return;
     }
     
@@ -422,7 +422,7 @@ internal unsafe partial class Module1
     {
         StandardLib.NativeBlock48Slot048* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.NativeBlock48Slot048**)_New_val;
+        *_Val = *_New_val;
         return _V0;
     }
     
@@ -433,7 +433,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void FreeAtqNode(StandardLib.aut* _Al, StandardLib.NativeBlock48Slot048* _Ptr)
     {
-        delete(_Ptr, ((ulong)48));
+        delete(_Ptr, 48);
         return;
     }
     
@@ -484,7 +484,7 @@ internal unsafe partial class Module1
     {
         StandardLib.NativeBlock56Slot040* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.NativeBlock56Slot040**)_New_val;
+        *_Val = *_New_val;
         return _V0;
     }
     
@@ -515,7 +515,7 @@ internal unsafe partial class Module1
     {
         StandardLib.NativeBlock56Slot046* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.NativeBlock56Slot046**)_New_val;
+        *_Val = *_New_val;
         return _V0;
     }
     
@@ -639,7 +639,7 @@ internal unsafe partial class Module1
     {
         StandardLib.Record32Part49* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.Record32Part49**)_New_val;
+        *_Val = *_New_val;
         return _V0;
     }
     
@@ -754,16 +754,16 @@ internal unsafe partial class Module1
         ulong _V0;
         // Counts above this bound are those whose byte size, count times 32, would not fit in a
         // ulong. 576460752303423487 * 32 is 2^64 - 32, the largest multiple of 32 that still fits.
-        if (((_Count) > ((ulong)576460752303423487)))
+        if (((_Count) > 576460752303423487))
         {
             ThrowAllocationTooLarge();
         }
         // Byte size of the request. For example, 3 elements need 96 bytes.
-        _V0 = ((ulong)((_Count) * ((ulong)32)));
+        _V0 = (_Count) * 32;
         // Requests of 4096 bytes or more go through AllocateLarge and smaller ones through @new.
         // 128 elements is exactly 4096 bytes and takes AllocateLarge; 127 elements is 4064 bytes
         // and takes @new.
-        if (_V0 >= ((ulong)4096))
+        if (_V0 >= 4096)
         {
             return ((StandardLib.Record32Part49*)(AllocateLarge(_V0)));
         }
@@ -870,7 +870,7 @@ internal unsafe partial class Module1
     {
         StandardLib.Record32Part49* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.Record32Part49**)_New_val;
+        *_Val = *_New_val;
         return _V0;
     }
     
@@ -1076,7 +1076,7 @@ internal unsafe partial class Module1
     {
         StandardLib.Record96Part51* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.Record96Part51**)_New_val;
+        *_Val = *_New_val;
         return _V0;
     }
     
@@ -1123,7 +1123,7 @@ internal unsafe partial class Module1
     {
         StandardLib.Record96Part51* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.Record96Part51**)_New_val;
+        *_Val = *_New_val;
         return _V0;
     }
     
@@ -1407,7 +1407,7 @@ internal unsafe partial class Module1
     internal static void DestroyAhmAndFree(StandardLib.StdAhmVector* _Pr)
     {
         FreeANodeListNodes(((StandardLib.StdAhwAllocator*)_Pr), *(long*)_Pr);
-        delete(*(void**)_Pr, ((ulong)24));
+        delete(*(void**)_Pr, 24);
         return;
     }
     
@@ -1419,7 +1419,7 @@ internal unsafe partial class Module1
     internal static void DestroyVhAndFree(StandardLib.vh* _Pr)
     {
         Free24ByteListNodes(((StandardLib.vw*)_Pr), *(long*)_Pr);
-        delete(*(void**)_Pr, ((ulong)24));
+        delete(*(void**)_Pr, 24);
         return;
     }
     
@@ -1566,7 +1566,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ulong AhkKeyValue(StandardLib.StdAhkIterator* this_)
     {
-        return ((ulong)768614336404564650);
+        return 768614336404564650;
     }
     
     
@@ -1578,7 +1578,7 @@ internal unsafe partial class Module1
     
     internal static ulong AviKeyValue(StandardLib.avi* _0)
     {
-        return ((ulong)768614336404564650);
+        return 768614336404564650;
     }
     
     
@@ -1644,7 +1644,7 @@ internal unsafe partial class Module1
     internal static StandardLib.Internal.Detail.Record8N16* AssignEdgePairPointer(StandardLib.Internal.Detail.Record8N16* _This, Avoid.EdgePair* _X)
     {
         *(long*)_This = (long)_X;
-        return ((StandardLib.Internal.Detail.Record8N16*)_This);
+        return _This;
     }
     
     

@@ -22,7 +22,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.NativeBlock48Slot047** IdentityAjiPtr(StandardLib.NativeBlock48Slot047** @_Val) => _Val;
 
-    internal static unsafe void* AjiPtrToVoid(StandardLib.NativeBlock48Slot047** @_It) => (void*)_It;
+    internal static unsafe void* AjiPtrToVoid(StandardLib.NativeBlock48Slot047** @_It) => _It;
 
     internal static unsafe StandardLib.Record32Part52** IdentityAjkPtr(StandardLib.Record32Part52** @_Arg) => _Arg;
 
@@ -30,9 +30,9 @@ internal partial class Module1
 
     internal static unsafe StandardLib.Record32Part48** IdentityAjePtr(StandardLib.Record32Part48** @_Arg) => _Arg;
 
-    internal static unsafe void* AitPtrToVoid(StandardLib.StdAitPointer* @_It) => (void*)_It;
+    internal static unsafe void* AitPtrToVoid(StandardLib.StdAitPointer* @_It) => _It;
 
-    internal static unsafe void* VertInfPtrPtrToVoid(Avoid.VertInf*** @_It) => (void*)_It;
+    internal static unsafe void* VertInfPtrPtrToVoid(Avoid.VertInf*** @_It) => _It;
 
     /// <summary>
     /// The _Exact_args_t argument only picks this overload and is never stored. Only the pointer
@@ -44,7 +44,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void* AixPtrToVoid(StandardLib.StdAixPointer* @_It) => (void*)_It;
+    internal static unsafe void* AixPtrToVoid(StandardLib.StdAixPointer* @_It) => _It;
 
     internal static unsafe StandardLib.NativeBlock48Slot047** ForwardAjiPtr(StandardLib.NativeBlock48Slot047** @_Arg) => _Arg;
 
@@ -52,12 +52,12 @@ internal partial class Module1
     /// _Off counts EdgeInf pointers, not bytes, and may be negative to move back. On a 64-bit
     /// process _Off 3 moves the stored pointer 24 bytes.
     /// </summary>
-    internal static unsafe void AdvanceEdgeInfPtr(Avoid.EdgeInf*** @_Where, long @_Off) => *((Avoid.EdgeInf***)_Where) += _Off;
+    internal static unsafe void AdvanceEdgeInfPtr(Avoid.EdgeInf*** @_Where, long @_Off) => *_Where += _Off;
 
     /// <summary>
     /// Same element-counted step as AdvanceEdgeInfPtr, for VertInf pointers.
     /// </summary>
-    internal static unsafe void AdvanceVertInfPtr(Avoid.VertInf*** @_Where, long @_Off) => *((Avoid.VertInf***)_Where) += _Off;
+    internal static unsafe void AdvanceVertInfPtr(Avoid.VertInf*** @_Where, long @_Off) => *_Where += _Off;
 
     internal static unsafe void AssignEdgeInfPtr(StandardLib.aja* _, Avoid.EdgeInf** @_Ptr, Avoid.EdgeInf** @_From) => *((Avoid.EdgeInf***)_Ptr) = *((Avoid.EdgeInf***)_From);
 
@@ -114,7 +114,7 @@ internal partial class Module1
     {
         DestroyShapeConnectionPin(a);
         if ((dtor_0 & 1) != 0) Module1.delete(a, 104ul);
-        return (void*)a;
+        return a;
     }
 
     internal static unsafe void ResetTj(StandardLib.StdTjPointer* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
@@ -177,7 +177,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateUe24(StandardLib.ale* @_Al, StandardLib.Record24Part38* @_Ptr)
     {
-       delete((void*)@_Ptr, 24ul);
+       delete(@_Ptr, 24ul);
     }
 
     internal static unsafe Avoid.Obstacle** IdentityObstaclePtr(Avoid.Obstacle** @_Arg) => @_Arg;
@@ -188,7 +188,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateTk40(StandardLib.StdAgxPointer* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
     {
-       delete((void*)@_Ptr, 40ul);
+       delete(@_Ptr, 40ul);
     }
 
     internal static unsafe void NoOpTnRange(StandardLib.NativeBlock8Slot107* @_First, StandardLib.NativeBlock8Slot107* @_Last)
@@ -197,7 +197,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateAgx40(StandardLib.StdAgxPointer* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
     {
-       delete((void*)@_Ptr, 40ul);
+       delete(@_Ptr, 40ul);
     }
 
     internal static unsafe Avoid.Obstacle** IdentityObstaclePtrVal(Avoid.Obstacle** @_Val) => @_Val;
@@ -208,7 +208,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateUeChecked(StandardLib.ale* @_Al, StandardLib.Record24Part38* @_Ptr)
     {
-       delete((void*)@_Ptr, 24ul);
+       delete(@_Ptr, 24ul);
     }
 
     internal static unsafe Avoid.Obstacle** IdentityObstaclePtrArg(Avoid.Obstacle** @_Arg) => @_Arg;
@@ -258,7 +258,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtr2(StandardLib.NativeBlock40Slot035** _) => _;
 
-    internal static unsafe void AssignUePtr(StandardLib.Record24Part38** @_Obj, StandardLib.Record24Part38** @_0) => *((StandardLib.Record24Part38**)@_Obj) = *((StandardLib.Record24Part38**)@_0);
+    internal static unsafe void AssignUePtr(StandardLib.Record24Part38** @_Obj, StandardLib.Record24Part38** @_0) => *@_Obj = *@_0;
 
     /// <summary>
     /// Reserves room for _Count elements of 24 bytes each and returns the block as Record24Part38
@@ -287,11 +287,11 @@ internal partial class Module1
 
     internal static unsafe StandardLib.Record24Part38** IdentityUePtr(StandardLib.Record24Part38** _) => _;
 
-    internal static unsafe void* UePtrToVoid(StandardLib.Record24Part38** @_It) => (void*)_It;
+    internal static unsafe void* UePtrToVoid(StandardLib.Record24Part38** @_It) => _It;
 
     internal static unsafe StandardLib.Record24Part38** IdentityUePtrArg(StandardLib.Record24Part38** _) => _;
 
-    internal static unsafe void* ObstaclePtrToVoid(Avoid.Obstacle** @_It) => (void*)_It;
+    internal static unsafe void* ObstaclePtrToVoid(Avoid.Obstacle** @_It) => _It;
 
     /// <summary>
     /// Same as the other PlacementNew overload; only the tag type differs.
@@ -357,7 +357,7 @@ internal partial class Module1
     {
         DestroyConstraint(a);
         if ((dtor_0 & 1) != 0) Module1.delete(a, 48ul);
-        return (void*)a;
+        return a;
     }
 
     /// <summary>
@@ -444,7 +444,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe StandardLib.Record8Part101* ZeroAdl(StandardLib.Record8Part101* a)
     {
-        *((ulong*)a) = ((ulong)0);
+        *((ulong*)a) = 0;
         return a;
     }
 
@@ -475,7 +475,7 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void ClearAmb(StandardLib.Size8C* a) => DestroyLineSegmentList((StandardLib.Size8C*)a);
+    internal static unsafe void ClearAmb(StandardLib.Size8C* a) => DestroyLineSegmentList(a);
 
     internal static unsafe StandardLib.Record8N06* ResetAmt(StandardLib.Record8N06* a)
     {
@@ -551,9 +551,9 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAmwValue(StandardLib.Record24N27* a, ulong* @_Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void SetAmwValue(StandardLib.Record24N27* a, ulong* @_Val) => PushBack8ByteElement(a, _Val);
 
-    internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => DestroyULongVector((StandardLib.Record24N27*)a);
+    internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => DestroyULongVector(a);
 
     internal static unsafe bool NotEqualAln(StandardLib.aln* a, StandardLib.aln* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
 
@@ -588,11 +588,11 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAcwConstraint(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr((StandardLib.Record24N06*)a, (Avoid.Constraint**)_Val);
+    internal static unsafe void SetAcwConstraint(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr(a, _Val);
 
-    internal static unsafe void SetAcwConstraintAlt(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt((StandardLib.Record24N06*)a, (Avoid.Constraint**)_Val);
+    internal static unsafe void SetAcwConstraintAlt(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt(a, _Val);
 
-    internal static unsafe void ClearAcw(StandardLib.Record24N06* a) => DestroyConstraintPtrVector((StandardLib.Record24N06*)a);
+    internal static unsafe void ClearAcw(StandardLib.Record24N06* a) => DestroyConstraintPtrVector(a);
 
     internal static unsafe Avoid.Variable** VariableAt(StandardLib.VarRange* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
 
@@ -604,11 +604,11 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAmdVariable(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtr((StandardLib.VarRange*)a, (Avoid.Variable**)_Val);
+    internal static unsafe void SetAmdVariable(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtr(a, _Val);
 
-    internal static unsafe void SetAmdVariableAlt(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt((StandardLib.VarRange*)a, (Avoid.Variable**)_Val);
+    internal static unsafe void SetAmdVariableAlt(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt(a, _Val);
 
-    internal static unsafe void ClearAmd(StandardLib.VarRange* a) => DestroyVariablePtrVector((StandardLib.VarRange*)a);
+    internal static unsafe void ClearAmd(StandardLib.VarRange* a) => DestroyVariablePtrVector(a);
 
     internal static unsafe void SetAclShiftSegment2(StandardLib.Flag* a, Avoid.ShiftSegment** @_Val) => InsertShiftSegmentNode(a, *((Avoid.ShiftSegment**)a), _Val);
 

@@ -278,7 +278,7 @@ internal unsafe partial class Module1
   internal static void FreeAngBlock(StandardLib.Buffer56* _Al, StandardLib.NativeBlock56Slot034* _Ptr)
   {
     // The size 56 must equal the block size these nodes were allocated with. _Al is not consulted.
-    delete((void*) _Ptr, 56UL);
+    delete(_Ptr, 56UL);
   }
 
   internal static void ReleaseAngPointer(StandardLib.NativeBlock56Slot034** _Obj)
@@ -301,7 +301,7 @@ internal unsafe partial class Module1
 
   internal static void* AddressOfAnr(StandardLib.NativeBlock32Slot036** _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static StandardLib.NativeBlock32Slot036** PassAnrPointerPointer(StandardLib.NativeBlock32Slot036** _Arg)
@@ -316,7 +316,7 @@ internal unsafe partial class Module1
 
   internal static void* AddressOfAng(StandardLib.NativeBlock56Slot034** _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static StandardLib.NativeBlock56Slot034** PassAngPointerPointer(StandardLib.NativeBlock56Slot034** _Arg)
@@ -331,7 +331,7 @@ internal unsafe partial class Module1
 
   internal static void* AddressOfAni(StandardLib.NativeBlock40Slot031** _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static StandardLib.NativeBlock40Slot031** PassAniPointerPointer(StandardLib.NativeBlock40Slot031** _Arg)
@@ -356,7 +356,7 @@ internal unsafe partial class Module1
 
   internal static ulong* DereferenceUlongPointer(ulong** _Val)
   {
-    return *(ulong**) _Val;
+    return *_Val;
   }
 
   internal static Avoid.Constraint** DereferenceConstraintPointer(Avoid.Constraint*** _Val)
@@ -425,14 +425,14 @@ internal unsafe partial class Module1
 
   internal static ulong* DereferenceUlongIterator(ulong** _It)
   {
-    return *(ulong**) _It;
+    return *_It;
   }
 
   internal static void SwapUlongs(ulong* _Left, ulong* _Right)
   {
-    ulong num = *(ulong*) _Left;
-    *(ulong*) _Left = *(ulong*) _Right;
-    *(ulong*) _Right = num;
+    ulong num = *_Left;
+    *_Left = *_Right;
+    *_Right = num;
   }
 
   internal static void CopyVertInfPointer(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
@@ -499,7 +499,7 @@ internal unsafe partial class Module1
 
   internal static void* AddressOfPotentialSegmentConstraint(Avoid.PotentialSegmentConstraint* _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static bool LessLineSegment(StandardLib.Val* self, Avoid.LineSegment* _Left, Avoid.LineSegment* _Right)
@@ -509,7 +509,7 @@ internal unsafe partial class Module1
 
   internal static void* AddressOfLineSegment(Avoid.LineSegment* _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfCopy(StandardLib.Slot* self, Avoid.PosVertInf* _Val, StandardLib.Slot._Copy_tag copyTag, StandardLib.DyTag genericTag)
@@ -538,7 +538,7 @@ internal unsafe partial class Module1
 
   internal static void CopyUlongValueAt(StandardLib.Allocator* allocator, ulong* _Ptr, ulong* value)
   {
-    *(ulong*) _Ptr = *(ulong*) value;
+    *_Ptr = *value;
   }
 
   /// <summary>
@@ -554,22 +554,22 @@ internal unsafe partial class Module1
 
   internal static ulong* DereferenceUlongHandle(ulong** _Val)
   {
-    return *(ulong**) _Val;
+    return *_Val;
   }
 
   internal static void* AddressOfPosVertInf(Avoid.PosVertInf* _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static void* AddressOfNodePointer(Avoid.Node** _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static void* AddressOfUnsignedPair(Avoid.UnsignedPair* _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   /// <summary>
@@ -587,12 +587,12 @@ internal unsafe partial class Module1
 
   internal static void* AddressOfPolygon(Avoid.Polygon* _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static void* AddressOfUy(StandardLib.Node48* _It)
   {
-    return (void*) _It;
+    return _It;
   }
 
   internal static Avoid.ConnRef** ReturnConnRefPointer(Avoid.ConnRef** _Ptr)
@@ -634,8 +634,8 @@ internal unsafe partial class Module1
   {
     DestroyConnRefInPlace(self);
     // Only the lowest flag bit is tested; other bits have no effect here.
-    if ((flags & 1u) != 0u) delete((void*)self, 328UL);
-    return (void*) self;
+    if ((flags & 1u) != 0u) delete(self, 328UL);
+    return self;
   }
 
   /// <summary>
@@ -1095,7 +1095,7 @@ internal unsafe partial class Module1
   {
     // Returns the byte at offset _Pos from the buffer start held in the first 8 bytes of self.
     // _Pos is not compared with any length here, so callers must keep it in range.
-    return (sbyte*) (*(sbyte**) self + (long) _Pos);
+    return *(sbyte**)self + (long)_Pos;
   }
 
   /// <summary>

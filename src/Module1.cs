@@ -28,7 +28,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *IteratorToVoid(StandardLib.IteratorNode* _It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib.PairKey* ForwardPk(StandardLib.PairKey* _Arg) {
@@ -44,7 +44,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *VertexInfoToVoid(Avoid.VertInf** _It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib.VertInfBuffer* ForwardPm(StandardLib.VertInfBuffer* _Arg) {
@@ -119,7 +119,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *OuSlotToVoid(StandardLib.Record32Part50 **_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib.Record32Part50 **ForwardOuSlotCopy(StandardLib.Record32Part50 **_Arg) {
@@ -242,7 +242,7 @@ internal partial class Module1
                   DestroyPlainVector((StandardLib.Record24N28*) self);
                   if (((flags & 1U) != 0))
                       delete(self, 32UL);
-                  return ((void*) self);
+                  return self;
       }
       internal static unsafe 
          void NoOpRz(StandardLib.RzValue *self) {
@@ -467,7 +467,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *ProxyToVoid(StandardLib._Container_proxy* _It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib._Container_base12 **ForwardBase12Slot(StandardLib._Container_base12 **_Arg) {
@@ -486,7 +486,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *UlongToVoid(ulong *_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          Avoid.Checkpoint* DerefCheckpointCopy(Avoid.Checkpoint **_Val) {
@@ -600,7 +600,7 @@ internal partial class Module1
                   DestroyPointVector(self);
                   if (((flags & 1U) != 0))
                       delete(self, 24UL);
-                  return ((void*) self);
+                  return self;
       }
       internal static unsafe 
          void NoOpSu(StandardLib.SuValue *self) {
@@ -684,7 +684,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *RxToVoid(StandardLib.RxValue *_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib.NativeBlock192Slot043 **ForwardRcSlotArg(StandardLib.NativeBlock192Slot043 **_Val) {
@@ -692,7 +692,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *RcSlotToVoid(StandardLib.NativeBlock192Slot043 **_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib.NativeBlock192Slot043 **ForwardRcSlotAlt(StandardLib.NativeBlock192Slot043 **_Arg) {
@@ -700,7 +700,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *OeToVoid(StandardLib.Record16N27 *_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib.IteratorNode* ForwardNyCopy(StandardLib.IteratorNode* _Arg) {
@@ -776,7 +776,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *OwSlotToVoid(StandardLib.Record24Part31 **_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib.Record24Part31 **ForwardOwSlotCopy(StandardLib.Record24Part31 **_Arg) {
@@ -807,7 +807,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *QsSlotToVoid(StandardLib.NativeBlock56Slot032 **_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          StandardLib.EvHolder *ForwardEvExact(StandardLib.EvHolder *self, StandardLib._Exact_args_t tag) {
@@ -824,7 +824,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *ConnectorRefSlotToVoid(Avoid.ConnRef **_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          ulong **ForwardUlongSlot(ulong **_Arg) {
@@ -836,15 +836,15 @@ internal partial class Module1
       }
       internal static unsafe 
          void *IntToVoid(int *_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          void *UintToVoid(uint *_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          void *OjToVoid(StandardLib.Record32N03 *_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          void CopyUintSlot(StandardLib.BitBuffer* allocator, uint *_Ptr, uint *value) {
@@ -864,7 +864,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *UlongSlotToVoid(ulong **_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          void *PlacementNew(ulong size, void *_Where, bb.__clr_placement_new_t tag) {
@@ -1073,7 +1073,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void *ConnectorEndSlotToVoid(Avoid.ConnEnd **_It) {
-                  return ((void*) _It);
+                  return _It;
       }
       internal static unsafe 
          void *PlacementNew(ulong size, void *_Where, af.__clr_placement_new_t tag) {

@@ -23,10 +23,10 @@ internal partial class Module1
         DestroyPointerSet((StandardLib.NativeBlock16Slot132*)block, (StandardLib.PairPtr*)block);
         if ((flags & 1u) != 0)
         {
-            delete((void*)block, 16uL);
+            delete(block, 16uL);
         }
 
-        return (void*)block;
+        return block;
     }
 
     /// <summary>
@@ -35,13 +35,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseVertexBlock(StandardLib.NodeAllocatorBase* block, uint flags)
     {
-        DestroyConnRefList((StandardLib.NodeAllocatorBase*)block);
+        DestroyConnRefList(block);
         if ((flags & 1u) != 0)
         {
-            delete((void*)block, 16uL);
+            delete(block, 16uL);
         }
 
-        return (void*)block;
+        return block;
     }
 
     /// <summary>
@@ -50,13 +50,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseConnectorBlock(StandardLib.yf* block, uint flags)
     {
-        DestroyJunctionRefList((StandardLib.yf*)block);
+        DestroyJunctionRefList(block);
         if ((flags & 1u) != 0)
         {
-            delete((void*)block, 16uL);
+            delete(block, 16uL);
         }
 
-        return (void*)block;
+        return block;
     }
 
     /// <summary>
@@ -68,10 +68,10 @@ internal partial class Module1
         DestroyConnEndList(block);
         if ((flags & 1u) != 0)
         {
-            delete((void*)block, 16uL);
+            delete(block, 16uL);
         }
 
-        return (void*)block;
+        return block;
     }
 
     internal static unsafe void NoOpAawRelease(StandardLib.aaw* block)
@@ -140,7 +140,7 @@ internal partial class Module1
     {
         // The same address is passed as self and, cast, as the allocator, so the range copy uses
         // self's storage for both.
-        UninitCopyVertInfSets((StandardLib.StdNqPointer*)_First, (StandardLib.StdNqPointer*)_Last, (StandardLib.StdNqPointer*)_Dest, (StandardLib.zh*)self);
+        UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.zh*)self);
     }
 
     /// <summary>
@@ -169,12 +169,12 @@ internal partial class Module1
         // Blocks of 4096 bytes or more come from AllocateLarge, and smaller non-zero ones from
         // @new. A zero count returns null and allocates nothing. For example, 300 elements are 4800
         // bytes and take the AllocateLarge path, while 10 elements are 160 bytes and take @new.
-        return (StandardLib.StdNqPointer*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+        return (StandardLib.StdNqPointer*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
     internal static unsafe void CopyVertexRange(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest)
     {
-        UninitCopyConnRefLists((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)self);
+        UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.zi*)self);
     }
 
     internal static unsafe ulong MaxSizeYd(StandardLib.Record24N18* self)
@@ -192,12 +192,12 @@ internal partial class Module1
             ThrowAllocationTooLarge();
         }
 
-        return (StandardLib.NodeAllocatorBase*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+        return (StandardLib.NodeAllocatorBase*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
     internal static unsafe void CopyConnectorRange(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest)
     {
-        UninitCopyJunctionRefLists((StandardLib.yf*)_First, (StandardLib.yf*)_Last, (StandardLib.yf*)_Dest, (StandardLib.zj*)self);
+        UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.zj*)self);
     }
 
     internal static unsafe ulong MaxSizeYe(StandardLib.Record24N19* self)
@@ -215,7 +215,7 @@ internal partial class Module1
             ThrowAllocationTooLarge();
         }
 
-        return (StandardLib.yf*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? ((void*)@new(_Count * 16uL)) : null));
+        return (StandardLib.yf*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
     internal static unsafe void ReleaseAblContainer(StandardLib.NativeBlock16Slot085* container)
@@ -255,7 +255,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyNodeRangeWithAlloc(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.dx tag)
     {
-        UninitCopyVertInfSets((StandardLib.StdNqPointer*)_First, (StandardLib.StdNqPointer*)_Last, (StandardLib.StdNqPointer*)_Dest, (StandardLib.zh*)self);
+        UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.zh*)self);
     }
 
     internal static unsafe ulong MaxSizeZh(StandardLib.zh* allocator)
@@ -273,7 +273,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyVertexRangeWithAlloc(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.dx tag)
     {
-        UninitCopyConnRefLists((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)self);
+        UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.zi*)self);
     }
 
     internal static unsafe ulong MaxSizeZi(StandardLib.zi* allocator)
@@ -291,7 +291,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyConnectorRangeWithAlloc(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.dx tag)
     {
-        UninitCopyJunctionRefLists((StandardLib.yf*)_First, (StandardLib.yf*)_Last, (StandardLib.yf*)_Dest, (StandardLib.zj*)self);
+        UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.zj*)self);
     }
 
     internal static unsafe ulong MaxSizeZj(StandardLib.zj* allocator)
@@ -408,7 +408,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyConnEnd(StandardLib.yt* allocator, Avoid.ConnEnd* _Ptr)
     {
-        NoOpConnectorEnd((Avoid.ConnEnd*)_Ptr);
+        NoOpConnectorEnd(_Ptr);
     }
 
     /// <summary>
@@ -467,13 +467,13 @@ internal partial class Module1
     {
         // AttachGuardNodesToConnRefList receives both the list data and the first pointer stored in
         // it, so that field must be valid before the call.
-        AttachGuardNodesToConnRefList(self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)(*(long*)_List_data));
+        AttachGuardNodesToConnRefList(self, _List_data, (StandardLib.Record16Part124*)(*(long*)_List_data));
     }
 
     internal static unsafe void RelinkListHeadYn(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data)
     {
         // Same as RelinkListHead for the other list type, using AttachGuardNodesToJunctionRefList.
-        AttachGuardNodesToJunctionRefList(self, (StandardLib.Record16Part128*)_List_data, (StandardLib.Record16Part128*)(*(long*)_List_data));
+        AttachGuardNodesToJunctionRefList(self, _List_data, (StandardLib.Record16Part128*)(*(long*)_List_data));
     }
 
     internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxSlot(StandardLib.NativeBlock40Slot028** _Val)
@@ -789,7 +789,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AssignXpPointer(StandardLib.za* allocator, StandardLib.xp* _Ptr, StandardLib.xp* value)
     {
-        CopyConnEndList(_Ptr, (StandardLib.xp*)value);
+        CopyConnEndList(_Ptr, value);
     }
 
     internal static unsafe StandardLib.Record88Part30** IdentityYiSlot(StandardLib.Record88Part30** _Arg)
@@ -863,7 +863,7 @@ internal partial class Module1
     internal static unsafe void AssignOtPointer(StandardLib.zi* allocator, StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value)
     {
         // Assignment goes through CopyConnRefList instead of a raw 8-byte copy.
-        CopyConnRefList(_Ptr, (StandardLib.NodeAllocatorBase*)value);
+        CopyConnRefList(_Ptr, value);
     }
 
     internal static unsafe StandardLib.yf* IdentityYf(StandardLib.yf* _Arg)
@@ -874,7 +874,7 @@ internal partial class Module1
     internal static unsafe void AssignYfPointer(StandardLib.zj* allocator, StandardLib.yf* _Ptr, StandardLib.yf* value)
     {
         // Assignment goes through CopyJunctionRefList instead of a raw 8-byte copy.
-        CopyJunctionRefList(_Ptr, (StandardLib.yf*)value);
+        CopyJunctionRefList(_Ptr, value);
     }
 
     internal static unsafe StandardLib.AllocatorNode* IdentityPoAlloc(StandardLib.AllocatorNode* self, StandardLib.AllocatorNode* _Al)
@@ -952,13 +952,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseHyperedgeTreeNode(Avoid.HyperedgeTreeNode* node, uint flags)
     {
-        DestroyHyperedgeTreeNode((Avoid.HyperedgeTreeNode*)node);
+        DestroyHyperedgeTreeNode(node);
         if ((flags & 1u) != 0)
         {
-            delete((void*)node, 72uL);
+            delete(node, 72uL);
         }
 
-        return (void*)node;
+        return node;
     }
 
     internal static unsafe void NoOpHyperedgeShift(Avoid.HyperedgeImprover* self, uint pass, Avoid.HyperedgeShiftSegment* activeSegment)
@@ -974,7 +974,7 @@ internal partial class Module1
 
     internal static unsafe void SetHyperedgeEdgeSlot(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val)
     {
-        PushBackHyperedgeTreeEdge(self, (Avoid.HyperedgeTreeEdge**)_Val);
+        PushBackHyperedgeTreeEdge(self, _Val);
     }
 
     internal static unsafe void ClearAcm(StandardLib.Record24N08* self)
@@ -1136,7 +1136,7 @@ internal partial class Module1
     {
         // The pointer currently held in self's first field is passed to EmplaceShiftSegmentInList
         // together with the new value.
-        EmplaceShiftSegmentInList(self, (Avoid.ShiftSegment**)(*(long*)self), (Avoid.ShiftSegment**)_Val);
+        EmplaceShiftSegmentInList(self, (Avoid.ShiftSegment**)(*(long*)self), _Val);
     }
 
     internal static unsafe void ReleaseAcy(StandardLib.acy* self)
@@ -1162,7 +1162,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe StandardLib.NativeBlock8Slot023* CopyYaWithKey(StandardLib.ya* self, StandardLib.NativeBlock8Slot023* target, Avoid.JunctionRef** _Keyval)
     {
-        *(long*)target = (long)FindJunctionInNodeMap(self, (Avoid.JunctionRef**)_Keyval);
+        *(long*)target = (long)FindJunctionInNodeMap(self, _Keyval);
         return target;
     }
 

@@ -31,7 +31,7 @@ internal partial class Module1
         }
         ulong size = (ulong)(v[1] - v[0]) / elemSize;
         ulong cap = (ulong)(v[2] - v[0]) / elemSize;
-        ulong max = Math.Min((ulong)long.MaxValue, ulong.MaxValue / elemSize);
+        ulong max = Math.Min(long.MaxValue, ulong.MaxValue / elemSize);
         if (size == max)
             ThrowLengthError();
         ulong newCap = cap > max - cap / 2 ? max : cap + cap / 2;
