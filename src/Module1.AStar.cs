@@ -121,7 +121,7 @@ return _Where;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ComparePinsByPointer(Avoid.CmpConnPinPtr* self, Avoid.ShapeConnectionPin* lhs, Avoid.ShapeConnectionPin* rhs)
+internal static unsafe bool ComparePinsByShapeClassOffset(Avoid.CmpConnPinPtr* self, Avoid.ShapeConnectionPin* lhs, Avoid.ShapeConnectionPin* rhs)
 {
 return IsConnectionPinBefore(lhs, rhs);
 }
@@ -143,9 +143,10 @@ return _Val;
 }
 
 /// <summary>
-/// ClearAgu and ClearAgy both hand their object to ReleasePinSetNodeGuard viewed as the same type.
+/// ReleaseAguNodeGuard and ReleaseAgyNodeGuard both hand their object to ReleasePinSetNodeGuard
+/// viewed as the same type.
 /// </summary>
-internal static unsafe void ClearAgu(StandardLib.NativeBlock16Slot059* self)
+internal static unsafe void ReleaseAguNodeGuard(StandardLib.NativeBlock16Slot059* self)
 {
 ReleasePinSetNodeGuard((StandardLib.StdAgvPointer*)self);
 }
@@ -160,7 +161,7 @@ internal static unsafe StandardLib.StdAgxPointer* CastToAgx(StandardLib.StdTjPoi
 return (StandardLib.StdAgxPointer*)self;
 }
 
-internal static unsafe void ClearAgy(StandardLib.NativeBlock16Slot083* self)
+internal static unsafe void ReleaseAgyNodeGuard(StandardLib.NativeBlock16Slot083* self)
 {
 ReleasePinSetNodeGuard((StandardLib.StdAgvPointer*)self);
 }
@@ -389,15 +390,15 @@ return direction;
 }
 
 /// <summary>
-/// Classifies how a route leaving curr in currDir must bend to enter dest travelling in destDir.
-/// Directions are single bits 1, 2, 4 and 8, and GetDirectionBitsToPoint's result is tested against
-/// those bits and their unions. The checks run in a fixed order, and the first match wins. For
-/// example, currDir 1 and destDir 2 are perpendicular, so an GetDirectionBitsToPoint result of 3
-/// (1|2) gives 1. The same pair with a result of 4 gives 3.
+/// Counts the bends, 0 to 4, that a route leaving curr in currDir needs to enter dest travelling
+/// in destDir. Directions are single bits 1, 2, 4 and 8, and GetDirectionBitsToPoint's result is
+/// tested against those bits and their unions. The checks run in a fixed order, and the first match
+/// wins. For example, currDir 1 and destDir 2 are perpendicular, so a GetDirectionBitsToPoint result
+/// of 3 (1|2) gives 1. The same pair with a result of 4 gives 3.
 /// </summary>
-internal static unsafe int ClassifyVisibilityCase(Avoid.Point* curr, uint currDir, Avoid.Point* dest, uint destDir)
+internal static unsafe int CountBendsNeeded(Avoid.Point* curr, uint currDir, Avoid.Point* dest, uint destDir)
 {
-	uint edgeCount = GetDirectionBitsToPoint(curr, dest);
+	uint dirsToDest = GetDirectionBitsToPoint(curr, dest);
 	// This is the direction that points back against destDir. For destDir 2 it is 8. Cases 2 and 4
 	// test GetDirectionBitsToPoint's bits against it.
 	uint reverseDir = RotateDirectionOpposite(destDir);
@@ -406,31 +407,31 @@ internal static unsafe int ClassifyVisibilityCase(Avoid.Point* curr, uint currDi
 	bool perpendicular = (currDir == RotateDirectionCounterclockwise(destDir)) || (currDir == RotateDirectionClockwise(destDir));
 	// This must stay first. With equal directions the later case-2 and case-4 tests would
 	// otherwise decide this input too.
-	if ((currDir == destDir) && (edgeCount == currDir))
+	if ((currDir == destDir) && (dirsToDest == currDir))
 		return 0;
 	// Cases 1 and 3 are split by order: any perpendicular input whose GetDirectionBitsToPoint result
 	// is currDir, destDir or their union returns 1 here before the case-3 test is reached.
 	if (perpendicular)
 	{
-		if ((edgeCount == (currDir | destDir)))
+		if ((dirsToDest == (currDir | destDir)))
 			return 1;
-		if (edgeCount == currDir)
+		if (dirsToDest == currDir)
 			return 1;
-		if (edgeCount == destDir)
+		if (dirsToDest == destDir)
 			return 1;
 	}
-	if ((currDir == destDir) && (edgeCount != currDir) && ((reverseDir & edgeCount) == 0))
+	if ((currDir == destDir) && (dirsToDest != currDir) && ((reverseDir & dirsToDest) == 0))
 		return 2;
 	// The directions are opposite, and GetDirectionBitsToPoint points along neither of them.
-	if ((currDir == reverseDir) && (edgeCount != destDir) && (edgeCount != currDir))
+	if ((currDir == reverseDir) && (dirsToDest != destDir) && (dirsToDest != currDir))
 		return 2;
-	if (perpendicular && (edgeCount != (currDir | destDir)) && (edgeCount != currDir))
+	if (perpendicular && (dirsToDest != (currDir | destDir)) && (dirsToDest != currDir))
 		return 3;
-	if ((currDir == reverseDir) && ((edgeCount == destDir) || (edgeCount == currDir)))
+	if ((currDir == reverseDir) && ((dirsToDest == destDir) || (dirsToDest == currDir)))
 		return 4;
-	if ((currDir == destDir) && ((reverseDir & edgeCount) != 0))
+	if ((currDir == destDir) && ((reverseDir & dirsToDest) != 0))
 		return 4;
-	// Combinations that no case matches, such as a zero or multi-bit currDir, also give 0. A
+	// Combinations that no case matches, such as a zero or multi-bit currDir, also give 0 bends. A
 	// caller cannot tell these apart from the straight case above.
 	return 0;
 }
@@ -939,7 +940,7 @@ internal static unsafe void NoOpAid(StandardLib.StdAidPointer* self)
 {
 }
 
-internal static unsafe void ClearAie(StandardLib.Record16Part56* self)
+internal static unsafe void ReleaseAieNodeGuard(StandardLib.Record16Part56* self)
 {
 ReleaseANodeListNodeGuard((StandardLib.StdAigPointer*)self);
 }
@@ -1164,7 +1165,7 @@ delete(ptr, 224UL);
 }
 }
 
-internal static unsafe void ClearAin(StandardLib.StdAinPointer* self)
+internal static unsafe void DestroyAinVertInfMap(StandardLib.StdAinPointer* self)
 {
 DestroyVertInfMap((StandardLib.StdAjjPointer*)self, (StandardLib.StdAjvPointer*)self);
 }
@@ -1201,7 +1202,7 @@ internal static unsafe StandardLib.Record8Part19* CopyAioIterator(StandardLib.St
 return result;
 }
 
-internal static unsafe void ClearAio(StandardLib.StdAioIterator* self)
+internal static unsafe void DestroyAioPairList(StandardLib.StdAioIterator* self)
 {
 DestroyPairList(self);
 }
@@ -1263,7 +1264,7 @@ internal static unsafe bool NotEqualsAaa(StandardLib.PtrSeven* self, StandardLib
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe StandardLib.PtrSeven* ClearAaa(StandardLib.PtrSeven* self)
+internal static unsafe StandardLib.PtrSeven* StepAaaIteratorNext(StandardLib.PtrSeven* self)
 {
 StepVertInfTreeIteratorNext((StandardLib.NativeBlock8Slot109*)self);
 return self;

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 internal unsafe partial class Module1
 {
-    internal static void ReleaseAucSlot(StandardLib.Record32Part47** _Obj)
+    internal static void NoOpAucSlot(StandardLib.Record32Part47** _Obj)
     {
         return;
     }
@@ -50,7 +50,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void InitAvjFromAsq(StandardLib.avj* _, StandardLib.asq* _Ptr)
+    internal static void NoOpAvjAsq(StandardLib.avj* _, StandardLib.asq* _Ptr)
     {
         return;
     }
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void AssignAvgUint(StandardLib.avg* _, uint* _Ptr)
+    internal static void NoOpAvgUint(StandardLib.avg* _, uint* _Ptr)
     {
         return;
     }
@@ -83,7 +83,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void ResetAtuPointer(StandardLib.NativeBlock56Slot040** _Obj)
+    internal static void NoOpAtuPointer(StandardLib.NativeBlock56Slot040** _Obj)
     {
         return;
     }
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
     /// The first argument is not read. FreeConnCostRefSetNodesAndHead receives the same address
     /// under two different views.
     /// </summary>
-    internal static void UnlinkAuuFromAsl(StandardLib.auu* _, StandardLib.Record16N38* _Ptr)
+    internal static void DestroyAsl(StandardLib.auu* _, StandardLib.Record16N38* _Ptr)
     {
         FreeConnCostRefSetNodesAndHead((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
         return;
@@ -174,7 +174,7 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Same pattern, with FreeConnCostRefSetNodesAndHead called exactly as in UnlinkAuuFromAsl and
+    /// Same pattern, with FreeConnCostRefSetNodesAndHead called exactly as in DestroyAsl and
     /// bit 0 releasing 16 bytes.
     /// </summary>
     internal static void* DestroyAslAndFree(StandardLib.Record16N38* _Ptr, uint A_0)
@@ -195,10 +195,10 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// ReleaseConnRefSetNodeGuard receives the block viewed as axj. ClearAxqLinks makes the same
+    /// ReleaseConnRefSetNodeGuard receives the block viewed as axj. ReleaseAxqNodeGuard makes the same
     /// call for another block type.
     /// </summary>
-    internal static void ClearAxiLinks(StandardLib.NativeBlock16Slot073* _Ptr)
+    internal static void ReleaseAxiNodeGuard(StandardLib.NativeBlock16Slot073* _Ptr)
     {
         ReleaseConnRefSetNodeGuard(((StandardLib.axj*)_Ptr));
         return;
@@ -212,10 +212,10 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// ReleaseConnCostRefSetNodeGuard receives the block viewed as axm. ClearAxrLinks makes the
+    /// ReleaseConnCostRefSetNodeGuard receives the block viewed as axm. ReleaseAxrNodeGuard makes the
     /// same call.
     /// </summary>
-    internal static void ClearAxlLinks(StandardLib.NativeBlock16Slot072* _Ptr)
+    internal static void ReleaseAxlNodeGuard(StandardLib.NativeBlock16Slot072* _Ptr)
     {
         ReleaseConnCostRefSetNodeGuard(((StandardLib.axm*)_Ptr));
         return;
@@ -258,14 +258,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void ClearAxqLinks(StandardLib.NativeBlock16Slot097* _Ptr)
+    internal static void ReleaseAxqNodeGuard(StandardLib.NativeBlock16Slot097* _Ptr)
     {
         ReleaseConnRefSetNodeGuard(((StandardLib.axj*)_Ptr));
         return;
     }
     
     
-    internal static void ClearAxrLinks(StandardLib.NativeBlock16Slot096* _Ptr)
+    internal static void ReleaseAxrNodeGuard(StandardLib.NativeBlock16Slot096* _Ptr)
     {
         ReleaseConnCostRefSetNodeGuard(((StandardLib.axm*)_Ptr));
         return;
@@ -273,19 +273,19 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Returns a constant regardless of this_. AurKeyValue returns the same constant, so either
+    /// Returns a constant regardless of this_. MaxSizeAur returns the same constant, so either
     /// view of the object gives the same answer.
     /// </summary>
-    internal static ulong AtgKeyValue(StandardLib.atg* this_)
+    internal static ulong MaxSizeAtg(StandardLib.atg* this_)
     {
         return 461168601842738790;
     }
     
     
     /// <summary>
-    /// Returns the same constant as AutKeyValue. this_ is not read.
+    /// Returns the same constant as MaxSizeAut. this_ is not read.
     /// </summary>
-    internal static ulong AseKeyValue(StandardLib.ase* this_)
+    internal static ulong MaxSizeAse(StandardLib.ase* this_)
     {
         return 384307168202282325;
     }
@@ -301,7 +301,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static ulong AurKeyValue(StandardLib.aur* A_0)
+    internal static ulong MaxSizeAur(StandardLib.aur* A_0)
     {
         return 461168601842738790;
     }
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// Reinterprets the pointer with no offset adjustment. Of the arguments, BuyConnCostRefSetNode
-    /// in CopyAseToAtq relies on the same view.
+    /// in BuyAseAtqNodeTagged relies on the same view.
     /// </summary>
     internal static StandardLib.aut* CastAseToAut(StandardLib.ase* _Ptr)
     {
@@ -317,7 +317,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static ulong AutKeyValue(StandardLib.aut* A_0)
+    internal static ulong MaxSizeAut(StandardLib.aut* A_0)
     {
         return 384307168202282325;
     }
@@ -412,7 +412,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void ResetAvxPointer(StandardLib.NativeBlock40Slot049** _Obj)
+    internal static void NoOpAvxPointer(StandardLib.NativeBlock40Slot049** _Obj)
     {
         return;
     }
@@ -438,7 +438,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void ResetAtqPointer(StandardLib.NativeBlock48Slot048** _Obj)
+    internal static void NoOpAtqPointer(StandardLib.NativeBlock48Slot048** _Obj)
     {
         return;
     }
@@ -1147,19 +1147,19 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// The copy tag and _Ne are not read, so this behaves exactly like CopyAseToAtqRef.
+    /// The copy tag and _Ne are not read, so this behaves exactly like BuyAseAtqNode.
     /// BuyConnCostRefSetNode receives the container's first word as its second argument.
     /// </summary>
-    internal static StandardLib.NativeBlock48Slot048* CopyAseToAtq(StandardLib.ase* this_, StandardLib.ash* _Val, StandardLib.ase._Copy_tag _2, StandardLib.DyTag _Ne)
+    internal static StandardLib.NativeBlock48Slot048* BuyAseAtqNodeTagged(StandardLib.ase* this_, StandardLib.ash* _Val, StandardLib.ase._Copy_tag _2, StandardLib.DyTag _Ne)
     {
         return BuyConnCostRefSetNode(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
     }
     
     
     /// <summary>
-    /// The tag and _Ne are not read, so this is identical to CopyAsfToAtuRef.
+    /// The tag and _Ne are not read, so this is identical to BuyAsfAtuNode.
     /// </summary>
-    internal static StandardLib.NativeBlock56Slot040* CopyAsfToAtu(StandardLib.asf* this_, StandardLib.atf* _Val, StandardLib.asf._Copy_tag _2, StandardLib.dx _Ne)
+    internal static StandardLib.NativeBlock56Slot040* BuyAsfAtuNodeTagged(StandardLib.asf* this_, StandardLib.atf* _Val, StandardLib.asf._Copy_tag _2, StandardLib.dx _Ne)
     {
         return BuyConnRefSetMapNode(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
     }
@@ -1183,22 +1183,22 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048* CopyAseToAtqRef(StandardLib.ase* this_, StandardLib.ash* _Val)
+    internal static StandardLib.NativeBlock48Slot048* BuyAseAtqNode(StandardLib.ase* this_, StandardLib.ash* _Val)
     {
         return BuyConnCostRefSetNode(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040* CopyAsfToAtuRef(StandardLib.asf* this_, StandardLib.atf* _Val)
+    internal static StandardLib.NativeBlock56Slot040* BuyAsfAtuNode(StandardLib.asf* this_, StandardLib.atf* _Val)
     {
         return BuyConnRefSetMapNode(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
     }
     
     
     /// <summary>
-    /// The tag and _Ne are not read, so this is identical to CopyXxToZxRef.
+    /// The tag and _Ne are not read, so this is identical to BuyXxZxNode.
     /// </summary>
-    internal static StandardLib.NativeBlock40Slot028* CopyXxToZx(StandardLib.xx* this_, Avoid.ConnRef** _Val, StandardLib.xx._Copy_tag _2, StandardLib.DyTag _Ne)
+    internal static StandardLib.NativeBlock40Slot028* BuyXxZxNodeTagged(StandardLib.xx* this_, Avoid.ConnRef** _Val, StandardLib.xx._Copy_tag _2, StandardLib.DyTag _Ne)
     {
         return BuyConnRefSetNode(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
     }
@@ -1210,7 +1210,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NativeBlock40Slot028* CopyXxToZxRef(StandardLib.xx* this_, Avoid.ConnRef** _Val)
+    internal static StandardLib.NativeBlock40Slot028* BuyXxZxNode(StandardLib.xx* this_, Avoid.ConnRef** _Val)
     {
         return BuyConnRefSetNode(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
     }
@@ -1562,9 +1562,9 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Returns the same constant as AviKeyValue. this_ is not read.
+    /// Returns the same constant as MaxSizeAvi. this_ is not read.
     /// </summary>
-    internal static ulong AhkKeyValue(StandardLib.StdAhkIterator* this_)
+    internal static ulong MaxSizeAhk(StandardLib.StdAhkIterator* this_)
     {
         return 768614336404564650;
     }
@@ -1576,7 +1576,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static ulong AviKeyValue(StandardLib.avi* _0)
+    internal static ulong MaxSizeAvi(StandardLib.avi* _0)
     {
         return 768614336404564650;
     }
@@ -1649,10 +1649,10 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// DestroyPointPairSet receives the same address under two different views. ClearAyqLinks does
-    /// likewise.
+    /// DestroyPointPairSet receives the same address under two different views.
+    /// DestroyAyqPointPairSet does likewise.
     /// </summary>
-    internal static void ClearAynLinks(StandardLib.Record16N32* a)
+    internal static void DestroyAynPointPairSet(StandardLib.Record16N32* a)
     {
         DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
         return;
@@ -1669,7 +1669,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ayp* ClearAypLinks(StandardLib.ayp* this_)
+    internal static StandardLib.ayp* StepAypIteratorNext(StandardLib.ayp* this_)
     {
         StepPointPairSetIteratorNext(((StandardLib.NativeBlock8Slot105*)this_));
         return this_;
@@ -1698,7 +1698,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void ClearAyqLinks(StandardLib.ListBase* a)
+    internal static void DestroyAyqPointPairSet(StandardLib.ListBase* a)
     {
         DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
         return;
@@ -1757,7 +1757,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void ClearAymLinks(StandardLib.VectorHead* this_)
+    internal static void DestroyAymEdgePairList(StandardLib.VectorHead* this_)
     {
         FreeNodeBuffer(this_);
         return;

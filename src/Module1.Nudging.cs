@@ -206,7 +206,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DeallocateUeChecked(StandardLib.ale* @_Al, StandardLib.Record24Part38* @_Ptr)
+    internal static unsafe void DeallocateUe24Alt(StandardLib.ale* @_Al, StandardLib.Record24Part38* @_Ptr)
     {
        delete(@_Ptr, 24ul);
     }
@@ -477,7 +477,7 @@ internal partial class Module1
 
     internal static unsafe void ClearAmb(StandardLib.Size8C* a) => DestroyLineSegmentList(a);
 
-    internal static unsafe StandardLib.Record8N06* ResetAmt(StandardLib.Record8N06* a)
+    internal static unsafe StandardLib.Record8N06* StepAmtIteratorNext(StandardLib.Record8N06* a)
     {
         StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
         return a;
@@ -487,13 +487,13 @@ internal partial class Module1
 
     internal static unsafe bool EqualsAlr(StandardLib.PtrSix* a, StandardLib.PtrSix* _Right) => *((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right);
 
-    internal static unsafe StandardLib.PtrSix* ResetAlr(StandardLib.PtrSix* a)
+    internal static unsafe StandardLib.PtrSix* StepAlrIteratorNext(StandardLib.PtrSix* a)
     {
         StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.PtrSix* ResetAlrV(StandardLib.PtrSix* a)
+    internal static unsafe StandardLib.PtrSix* StepAlrIteratorPrev(StandardLib.PtrSix* a)
     {
         StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
         return a;
@@ -551,19 +551,19 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAmwValue(StandardLib.Record24N27* a, ulong* @_Val) => PushBack8ByteElement(a, _Val);
+    internal static unsafe void PushBackAmwValue(StandardLib.Record24N27* a, ulong* @_Val) => PushBack8ByteElement(a, _Val);
 
     internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => DestroyULongVector(a);
 
     internal static unsafe bool NotEqualAln(StandardLib.aln* a, StandardLib.aln* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
 
-    internal static unsafe StandardLib.aln* ResetAlnForward(StandardLib.aln* a)
+    internal static unsafe StandardLib.aln* StepAlnIteratorNext(StandardLib.aln* a)
     {
         StepNodeSetIteratorNext((StandardLib.NativeBlock8Slot103*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.aln* ResetAlnBackward(StandardLib.aln* a)
+    internal static unsafe StandardLib.aln* StepAlnIteratorPrev(StandardLib.aln* a)
     {
         StepNodeSetIteratorPrev((StandardLib.NativeBlock8Slot103*)a);
         return a;
@@ -588,9 +588,9 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAcwConstraint(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr(a, _Val);
+    internal static unsafe void PushBackAcwConstraint(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr(a, _Val);
 
-    internal static unsafe void SetAcwConstraintAlt(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt(a, _Val);
+    internal static unsafe void PushBackAcwConstraintAlt(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt(a, _Val);
 
     internal static unsafe void ClearAcw(StandardLib.Record24N06* a) => DestroyConstraintPtrVector(a);
 
@@ -604,13 +604,13 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void SetAmdVariable(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtr(a, _Val);
+    internal static unsafe void PushBackAmdVariable(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtr(a, _Val);
 
-    internal static unsafe void SetAmdVariableAlt(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt(a, _Val);
+    internal static unsafe void PushBackAmdVariableAlt(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt(a, _Val);
 
     internal static unsafe void ClearAmd(StandardLib.VarRange* a) => DestroyVariablePtrVector(a);
 
-    internal static unsafe void SetAclShiftSegment2(StandardLib.Flag* a, Avoid.ShiftSegment** @_Val) => InsertShiftSegmentNode(a, *((Avoid.ShiftSegment**)a), _Val);
+    internal static unsafe void PushBackAclShiftSegmentAlt(StandardLib.Flag* a, Avoid.ShiftSegment** @_Val) => InsertShiftSegmentNode(a, *((Avoid.ShiftSegment**)a), _Val);
 
     internal static unsafe StandardLib.Alloc24Range* IdentityAmy(StandardLib.Alloc24Range* a) => a;
 
@@ -791,7 +791,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.PtrSeven* ResetAaa(StandardLib.PtrSeven* a)
+    internal static unsafe StandardLib.PtrSeven* StepAaaIteratorPrev(StandardLib.PtrSeven* a)
     {
         StepShiftSegmentIteratorPrev((StandardLib.NativeBlock8Slot109*)a);
         return a;
@@ -923,12 +923,12 @@ internal partial class Module1
     /// Replaces the first word of a with the result of BuyUnsignedPairSetHead. Whatever pointer was
     /// there before is overwritten, not released.
     /// </summary>
-    internal static unsafe void ResetAmpFromAns(StandardLib.Ref2* a) => *((void**)a) = BuyUnsignedPairSetHead((StandardLib.Alloc32Ref*)a);
+    internal static unsafe void InitAmpWithNewHead(StandardLib.Ref2* a) => *((void**)a) = BuyUnsignedPairSetHead((StandardLib.Alloc32Ref*)a);
 
     /// <summary>
-    /// Same overwrite as ResetAmpFromAns, using BuyPointMapHead.
+    /// Same overwrite as InitAmpWithNewHead, using BuyPointMapHead.
     /// </summary>
-    internal static unsafe void ResetReFromRf(StandardLib.RdStorage* a) => *((void**)a) = BuyPointMapHead((StandardLib.Alloc192*)a);
+    internal static unsafe void InitReWithNewHead(StandardLib.RdStorage* a) => *((void**)a) = BuyPointMapHead((StandardLib.Alloc192*)a);
 
     internal static unsafe StandardLib.Alloc48* CastAmqToAmr(StandardLib.Record24N21* a) => (StandardLib.Alloc48*)a;
 

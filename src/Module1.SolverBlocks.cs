@@ -27,7 +27,7 @@ internal partial class Module1
     internal  static unsafe void DestroyBlockRange(Block** _First, Block** _Last, BlockAllocator* _Al)
     {
     }
-    internal  static unsafe void SwapConstraintRange(ConstrAlloc* _Left, ConstrAlloc* _Right)
+    internal  static unsafe void NoOpSwapConstraintAllocators(ConstrAlloc* _Left, ConstrAlloc* _Right)
     {
     }
     /// <summary>
@@ -39,7 +39,7 @@ internal partial class Module1
         forward_iterator_tag tag = default;
         AssignConstraintRangeForward(vector, _First, _Last, tag);
     }
-    internal  static unsafe Constraint** ConstraintSlotAdvance(Constraint*** _It)
+    internal  static unsafe Constraint** ConstraintPointerFromSlot(Constraint*** _It)
     {
         return *_It;
     }
@@ -71,9 +71,9 @@ internal partial class Module1
     {
         DestroyBlockSlotCore((BlockSlotHolder*)slot);
     }
-    internal  static unsafe NativeBlock8Slot121* ResetShapeIterator(NativeBlock8Slot121* iterator)
+    internal  static unsafe NativeBlock8Slot121* StepShapeIteratorNext(NativeBlock8Slot121* iterator)
     {
-        ResetIteratorCore((NativeBlock8Slot113*)iterator);
+        StepShapeSetIteratorNext((NativeBlock8Slot113*)iterator);
         return iterator;
     }
     /// <summary>
@@ -140,7 +140,7 @@ internal partial class Module1
         }
         return (NativeBlock48Slot045*)memory;
     }
-    internal  static unsafe ulong BlockSlotMaxCount(LinkBase* link)
+    internal  static unsafe ulong LinkBaseMaxCountAlt(LinkBase* link)
     {
         return 576460752303423487ul;
     }
@@ -555,7 +555,7 @@ internal partial class Module1
     {
         delete(_Ptr, 48ul);
     }
-    internal  static unsafe node** ConstraintPointerValue(node*** _Val)
+    internal  static unsafe node** NodePointerValue(node*** _Val)
     {
         return *_Val;
     }
@@ -687,7 +687,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe void NoOpReleaseConstraintSlot(NativeBlock48Slot044** _Obj)
+    internal  static unsafe void NoOpReleaseVariableSlot(NativeBlock48Slot044** _Obj)
     {
     }
     internal  static unsafe VariableNodeValue* ReturnVariableArg(VariableNodeValue* _Val)
@@ -715,7 +715,7 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal  static unsafe void NoOpShapeRelease(ConstraintAllocator* allocator, BlockNodeValue* _Ptr)
+    internal  static unsafe void NoOpBlockValueRelease(ConstraintAllocator* allocator, BlockNodeValue* _Ptr)
     {
     }
     internal  static unsafe NativeBlock48Slot039* ExchangeConstraintSlot(NativeBlock48Slot039** _Val, void** _New_val)
@@ -824,7 +824,7 @@ internal partial class Module1
     {
         return allocator;
     }
-    internal  static unsafe bool ConstraintIteratorLess(ConstraintIterator* iterator, Variable** _Left, Variable** _Right)
+    internal  static unsafe bool VariablePointerLess(ConstraintIterator* iterator, Variable** _Left, Variable** _Right)
     {
         return (ulong)*_Left < (ulong)*_Right;
     }

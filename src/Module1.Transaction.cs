@@ -245,14 +245,14 @@ internal unsafe partial class Module1
   /// <summary>
   /// Has no effect; the pointed-to pair is neither destroyed nor freed.
   /// </summary>
-  internal static void ReleaseUnsignedPair(StandardLib.Alloc32Ref* allocator, Avoid.UnsignedPair* _Ptr)
+  internal static void NoOpUnsignedPairDestroy(StandardLib.Alloc32Ref* allocator, Avoid.UnsignedPair* _Ptr)
   {
   }
 
   /// <summary>
   /// Has no effect on *_Obj or the block it points to.
   /// </summary>
-  internal static void ReleaseAnrPointer(StandardLib.NativeBlock32Slot036** _Obj)
+  internal static void NoOpAnrPointerDestroy(StandardLib.NativeBlock32Slot036** _Obj)
   {
   }
 
@@ -281,11 +281,11 @@ internal unsafe partial class Module1
     delete(_Ptr, 56UL);
   }
 
-  internal static void ReleaseAngPointer(StandardLib.NativeBlock56Slot034** _Obj)
+  internal static void NoOpAngPointerDestroy(StandardLib.NativeBlock56Slot034** _Obj)
   {
   }
 
-  internal static void ReleaseAniPointer(StandardLib.NativeBlock40Slot031** _Obj)
+  internal static void NoOpAniPointerDestroy(StandardLib.NativeBlock40Slot031** _Obj)
   {
   }
 
@@ -390,7 +390,7 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static void ReleasePosVertInf(StandardLib.Buffer56* allocator, Avoid.PosVertInf* _Ptr)
+  internal static void NoOpPosVertInfDestroy(StandardLib.Buffer56* allocator, Avoid.PosVertInf* _Ptr)
   {
   }
 
@@ -473,7 +473,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Has no effect on the range.
   /// </summary>
-  internal static void ReleaseAggRange(StandardLib.Record8Part117* _First, StandardLib.Record8Part117* _Last)
+  internal static void NoOpAggRangeDestroy(StandardLib.Record8Part117* _First, StandardLib.Record8Part117* _Last)
   {
   }
 
@@ -544,11 +544,11 @@ internal unsafe partial class Module1
   /// <summary>
   /// Has no effect.
   /// </summary>
-  internal static void ReleaseAqz(StandardLib.aqz* self)
+  internal static void NoOpAqzDestroy(StandardLib.aqz* self)
   {
   }
 
-  internal static void ReleaseAngSlot(StandardLib.NativeBlock16Slot129* self, StandardLib.NativeBlock56Slot034* _Ptr)
+  internal static void NoOpAngSlotDestroy(StandardLib.NativeBlock16Slot129* self, StandardLib.NativeBlock56Slot034* _Ptr)
   {
   }
 
@@ -618,7 +618,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static void ResetVeState(StandardLib.ve* self)
+  internal static void ReleaseVeNodes(StandardLib.ve* self)
   {
     // Performs the same FreeTree56NodesAndHead call as ReleaseWhNodes, on the object viewed as both
     // wg and wi.
@@ -658,7 +658,7 @@ internal unsafe partial class Module1
   /// and polygon (GetClusterPolygon) are read and handed to AddClusterPolygonToRouter. The unsigned
   /// index is cast to int, so values above int.MaxValue arrive negative.
   /// </summary>
-  internal static void DetachClusterPolygon(Avoid.Router* router, Avoid.ClusterRef* cluster)
+  internal static void AddClusterToRouter(Avoid.Router* router, Avoid.ClusterRef* cluster)
   {
     MakeClusterActive(cluster);
     uint polyConnection = GetClusterId(cluster);
@@ -667,7 +667,7 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Same sequence as DetachClusterPolygon, but MakeClusterInactive runs first and
+  /// Same sequence as AddClusterToRouter, but MakeClusterInactive runs first and
   /// RemoveClusterFromRouter receives only the index, with no polygon.
   /// </summary>
   internal static void RemoveClusterIndex(Avoid.Router* router, Avoid.ClusterRef* cluster)
@@ -722,7 +722,7 @@ internal unsafe partial class Module1
     return (*(double*) u >= *(double*) v ? 0 : 1) != 0;
   }
 
-  internal static void ClearCrossingConnectors(Avoid.CrossingConnectorsInfo* self)
+  internal static void DestroyCrossingConnectorsInfo(Avoid.CrossingConnectorsInfo* self)
   {
     TidyConnRefSetMapList((StandardLib.ath*)self);
   }
@@ -732,7 +732,7 @@ internal unsafe partial class Module1
     ApplyRoutingParameter(router, penType, penVal);
   }
 
-  internal static void ClearConnRerouteFlags(Avoid.ConnRerouteFlagDelegate* self)
+  internal static void DestroyConnRerouteFlagDelegate(Avoid.ConnRerouteFlagDelegate* self)
   {
     TidyConnRerouteFlagList((StandardLib.atl*)self);
   }
@@ -749,17 +749,17 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.asq* GetAsoHeaderNode(StandardLib.Record8Part18* self)
+  internal static StandardLib.asq* DerefAsoIterator(StandardLib.Record8Part18* self)
   {
     // The first 8 bytes of self hold a node address, and the value is taken 16 bytes past it. A
     // null node gives address 16, not null.
     return (StandardLib.asq*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAspEqual(StandardLib.Block8_021* self, StandardLib.Block8_021* _Right)
+  internal static bool IsAspNotEqual(StandardLib.Block8_021* self, StandardLib.Block8_021* _Right)
   {
-    // Returns true when the two stored node pointers differ, despite the name. The Direct and
-    // Simple variants below return true when they match.
+    // Returns true when the two stored node pointers differ. The Direct and Simple variants below
+    // return true when they match.
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
@@ -769,12 +769,12 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static Avoid.LineRep* GetAssHeaderNode(StandardLib.Record8Part08* self)
+  internal static Avoid.LineRep* DerefAssIterator(StandardLib.Record8Part08* self)
   {
     return (Avoid.LineRep*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAstEqual(StandardLib.Block8_011* self, StandardLib.Block8_011* _Right)
+  internal static bool IsAstNotEqual(StandardLib.Block8_011* self, StandardLib.Block8_011* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -788,30 +788,30 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static StandardLib.NativeBlock8Slot025* ResetAsx(StandardLib.NativeBlock8Slot025* self)
+  internal static StandardLib.NativeBlock8Slot025* StepAsxIteratorNext(StandardLib.NativeBlock8Slot025* self)
   {
     StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
     return self;
   }
 
-  internal static StandardLib.ws* GetAsxTail(StandardLib.NativeBlock8Slot025* self)
+  internal static StandardLib.ws* DerefAsxIterator(StandardLib.NativeBlock8Slot025* self)
   {
     // The element is taken 32 bytes past the stored node address, not 16 as in the header
     // accessors.
     return (StandardLib.ws*)(*(long*)self + 32L);
   }
 
-  internal static bool IsAsyEqual(StandardLib.asy* self, StandardLib.asy* _Right)
+  internal static bool IsAsyNotEqual(StandardLib.asy* self, StandardLib.asy* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ash* GetAszHeaderNode(StandardLib.Record8Part20* self)
+  internal static StandardLib.ash* DerefAszIterator(StandardLib.Record8Part20* self)
   {
     return (StandardLib.ash*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtaEqual(StandardLib.Block8_023* self, StandardLib.Block8_023* _Right)
+  internal static bool IsAtaNotEqual(StandardLib.Block8_023* self, StandardLib.Block8_023* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -822,33 +822,33 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static void ClearAtb(StandardLib.atb* self)
+  internal static void DestroyAtbList(StandardLib.atb* self)
   {
     TidyConnCostRefList(self);
   }
 
-  internal static StandardLib.Record16N38* GetAtcHeaderNode(StandardLib.Record8Part24* self)
+  internal static StandardLib.Record16N38* DerefAtcIterator(StandardLib.Record8Part24* self)
   {
     return (StandardLib.Record16N38*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtdEqual(StandardLib.Block8_027* self, StandardLib.Block8_027* _Right)
+  internal static bool IsAtdNotEqual(StandardLib.Block8_027* self, StandardLib.Block8_027* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static bool IsAteEqual(StandardLib.ate* self, StandardLib.ate* _Right)
+  internal static bool IsAteNotEqual(StandardLib.ate* self, StandardLib.ate* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ate* ResetAte(StandardLib.ate* self)
+  internal static StandardLib.ate* StepAteIteratorNext(StandardLib.ate* self)
   {
     StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
     return self;
   }
 
-  internal static StandardLib.atf* GetAteTail(StandardLib.ate* self)
+  internal static StandardLib.atf* DerefAteIterator(StandardLib.ate* self)
   {
     // The element is taken 32 bytes past the stored node address.
     return (StandardLib.atf*)(*(long*)self + 32L);
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static void ClearAsi(StandardLib.asi* self)
+  internal static void DestroyAsiList(StandardLib.asi* self)
   {
     TidyConnCostRefSetList(self);
   }
@@ -899,26 +899,26 @@ internal unsafe partial class Module1
     FreeConnRefSetMapNodesAndHead((StandardLib.atv*)self, (StandardLib.auv*)self);
   }
 
-  internal static StandardLib.asj* GetAskHeaderNode(StandardLib.Record8Part16* self)
+  internal static StandardLib.asj* DerefAskIterator(StandardLib.Record8Part16* self)
   {
     return (StandardLib.asj*)(*(long*)self + 16L);
   }
 
   /// <summary>
-  /// Computes exactly the same address as GetAskHeaderNode.
+  /// Computes exactly the same address as DerefAskIterator.
   /// </summary>
-  internal static StandardLib.asj* GetAskSentinel(StandardLib.Record8Part16* self)
+  internal static StandardLib.asj* GetAskAsj(StandardLib.Record8Part16* self)
   {
     return (StandardLib.asj*)(*(long*)self + 16L);
   }
 
-  internal static bool IsArdEqual(StandardLib.Block8_019* self, StandardLib.Block8_019* _Right)
+  internal static bool IsArdNotEqual(StandardLib.Block8_019* self, StandardLib.Block8_019* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsArdEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of IsArdNotEqual.
   /// </summary>
   internal static bool IsArdEqualDirect(StandardLib.Block8_019* self, StandardLib.Block8_019* _Right)
   {
@@ -931,23 +931,23 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static void ClearAth(StandardLib.ath* self)
+  internal static void DestroyAthList(StandardLib.ath* self)
   {
     TidyConnRefSetMapList(self);
   }
 
-  internal static bool IsZzEqual(StandardLib.zz* self, StandardLib.zz* _Right)
+  internal static bool IsZzNotEqual(StandardLib.zz* self, StandardLib.zz* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.zz* ResetZz(StandardLib.zz* self)
+  internal static StandardLib.zz* StepZzIteratorNext(StandardLib.zz* self)
   {
     StepConnRefSetIteratorNext((StandardLib.NativeBlock8Slot100*)self);
     return self;
   }
 
-  internal static Avoid.ConnRef** GetZzRootRef(StandardLib.zz* self)
+  internal static Avoid.ConnRef** DerefZzIterator(StandardLib.zz* self)
   {
     // The ConnRef pointer is read 32 bytes past the stored node address.
     return (Avoid.ConnRef**)(*(long*)self + 32L);
@@ -965,12 +965,12 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static uint* GetAtiHeaderValue(StandardLib.Record8Part26* self)
+  internal static uint* DerefAtiIterator(StandardLib.Record8Part26* self)
   {
     return (uint*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtjEqual(StandardLib.Block8_029* self, StandardLib.Block8_029* _Right)
+  internal static bool IsAtjNotEqual(StandardLib.Block8_029* self, StandardLib.Block8_029* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -981,7 +981,7 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static void ClearAsg(StandardLib.asg* self)
+  internal static void DestroyAsgList(StandardLib.asg* self)
   {
     TidyUnsignedList(self);
   }
@@ -997,19 +997,19 @@ internal unsafe partial class Module1
     return (Avoid.ActionInfo*)(*(long*)self + 16L);
   }
 
-  internal static Avoid.ActionInfo* GetArbHeaderActionInfo(StandardLib.Block8_031* self)
+  internal static Avoid.ActionInfo* DerefArbIterator(StandardLib.Block8_031* self)
   {
     // Computes exactly the same address as GetArbActionInfo.
     return (Avoid.ActionInfo*)(*(long*)self + 16L);
   }
 
-  internal static bool IsArcEqual(StandardLib.Block8_003* self, StandardLib.Block8_003* _Right)
+  internal static bool IsArcNotEqual(StandardLib.Block8_003* self, StandardLib.Block8_003* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsArcEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of IsArcNotEqual.
   /// </summary>
   internal static bool IsArcEqualDirect(StandardLib.Block8_003* self, StandardLib.Block8_003* _Right)
   {
@@ -1035,7 +1035,7 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static void ClearAtk(StandardLib.atk* self)
+  internal static void DestroyAtkList(StandardLib.atk* self)
   {
     TidyActionInfoList(self);
   }
@@ -1057,7 +1057,7 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static void ClearAhk(StandardLib.StdAhkIterator* self)
+  internal static void DestroyAhkList(StandardLib.StdAhkIterator* self)
   {
     TidyClusterRefList(self);
   }
@@ -1068,7 +1068,7 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static void ClearAtl(StandardLib.atl* self)
+  internal static void DestroyAtlList(StandardLib.atl* self)
   {
     TidyConnRerouteFlagList(self);
   }
@@ -1086,7 +1086,7 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static void ClearTz(StandardLib.TzList* self)
+  internal static void DestroyTzList(StandardLib.TzList* self)
   {
     TidyObstacleList(self);
   }
@@ -1251,13 +1251,13 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.asq* GetAsoHeaderAsq(StandardLib.Record8Part18* self)
+  internal static StandardLib.asq* GetAsoAsq(StandardLib.Record8Part18* self)
   {
     return (StandardLib.asq*)(*(long*)self + 16L);
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsAspEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of IsAspNotEqual.
   /// </summary>
   internal static bool IsAspEqualSimple(StandardLib.Block8_021* self, StandardLib.Block8_021* _Right)
   {
@@ -1279,7 +1279,7 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsAstEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of IsAstNotEqual.
   /// </summary>
   internal static bool IsAstEqualSimple(StandardLib.Block8_011* self, StandardLib.Block8_011* _Right)
   {
@@ -1293,22 +1293,22 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsAsyEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of IsAsyNotEqual.
   /// </summary>
   internal static bool IsAsyEqualSimple(StandardLib.asy* self, StandardLib.asy* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.asy* ResetAsy(StandardLib.asy* self)
+  internal static StandardLib.asy* StepAsyIteratorNext(StandardLib.asy* self)
   {
     StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
     return self;
   }
 
-  internal static StandardLib.ws* GetAsyTail(StandardLib.asy* self)
+  internal static StandardLib.ws* DerefAsyIterator(StandardLib.asy* self)
   {
-    // The element is taken 32 bytes past the stored node address, the same layout as GetAsxTail.
+    // The element is taken 32 bytes past the stored node address, the same layout as DerefAsxIterator.
     return (StandardLib.ws*)(*(long*)self + 32L);
   }
 
@@ -1318,13 +1318,13 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.ash* GetAszHeaderAsh(StandardLib.Record8Part20* self)
+  internal static StandardLib.ash* GetAszAsh(StandardLib.Record8Part20* self)
   {
     return (StandardLib.ash*)(*(long*)self + 16L);
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsAtaEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of IsAtaNotEqual.
   /// </summary>
   internal static bool IsAtaEqualSimple(StandardLib.Block8_023* self, StandardLib.Block8_023* _Right)
   {

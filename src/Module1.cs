@@ -216,7 +216,7 @@ internal partial class Module1
                   return (*_Last - *_First);
       }
       internal static unsafe 
-         ulong **OffsetUlongSlot(ulong  ***_It, long _Off) {
+         ulong **DerefUlongSlotIgnoringOffset(ulong  ***_It, long _Off) {
                   return (*_It);
       }
       internal static unsafe 
@@ -226,7 +226,7 @@ internal partial class Module1
       /// Byte size for _Count elements at 4 bytes each. The guard keeps count * 4 within 64 bits.
       /// </summary>
       internal static
-         ulong BytesForUlongs(ulong _Count) {
+         ulong BytesForUints(ulong _Count) {
                   if ((4611686018427387903UL < _Count))
                       ThrowAllocationTooLarge();
                   return (_Count * 4UL);
@@ -883,7 +883,7 @@ internal partial class Module1
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool IsEndpointEnd(Avoid.ConnEnd *self) {
+         bool IsPointOrShapePinEnd(Avoid.ConnEnd *self) {
                   int result;
                   switch (*(int*) self) {
                       case 1: 
@@ -903,7 +903,7 @@ internal partial class Module1
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
       }
       internal static unsafe 
-         StandardLib.StdTiPointer *ResetTi(StandardLib.StdTiPointer *self) {
+         StandardLib.StdTiPointer *StepTiIteratorNext(StandardLib.StdTiPointer *self) {
                   StepPinSetIteratorNext((StandardLib.NativeBlock8Slot107*) self);
                   return (self);
       }
@@ -1251,11 +1251,11 @@ internal partial class Module1
                   return ((StandardLib.Record32N01*) (*(byte**) self + _Pos * 32));
       }
       internal static unsafe 
-         void AssignSbyteFg(StandardLib.Record24N14 *self, sbyte *_Val) {
+         void PushBackSbyteFg(StandardLib.Record24N14 *self, sbyte *_Val) {
                   PushBackSbyte(self, _Val);
       }
       internal static unsafe 
-         void AssignPointFh(StandardLib.Record24N10 *self, Avoid.Point *_Val) {
+         void PushBackPointFh(StandardLib.Record24N10 *self, Avoid.Point *_Val) {
                   PushBackPoint(self, _Val);
       }
       internal static unsafe 

@@ -33,7 +33,7 @@ internal partial class Module1
     /// Same pattern as ReleaseBlock16, with DestroyConnRefList as the cleanup step and a 16-byte
     /// free when bit 0 is set.
     /// </summary>
-    internal static unsafe void* ReleaseVertexBlock(StandardLib.NodeAllocatorBase* block, uint flags)
+    internal static unsafe void* ReleaseConnRefList(StandardLib.NodeAllocatorBase* block, uint flags)
     {
         DestroyConnRefList(block);
         if ((flags & 1u) != 0)
@@ -48,7 +48,7 @@ internal partial class Module1
     /// Same pattern as ReleaseBlock16, with DestroyJunctionRefList as the cleanup step and a
     /// 16-byte free when bit 0 is set.
     /// </summary>
-    internal static unsafe void* ReleaseConnectorBlock(StandardLib.yf* block, uint flags)
+    internal static unsafe void* ReleaseJunctionRefList(StandardLib.yf* block, uint flags)
     {
         DestroyJunctionRefList(block);
         if ((flags & 1u) != 0)
@@ -63,7 +63,7 @@ internal partial class Module1
     /// Same pattern as ReleaseBlock16, with DestroyConnEndList as the cleanup step and a 16-byte
     /// free when bit 0 is set.
     /// </summary>
-    internal static unsafe void* ReleaseRouteBlock(StandardLib.xp* block, uint flags)
+    internal static unsafe void* ReleaseConnEndList(StandardLib.xp* block, uint flags)
     {
         DestroyConnEndList(block);
         if ((flags & 1u) != 0)
@@ -136,7 +136,7 @@ internal partial class Module1
         return (Avoid.ConnRef**)(*(long*)self + 16L);
     }
 
-    internal static unsafe void CopyNodeRange(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest)
+    internal static unsafe void CopyVertInfSetRange(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest)
     {
         // The same address is passed as self and, cast, as the allocator, so the range copy uses
         // self's storage for both.
@@ -144,7 +144,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The limit does not depend on self. It is the same bound that AllocateNodes enforces before
+    /// The limit does not depend on self. It is the same bound that AllocateVertInfSets enforces before
     /// multiplying by 16, so the two values must change together.
     /// </summary>
     internal static unsafe ulong MaxSizeYc(StandardLib.Record24N24* self)
@@ -155,7 +155,7 @@ internal partial class Module1
     /// <summary>
     /// Allocates room for _Count elements of 16 bytes each. The allocator argument is never read.
     /// </summary>
-    internal static unsafe StandardLib.StdNqPointer* AllocateNodes(StandardLib.zh* allocator, ulong _Count)
+    internal static unsafe StandardLib.StdNqPointer* AllocateVertInfSets(StandardLib.zh* allocator, ulong _Count)
     {
         // Counts above 1152921504606846975 (2^60 - 1) are handed to ThrowAllocationTooLarge before
         // the size is computed. Without this check _Count * 16 could wrap past 2^64 and ask for a
@@ -172,7 +172,7 @@ internal partial class Module1
         return (StandardLib.StdNqPointer*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
-    internal static unsafe void CopyVertexRange(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest)
+    internal static unsafe void CopyConnRefListRange(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest)
     {
         UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.zi*)self);
     }
@@ -183,9 +183,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same count limit and size split as AllocateNodes, with 16 bytes per element.
+    /// Same count limit and size split as AllocateVertInfSets, with 16 bytes per element.
     /// </summary>
-    internal static unsafe StandardLib.NodeAllocatorBase* AllocateVertices(StandardLib.zi* allocator, ulong _Count)
+    internal static unsafe StandardLib.NodeAllocatorBase* AllocateConnRefLists(StandardLib.zi* allocator, ulong _Count)
     {
         if (!(_Count <= 1152921504606846975uL))
         {
@@ -195,7 +195,7 @@ internal partial class Module1
         return (StandardLib.NodeAllocatorBase*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
-    internal static unsafe void CopyConnectorRange(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest)
+    internal static unsafe void CopyJunctionRefListRange(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest)
     {
         UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.zj*)self);
     }
@@ -206,9 +206,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same count limit and size split as AllocateNodes, with 16 bytes per element.
+    /// Same count limit and size split as AllocateVertInfSets, with 16 bytes per element.
     /// </summary>
-    internal static unsafe StandardLib.yf* AllocateConnectors(StandardLib.zj* allocator, ulong _Count)
+    internal static unsafe StandardLib.yf* AllocateJunctionRefLists(StandardLib.zj* allocator, ulong _Count)
     {
         if (!(_Count <= 1152921504606846975uL))
         {
@@ -251,9 +251,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The tag only selects this overload; the copy is identical to CopyNodeRange.
+    /// The tag only selects this overload; the copy is identical to CopyVertInfSetRange.
     /// </summary>
-    internal static unsafe void CopyNodeRangeWithAlloc(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.dx tag)
+    internal static unsafe void CopyVertInfSetRangeTagged(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.dx tag)
     {
         UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.zh*)self);
     }
@@ -269,9 +269,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The tag only selects this overload; the copy is identical to CopyVertexRange.
+    /// The tag only selects this overload; the copy is identical to CopyConnRefListRange.
     /// </summary>
-    internal static unsafe void CopyVertexRangeWithAlloc(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.dx tag)
+    internal static unsafe void CopyConnRefListRangeTagged(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.dx tag)
     {
         UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.zi*)self);
     }
@@ -287,9 +287,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The tag only selects this overload; the copy is identical to CopyConnectorRange.
+    /// The tag only selects this overload; the copy is identical to CopyJunctionRefListRange.
     /// </summary>
-    internal static unsafe void CopyConnectorRangeWithAlloc(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.dx tag)
+    internal static unsafe void CopyJunctionRefListRangeTagged(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.dx tag)
     {
         UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.zj*)self);
     }
@@ -463,16 +463,17 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe void RelinkListHead(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data)
+    internal static unsafe void AttachGuardNodesAtConnRefListEnd(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data)
     {
         // AttachGuardNodesToConnRefList receives both the list data and the first pointer stored in
         // it, so that field must be valid before the call.
         AttachGuardNodesToConnRefList(self, _List_data, (StandardLib.Record16Part124*)(*(long*)_List_data));
     }
 
-    internal static unsafe void RelinkListHeadYn(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data)
+    internal static unsafe void AttachGuardNodesAtJunctionRefListEnd(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data)
     {
-        // Same as RelinkListHead for the other list type, using AttachGuardNodesToJunctionRefList.
+        // Same as AttachGuardNodesAtConnRefListEnd for the other list type, using
+        // AttachGuardNodesToJunctionRefList.
         AttachGuardNodesToJunctionRefList(self, _List_data, (StandardLib.Record16Part128*)(*(long*)_List_data));
     }
 
@@ -784,10 +785,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Assignment here goes through CopyConnEndList instead of a raw 8-byte copy, unlike the
-    /// pointer slots.
+    /// Copy-constructs a whole list&lt;ConnEnd&gt; at _Ptr through CopyConnEndList, not a raw 8-byte
+    /// copy as for the pointer slots.
     /// </summary>
-    internal static unsafe void AssignXpPointer(StandardLib.za* allocator, StandardLib.xp* _Ptr, StandardLib.xp* value)
+    internal static unsafe void ConstructConnEndListCopy(StandardLib.za* allocator, StandardLib.xp* _Ptr, StandardLib.xp* value)
     {
         CopyConnEndList(_Ptr, value);
     }
@@ -860,9 +861,9 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void AssignOtPointer(StandardLib.zi* allocator, StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value)
+    internal static unsafe void ConstructConnRefListCopy(StandardLib.zi* allocator, StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value)
     {
-        // Assignment goes through CopyConnRefList instead of a raw 8-byte copy.
+        // Copy-constructs a whole list at _Ptr through CopyConnRefList, not a raw 8-byte copy.
         CopyConnRefList(_Ptr, value);
     }
 
@@ -871,9 +872,9 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void AssignYfPointer(StandardLib.zj* allocator, StandardLib.yf* _Ptr, StandardLib.yf* value)
+    internal static unsafe void ConstructJunctionRefListCopy(StandardLib.zj* allocator, StandardLib.yf* _Ptr, StandardLib.yf* value)
     {
-        // Assignment goes through CopyJunctionRefList instead of a raw 8-byte copy.
+        // Copy-constructs a whole list at _Ptr through CopyJunctionRefList, not a raw 8-byte copy.
         CopyJunctionRefList(_Ptr, value);
     }
 
@@ -924,13 +925,13 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe void RebalanceAcj(StandardLib.Record16N30* self)
+    internal static unsafe void DestroyAcjJunctionRefSet(StandardLib.Record16N30* self)
     {
         // FreeJunctionRefSetNodesAndHead receives one address viewed as two types.
         FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
     }
 
-    internal static unsafe void RebalanceAck(StandardLib.ack* self)
+    internal static unsafe void DestroyAckPointerSet(StandardLib.ack* self)
     {
         // FreeAdrSetNodesAndHead receives one address viewed as two types.
         FreeAdrSetNodesAndHead((StandardLib.adr*)self, (StandardLib.adt*)self);
@@ -972,7 +973,7 @@ internal partial class Module1
         return (Avoid.HyperedgeTreeEdge**)((long)(_Pos * 8uL) + *(long*)self);
     }
 
-    internal static unsafe void SetHyperedgeEdgeSlot(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val)
+    internal static unsafe void AppendHyperedgeTreeEdge(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val)
     {
         PushBackHyperedgeTreeEdge(self, _Val);
     }
@@ -991,19 +992,19 @@ internal partial class Module1
     /// <summary>
     /// StepConnEndSetIteratorNext runs on the handle, and self is returned so calls can be chained.
     /// </summary>
-    internal static unsafe StandardLib.MfValue* ReleaseMf(StandardLib.MfValue* self)
+    internal static unsafe StandardLib.MfValue* StepMfIteratorNext(StandardLib.MfValue* self)
     {
         StepConnEndSetIteratorNext((StandardLib.NativeBlock8Slot099*)self);
         return self;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot023* ReleaseAcn(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.NativeBlock8Slot023* StepAcnIteratorNext(StandardLib.NativeBlock8Slot023* self)
     {
         StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
         return self;
     }
 
-    internal static unsafe StandardLib.abs* GetAcnShiftSlot(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.abs* GetAcnMapEntrySlot(StandardLib.NativeBlock8Slot023* self)
     {
         // This slot is 32 bytes into the node rather than 16, so the node type behind self has a
         // larger header than the 16-byte cases.
@@ -1022,7 +1023,7 @@ internal partial class Module1
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.acp* ReleaseAcp(StandardLib.acp* self)
+    internal static unsafe StandardLib.acp* StepAcpIteratorNext(StandardLib.acp* self)
     {
         StepJunctionRefSetIteratorNext((StandardLib.NativeBlock8Slot102*)self);
         return self;
@@ -1079,7 +1080,7 @@ internal partial class Module1
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.abt* ReleaseAbt(StandardLib.abt* self)
+    internal static unsafe StandardLib.abt* StepAbtIteratorNext(StandardLib.abt* self)
     {
         StepHyperedgeNodeSetIteratorNext((StandardLib.NativeBlock8Slot101*)self);
         return self;
@@ -1132,7 +1133,7 @@ internal partial class Module1
         DestroyShiftSegmentList(self);
     }
 
-    internal static unsafe void SetAclShiftSegment(StandardLib.Flag* self, Avoid.ShiftSegment** _Val)
+    internal static unsafe void PushBackAclShiftSegment(StandardLib.Flag* self, Avoid.ShiftSegment** _Val)
     {
         // The pointer currently held in self's first field is passed to EmplaceShiftSegmentInList
         // together with the new value.
@@ -1141,7 +1142,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAcy(StandardLib.acy* self)
     {
-        // Same call as RebalanceAck, applied to this container.
+        // Same call as DestroyAckPointerSet, applied to this container.
         FreeAdrSetNodesAndHead((StandardLib.adr*)self, (StandardLib.adt*)self);
     }
 
@@ -1151,7 +1152,7 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void RebalanceAcz(StandardLib.acz* self)
+    internal static unsafe void DestroyAczJunctionRefSet(StandardLib.acz* self)
     {
         FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
     }
@@ -1160,7 +1161,7 @@ internal partial class Module1
     /// Stores the node pointer that FindJunctionInNodeMap returns for the key into target. Target
     /// is returned so the call can be chained.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock8Slot023* CopyYaWithKey(StandardLib.ya* self, StandardLib.NativeBlock8Slot023* target, Avoid.JunctionRef** _Keyval)
+    internal static unsafe StandardLib.NativeBlock8Slot023* FindAcnByJunctionKey(StandardLib.ya* self, StandardLib.NativeBlock8Slot023* target, Avoid.JunctionRef** _Keyval)
     {
         *(long*)target = (long)FindJunctionInNodeMap(self, _Keyval);
         return target;
@@ -1254,7 +1255,7 @@ internal partial class Module1
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.abs* GetAcnEndSlot(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.abs* GetAcnMapEntrySlotAlt(StandardLib.NativeBlock8Slot023* self)
     {
         return (StandardLib.abs*)(*(long*)self + 32L);
     }
@@ -1265,7 +1266,7 @@ internal partial class Module1
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.aco* ReleaseAco(StandardLib.aco* self)
+    internal static unsafe StandardLib.aco* StepAcoIteratorNext(StandardLib.aco* self)
     {
         StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
         return self;
@@ -1316,10 +1317,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Differs from ReleaseAbt only in calling StepHyperedgeNodeSetIteratorPrev instead of
+    /// Differs from StepAbtIteratorNext only in calling StepHyperedgeNodeSetIteratorPrev instead of
     /// StepHyperedgeNodeSetIteratorNext. Self is returned.
     /// </summary>
-    internal static unsafe StandardLib.abt* ReleaseAbtNode(StandardLib.abt* self)
+    internal static unsafe StandardLib.abt* StepAbtIteratorPrev(StandardLib.abt* self)
     {
         StepHyperedgeNodeSetIteratorPrev((StandardLib.NativeBlock8Slot101*)self);
         return self;

@@ -90,7 +90,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Marks the cluster active, before its router takes in its polygon (DetachClusterPolygon).
+    /// Marks the cluster active, before its router takes in its polygon (AddClusterToRouter).
     /// </summary>
     internal static unsafe void MakeClusterActive(Avoid.ClusterRef* cluster)
     {
