@@ -73,7 +73,7 @@ internal partial class Module1
     }
     internal  static unsafe NativeBlock8Slot121* StepShapeIteratorNext(NativeBlock8Slot121* iterator)
     {
-        StepShapeSetIteratorNext((NativeBlock8Slot113*)iterator);
+        StepSetIteratorNext((NativeBlock8Slot113*)iterator);
         return iterator;
     }
     /// <summary>

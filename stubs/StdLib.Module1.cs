@@ -185,9 +185,9 @@ internal partial class Module1
     /// ++ on a tree iterator (one node pointer): the in-order successor. Past the last node it
     /// climbs to the head, which is end().
     /// </summary>
-    internal static unsafe void StepShapeSetIteratorNext(StandardLib.NativeBlock8Slot113* iterator) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)iterator);
+    internal static unsafe void StepSetIteratorNext(StandardLib.NativeBlock8Slot113* iterator) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)iterator);
 
-    internal static unsafe void StepPinSetIteratorNext(StandardLib.NativeBlock8Slot107* self) => StepShapeSetIteratorNext((StandardLib.NativeBlock8Slot113*)self);
+    internal static unsafe void StepPinSetIteratorNext(StandardLib.NativeBlock8Slot107* self) => StepSetIteratorNext((StandardLib.NativeBlock8Slot113*)self);
 
     /// <summary>Point order: by x, then by y.</summary>
     internal static unsafe bool ComparePointsXThenY(Avoid.Point* _Left, Avoid.Point* _Right)
