@@ -50,7 +50,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAvjAsq(StandardLib.avj* _, StandardLib.asq* _Ptr)
+    internal static void NoOpAvjAsq(StandardLib.ConnRerouteFlagListAllocator* _, StandardLib.ConnRerouteFlagPair* _Ptr)
     {
         return;
     }
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAvgUint(StandardLib.avg* _, uint* _Ptr)
+    internal static void NoOpAvgUint(StandardLib.UnsignedAllocator* _, uint* _Ptr)
     {
         return;
     }
@@ -89,7 +89,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.atf* IdentityAtf(StandardLib.atf* _Val)
+    internal static StandardLib.ConnRefSetMapEntry* IdentityAtf(StandardLib.ConnRefSetMapEntry* _Val)
     {
         return _Val;
     }
@@ -120,20 +120,20 @@ internal unsafe partial class Module1
     /// The first argument is not read. FreeConnCostRefSetNodesAndHead receives the same address
     /// under two different views.
     /// </summary>
-    internal static void DestroyAsl(StandardLib.auu* _, StandardLib.Record16N38* _Ptr)
+    internal static void DestroyAsl(StandardLib.ConnCostRefSetListAllocator* _, StandardLib.Record16N38* _Ptr)
     {
-        FreeConnCostRefSetNodesAndHead((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
+        FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)_Ptr, ((StandardLib.ConnCostRefSetNodeAllocator*)_Ptr));
         return;
     }
     
     
-    internal static StandardLib.auq* IdentityAuq(StandardLib.auq* _Val)
+    internal static StandardLib.MappedConnRefSetData* IdentityAuq(StandardLib.MappedConnRefSetData* _Val)
     {
         return _Val;
     }
     
     
-    internal static StandardLib.atv* IdentityAtv(StandardLib.atv* _Val)
+    internal static StandardLib.ConnRefSetMapData* IdentityAtv(StandardLib.ConnRefSetMapData* _Val)
     {
         return _Val;
     }
@@ -145,9 +145,9 @@ internal unsafe partial class Module1
     /// must not dereference it. The size given to the sized delete has to match the block's real
     /// size.
     /// </summary>
-    internal static void* DestroyAsjAndFree(StandardLib.asj* _Ptr, uint A_0)
+    internal static void* DestroyAsjAndFree(StandardLib.ConnRefSetMap* _Ptr, uint A_0)
     {
-        FreeConnRefSetMapNodesAndHead((StandardLib.atv*)_Ptr, ((StandardLib.auv*)_Ptr));
+        FreeConnRefSetMapNodesAndHead((StandardLib.ConnRefSetMapData*)_Ptr, ((StandardLib.ConnRefSetMapNodeAllocator*)_Ptr));
         // Only bit 0 is tested and the other bits are ignored. A_0 of 2 destroys without freeing,
         // and 3 destroys and frees.
         if ((A_0 & 1u) != 0u)
@@ -179,7 +179,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* DestroyAslAndFree(StandardLib.Record16N38* _Ptr, uint A_0)
     {
-        FreeConnCostRefSetNodesAndHead((StandardLib.atr*)_Ptr, ((StandardLib.aut*)_Ptr));
+        FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)_Ptr, ((StandardLib.ConnCostRefSetNodeAllocator*)_Ptr));
         if ((A_0 & 1u) != 0u)
         {
             delete(_Ptr, 16);
@@ -188,19 +188,19 @@ internal unsafe partial class Module1
     }
     
     
-    internal static Avoid.ConnRef** AsConnRefSlot(StandardLib.atf* _Val)
+    internal static Avoid.ConnRef** AsConnRefSlot(StandardLib.ConnRefSetMapEntry* _Val)
     {
         return (Avoid.ConnRef**)_Val;
     }
     
     
     /// <summary>
-    /// ReleaseConnRefSetNodeGuard receives the block viewed as axj. ReleaseAxqNodeGuard makes the same
-    /// call for another block type.
+    /// ReleaseConnRefSetNodeGuard receives the block viewed as MappedConnRefSetNodeGuard.
+    /// ReleaseAxqNodeGuard makes the same call for another block type.
     /// </summary>
     internal static void ReleaseAxiNodeGuard(StandardLib.NativeBlock16Slot073* _Ptr)
     {
-        ReleaseConnRefSetNodeGuard(((StandardLib.axj*)_Ptr));
+        ReleaseConnRefSetNodeGuard(((StandardLib.MappedConnRefSetNodeGuard*)_Ptr));
         return;
     }
     
@@ -212,47 +212,47 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// ReleaseConnCostRefSetNodeGuard receives the block viewed as axm. ReleaseAxrNodeGuard makes the
-    /// same call.
+    /// ReleaseConnCostRefSetNodeGuard receives the block viewed as ConnCostRefSetNodeGuard.
+    /// ReleaseAxrNodeGuard makes the same call.
     /// </summary>
     internal static void ReleaseAxlNodeGuard(StandardLib.NativeBlock16Slot072* _Ptr)
     {
-        ReleaseConnCostRefSetNodeGuard(((StandardLib.axm*)_Ptr));
+        ReleaseConnCostRefSetNodeGuard(((StandardLib.ConnCostRefSetNodeGuard*)_Ptr));
         return;
     }
     
     
-    internal static StandardLib.ash* IdentityAsh(StandardLib.ash* _Val)
+    internal static StandardLib.ConnCostRefPair* IdentityAsh(StandardLib.ConnCostRefPair* _Val)
     {
         return _Val;
     }
     
     
-    internal static StandardLib.ava* IdentityAva(StandardLib.ava* _Al)
+    internal static StandardLib.ConnCostRefListNodeAllocator* IdentityAva(StandardLib.ConnCostRefListNodeAllocator* _Al)
     {
         return _Al;
     }
     
     
-    internal static StandardLib.aur* IdentityAur(StandardLib.aur* _Al)
+    internal static StandardLib.MappedConnRefSetNodeAllocator* IdentityAur(StandardLib.MappedConnRefSetNodeAllocator* _Al)
     {
         return _Al;
     }
     
     
-    internal static StandardLib.aut* IdentityAut(StandardLib.aut* _Al)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityAut(StandardLib.ConnCostRefSetNodeAllocator* _Al)
     {
         return _Al;
     }
     
     
-    internal static StandardLib.auv* IdentityAuv(StandardLib.auv* _Al)
+    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityAuv(StandardLib.ConnRefSetMapNodeAllocator* _Al)
     {
         return _Al;
     }
     
     
-    internal static StandardLib.wi* IdentityWi(StandardLib.wi* _Obj)
+    internal static StandardLib.Tree56NodeAllocator* IdentityWi(StandardLib.Tree56NodeAllocator* _Obj)
     {
         return _Obj;
     }
@@ -260,14 +260,14 @@ internal unsafe partial class Module1
     
     internal static void ReleaseAxqNodeGuard(StandardLib.NativeBlock16Slot097* _Ptr)
     {
-        ReleaseConnRefSetNodeGuard(((StandardLib.axj*)_Ptr));
+        ReleaseConnRefSetNodeGuard(((StandardLib.MappedConnRefSetNodeGuard*)_Ptr));
         return;
     }
     
     
     internal static void ReleaseAxrNodeGuard(StandardLib.NativeBlock16Slot096* _Ptr)
     {
-        ReleaseConnCostRefSetNodeGuard(((StandardLib.axm*)_Ptr));
+        ReleaseConnCostRefSetNodeGuard(((StandardLib.ConnCostRefSetNodeGuard*)_Ptr));
         return;
     }
     
@@ -276,7 +276,7 @@ internal unsafe partial class Module1
     /// Returns a constant regardless of this_. MaxSizeAur returns the same constant, so either
     /// view of the object gives the same answer.
     /// </summary>
-    internal static ulong MaxSizeAtg(StandardLib.atg* this_)
+    internal static ulong MaxSizeAtg(StandardLib.MappedConnRefSetTree* this_)
     {
         return 461168601842738790;
     }
@@ -285,23 +285,23 @@ internal unsafe partial class Module1
     /// <summary>
     /// Returns the same constant as MaxSizeAut. this_ is not read.
     /// </summary>
-    internal static ulong MaxSizeAse(StandardLib.ase* this_)
+    internal static ulong MaxSizeAse(StandardLib.ConnCostRefSetTree* this_)
     {
         return 384307168202282325;
     }
     
     
     /// <summary>
-    /// Reinterprets the pointer without adjusting it, which is valid only while the aur part lies
-    /// at offset zero of atg.
+    /// Reinterprets the pointer without adjusting it, which is valid only while the
+    /// MappedConnRefSetNodeAllocator part lies at offset zero of MappedConnRefSetTree.
     /// </summary>
-    internal static StandardLib.aur* CastAtgToAur(StandardLib.atg* _Ptr)
+    internal static StandardLib.MappedConnRefSetNodeAllocator* CastAtgToAur(StandardLib.MappedConnRefSetTree* _Ptr)
     {
-        return ((StandardLib.aur*)_Ptr);
+        return ((StandardLib.MappedConnRefSetNodeAllocator*)_Ptr);
     }
     
     
-    internal static ulong MaxSizeAur(StandardLib.aur* A_0)
+    internal static ulong MaxSizeAur(StandardLib.MappedConnRefSetNodeAllocator* A_0)
     {
         return 461168601842738790;
     }
@@ -311,27 +311,27 @@ internal unsafe partial class Module1
     /// Reinterprets the pointer with no offset adjustment. Of the arguments, BuyConnCostRefSetNode
     /// in BuyAseAtqNodeTagged relies on the same view.
     /// </summary>
-    internal static StandardLib.aut* CastAseToAut(StandardLib.ase* _Ptr)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* CastAseToAut(StandardLib.ConnCostRefSetTree* _Ptr)
     {
-        return ((StandardLib.aut*)_Ptr);
+        return ((StandardLib.ConnCostRefSetNodeAllocator*)_Ptr);
     }
     
     
-    internal static ulong MaxSizeAut(StandardLib.aut* A_0)
+    internal static ulong MaxSizeAut(StandardLib.ConnCostRefSetNodeAllocator* A_0)
     {
         return 384307168202282325;
     }
     
     
-    internal static StandardLib.aur* CastAvbToAur(StandardLib.Block16_051* a)
+    internal static StandardLib.MappedConnRefSetNodeAllocator* CastAvbToAur(StandardLib.Block16_051* a)
     {
-        return ((StandardLib.aur*)a);
+        return ((StandardLib.MappedConnRefSetNodeAllocator*)a);
     }
     
     
-    internal static StandardLib.aut* CastAvcToAut(StandardLib.Block16_050* a)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* CastAvcToAut(StandardLib.Block16_050* a)
     {
-        return ((StandardLib.aut*)a);
+        return ((StandardLib.ConnCostRefSetNodeAllocator*)a);
     }
     
     
@@ -347,13 +347,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ash* IdentityAshArg(StandardLib.ash* _Arg)
+    internal static StandardLib.ConnCostRefPair* IdentityAshArg(StandardLib.ConnCostRefPair* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.arf* IdentityArf(StandardLib.arf* _Arg)
+    internal static StandardLib.ConnCostRefSetIterator* IdentityArf(StandardLib.ConnCostRefSetIterator* _Arg)
     {
         return _Arg;
     }
@@ -371,13 +371,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ash* IdentityAshSecond(StandardLib.ash* _Arg)
+    internal static StandardLib.ConnCostRefPair* IdentityAshSecond(StandardLib.ConnCostRefPair* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.atf* IdentityAtfArg(StandardLib.atf* _Arg)
+    internal static StandardLib.ConnRefSetMapEntry* IdentityAtfArg(StandardLib.ConnRefSetMapEntry* _Arg)
     {
         return _Arg;
     }
@@ -405,7 +405,7 @@ internal unsafe partial class Module1
     /// The allocator argument is not read. The size given to delete must equal the 40-byte node
     /// size.
     /// </summary>
-    internal static void FreeAvxNode(StandardLib.aur* _Al, StandardLib.NativeBlock40Slot049* _Ptr)
+    internal static void FreeAvxNode(StandardLib.MappedConnRefSetNodeAllocator* _Al, StandardLib.NativeBlock40Slot049* _Ptr)
     {
         delete(_Ptr, 40);
         return;
@@ -431,7 +431,7 @@ internal unsafe partial class Module1
     /// The allocator argument is not read. The size given to delete must equal the 48-byte node
     /// size.
     /// </summary>
-    internal static void FreeAtqNode(StandardLib.aut* _Al, StandardLib.NativeBlock48Slot048* _Ptr)
+    internal static void FreeAtqNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, StandardLib.NativeBlock48Slot048* _Ptr)
     {
         delete(_Ptr, 48);
         return;
@@ -493,7 +493,7 @@ internal unsafe partial class Module1
     /// Copies the 4 bytes through int, so the bit pattern is kept and values above int.MaxValue
     /// come through unchanged. The first argument is not read.
     /// </summary>
-    internal static void StoreAvgUint(StandardLib.avg* _, uint* _Ptr, uint* a)
+    internal static void StoreAvgUint(StandardLib.UnsignedAllocator* _, uint* _Ptr, uint* a)
     {
         *(int*)_Ptr = *(int*)a;
         return;
@@ -504,7 +504,7 @@ internal unsafe partial class Module1
     /// CopyConstructActionInfo receives the destination first and the source second. The first
     /// argument is not read.
     /// </summary>
-    internal static void AssignActionInfo(StandardLib.auz* _, Avoid.ActionInfo* _Ptr, Avoid.ActionInfo* a)
+    internal static void AssignActionInfo(StandardLib.ActionInfoListAllocator* _, Avoid.ActionInfo* _Ptr, Avoid.ActionInfo* a)
     {
         CopyConstructActionInfo(_Ptr, a);
         return;
@@ -532,7 +532,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAva(StandardLib.ava* _, StandardLib.ash* _Ptr)
+    internal static void NoOpAva(StandardLib.ConnCostRefListNodeAllocator* _, StandardLib.ConnCostRefPair* _Ptr)
     {
         return;
     }
@@ -544,7 +544,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAviClusterRef(StandardLib.avi* _, Avoid.ClusterRef** _Ptr)
+    internal static void NoOpAviClusterRef(StandardLib.ClusterRefListNodeAllocator* _, Avoid.ClusterRef** _Ptr)
     {
         return;
     }
@@ -650,7 +650,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAurMe(StandardLib.aur* _, StandardLib.Record8N01* _Ptr)
+    internal static void NoOpAurMe(StandardLib.MappedConnRefSetNodeAllocator* _, StandardLib.Record8N01* _Ptr)
     {
         return;
     }
@@ -669,7 +669,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAutAsh(StandardLib.aut* _, StandardLib.ash* _Ptr)
+    internal static void NoOpAutAsh(StandardLib.ConnCostRefSetNodeAllocator* _, StandardLib.ConnCostRefPair* _Ptr)
     {
         return;
     }
@@ -718,19 +718,19 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same pattern, but the value sits 32 bytes into the node.
     /// </summary>
-    internal static StandardLib.ash* ArzPlus32(StandardLib.NativeBlock8Slot116* this_)
+    internal static StandardLib.ConnCostRefPair* ArzPlus32(StandardLib.NativeBlock8Slot116* this_)
     {
-        return (StandardLib.ash*)(*((byte**)this_) + 32);
+        return (StandardLib.ConnCostRefPair*)(*((byte**)this_) + 32);
     }
     
     
-    internal static Avoid.CmpConnCostRef* CastAseToCmpCost(StandardLib.ase* _Pr)
+    internal static Avoid.CmpConnCostRef* CastAseToCmpCost(StandardLib.ConnCostRefSetTree* _Pr)
     {
         return ((Avoid.CmpConnCostRef*)_Pr);
     }
     
     
-    internal static StandardLib.ash* IdentityAshThird(StandardLib.ash* _Val)
+    internal static StandardLib.ConnCostRefPair* IdentityAshThird(StandardLib.ConnCostRefPair* _Val)
     {
         return _Val;
     }
@@ -749,7 +749,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Allocates room for _Count elements of 32 bytes each. The first argument is not read.
     /// </summary>
-    internal static StandardLib.Record32Part49* AllocAtoArray(StandardLib.ava* _Na0, ulong _Count)
+    internal static StandardLib.Record32Part49* AllocAtoArray(StandardLib.ConnCostRefListNodeAllocator* _Na0, ulong _Count)
     {
         ulong _V0;
         // Counts above this bound are those whose byte size, count times 32, would not fit in a
@@ -781,19 +781,19 @@ internal unsafe partial class Module1
     }
     
     
-    internal static Avoid.CmpConnCostRef* CastAwbToCmpCost(StandardLib.awb* _Pr)
+    internal static Avoid.CmpConnCostRef* CastAwbToCmpCost(StandardLib.CmpConnCostRefHolder* _Pr)
     {
         return ((Avoid.CmpConnCostRef*)_Pr);
     }
     
     
-    internal static StandardLib.aut* IdentityAutWithAlloc(StandardLib.aut* _This, StandardLib.aut* _Al)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityAutWithAlloc(StandardLib.ConnCostRefSetNodeAllocator* _This, StandardLib.ConnCostRefSetNodeAllocator* _Al)
     {
         return _This;
     }
     
     
-    internal static StandardLib.auv* IdentityAuvWithAlloc(StandardLib.auv* _This, StandardLib.auv* _Al)
+    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityAuvWithAlloc(StandardLib.ConnRefSetMapNodeAllocator* _This, StandardLib.ConnRefSetMapNodeAllocator* _Al)
     {
         return _This;
     }
@@ -815,7 +815,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record8Part111* CopyLnToLr(StandardLib.ln* _Pr, StandardLib.Record8Part111* _Rv)
+    internal static StandardLib.Record8Part111* CopyLnToLr(StandardLib.List96* _Pr, StandardLib.Record8Part111* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
@@ -892,7 +892,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same 4-byte copy as StoreAvgUint. The first argument is not read.
     /// </summary>
-    internal static void StoreVqUint(StandardLib.vq* _, uint* _Ptr, uint* a)
+    internal static void StoreVqUint(StandardLib.UnsignedAllocatorAlt* _, uint* _Ptr, uint* a)
     {
         *(int*)_Ptr = *(int*)a;
         return;
@@ -921,7 +921,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* AtfIteratorToPointer(StandardLib.atf* _It)
+    internal static void* AtfIteratorToPointer(StandardLib.ConnRefSetMapEntry* _It)
     {
         return _It;
     }
@@ -933,7 +933,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* AsjIteratorToPointer(StandardLib.asj* _It)
+    internal static void* AsjIteratorToPointer(StandardLib.ConnRefSetMap* _It)
     {
         return _It;
     }
@@ -952,7 +952,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* AsqIteratorToPointer(StandardLib.asq* _It)
+    internal static void* AsqIteratorToPointer(StandardLib.ConnRerouteFlagPair* _It)
     {
         return _It;
     }
@@ -988,25 +988,25 @@ internal unsafe partial class Module1
     }
     
     
-    internal static Avoid.CmpConnCostRef* ReturnCmpConnCost(StandardLib.ase* this_, Avoid.CmpConnCostRef* _Comp_arg)
+    internal static Avoid.CmpConnCostRef* ReturnCmpConnCost(StandardLib.ConnCostRefSetTree* this_, Avoid.CmpConnCostRef* _Comp_arg)
     {
         return _Comp_arg;
     }
     
     
-    internal static StandardLib.ys* ReturnYs(StandardLib.asf* this_, StandardLib.ys* _Rv)
+    internal static StandardLib.ConnRefPtrLess* ReturnYs(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefPtrLess* _Rv)
     {
         return _Rv;
     }
     
     
-    internal static StandardLib.yr* IdentityYrWithAlloc(StandardLib.yr* _This, StandardLib.yr* _Al)
+    internal static StandardLib.ConnRefSetNodeAllocator* IdentityYrWithAlloc(StandardLib.ConnRefSetNodeAllocator* _This, StandardLib.ConnRefSetNodeAllocator* _Al)
     {
         return _This;
     }
     
     
-    internal static void* AshIteratorToPointer(StandardLib.ash* _It)
+    internal static void* AshIteratorToPointer(StandardLib.ConnCostRefPair* _It)
     {
         return _It;
     }
@@ -1034,7 +1034,7 @@ internal unsafe partial class Module1
     /// Keeps the slot's address as an 8-byte value, so the slot has to stay valid for as long as
     /// the tuple is used.
     /// </summary>
-    internal static StandardLib.axz* AssignAxzConnRef(StandardLib.axz* _Tuple, Avoid.ConnRef** _Arg)
+    internal static StandardLib.ConnRefPtrRefTuple* AssignAxzConnRef(StandardLib.ConnRefPtrRefTuple* _Tuple, Avoid.ConnRef** _Arg)
     {
         *(long*)_Tuple = (long)_Arg;
         return _Tuple;
@@ -1047,13 +1047,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.aut* IdentityAutArg(StandardLib.aut* _Arg)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityAutArg(StandardLib.ConnCostRefSetNodeAllocator* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.auv* IdentityAuvArg(StandardLib.auv* _Arg)
+    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityAuvArg(StandardLib.ConnRefSetMapNodeAllocator* _Arg)
     {
         return _Arg;
     }
@@ -1150,18 +1150,18 @@ internal unsafe partial class Module1
     /// The copy tag and _Ne are not read, so this behaves exactly like BuyAseAtqNode.
     /// BuyConnCostRefSetNode receives the container's first word as its second argument.
     /// </summary>
-    internal static StandardLib.NativeBlock48Slot048* BuyAseAtqNodeTagged(StandardLib.ase* this_, StandardLib.ash* _Val, StandardLib.ase._Copy_tag _2, StandardLib.DyTag _Ne)
+    internal static StandardLib.NativeBlock48Slot048* BuyAseAtqNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.DyTag _Ne)
     {
-        return BuyConnCostRefSetNode(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
+        return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
     /// <summary>
     /// The tag and _Ne are not read, so this is identical to BuyAsfAtuNode.
     /// </summary>
-    internal static StandardLib.NativeBlock56Slot040* BuyAsfAtuNodeTagged(StandardLib.asf* this_, StandardLib.atf* _Val, StandardLib.asf._Copy_tag _2, StandardLib.dx _Ne)
+    internal static StandardLib.NativeBlock56Slot040* BuyAsfAtuNodeTagged(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val, StandardLib.ConnRefSetMapTree._Copy_tag _2, StandardLib.FalseTypeTag _Ne)
     {
-        return BuyConnRefSetMapNode(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
+        return BuyConnRefSetMapNode(((StandardLib.ConnRefSetMapNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
@@ -1171,52 +1171,52 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAtrAtq(StandardLib.atr* _Ptr, StandardLib.NativeBlock48Slot048* _Val)
+    internal static void NoOpAtrAtq(StandardLib.ConnCostRefSetData* _Ptr, StandardLib.NativeBlock48Slot048* _Val)
     {
         return;
     }
     
     
-    internal static void NoOpAtvAtu(StandardLib.atv* _Ptr, StandardLib.NativeBlock56Slot040* _Val)
+    internal static void NoOpAtvAtu(StandardLib.ConnRefSetMapData* _Ptr, StandardLib.NativeBlock56Slot040* _Val)
     {
         return;
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048* BuyAseAtqNode(StandardLib.ase* this_, StandardLib.ash* _Val)
+    internal static StandardLib.NativeBlock48Slot048* BuyAseAtqNode(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val)
     {
-        return BuyConnCostRefSetNode(((StandardLib.aut*)this_), (*((long*)this_)), _Val);
+        return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040* BuyAsfAtuNode(StandardLib.asf* this_, StandardLib.atf* _Val)
+    internal static StandardLib.NativeBlock56Slot040* BuyAsfAtuNode(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val)
     {
-        return BuyConnRefSetMapNode(((StandardLib.auv*)this_), (*((long*)this_)), _Val);
+        return BuyConnRefSetMapNode(((StandardLib.ConnRefSetMapNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
     /// <summary>
     /// The tag and _Ne are not read, so this is identical to BuyXxZxNode.
     /// </summary>
-    internal static StandardLib.NativeBlock40Slot028* BuyXxZxNodeTagged(StandardLib.xx* this_, Avoid.ConnRef** _Val, StandardLib.xx._Copy_tag _2, StandardLib.DyTag _Ne)
+    internal static StandardLib.NativeBlock40Slot028* BuyXxZxNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.DyTag _Ne)
     {
-        return BuyConnRefSetNode(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
+        return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.ash* IdentityAshFourth(StandardLib.ash* _Arg)
+    internal static StandardLib.ConnCostRefPair* IdentityAshFourth(StandardLib.ConnCostRefPair* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.NativeBlock40Slot028* BuyXxZxNode(StandardLib.xx* this_, Avoid.ConnRef** _Val)
+    internal static StandardLib.NativeBlock40Slot028* BuyXxZxNode(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val)
     {
-        return BuyConnRefSetNode(((StandardLib.yr*)this_), (*((long*)this_)), _Val);
+        return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static void AssignConnRefPointer(StandardLib.yr* _, Avoid.ConnRef** _Ptr, Avoid.ConnRef** a)
+    internal static void AssignConnRefPointer(StandardLib.ConnRefSetNodeAllocator* _, Avoid.ConnRef** _Ptr, Avoid.ConnRef** a)
     {
         *_Ptr = *a;
         return;
@@ -1236,7 +1236,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Zeroes the single 8-byte field and returns the same pointer so the call can be chained.
     /// </summary>
-    internal static StandardLib.aln* ClearAlnPointer(StandardLib.aln* _Val_0)
+    internal static StandardLib.NodeSetIterator* ClearAlnPointer(StandardLib.NodeSetIterator* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
@@ -1385,14 +1385,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Block8_007* CopyVhToUp(StandardLib.vh* _Pr, StandardLib.Block8_007* _Rv)
+    internal static StandardLib.Block8_007* CopyVhToUp(StandardLib.List24* _Pr, StandardLib.Block8_007* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
     }
     
     
-    internal static void DestroyVh(StandardLib.vh* _Pr)
+    internal static void DestroyVh(StandardLib.List24* _Pr)
     {
         DestroyVhAndFree(_Pr);
         return;
@@ -1416,9 +1416,9 @@ internal unsafe partial class Module1
     /// Same order rule as DestroyAhmAndFree, with Free24ByteListNodes running before the 24-byte
     /// block is released.
     /// </summary>
-    internal static void DestroyVhAndFree(StandardLib.vh* _Pr)
+    internal static void DestroyVhAndFree(StandardLib.List24* _Pr)
     {
-        Free24ByteListNodes(((StandardLib.vw*)_Pr), *(long*)_Pr);
+        Free24ByteListNodes(((StandardLib.List24NodeAllocator*)_Pr), *(long*)_Pr);
         delete(*(void**)_Pr, 24);
         return;
     }
@@ -1456,7 +1456,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.vw* IdentityVw(StandardLib.vw* _Al)
+    internal static StandardLib.List24NodeAllocator* IdentityVw(StandardLib.List24NodeAllocator* _Al)
     {
         return _Al;
     }
@@ -1556,7 +1556,7 @@ internal unsafe partial class Module1
     
     internal static void ReleaseAyh(StandardLib.Record16Part58* a)
     {
-        Release24ByteListNodeGuard(((StandardLib.ayi*)a));
+        Release24ByteListNodeGuard(((StandardLib.List24NodeGuard*)a));
         return;
     }
     
@@ -1570,21 +1570,21 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.avi* CastAhkToAvi(StandardLib.StdAhkIterator* _Ptr)
+    internal static StandardLib.ClusterRefListNodeAllocator* CastAhkToAvi(StandardLib.StdAhkIterator* _Ptr)
     {
-        return ((StandardLib.avi*)_Ptr);
+        return ((StandardLib.ClusterRefListNodeAllocator*)_Ptr);
     }
     
     
-    internal static ulong MaxSizeAvi(StandardLib.avi* _0)
+    internal static ulong MaxSizeAvi(StandardLib.ClusterRefListNodeAllocator* _0)
     {
         return 768614336404564650;
     }
     
     
-    internal static StandardLib.avi* CastAvmToAvi(StandardLib.Block16_003* a)
+    internal static StandardLib.ClusterRefListNodeAllocator* CastAvmToAvi(StandardLib.Block16_003* a)
     {
-        return ((StandardLib.avi*)a);
+        return ((StandardLib.ClusterRefListNodeAllocator*)a);
     }
     
     
@@ -1595,7 +1595,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void AssignClusterRefPointer(StandardLib.avi* _, Avoid.ClusterRef** _Ptr, Avoid.ClusterRef** a)
+    internal static void AssignClusterRefPointer(StandardLib.ClusterRefListNodeAllocator* _, Avoid.ClusterRef** _Ptr, Avoid.ClusterRef** a)
     {
         *_Ptr = *a;
         return;
@@ -1663,13 +1663,13 @@ internal unsafe partial class Module1
     /// Identity comparison on the stored node pointer, as in IsAypEqual.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAypNotEqual(StandardLib.ayp* this_, StandardLib.ayp* _Right)
+    internal static bool IsAypNotEqual(StandardLib.PointPairSetIterator* this_, StandardLib.PointPairSetIterator* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
     
     
-    internal static StandardLib.ayp* StepAypIteratorNext(StandardLib.ayp* this_)
+    internal static StandardLib.PointPairSetIterator* StepAypIteratorNext(StandardLib.PointPairSetIterator* this_)
     {
         StepPointPairSetIteratorNext(((StandardLib.NativeBlock8Slot105*)this_));
         return this_;
@@ -1679,19 +1679,19 @@ internal unsafe partial class Module1
     /// <summary>
     /// The PointPair sits 32 bytes into the node. AypPlus32Second computes the same address.
     /// </summary>
-    internal static Avoid.PointPair* AypPlus32(StandardLib.ayp* _Pr)
+    internal static Avoid.PointPair* AypPlus32(StandardLib.PointPairSetIterator* _Pr)
     {
         return (Avoid.PointPair*)(*((byte**)_Pr) + 32);
     }
     
     
-    internal static Avoid.PointPair* AypPlus32Second(StandardLib.ayp* _Pr)
+    internal static Avoid.PointPair* AypPlus32Second(StandardLib.PointPairSetIterator* _Pr)
     {
         return (Avoid.PointPair*)(*((byte**)_Pr) + 32);
     }
     
     
-    internal static StandardLib.ayp* CopyAyqToAyp(StandardLib.ListBase* _Pr, StandardLib.ayp* _Rv)
+    internal static StandardLib.PointPairSetIterator* CopyAyqToAyp(StandardLib.ListBase* _Pr, StandardLib.PointPairSetIterator* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
@@ -1768,7 +1768,7 @@ internal unsafe partial class Module1
     /// Only the node pointer is kept and the list argument is dropped, so equality later compares
     /// node addresses alone.
     /// </summary>
-    internal static StandardLib.ayp* InitAypFromNode(StandardLib.ayp* _This, StandardLib.NativeBlock80Slot033* A_0, StandardLib.NativeBlock16Slot128* A_1)
+    internal static StandardLib.PointPairSetIterator* InitAypFromNode(StandardLib.PointPairSetIterator* _This, StandardLib.NativeBlock80Slot033* A_0, StandardLib.NativeBlock16Slot128* A_1)
     {
         *(long*)_This = (long)A_0;
         return _This;
@@ -1802,7 +1802,7 @@ internal unsafe partial class Module1
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAypEqual(StandardLib.ayp* this_, StandardLib.ayp* _Right)
+    internal static bool IsAypEqual(StandardLib.PointPairSetIterator* this_, StandardLib.PointPairSetIterator* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }

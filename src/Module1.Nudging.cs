@@ -13,10 +13,11 @@ internal partial class Module1
     internal static extern unsafe void delete(void* @p0, ulong @p1);
 
     /// <summary>
-    /// The allocator pointer is reinterpreted as aja and handed to CopyEdgeInfPointerRange. The
-    /// returned pointer is whatever CopyEdgeInfPointerRange returns for the destination range.
+    /// The allocator pointer is reinterpreted as EdgeInfVectorAllocator and handed to
+    /// CopyEdgeInfPointerRange. The returned pointer is whatever CopyEdgeInfPointerRange returns
+    /// for the destination range.
     /// </summary>
-    internal static unsafe Avoid.EdgeInf** CopyEdgeInfRange(StandardLib.Record24N07* a, Avoid.EdgeInf** @_First, Avoid.EdgeInf** @_Last, Avoid.EdgeInf** @_Dest) => CopyEdgeInfPointerRange(_First, _Last, _Dest, (StandardLib.aja*)a);
+    internal static unsafe Avoid.EdgeInf** CopyEdgeInfRange(StandardLib.Record24N07* a, Avoid.EdgeInf** @_First, Avoid.EdgeInf** @_Last, Avoid.EdgeInf** @_Dest) => CopyEdgeInfPointerRange(_First, _Last, _Dest, (StandardLib.EdgeInfVectorAllocator*)a);
 
     internal static unsafe Avoid.VertInf** IdentityVertInfPtr(Avoid.VertInf** @_Ptr) => _Ptr;
 
@@ -59,9 +60,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AdvanceVertInfPtr(Avoid.VertInf*** @_Where, long @_Off) => *_Where += _Off;
 
-    internal static unsafe void AssignEdgeInfPtr(StandardLib.aja* _, Avoid.EdgeInf** @_Ptr, Avoid.EdgeInf** @_From) => *((Avoid.EdgeInf***)_Ptr) = *((Avoid.EdgeInf***)_From);
+    internal static unsafe void AssignEdgeInfPtr(StandardLib.EdgeInfVectorAllocator* _, Avoid.EdgeInf** @_Ptr, Avoid.EdgeInf** @_From) => *((Avoid.EdgeInf***)_Ptr) = *((Avoid.EdgeInf***)_From);
 
-    internal static unsafe StandardLib.alb* InitAlbFromVertInfPtr(StandardLib.alb* a, Avoid.VertInf** @_Arg)
+    internal static unsafe StandardLib.VertInfPtrRefTupleValue* InitAlbFromVertInfPtr(StandardLib.VertInfPtrRefTupleValue* a, Avoid.VertInf** @_Arg)
     {
         *((Avoid.VertInf***)a) = _Arg;
         return a;
@@ -73,7 +74,7 @@ internal partial class Module1
 
     internal static unsafe Avoid.EdgeInf** IdentityEdgeInfPtr(Avoid.EdgeInf** @_Arg) => _Arg;
 
-    internal static unsafe void CopyEdgeInfPointer(StandardLib.aja* _, Avoid.EdgeInf** @_Ptr, Avoid.EdgeInf** @_From) => *((Avoid.EdgeInf***)_Ptr) = *((Avoid.EdgeInf***)_From);
+    internal static unsafe void CopyEdgeInfPointer(StandardLib.EdgeInfVectorAllocator* _, Avoid.EdgeInf** @_Ptr, Avoid.EdgeInf** @_From) => *((Avoid.EdgeInf***)_Ptr) = *((Avoid.EdgeInf***)_From);
 
     /// <summary>
     /// Allocates nothing. It returns _Where unchanged, and the size argument is ignored.
@@ -135,7 +136,7 @@ internal partial class Module1
         return _0;
     }
 
-    internal static unsafe StandardLib.ale* CastTzToAle(StandardLib.TzList* _) => (StandardLib.ale*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToAle(StandardLib.TzList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     internal static unsafe StandardLib.Record8Part10* InitAcxFromUe(StandardLib.TzList* _, StandardLib.Record8Part10* @_0, StandardLib.Record24Part38* @_Where)
     {
@@ -160,7 +161,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AssignTjFromAgx(StandardLib.StdTjPointer* a) => *((StandardLib.StdAgxPointer**)a) = BuyPinSetHead((StandardLib.StdAgxPointer*)a);
 
-    internal static unsafe StandardLib.ale* CastAlfToAle(StandardLib.Block16_011* _) => (StandardLib.ale*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToAle(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     internal static unsafe void NoOpUfWithUe(StandardLib.Record16Part131* _, StandardLib.Record24Part38* @_Ptr)
     {
@@ -175,7 +176,7 @@ internal partial class Module1
     /// <summary>
     /// Always releases exactly 24 bytes at _Ptr. The allocator argument is not used.
     /// </summary>
-    internal static unsafe void DeallocateUe24(StandardLib.ale* @_Al, StandardLib.Record24Part38* @_Ptr)
+    internal static unsafe void DeallocateUe24(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.Record24Part38* @_Ptr)
     {
        delete(@_Ptr, 24ul);
     }
@@ -202,11 +203,11 @@ internal partial class Module1
 
     internal static unsafe Avoid.Obstacle** IdentityObstaclePtrVal(Avoid.Obstacle** @_Val) => @_Val;
 
-    internal static unsafe void NoOpAleObstacle(StandardLib.ale* __unnamed000, Avoid.Obstacle** @_Ptr)
+    internal static unsafe void NoOpAleObstacle(StandardLib.ObstacleListNodeAllocator* __unnamed000, Avoid.Obstacle** @_Ptr)
     {
     }
 
-    internal static unsafe void DeallocateUe24Alt(StandardLib.ale* @_Al, StandardLib.Record24Part38* @_Ptr)
+    internal static unsafe void DeallocateUe24Alt(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.Record24Part38* @_Ptr)
     {
        delete(@_Ptr, 24ul);
     }
@@ -229,9 +230,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Hands the whole record to DestroyPointerListNodeGuard, reinterpreted as alj.
+    /// Hands the whole record to DestroyPointerListNodeGuard, reinterpreted as ObstacleListNodeGuard.
     /// </summary>
-    internal static unsafe void ResetAli(StandardLib.Record16Part65* a) => DestroyPointerListNodeGuard((StandardLib.alj*)a);
+    internal static unsafe void ResetAli(StandardLib.Record16Part65* a) => DestroyPointerListNodeGuard((StandardLib.ObstacleListNodeGuard*)a);
 
     internal static unsafe StandardLib.StdAgxPointer* IdentityAgxPtr(StandardLib.StdAgxPointer* _) => _;
 
@@ -241,14 +242,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong MaxSizeTz(StandardLib.TzList* _) => 768614336404564650ul;
 
-    internal static unsafe StandardLib.ale* CastTzToAleAlt(StandardLib.TzList* _) => (StandardLib.ale*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToAleAlt(StandardLib.TzList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     /// <summary>
     /// Same limit as MaxSizeTz and AllocateUeArray.
     /// </summary>
-    internal static unsafe ulong MaxSizeAle(StandardLib.ale* _) => 768614336404564650ul;
+    internal static unsafe ulong MaxSizeAle(StandardLib.ObstacleListNodeAllocator* _) => 768614336404564650ul;
 
-    internal static unsafe StandardLib.ale* CastAlfToAleAlt(StandardLib.Block16_011* _) => (StandardLib.ale*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToAleAlt(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     internal static unsafe Avoid.ConnEnd** IdentityConnEndPtr(Avoid.ConnEnd** _) => _;
 
@@ -264,7 +265,7 @@ internal partial class Module1
     /// Reserves room for _Count elements of 24 bytes each and returns the block as Record24Part38
     /// storage; nothing is constructed in it.
     /// </summary>
-    internal static unsafe StandardLib.Record24Part38* AllocateUeArray(StandardLib.ale* a, ulong _Count)
+    internal static unsafe StandardLib.Record24Part38* AllocateUeArray(StandardLib.ObstacleListNodeAllocator* a, ulong _Count)
     {
         // 768614336404564650 is the largest count whose byte size fits in 64 bits:
         // 768614336404564650 × 24 = 18446744073709551600, and one more element would wrap. The
@@ -283,7 +284,7 @@ internal partial class Module1
 
     internal static unsafe void AssignConnEndPtr(StandardLib.MkBlock* __unnamed000, Avoid.ConnEnd** @_Ptr, Avoid.ConnEnd** @_From) => *((Avoid.ConnEnd***)@_Ptr) = *((Avoid.ConnEnd***)@_From);
 
-    internal static unsafe void AssignObstaclePtr(StandardLib.ale* __unnamed000, Avoid.Obstacle** @_Ptr, Avoid.Obstacle** @_From) => *((Avoid.Obstacle***)@_Ptr) = *((Avoid.Obstacle***)@_From);
+    internal static unsafe void AssignObstaclePtr(StandardLib.ObstacleListNodeAllocator* __unnamed000, Avoid.Obstacle** @_Ptr, Avoid.Obstacle** @_From) => *((Avoid.Obstacle***)@_Ptr) = *((Avoid.Obstacle***)@_From);
 
     internal static unsafe StandardLib.Record24Part38** IdentityUePtr(StandardLib.Record24Part38** _) => _;
 
@@ -345,7 +346,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetOa(StandardLib.oa* a) => DestroyPointMap((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
+    internal static unsafe void ResetOa(StandardLib.PointKeyedMap* a) => DestroyPointMap((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
 
     internal static unsafe void ResetAme(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
 
@@ -393,7 +394,7 @@ internal partial class Module1
     /// <summary>
     /// Equality is by the stored Constraint pointer only.
     /// </summary>
-    internal static unsafe bool NotEqualAmi(StandardLib.ami* a, StandardLib.ami* _Right) => !(*((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right));
+    internal static unsafe bool NotEqualAmi(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right) => !(*((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right));
 
     /// <summary>
     /// The node pointer is read from a, and the PotentialSegmentConstraint is taken to start 16
@@ -555,15 +556,15 @@ internal partial class Module1
 
     internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => DestroyULongVector(a);
 
-    internal static unsafe bool NotEqualAln(StandardLib.aln* a, StandardLib.aln* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
+    internal static unsafe bool NotEqualAln(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
 
-    internal static unsafe StandardLib.aln* StepAlnIteratorNext(StandardLib.aln* a)
+    internal static unsafe StandardLib.NodeSetIterator* StepAlnIteratorNext(StandardLib.NodeSetIterator* a)
     {
         StepNodeSetIteratorNext((StandardLib.NativeBlock8Slot103*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.aln* StepAlnIteratorPrev(StandardLib.aln* a)
+    internal static unsafe StandardLib.NodeSetIterator* StepAlnIteratorPrev(StandardLib.NodeSetIterator* a)
     {
         StepNodeSetIteratorPrev((StandardLib.NativeBlock8Slot103*)a);
         return a;
@@ -572,9 +573,9 @@ internal partial class Module1
     /// <summary>
     /// The Node pointer sits 32 bytes into the node referenced by a.
     /// </summary>
-    internal static unsafe Avoid.Node** NodePtrAt32Aln(StandardLib.aln* a) => (Avoid.Node**)(*((byte**)a) + 32);
+    internal static unsafe Avoid.Node** NodePtrAt32Aln(StandardLib.NodeSetIterator* a) => (Avoid.Node**)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.aln* CopyAmxToAln(StandardLib.Buffer8* a, StandardLib.aln* @_0)
+    internal static unsafe StandardLib.NodeSetIterator* CopyAmxToAln(StandardLib.Buffer8* a, StandardLib.NodeSetIterator* @_0)
     {
         *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
         return @_0;
@@ -648,7 +649,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.aln* InitAlnFromAni(StandardLib.aln* a, StandardLib.NativeBlock40Slot031* __unnamed001, StandardLib.NativeBlock16Slot126* __unnamed002)
+    internal static unsafe StandardLib.NodeSetIterator* InitAlnFromAni(StandardLib.NodeSetIterator* a, StandardLib.NativeBlock40Slot031* __unnamed001, StandardLib.NativeBlock16Slot126* __unnamed002)
     {
         *((StandardLib.NativeBlock40Slot031**)a) = __unnamed001;
         return a;
@@ -690,23 +691,23 @@ internal partial class Module1
 
     internal static unsafe Avoid.PotentialSegmentConstraint* IdentityPotentialSegment(Avoid.PotentialSegmentConstraint* _) => _;
 
-    internal static unsafe StandardLib.ann* InitAnnFromVariable(StandardLib.ann* a, Avoid.Variable** _Parg, StandardLib._Container_base0* _Pvector)
+    internal static unsafe StandardLib.VariableVectorConstIterator* InitAnnFromVariable(StandardLib.VariableVectorConstIterator* a, Avoid.Variable** _Parg, StandardLib._Container_base0* _Pvector)
     {
         *((Avoid.Variable***)a) = _Parg;
         return a;
     }
 
-    internal static unsafe bool EqualsAmi(StandardLib.ami* a, StandardLib.ami* _Right) => *((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right);
+    internal static unsafe bool EqualsAmi(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right) => *((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right);
 
-    internal static unsafe StandardLib.ami* AdvanceAmi(StandardLib.ami* a)
+    internal static unsafe StandardLib.ConstraintVectorConstIterator* AdvanceAmi(StandardLib.ConstraintVectorConstIterator* a)
     {
         *((Avoid.Constraint****)a) += 1;
         return a;
     }
 
-    internal static unsafe Avoid.Constraint** DerefConstraintPtrAmi(StandardLib.ami* a) => *((Avoid.Constraint***)a);
+    internal static unsafe Avoid.Constraint** DerefConstraintPtrAmi(StandardLib.ConstraintVectorConstIterator* a) => *((Avoid.Constraint***)a);
 
-    internal static unsafe StandardLib.ami* InitAmiFromConstraint(StandardLib.ami* a, Avoid.Constraint** _Parg, StandardLib._Container_base0* _Pvector)
+    internal static unsafe StandardLib.ConstraintVectorConstIterator* InitAmiFromConstraint(StandardLib.ConstraintVectorConstIterator* a, Avoid.Constraint** _Parg, StandardLib._Container_base0* _Pvector)
     {
         *((Avoid.Constraint***)a) = _Parg;
         return a;
@@ -825,13 +826,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot103* CopyAlnToAls(StandardLib.aln* a, StandardLib.NativeBlock8Slot103* @_0)
+    internal static unsafe StandardLib.NativeBlock8Slot103* CopyAlnToAls(StandardLib.NodeSetIterator* a, StandardLib.NativeBlock8Slot103* @_0)
     {
         *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
         return @_0;
     }
 
-    internal static unsafe bool EqualsAln(StandardLib.aln* a, StandardLib.aln* _Right) => *((Avoid.Node***)a) == *((Avoid.Node****)_Right);
+    internal static unsafe bool EqualsAln(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => *((Avoid.Node***)a) == *((Avoid.Node****)_Right);
 
     internal static unsafe StandardLib.NativeBlock8Slot103* InitAlsFromAni(StandardLib.NativeBlock8Slot103* a, StandardLib.NativeBlock40Slot031* _Pnode, StandardLib.NativeBlock16Slot126* _Plist)
     {
@@ -857,7 +858,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.Record8Part101* CopyAclToAdl(StandardLib.Flag* a, StandardLib.Record8Part101* @_0)
     {
-        *((StandardLib.ale**)@_0) = *((StandardLib.ale**)a);
+        *((StandardLib.ObstacleListNodeAllocator**)@_0) = *((StandardLib.ObstacleListNodeAllocator**)a);
         return @_0;
     }
 
@@ -871,7 +872,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void NoOpAmiPair(StandardLib.ami* a, StandardLib.ami* _Right)
+    internal static unsafe void NoOpAmiPair(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right)
     {
     }
 

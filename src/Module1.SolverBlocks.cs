@@ -1200,8 +1200,8 @@ internal partial class Module1
         return _Arg;
     }
     /// <summary>
-    /// The container's first 8 bytes are passed through as a raw value, and the copy tag and dx tag
-    /// only choose this overload.
+    /// The container's first 8 bytes are passed through as a raw value, and the copy tag and
+    /// FalseTypeTag tag only choose this overload.
     /// </summary>
     internal  static unsafe NativeBlock48Slot045* MakeValueBlockAllocation(ContainerBase* container, ValueBlock* _Val, ContainerBase._Copy_tag copyTag, DxTag dxTag)
     {

@@ -195,7 +195,7 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.aln* ToAlnPointer(StandardLib.aln* _Arg)
+  internal static StandardLib.NodeSetIterator* ToAlnPointer(StandardLib.NodeSetIterator* _Arg)
   {
     return _Arg;
   }
@@ -618,11 +618,11 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static void ReleaseVeNodes(StandardLib.ve* self)
+  internal static void ReleaseVeNodes(StandardLib.Tree56Alt* self)
   {
     // Performs the same FreeTree56NodesAndHead call as ReleaseWhNodes, on the object viewed as both
-    // wg and wi.
-    FreeTree56NodesAndHead((StandardLib.wg*)self, (StandardLib.wi*)self);
+    // Tree56Data and Tree56NodeAllocator.
+    FreeTree56NodesAndHead((StandardLib.Tree56Data*)self, (StandardLib.Tree56NodeAllocator*)self);
   }
 
   /// <summary>
@@ -684,20 +684,21 @@ internal unsafe partial class Module1
 
   internal static void ReleaseAslNodes(StandardLib.Record16N38* self)
   {
-    // The same object is passed to FreeConnCostRefSetNodesAndHead as both its atr and its aut view,
-    // so the layouts must agree at offset zero.
-    FreeConnCostRefSetNodesAndHead((StandardLib.atr*)self, (StandardLib.aut*)self);
+    // The same object is passed to FreeConnCostRefSetNodesAndHead as both its ConnCostRefSetData
+    // and its ConnCostRefSetNodeAllocator view, so the layouts must agree at offset zero.
+    FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)self, (StandardLib.ConnCostRefSetNodeAllocator*)self);
   }
 
   internal static void ReleaseAsmNodes(StandardLib.Record16N39* self)
   {
-    // The same object is passed to FreeConnRefSetNodesAndHead as both its auq and its aur view.
-    FreeConnRefSetNodesAndHead((StandardLib.auq*)self, (StandardLib.aur*)self);
+    // The same object is passed to FreeConnRefSetNodesAndHead as both its MappedConnRefSetData and
+    // its MappedConnRefSetNodeAllocator view.
+    FreeConnRefSetNodesAndHead((StandardLib.MappedConnRefSetData*)self, (StandardLib.MappedConnRefSetNodeAllocator*)self);
   }
 
-  internal static void ReleaseAsjNodes(StandardLib.asj* self)
+  internal static void ReleaseAsjNodes(StandardLib.ConnRefSetMap* self)
   {
-    FreeConnRefSetMapNodesAndHead((StandardLib.atv*)self, (StandardLib.auv*)self);
+    FreeConnRefSetMapNodesAndHead((StandardLib.ConnRefSetMapData*)self, (StandardLib.ConnRefSetMapNodeAllocator*)self);
   }
 
   /// <summary>
@@ -714,7 +715,7 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static bool CompareLessDouble(Avoid.CmpOrderedConnCostRef* self, StandardLib.ash* u, StandardLib.ash* v)
+  internal static bool CompareLessDouble(Avoid.CmpOrderedConnCostRef* self, StandardLib.ConnCostRefPair* u, StandardLib.ConnCostRefPair* v)
   {
     // Returns true exactly when u is less than v. Example: 1.0 vs 2.0 gives true, and 2.0 vs 2.0
     // gives false. Because the test is written as "not >=", a NaN on either side also yields true,
@@ -724,7 +725,7 @@ internal unsafe partial class Module1
 
   internal static void DestroyCrossingConnectorsInfo(Avoid.CrossingConnectorsInfo* self)
   {
-    TidyConnRefSetMapList((StandardLib.ath*)self);
+    TidyConnRefSetMapList((StandardLib.ConnRefSetMapList*)self);
   }
 
   internal static void SetRoutingParameter(Avoid.Router* router, Avoid.RoutingParameter penType, double penVal)
@@ -734,7 +735,7 @@ internal unsafe partial class Module1
 
   internal static void DestroyConnRerouteFlagDelegate(Avoid.ConnRerouteFlagDelegate* self)
   {
-    TidyConnRerouteFlagList((StandardLib.atl*)self);
+    TidyConnRerouteFlagList((StandardLib.ConnRerouteFlagList*)self);
   }
 
   internal static StandardLib.Record8Part18* ZeroAso(StandardLib.Record8Part18* self)
@@ -749,11 +750,11 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.asq* DerefAsoIterator(StandardLib.Record8Part18* self)
+  internal static StandardLib.ConnRerouteFlagPair* DerefAsoIterator(StandardLib.Record8Part18* self)
   {
     // The first 8 bytes of self hold a node address, and the value is taken 16 bytes past it. A
     // null node gives address 16, not null.
-    return (StandardLib.asq*)(*(long*)self + 16L);
+    return (StandardLib.ConnRerouteFlagPair*)(*(long*)self + 16L);
   }
 
   internal static bool IsAspNotEqual(StandardLib.Block8_021* self, StandardLib.Block8_021* _Right)
@@ -782,7 +783,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Copies only the first 8 bytes, the node pointer, into result and returns result for chaining.
   /// </summary>
-  internal static StandardLib.Record8Part08* CopyAsnToAss(StandardLib.asn* self, StandardLib.Record8Part08* result)
+  internal static StandardLib.Record8Part08* CopyAsnToAss(StandardLib.LineRepList* self, StandardLib.Record8Part08* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -794,21 +795,21 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.ws* DerefAsxIterator(StandardLib.NativeBlock8Slot025* self)
+  internal static StandardLib.Tree56Element* DerefAsxIterator(StandardLib.NativeBlock8Slot025* self)
   {
     // The element is taken 32 bytes past the stored node address, not 16 as in the header
     // accessors.
-    return (StandardLib.ws*)(*(long*)self + 32L);
+    return (StandardLib.Tree56Element*)(*(long*)self + 32L);
   }
 
-  internal static bool IsAsyNotEqual(StandardLib.asy* self, StandardLib.asy* _Right)
+  internal static bool IsAsyNotEqual(StandardLib.Tree56Iterator* self, StandardLib.Tree56Iterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ash* DerefAszIterator(StandardLib.Record8Part20* self)
+  internal static StandardLib.ConnCostRefPair* DerefAszIterator(StandardLib.Record8Part20* self)
   {
-    return (StandardLib.ash*)(*(long*)self + 16L);
+    return (StandardLib.ConnCostRefPair*)(*(long*)self + 16L);
   }
 
   internal static bool IsAtaNotEqual(StandardLib.Block8_023* self, StandardLib.Block8_023* _Right)
@@ -816,13 +817,13 @@ internal unsafe partial class Module1
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part20* CopyAtbToAsz(StandardLib.atb* self, StandardLib.Record8Part20* result)
+  internal static StandardLib.Record8Part20* CopyAtbToAsz(StandardLib.ConnCostRefList* self, StandardLib.Record8Part20* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAtbList(StandardLib.atb* self)
+  internal static void DestroyAtbList(StandardLib.ConnCostRefList* self)
   {
     TidyConnCostRefList(self);
   }
@@ -837,79 +838,79 @@ internal unsafe partial class Module1
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static bool IsAteNotEqual(StandardLib.ate* self, StandardLib.ate* _Right)
+  internal static bool IsAteNotEqual(StandardLib.ConnRefSetMapIterator* self, StandardLib.ConnRefSetMapIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ate* StepAteIteratorNext(StandardLib.ate* self)
+  internal static StandardLib.ConnRefSetMapIterator* StepAteIteratorNext(StandardLib.ConnRefSetMapIterator* self)
   {
     StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
     return self;
   }
 
-  internal static StandardLib.atf* DerefAteIterator(StandardLib.ate* self)
+  internal static StandardLib.ConnRefSetMapEntry* DerefAteIterator(StandardLib.ConnRefSetMapIterator* self)
   {
     // The element is taken 32 bytes past the stored node address.
-    return (StandardLib.atf*)(*(long*)self + 32L);
+    return (StandardLib.ConnRefSetMapEntry*)(*(long*)self + 32L);
   }
 
-  internal static void ReleaseAtgNodes(StandardLib.atg* self)
+  internal static void ReleaseAtgNodes(StandardLib.MappedConnRefSetTree* self)
   {
-    FreeConnRefSetNodesAndHead((StandardLib.auq*)self, (StandardLib.aur*)self);
+    FreeConnRefSetNodesAndHead((StandardLib.MappedConnRefSetData*)self, (StandardLib.MappedConnRefSetNodeAllocator*)self);
   }
 
-  internal static StandardLib.arf* CopyAseToArf(StandardLib.ase* self, StandardLib.arf* result)
+  internal static StandardLib.ConnCostRefSetIterator* CopyAseToArf(StandardLib.ConnCostRefSetTree* self, StandardLib.ConnCostRefSetIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void ReleaseAseNodes(StandardLib.ase* self)
+  internal static void ReleaseAseNodes(StandardLib.ConnCostRefSetTree* self)
   {
-    FreeConnCostRefSetNodesAndHead((StandardLib.atr*)self, (StandardLib.aut*)self);
+    FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)self, (StandardLib.ConnCostRefSetNodeAllocator*)self);
   }
 
-  internal static void InsertIntoAsi(StandardLib.asi* self, StandardLib.Record16N38* _Val)
+  internal static void InsertIntoAsi(StandardLib.ConnCostRefSetList* self, StandardLib.Record16N38* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to
     // InsertConnCostRefSetListNode alongside the container itself.
     InsertConnCostRefSetListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.Record8Part24* CopyAsiToAtc(StandardLib.asi* self, StandardLib.Record8Part24* result)
+  internal static StandardLib.Record8Part24* CopyAsiToAtc(StandardLib.ConnCostRefSetList* self, StandardLib.Record8Part24* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAsiList(StandardLib.asi* self)
+  internal static void DestroyAsiList(StandardLib.ConnCostRefSetList* self)
   {
     TidyConnCostRefSetList(self);
   }
 
-  internal static StandardLib.NativeBlock8Slot022* CopyAsfToAre(StandardLib.asf* self, StandardLib.NativeBlock8Slot022* result)
+  internal static StandardLib.NativeBlock8Slot022* CopyAsfToAre(StandardLib.ConnRefSetMapTree* self, StandardLib.NativeBlock8Slot022* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void ReleaseAsfNodes(StandardLib.asf* self)
+  internal static void ReleaseAsfNodes(StandardLib.ConnRefSetMapTree* self)
   {
-    FreeConnRefSetMapNodesAndHead((StandardLib.atv*)self, (StandardLib.auv*)self);
+    FreeConnRefSetMapNodesAndHead((StandardLib.ConnRefSetMapData*)self, (StandardLib.ConnRefSetMapNodeAllocator*)self);
   }
 
-  internal static StandardLib.asj* DerefAskIterator(StandardLib.Record8Part16* self)
+  internal static StandardLib.ConnRefSetMap* DerefAskIterator(StandardLib.Record8Part16* self)
   {
-    return (StandardLib.asj*)(*(long*)self + 16L);
+    return (StandardLib.ConnRefSetMap*)(*(long*)self + 16L);
   }
 
   /// <summary>
   /// Computes exactly the same address as DerefAskIterator.
   /// </summary>
-  internal static StandardLib.asj* GetAskAsj(StandardLib.Record8Part16* self)
+  internal static StandardLib.ConnRefSetMap* GetAskAsj(StandardLib.Record8Part16* self)
   {
-    return (StandardLib.asj*)(*(long*)self + 16L);
+    return (StandardLib.ConnRefSetMap*)(*(long*)self + 16L);
   }
 
   internal static bool IsArdNotEqual(StandardLib.Block8_019* self, StandardLib.Block8_019* _Right)
@@ -925,41 +926,41 @@ internal unsafe partial class Module1
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part16* CopyAthToAsk(StandardLib.ath* self, StandardLib.Record8Part16* result)
+  internal static StandardLib.Record8Part16* CopyAthToAsk(StandardLib.ConnRefSetMapList* self, StandardLib.Record8Part16* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAthList(StandardLib.ath* self)
+  internal static void DestroyAthList(StandardLib.ConnRefSetMapList* self)
   {
     TidyConnRefSetMapList(self);
   }
 
-  internal static bool IsZzNotEqual(StandardLib.zz* self, StandardLib.zz* _Right)
+  internal static bool IsZzNotEqual(StandardLib.ConnRefSetIterator* self, StandardLib.ConnRefSetIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.zz* StepZzIteratorNext(StandardLib.zz* self)
+  internal static StandardLib.ConnRefSetIterator* StepZzIteratorNext(StandardLib.ConnRefSetIterator* self)
   {
     StepConnRefSetIteratorNext((StandardLib.NativeBlock8Slot100*)self);
     return self;
   }
 
-  internal static Avoid.ConnRef** DerefZzIterator(StandardLib.zz* self)
+  internal static Avoid.ConnRef** DerefZzIterator(StandardLib.ConnRefSetIterator* self)
   {
     // The ConnRef pointer is read 32 bytes past the stored node address.
     return (Avoid.ConnRef**)(*(long*)self + 32L);
   }
 
-  internal static StandardLib.zz* FindConnRefInZz(StandardLib.xx* self, StandardLib.zz* result, Avoid.ConnRef** _Keyval)
+  internal static StandardLib.ConnRefSetIterator* FindConnRefInZz(StandardLib.ConnRefSetTree* self, StandardLib.ConnRefSetIterator* result, Avoid.ConnRef** _Keyval)
   {
     *(long*)result = (long)FindConnRefInSet(self, _Keyval);
     return result;
   }
 
-  internal static StandardLib.zz* CopyXxToZz(StandardLib.xx* self, StandardLib.zz* result)
+  internal static StandardLib.ConnRefSetIterator* CopyXxToZz(StandardLib.ConnRefSetTree* self, StandardLib.ConnRefSetIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -975,18 +976,18 @@ internal unsafe partial class Module1
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part26* CopyAsgToAti(StandardLib.asg* self, StandardLib.Record8Part26* result)
+  internal static StandardLib.Record8Part26* CopyAsgToAti(StandardLib.UnsignedList* self, StandardLib.Record8Part26* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAsgList(StandardLib.asg* self)
+  internal static void DestroyAsgList(StandardLib.UnsignedList* self)
   {
     TidyUnsignedList(self);
   }
 
-  internal static void InsertAsgValue(StandardLib.asg* self, uint* _Val)
+  internal static void InsertAsgValue(StandardLib.UnsignedList* self, uint* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to InsertUnsignedListNode.
     InsertUnsignedListNode(self, *(long*)self, _Val);
@@ -1022,33 +1023,33 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static void InsertAtkActionInfo(StandardLib.atk* self, Avoid.ActionInfo* _Val)
+  internal static void InsertAtkActionInfo(StandardLib.ActionInfoList* self, Avoid.ActionInfo* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to
     // InsertActionInfoListNode.
     InsertActionInfoListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.Block8_031* CopyAtkToArb(StandardLib.atk* self, StandardLib.Block8_031* result)
+  internal static StandardLib.Block8_031* CopyAtkToArb(StandardLib.ActionInfoList* self, StandardLib.Block8_031* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAtkList(StandardLib.atk* self)
+  internal static void DestroyAtkList(StandardLib.ActionInfoList* self)
   {
     TidyActionInfoList(self);
   }
 
-  internal static StandardLib.NativeBlock8Slot025* CopyWhToAsx(StandardLib.wh* self, StandardLib.NativeBlock8Slot025* result)
+  internal static StandardLib.NativeBlock8Slot025* CopyWhToAsx(StandardLib.Tree56* self, StandardLib.NativeBlock8Slot025* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void ReleaseWhNodes(StandardLib.wh* self)
+  internal static void ReleaseWhNodes(StandardLib.Tree56* self)
   {
-    FreeTree56NodesAndHead((StandardLib.wg*)self, (StandardLib.wi*)self);
+    FreeTree56NodesAndHead((StandardLib.Tree56Data*)self, (StandardLib.Tree56NodeAllocator*)self);
   }
 
   internal static StandardLib.Block8_004* CopyAhkToAhj(StandardLib.StdAhkIterator* self, StandardLib.Block8_004* result)
@@ -1062,18 +1063,18 @@ internal unsafe partial class Module1
     TidyClusterRefList(self);
   }
 
-  internal static StandardLib.Record8Part18* CopyAtlToAso(StandardLib.atl* self, StandardLib.Record8Part18* result)
+  internal static StandardLib.Record8Part18* CopyAtlToAso(StandardLib.ConnRerouteFlagList* self, StandardLib.Record8Part18* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAtlList(StandardLib.atl* self)
+  internal static void DestroyAtlList(StandardLib.ConnRerouteFlagList* self)
   {
     TidyConnRerouteFlagList(self);
   }
 
-  internal static void InsertAtlValue(StandardLib.atl* self, StandardLib.asq* _Val)
+  internal static void InsertAtlValue(StandardLib.ConnRerouteFlagList* self, StandardLib.ConnRerouteFlagPair* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to
     // InsertConnRerouteFlagListNode.
@@ -1108,37 +1109,37 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.Record8Part20* AssignAszFromAto(StandardLib.Record8Part20* self, StandardLib.Record32Part49* node, StandardLib.atp* owner)
+  internal static StandardLib.Record8Part20* AssignAszFromAto(StandardLib.Record8Part20* self, StandardLib.Record32Part49* node, StandardLib.ConnCostRefListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.arf* AssignArfFromAtq(StandardLib.arf* self, StandardLib.NativeBlock48Slot048* node, StandardLib.atr* owner)
+  internal static StandardLib.ConnCostRefSetIterator* AssignArfFromAtq(StandardLib.ConnCostRefSetIterator* self, StandardLib.NativeBlock48Slot048* node, StandardLib.ConnCostRefSetData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part24* AssignAtcFromAts(StandardLib.Record8Part24* self, StandardLib.Record32Part53* node, StandardLib.att* owner)
+  internal static StandardLib.Record8Part24* AssignAtcFromAts(StandardLib.Record8Part24* self, StandardLib.Record32Part53* node, StandardLib.ConnCostRefSetListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.NativeBlock8Slot022* AssignAreFromAtu(StandardLib.NativeBlock8Slot022* self, StandardLib.NativeBlock56Slot040* node, StandardLib.atv* owner)
+  internal static StandardLib.NativeBlock8Slot022* AssignAreFromAtu(StandardLib.NativeBlock8Slot022* self, StandardLib.NativeBlock56Slot040* node, StandardLib.ConnRefSetMapData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part16* AssignAskFromAtw(StandardLib.Record8Part16* self, StandardLib.Record32Part45* node, StandardLib.atx* owner)
+  internal static StandardLib.Record8Part16* AssignAskFromAtw(StandardLib.Record8Part16* self, StandardLib.Record32Part45* node, StandardLib.ConnRefSetMapListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part26* AssignAtiFromAty(StandardLib.Record8Part26* self, StandardLib.Record24Part55* node, StandardLib.atz* owner)
+  internal static StandardLib.Record8Part26* AssignAtiFromAty(StandardLib.Record8Part26* self, StandardLib.Record24Part55* node, StandardLib.UnsignedListData* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1150,13 +1151,13 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.NativeBlock8Slot025* AssignAsxFromWf(StandardLib.NativeBlock8Slot025* self, StandardLib.NativeBlock56Slot046* node, StandardLib.wg* owner)
+  internal static StandardLib.NativeBlock8Slot025* AssignAsxFromWf(StandardLib.NativeBlock8Slot025* self, StandardLib.NativeBlock56Slot046* node, StandardLib.Tree56Data* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part18* AssignAsoFromAuc(StandardLib.Record8Part18* self, StandardLib.Record32Part47* node, StandardLib.aud* owner)
+  internal static StandardLib.Record8Part18* AssignAsoFromAuc(StandardLib.Record8Part18* self, StandardLib.Record32Part47* node, StandardLib.ConnRerouteFlagListData* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1168,31 +1169,31 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.Block8_023* AssignAtaFromAto(StandardLib.Block8_023* self, StandardLib.Record32Part49* node, StandardLib.atp* owner)
+  internal static StandardLib.Block8_023* AssignAtaFromAto(StandardLib.Block8_023* self, StandardLib.Record32Part49* node, StandardLib.ConnCostRefListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_027* AssignAtdFromAts(StandardLib.Block8_027* self, StandardLib.Record32Part53* node, StandardLib.att* owner)
+  internal static StandardLib.Block8_027* AssignAtdFromAts(StandardLib.Block8_027* self, StandardLib.Record32Part53* node, StandardLib.ConnCostRefSetListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ate* AssignAteFromAtu(StandardLib.ate* self, StandardLib.NativeBlock56Slot040* node, StandardLib.atv* owner)
+  internal static StandardLib.ConnRefSetMapIterator* AssignAteFromAtu(StandardLib.ConnRefSetMapIterator* self, StandardLib.NativeBlock56Slot040* node, StandardLib.ConnRefSetMapData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_019* AssignArdFromAtw(StandardLib.Block8_019* self, StandardLib.Record32Part45* node, StandardLib.atx* owner)
+  internal static StandardLib.Block8_019* AssignArdFromAtw(StandardLib.Block8_019* self, StandardLib.Record32Part45* node, StandardLib.ConnRefSetMapListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_029* AssignAtjFromAty(StandardLib.Block8_029* self, StandardLib.Record24Part55* node, StandardLib.atz* owner)
+  internal static StandardLib.Block8_029* AssignAtjFromAty(StandardLib.Block8_029* self, StandardLib.Record24Part55* node, StandardLib.UnsignedListData* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1204,13 +1205,13 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.asy* AssignAsyFromWf(StandardLib.asy* self, StandardLib.NativeBlock56Slot046* node, StandardLib.wg* owner)
+  internal static StandardLib.Tree56Iterator* AssignAsyFromWf(StandardLib.Tree56Iterator* self, StandardLib.NativeBlock56Slot046* node, StandardLib.Tree56Data* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_021* AssignAspFromAuc(StandardLib.Block8_021* self, StandardLib.Record32Part47* node, StandardLib.aud* owner)
+  internal static StandardLib.Block8_021* AssignAspFromAuc(StandardLib.Block8_021* self, StandardLib.Record32Part47* node, StandardLib.ConnRerouteFlagListData* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1221,12 +1222,12 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.asj* ReturnAsj(StandardLib.asj* _Val)
+  internal static StandardLib.ConnRefSetMap* ReturnAsj(StandardLib.ConnRefSetMap* _Val)
   {
     return _Val;
   }
 
-  internal static StandardLib.atf* ReturnAtf(StandardLib.atf* _Val)
+  internal static StandardLib.ConnRefSetMapEntry* ReturnAtf(StandardLib.ConnRefSetMapEntry* _Val)
   {
     return _Val;
   }
@@ -1236,7 +1237,7 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.ash* ReturnAsh(StandardLib.ash* _Val)
+  internal static StandardLib.ConnCostRefPair* ReturnAsh(StandardLib.ConnCostRefPair* _Val)
   {
     return _Val;
   }
@@ -1246,14 +1247,14 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.asq* ReturnAsq(StandardLib.asq* _Val)
+  internal static StandardLib.ConnRerouteFlagPair* ReturnAsq(StandardLib.ConnRerouteFlagPair* _Val)
   {
     return _Val;
   }
 
-  internal static StandardLib.asq* GetAsoAsq(StandardLib.Record8Part18* self)
+  internal static StandardLib.ConnRerouteFlagPair* GetAsoAsq(StandardLib.Record8Part18* self)
   {
-    return (StandardLib.asq*)(*(long*)self + 16L);
+    return (StandardLib.ConnRerouteFlagPair*)(*(long*)self + 16L);
   }
 
   /// <summary>
@@ -1267,7 +1268,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Only _Pnode is stored; _Plist is ignored.
   /// </summary>
-  internal static StandardLib.Record8Part107* InitAsrFromAuc(StandardLib.Record8Part107* self, StandardLib.Record32Part47* _Pnode, StandardLib.aud* _Plist)
+  internal static StandardLib.Record8Part107* InitAsrFromAuc(StandardLib.Record8Part107* self, StandardLib.Record32Part47* _Pnode, StandardLib.ConnRerouteFlagListData* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;
@@ -1295,32 +1296,32 @@ internal unsafe partial class Module1
   /// <summary>
   /// Returns true when both stored node pointers are identical, the opposite of IsAsyNotEqual.
   /// </summary>
-  internal static bool IsAsyEqualSimple(StandardLib.asy* self, StandardLib.asy* _Right)
+  internal static bool IsAsyEqualSimple(StandardLib.Tree56Iterator* self, StandardLib.Tree56Iterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.asy* StepAsyIteratorNext(StandardLib.asy* self)
+  internal static StandardLib.Tree56Iterator* StepAsyIteratorNext(StandardLib.Tree56Iterator* self)
   {
     StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
     return self;
   }
 
-  internal static StandardLib.ws* DerefAsyIterator(StandardLib.asy* self)
+  internal static StandardLib.Tree56Element* DerefAsyIterator(StandardLib.Tree56Iterator* self)
   {
     // The element is taken 32 bytes past the stored node address, the same layout as DerefAsxIterator.
-    return (StandardLib.ws*)(*(long*)self + 32L);
+    return (StandardLib.Tree56Element*)(*(long*)self + 32L);
   }
 
-  internal static StandardLib.NativeBlock8Slot114* InitAumFromWf(StandardLib.NativeBlock8Slot114* self, StandardLib.NativeBlock56Slot046* _Pnode, StandardLib.wg* _Plist)
+  internal static StandardLib.NativeBlock8Slot114* InitAumFromWf(StandardLib.NativeBlock8Slot114* self, StandardLib.NativeBlock56Slot046* _Pnode, StandardLib.Tree56Data* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;
   }
 
-  internal static StandardLib.ash* GetAszAsh(StandardLib.Record8Part20* self)
+  internal static StandardLib.ConnCostRefPair* GetAszAsh(StandardLib.Record8Part20* self)
   {
-    return (StandardLib.ash*)(*(long*)self + 16L);
+    return (StandardLib.ConnCostRefPair*)(*(long*)self + 16L);
   }
 
   /// <summary>
@@ -1331,7 +1332,7 @@ internal unsafe partial class Module1
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part109* InitAunFromAto(StandardLib.Record8Part109* self, StandardLib.Record32Part49* _Pnode, StandardLib.atp* _Plist)
+  internal static StandardLib.Record8Part109* InitAunFromAto(StandardLib.Record8Part109* self, StandardLib.Record32Part49* _Pnode, StandardLib.ConnCostRefListData* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;

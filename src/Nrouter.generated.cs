@@ -48,7 +48,7 @@ internal partial class Module1
     /// Same pattern as ReleaseBlock16, with DestroyJunctionRefList as the cleanup step and a
     /// 16-byte free when bit 0 is set.
     /// </summary>
-    internal static unsafe void* ReleaseJunctionRefList(StandardLib.yf* block, uint flags)
+    internal static unsafe void* ReleaseJunctionRefList(StandardLib.JunctionRefList* block, uint flags)
     {
         DestroyJunctionRefList(block);
         if ((flags & 1u) != 0)
@@ -63,7 +63,7 @@ internal partial class Module1
     /// Same pattern as ReleaseBlock16, with DestroyConnEndList as the cleanup step and a 16-byte
     /// free when bit 0 is set.
     /// </summary>
-    internal static unsafe void* ReleaseConnEndList(StandardLib.xp* block, uint flags)
+    internal static unsafe void* ReleaseConnEndList(StandardLib.ConnEndList* block, uint flags)
     {
         DestroyConnEndList(block);
         if ((flags & 1u) != 0)
@@ -80,7 +80,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAbdContainer(StandardLib.NativeBlock16Slot061* container)
     {
-        DestroyVertInfSet((StandardLib.abe*)container);
+        DestroyVertInfSet((StandardLib.VertInfSetTreeAlt*)container);
     }
 
     internal static unsafe Avoid.VertInf** IdentityVertInf(Avoid.VertInf** _Val)
@@ -90,7 +90,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAbgContainer(StandardLib.NativeBlock16Slot052* container)
     {
-        DestroyConnRefSet((StandardLib.abh*)container);
+        DestroyConnRefSet((StandardLib.ConnRefSetTreeAlt*)container);
     }
 
     internal static unsafe Avoid.ConnRef** IdentityConnRef(Avoid.ConnRef** _Val)
@@ -113,12 +113,12 @@ internal partial class Module1
         return (Avoid.JunctionRef**)(*(long*)self + 16L);
     }
 
-    internal static unsafe StandardLib.yr* AsYrPointer(StandardLib.yr* allocator)
+    internal static unsafe StandardLib.ConnRefSetNodeAllocator* AsYrPointer(StandardLib.ConnRefSetNodeAllocator* allocator)
     {
         return allocator;
     }
 
-    internal static unsafe StandardLib.yw* AsYwPointer(StandardLib.yw* allocator)
+    internal static unsafe StandardLib.JunctionNodeMapNodeAllocator* AsYwPointer(StandardLib.JunctionNodeMapNodeAllocator* allocator)
     {
         return allocator;
     }
@@ -140,7 +140,7 @@ internal partial class Module1
     {
         // The same address is passed as self and, cast, as the allocator, so the range copy uses
         // self's storage for both.
-        UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.zh*)self);
+        UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.VertInfSetVectorAllocator*)self);
     }
 
     /// <summary>
@@ -155,7 +155,7 @@ internal partial class Module1
     /// <summary>
     /// Allocates room for _Count elements of 16 bytes each. The allocator argument is never read.
     /// </summary>
-    internal static unsafe StandardLib.StdNqPointer* AllocateVertInfSets(StandardLib.zh* allocator, ulong _Count)
+    internal static unsafe StandardLib.StdNqPointer* AllocateVertInfSets(StandardLib.VertInfSetVectorAllocator* allocator, ulong _Count)
     {
         // Counts above 1152921504606846975 (2^60 - 1) are handed to ThrowAllocationTooLarge before
         // the size is computed. Without this check _Count * 16 could wrap past 2^64 and ask for a
@@ -174,7 +174,7 @@ internal partial class Module1
 
     internal static unsafe void CopyConnRefListRange(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest)
     {
-        UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.zi*)self);
+        UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.ConnRefListVectorAllocator*)self);
     }
 
     internal static unsafe ulong MaxSizeYd(StandardLib.Record24N18* self)
@@ -185,7 +185,7 @@ internal partial class Module1
     /// <summary>
     /// Same count limit and size split as AllocateVertInfSets, with 16 bytes per element.
     /// </summary>
-    internal static unsafe StandardLib.NodeAllocatorBase* AllocateConnRefLists(StandardLib.zi* allocator, ulong _Count)
+    internal static unsafe StandardLib.NodeAllocatorBase* AllocateConnRefLists(StandardLib.ConnRefListVectorAllocator* allocator, ulong _Count)
     {
         if (!(_Count <= 1152921504606846975uL))
         {
@@ -195,9 +195,9 @@ internal partial class Module1
         return (StandardLib.NodeAllocatorBase*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
-    internal static unsafe void CopyJunctionRefListRange(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest)
+    internal static unsafe void CopyJunctionRefListRange(StandardLib.Record24N19* self, StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest)
     {
-        UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.zj*)self);
+        UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.JunctionRefListVectorAllocator*)self);
     }
 
     internal static unsafe ulong MaxSizeYe(StandardLib.Record24N19* self)
@@ -208,35 +208,35 @@ internal partial class Module1
     /// <summary>
     /// Same count limit and size split as AllocateVertInfSets, with 16 bytes per element.
     /// </summary>
-    internal static unsafe StandardLib.yf* AllocateJunctionRefLists(StandardLib.zj* allocator, ulong _Count)
+    internal static unsafe StandardLib.JunctionRefList* AllocateJunctionRefLists(StandardLib.JunctionRefListVectorAllocator* allocator, ulong _Count)
     {
         if (!(_Count <= 1152921504606846975uL))
         {
             ThrowAllocationTooLarge();
         }
 
-        return (StandardLib.yf*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
+        return (StandardLib.JunctionRefList*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
     internal static unsafe void ReleaseAblContainer(StandardLib.NativeBlock16Slot085* container)
     {
-        DestroyVertInfSet((StandardLib.abe*)container);
+        DestroyVertInfSet((StandardLib.VertInfSetTreeAlt*)container);
     }
 
     internal static unsafe void ReleaseAbmContainer(StandardLib.NativeBlock16Slot076* container)
     {
-        DestroyConnRefSet((StandardLib.abh*)container);
+        DestroyConnRefSet((StandardLib.ConnRefSetTreeAlt*)container);
     }
 
     /// <summary>
     /// A fixed bound that ignores self. MaxSizeOm, MaxSizeYr and MaxSizePj return the same value.
     /// </summary>
-    internal static unsafe ulong MaxSizeXx(StandardLib.xx* self)
+    internal static unsafe ulong MaxSizeXx(StandardLib.ConnRefSetTree* self)
     {
         return 461168601842738790uL;
     }
 
-    internal static unsafe ulong MaxSizeOm(StandardLib.om* self)
+    internal static unsafe ulong MaxSizeOm(StandardLib.VertInfSetTree* self)
     {
         return 461168601842738790uL;
     }
@@ -245,66 +245,66 @@ internal partial class Module1
     /// Reinterprets the same address without any offset. This relies on the target layout starting
     /// at the beginning of self.
     /// </summary>
-    internal static unsafe StandardLib.zh* CastYcToZh(StandardLib.Record24N24* self)
+    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastYcToZh(StandardLib.Record24N24* self)
     {
-        return (StandardLib.zh*)self;
+        return (StandardLib.VertInfSetVectorAllocator*)self;
     }
 
     /// <summary>
     /// The tag only selects this overload; the copy is identical to CopyVertInfSetRange.
     /// </summary>
-    internal static unsafe void CopyVertInfSetRangeTagged(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.dx tag)
+    internal static unsafe void CopyVertInfSetRangeTagged(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.FalseTypeTag tag)
     {
-        UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.zh*)self);
+        UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.VertInfSetVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeZh(StandardLib.zh* allocator)
+    internal static unsafe ulong MaxSizeZh(StandardLib.VertInfSetVectorAllocator* allocator)
     {
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.zi* CastYdToZi(StandardLib.Record24N18* self)
+    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastYdToZi(StandardLib.Record24N18* self)
     {
-        return (StandardLib.zi*)self;
+        return (StandardLib.ConnRefListVectorAllocator*)self;
     }
 
     /// <summary>
     /// The tag only selects this overload; the copy is identical to CopyConnRefListRange.
     /// </summary>
-    internal static unsafe void CopyConnRefListRangeTagged(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.dx tag)
+    internal static unsafe void CopyConnRefListRangeTagged(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.FalseTypeTag tag)
     {
-        UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.zi*)self);
+        UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.ConnRefListVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeZi(StandardLib.zi* allocator)
+    internal static unsafe ulong MaxSizeZi(StandardLib.ConnRefListVectorAllocator* allocator)
     {
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.zj* CastYeToZj(StandardLib.Record24N19* self)
+    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastYeToZj(StandardLib.Record24N19* self)
     {
-        return (StandardLib.zj*)self;
+        return (StandardLib.JunctionRefListVectorAllocator*)self;
     }
 
     /// <summary>
     /// The tag only selects this overload; the copy is identical to CopyJunctionRefListRange.
     /// </summary>
-    internal static unsafe void CopyJunctionRefListRangeTagged(StandardLib.Record24N19* self, StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.dx tag)
+    internal static unsafe void CopyJunctionRefListRangeTagged(StandardLib.Record24N19* self, StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest, StandardLib.FalseTypeTag tag)
     {
-        UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.zj*)self);
+        UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.JunctionRefListVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeZj(StandardLib.zj* allocator)
+    internal static unsafe ulong MaxSizeZj(StandardLib.JunctionRefListVectorAllocator* allocator)
     {
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.yr* CastXxToYr(StandardLib.xx* self)
+    internal static unsafe StandardLib.ConnRefSetNodeAllocator* CastXxToYr(StandardLib.ConnRefSetTree* self)
     {
-        return (StandardLib.yr*)self;
+        return (StandardLib.ConnRefSetNodeAllocator*)self;
     }
 
-    internal static unsafe ulong MaxSizeYr(StandardLib.yr* allocator)
+    internal static unsafe ulong MaxSizeYr(StandardLib.ConnRefSetNodeAllocator* allocator)
     {
         return 461168601842738790uL;
     }
@@ -317,24 +317,24 @@ internal partial class Module1
     /// <summary>
     /// Same zero-offset reinterpretation as CastYcToZh.
     /// </summary>
-    internal static unsafe StandardLib.zh* CastZnToZh(StandardLib.Block24_12* self)
+    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastZnToZh(StandardLib.Block24_12* self)
     {
-        return (StandardLib.zh*)self;
+        return (StandardLib.VertInfSetVectorAllocator*)self;
     }
 
-    internal static unsafe StandardLib.zi* CastZoToZi(StandardLib.Block24_06* self)
+    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastZoToZi(StandardLib.Block24_06* self)
     {
-        return (StandardLib.zi*)self;
+        return (StandardLib.ConnRefListVectorAllocator*)self;
     }
 
-    internal static unsafe StandardLib.zj* CastZpToZj(StandardLib.Block24_07* self)
+    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastZpToZj(StandardLib.Block24_07* self)
     {
-        return (StandardLib.zj*)self;
+        return (StandardLib.JunctionRefListVectorAllocator*)self;
     }
 
-    internal static unsafe StandardLib.yr* CastZcToYr(StandardLib.Block16_030* self)
+    internal static unsafe StandardLib.ConnRefSetNodeAllocator* CastZcToYr(StandardLib.Block16_030* self)
     {
-        return (StandardLib.yr*)self;
+        return (StandardLib.ConnRefSetNodeAllocator*)self;
     }
 
     /// <summary>
@@ -367,7 +367,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.zz* IdentityZz(StandardLib.zz* _Arg)
+    internal static unsafe StandardLib.ConnRefSetIterator* IdentityZz(StandardLib.ConnRefSetIterator* _Arg)
     {
         return _Arg;
     }
@@ -391,7 +391,7 @@ internal partial class Module1
     /// <summary>
     /// Frees exactly 40 bytes whatever _Al holds, so _Ptr must point at a block of that size.
     /// </summary>
-    internal static unsafe void DeallocateZx(StandardLib.yr* _Al, StandardLib.NativeBlock40Slot028* _Ptr)
+    internal static unsafe void DeallocateZx(StandardLib.ConnRefSetNodeAllocator* _Al, StandardLib.NativeBlock40Slot028* _Ptr)
     {
         void* block = _Ptr;
         delete(block, 40uL);
@@ -406,7 +406,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void DestroyConnEnd(StandardLib.yt* allocator, Avoid.ConnEnd* _Ptr)
+    internal static unsafe void DestroyConnEnd(StandardLib.ConnEndAllocator* allocator, Avoid.ConnEnd* _Ptr)
     {
         NoOpConnectorEnd(_Ptr);
     }
@@ -424,7 +424,7 @@ internal partial class Module1
     /// <summary>
     /// Frees exactly 48 bytes whatever _Al holds, so _Ptr must point at a block of that size.
     /// </summary>
-    internal static unsafe void DeallocateZy(StandardLib.yw* _Al, StandardLib.NativeBlock48Slot041* _Ptr)
+    internal static unsafe void DeallocateZy(StandardLib.JunctionNodeMapNodeAllocator* _Al, StandardLib.NativeBlock48Slot041* _Ptr)
     {
         void* block = _Ptr;
         delete(block, 48uL);
@@ -448,7 +448,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointer value as a 64-bit integer. The allocator is not used.
     /// </summary>
-    internal static unsafe void AssignVertInf(StandardLib.yy* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
+    internal static unsafe void AssignVertInf(StandardLib.VertInfPtrAllocator* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
     {
         *(long*)_Ptr = *(long*)value;
     }
@@ -458,7 +458,7 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe void AssignJunctionRef(StandardLib.zb* allocator, Avoid.JunctionRef** _Ptr, Avoid.JunctionRef** value)
+    internal static unsafe void AssignJunctionRef(StandardLib.JunctionRefPtrAllocator* allocator, Avoid.JunctionRef** _Ptr, Avoid.JunctionRef** value)
     {
         *(long*)_Ptr = *(long*)value;
     }
@@ -532,7 +532,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.yt* IdentityYtArg(StandardLib.yt* _Arg)
+    internal static unsafe StandardLib.ConnEndAllocator* IdentityYtArg(StandardLib.ConnEndAllocator* _Arg)
     {
         return _Arg;
     }
@@ -592,7 +592,7 @@ internal partial class Module1
         return previous;
     }
 
-    internal static unsafe void NoOpConnRefDestroy(StandardLib.yr* allocator, Avoid.ConnRef** _Ptr)
+    internal static unsafe void NoOpConnRefDestroy(StandardLib.ConnRefSetNodeAllocator* allocator, Avoid.ConnRef** _Ptr)
     {
     }
 
@@ -613,9 +613,9 @@ internal partial class Module1
         return (StandardLib.NodeAllocatorBase*)(*(long*)_It);
     }
 
-    internal static unsafe StandardLib.yf* DereferenceYf(StandardLib.yf** _It)
+    internal static unsafe StandardLib.JunctionRefList* DereferenceYf(StandardLib.JunctionRefList** _It)
     {
-        return (StandardLib.yf*)(*(long*)_It);
+        return (StandardLib.JunctionRefList*)(*(long*)_It);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -626,7 +626,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsLessConnRef(StandardLib.ys* comparer, Avoid.ConnRef** _Left, Avoid.ConnRef** _Right)
+    internal static unsafe bool IsLessConnRef(StandardLib.ConnRefPtrLess* comparer, Avoid.ConnRef** _Left, Avoid.ConnRef** _Right)
     {
         // Orders by raw address compared as unsigned, and the comparer argument is never read. The
         // resulting order follows where the objects happened to be allocated, so it can differ
@@ -634,7 +634,7 @@ internal partial class Module1
         return (byte)(((ulong)(*(long*)_Left) < (ulong)(*(long*)_Right)) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot123* CastXxToYq(StandardLib.xx* self)
+    internal static unsafe StandardLib.NativeBlock16Slot123* CastXxToYq(StandardLib.ConnRefSetTree* self)
     {
         return (StandardLib.NativeBlock16Slot123*)self;
     }
@@ -670,7 +670,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsLessVertInf(StandardLib.zf* comparer, Avoid.VertInf** _Left, Avoid.VertInf** _Right)
+    internal static unsafe bool IsLessVertInf(StandardLib.VertInfPtrLess* comparer, Avoid.VertInf** _Left, Avoid.VertInf** _Right)
     {
         // Same address ordering as IsLessConnRef. The resulting order is not tied to any property
         // of the vertices.
@@ -692,7 +692,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void AssignConnRefSlot(StandardLib.yr* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
+    internal static unsafe void AssignConnRefSlot(StandardLib.ConnRefSetNodeAllocator* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
     {
         *(long*)_Ptr = *(long*)value;
     }
@@ -727,16 +727,16 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.abs* IdentityAbs(StandardLib.abs* _Val)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* IdentityAbs(StandardLib.JunctionNodeMapEntry* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void NoOpAbsDestroy(StandardLib.yw* allocator, StandardLib.abs* _Ptr)
+    internal static unsafe void NoOpAbsDestroy(StandardLib.JunctionNodeMapNodeAllocator* allocator, StandardLib.JunctionNodeMapEntry* _Ptr)
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOm(StandardLib.om* self, Avoid.VertInf** _Val, StandardLib.om._Copy_tag copyTag, StandardLib.DyTag tag)
+    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOm(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.DyTag tag)
     {
         // The head pointer stored in self's first field is passed to BuyVertInfTreeNode as the
         // position. copyTag and tag carry no data and are ignored.
@@ -779,7 +779,7 @@ internal partial class Module1
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.xp* IdentityXp(StandardLib.xp* _Arg)
+    internal static unsafe StandardLib.ConnEndList* IdentityXp(StandardLib.ConnEndList* _Arg)
     {
         return _Arg;
     }
@@ -788,7 +788,7 @@ internal partial class Module1
     /// Copy-constructs a whole list&lt;ConnEnd&gt; at _Ptr through CopyConnEndList, not a raw 8-byte
     /// copy as for the pointer slots.
     /// </summary>
-    internal static unsafe void ConstructConnEndListCopy(StandardLib.za* allocator, StandardLib.xp* _Ptr, StandardLib.xp* value)
+    internal static unsafe void ConstructConnEndListCopy(StandardLib.ConnEndListElementAllocator* allocator, StandardLib.ConnEndList* _Ptr, StandardLib.ConnEndList* value)
     {
         CopyConnEndList(_Ptr, value);
     }
@@ -820,7 +820,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOmAlt(StandardLib.om* self, Avoid.VertInf** value)
+    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOmAlt(StandardLib.VertInfSetTree* self, Avoid.VertInf** value)
     {
         // Same call as CreateRuFromOm, without the tag arguments.
         return BuyVertInfTreeNode((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), value);
@@ -846,7 +846,7 @@ internal partial class Module1
         return _It;
     }
 
-    internal static unsafe void* VoidYfIterator(StandardLib.yf* _It)
+    internal static unsafe void* VoidYfIterator(StandardLib.JunctionRefList* _It)
     {
         return _It;
     }
@@ -861,18 +861,18 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructConnRefListCopy(StandardLib.zi* allocator, StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value)
+    internal static unsafe void ConstructConnRefListCopy(StandardLib.ConnRefListVectorAllocator* allocator, StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value)
     {
         // Copy-constructs a whole list at _Ptr through CopyConnRefList, not a raw 8-byte copy.
         CopyConnRefList(_Ptr, value);
     }
 
-    internal static unsafe StandardLib.yf* IdentityYf(StandardLib.yf* _Arg)
+    internal static unsafe StandardLib.JunctionRefList* IdentityYf(StandardLib.JunctionRefList* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructJunctionRefListCopy(StandardLib.zj* allocator, StandardLib.yf* _Ptr, StandardLib.yf* value)
+    internal static unsafe void ConstructJunctionRefListCopy(StandardLib.JunctionRefListVectorAllocator* allocator, StandardLib.JunctionRefList* _Ptr, StandardLib.JunctionRefList* value)
     {
         // Copy-constructs a whole list at _Ptr through CopyJunctionRefList, not a raw 8-byte copy.
         CopyJunctionRefList(_Ptr, value);
@@ -883,12 +883,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.zb* IdentityZbAlloc(StandardLib.zb* self, StandardLib.zb* _Al)
+    internal static unsafe StandardLib.JunctionRefPtrAllocator* IdentityZbAlloc(StandardLib.JunctionRefPtrAllocator* self, StandardLib.JunctionRefPtrAllocator* _Al)
     {
         return self;
     }
 
-    internal static unsafe StandardLib.zf* IdentityZf(StandardLib.zf* _Arg)
+    internal static unsafe StandardLib.VertInfPtrLess* IdentityZf(StandardLib.VertInfPtrLess* _Arg)
     {
         return _Arg;
     }
@@ -928,7 +928,7 @@ internal partial class Module1
     internal static unsafe void DestroyAcjJunctionRefSet(StandardLib.Record16N30* self)
     {
         // FreeJunctionRefSetNodesAndHead receives one address viewed as two types.
-        FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
+        FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.JunctionRefSetNodeAllocator*)self);
     }
 
     internal static unsafe void DestroyAckPointerSet(StandardLib.ack* self)
@@ -1004,32 +1004,32 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.abs* GetAcnMapEntrySlot(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* GetAcnMapEntrySlot(StandardLib.NativeBlock8Slot023* self)
     {
         // This slot is 32 bytes into the node rather than 16, so the node type behind self has a
         // larger header than the 16-byte cases.
-        return (StandardLib.abs*)(*(long*)self + 32L);
+        return (StandardLib.JunctionNodeMapEntry*)(*(long*)self + 32L);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAco(StandardLib.aco* self, StandardLib.aco* _Right)
+    internal static unsafe bool IsNotSameAco(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.JunctionNodeMapConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAcp(StandardLib.acp* self, StandardLib.acp* _Right)
+    internal static unsafe bool IsNotSameAcp(StandardLib.JunctionRefSetIterator* self, StandardLib.JunctionRefSetIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.acp* StepAcpIteratorNext(StandardLib.acp* self)
+    internal static unsafe StandardLib.JunctionRefSetIterator* StepAcpIteratorNext(StandardLib.JunctionRefSetIterator* self)
     {
         StepJunctionRefSetIteratorNext((StandardLib.NativeBlock8Slot102*)self);
         return self;
     }
 
-    internal static unsafe Avoid.JunctionRef** GetAcpJunctionSlot(StandardLib.acp* self)
+    internal static unsafe Avoid.JunctionRef** GetAcpJunctionSlot(StandardLib.JunctionRefSetIterator* self)
     {
         // Read at 32 bytes into the node, so a null handle yields address 32.
         return (Avoid.JunctionRef**)(*(long*)self + 32L);
@@ -1075,18 +1075,18 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAbt(StandardLib.abt* self, StandardLib.abt* _Right)
+    internal static unsafe bool IsNotSameAbt(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.HyperedgeTreeNodeSetIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.abt* StepAbtIteratorNext(StandardLib.abt* self)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* StepAbtIteratorNext(StandardLib.HyperedgeTreeNodeSetIterator* self)
     {
         StepHyperedgeNodeSetIteratorNext((StandardLib.NativeBlock8Slot101*)self);
         return self;
     }
 
-    internal static unsafe Avoid.HyperedgeTreeNode** GetAbtNodeSlot(StandardLib.abt* self)
+    internal static unsafe Avoid.HyperedgeTreeNode** GetAbtNodeSlot(StandardLib.HyperedgeTreeNodeSetIterator* self)
     {
         // Read at 32 bytes into the node, so a null handle yields address 32.
         return (Avoid.HyperedgeTreeNode**)(*(long*)self + 32L);
@@ -1146,28 +1146,28 @@ internal partial class Module1
         FreeAdrSetNodesAndHead((StandardLib.adr*)self, (StandardLib.adt*)self);
     }
 
-    internal static unsafe StandardLib.acp* CopyAczToAcp(StandardLib.acz* source, StandardLib.acp* target)
+    internal static unsafe StandardLib.JunctionRefSetIterator* CopyAczToAcp(StandardLib.JunctionRefSetTree* source, StandardLib.JunctionRefSetIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe void DestroyAczJunctionRefSet(StandardLib.acz* self)
+    internal static unsafe void DestroyAczJunctionRefSet(StandardLib.JunctionRefSetTree* self)
     {
-        FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.adu*)self);
+        FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.JunctionRefSetNodeAllocator*)self);
     }
 
     /// <summary>
     /// Stores the node pointer that FindJunctionInNodeMap returns for the key into target. Target
     /// is returned so the call can be chained.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock8Slot023* FindAcnByJunctionKey(StandardLib.ya* self, StandardLib.NativeBlock8Slot023* target, Avoid.JunctionRef** _Keyval)
+    internal static unsafe StandardLib.NativeBlock8Slot023* FindAcnByJunctionKey(StandardLib.JunctionNodeMap* self, StandardLib.NativeBlock8Slot023* target, Avoid.JunctionRef** _Keyval)
     {
         *(long*)target = (long)FindJunctionInNodeMap(self, _Keyval);
         return target;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot023* CopyYaToAcn(StandardLib.ya* source, StandardLib.NativeBlock8Slot023* target)
+    internal static unsafe StandardLib.NativeBlock8Slot023* CopyYaToAcn(StandardLib.JunctionNodeMap* source, StandardLib.NativeBlock8Slot023* target)
     {
         *(long*)target = *(long*)source;
         return target;
@@ -1177,7 +1177,7 @@ internal partial class Module1
     /// Only the node pointer is stored, and the list argument is accepted but never kept. The
     /// resulting handle therefore carries no link back to its list.
     /// </summary>
-    internal static unsafe StandardLib.abt* InitAbt(StandardLib.abt* self, StandardLib.NativeBlock40Slot029* node, StandardLib.NativeBlock16Slot124* list)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* InitAbt(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.NativeBlock40Slot029* node, StandardLib.NativeBlock16Slot124* list)
     {
         *(long*)self = (long)node;
         return self;
@@ -1201,13 +1201,13 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.acp* InitAcp(StandardLib.acp* self, StandardLib.NativeBlock40Slot030* node, StandardLib.NativeBlock16Slot125* list)
+    internal static unsafe StandardLib.JunctionRefSetIterator* InitAcp(StandardLib.JunctionRefSetIterator* self, StandardLib.NativeBlock40Slot030* node, StandardLib.NativeBlock16Slot125* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot023* InitAcn(StandardLib.NativeBlock8Slot023* self, StandardLib.NativeBlock48Slot041* node, StandardLib.yu* list)
+    internal static unsafe StandardLib.NativeBlock8Slot023* InitAcn(StandardLib.NativeBlock8Slot023* self, StandardLib.NativeBlock48Slot041* node, StandardLib.JunctionNodeMapData* list)
     {
         *(long*)self = (long)node;
         return self;
@@ -1225,20 +1225,20 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.aco* InitAco(StandardLib.aco* self, StandardLib.NativeBlock48Slot041* node, StandardLib.yu* list)
+    internal static unsafe StandardLib.JunctionNodeMapConstIterator* InitAco(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.NativeBlock48Slot041* node, StandardLib.JunctionNodeMapData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.abs* IdentityAbsVal(StandardLib.abs* _Val)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* IdentityAbsVal(StandardLib.JunctionNodeMapEntry* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe StandardLib.adk* CastAcmToAdk(StandardLib.Record24N08* self)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeVectorAllocator* CastAcmToAdk(StandardLib.Record24N08* self)
     {
-        return (StandardLib.adk*)self;
+        return (StandardLib.HyperedgeTreeEdgeVectorAllocator*)self;
     }
 
     internal static unsafe void NoOpAcmRangeA(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** first, Avoid.HyperedgeTreeEdge** last)
@@ -1255,18 +1255,18 @@ internal partial class Module1
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.abs* GetAcnMapEntrySlotAlt(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* GetAcnMapEntrySlotAlt(StandardLib.NativeBlock8Slot023* self)
     {
-        return (StandardLib.abs*)(*(long*)self + 32L);
+        return (StandardLib.JunctionNodeMapEntry*)(*(long*)self + 32L);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAco(StandardLib.aco* self, StandardLib.aco* _Right)
+    internal static unsafe bool IsSameAco(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.JunctionNodeMapConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.aco* StepAcoIteratorNext(StandardLib.aco* self)
+    internal static unsafe StandardLib.JunctionNodeMapConstIterator* StepAcoIteratorNext(StandardLib.JunctionNodeMapConstIterator* self)
     {
         StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
         return self;
@@ -1275,14 +1275,14 @@ internal partial class Module1
     /// <summary>
     /// Same as InitAbt: _Plist is ignored and only the node address is stored.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock8Slot112* InitAcc(StandardLib.NativeBlock8Slot112* self, StandardLib.NativeBlock48Slot041* _Pnode, StandardLib.yu* _Plist)
+    internal static unsafe StandardLib.NativeBlock8Slot112* InitAcc(StandardLib.NativeBlock8Slot112* self, StandardLib.NativeBlock48Slot041* _Pnode, StandardLib.JunctionNodeMapData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAcp(StandardLib.acp* self, StandardLib.acp* _Right)
+    internal static unsafe bool IsSameAcp(StandardLib.JunctionRefSetIterator* self, StandardLib.JunctionRefSetIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
@@ -1311,7 +1311,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAbt(StandardLib.abt* self, StandardLib.abt* _Right)
+    internal static unsafe bool IsSameAbt(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.HyperedgeTreeNodeSetIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
@@ -1320,7 +1320,7 @@ internal partial class Module1
     /// Differs from StepAbtIteratorNext only in calling StepHyperedgeNodeSetIteratorPrev instead of
     /// StepHyperedgeNodeSetIteratorNext. Self is returned.
     /// </summary>
-    internal static unsafe StandardLib.abt* StepAbtIteratorPrev(StandardLib.abt* self)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* StepAbtIteratorPrev(StandardLib.HyperedgeTreeNodeSetIterator* self)
     {
         StepHyperedgeNodeSetIteratorPrev((StandardLib.NativeBlock8Slot101*)self);
         return self;

@@ -695,114 +695,114 @@ namespace StandardLib
     internal struct _Exact_args_t { }
     internal struct _Value_init_tag { }
     internal struct aaw { }
-    internal struct abe { }
-    internal struct abh { }
-    internal struct abs { }
-    internal struct abt { }
+    internal struct VertInfSetTreeAlt { }
+    internal struct ConnRefSetTreeAlt { }
+    internal struct JunctionNodeMapEntry { }
+    internal struct HyperedgeTreeNodeSetIterator { }
     internal struct ack { }
-    internal struct aco { }
-    internal struct acp { }
+    internal struct JunctionNodeMapConstIterator { }
+    internal struct JunctionRefSetIterator { }
     internal struct acy { }
-    internal struct acz { }
-    internal struct adk { }
+    internal struct JunctionRefSetTree { }
+    internal struct HyperedgeTreeEdgeVectorAllocator { }
     internal struct adr { }
     internal struct adt { }
-    internal struct adu { }
-    internal struct aja { }
-    internal struct alb { }
-    internal struct ale { }
-    internal struct alj { }
-    internal struct aln { }
-    internal struct ami { }
-    internal struct ann { }
+    internal struct JunctionRefSetNodeAllocator { }
+    internal struct EdgeInfVectorAllocator { }
+    internal struct VertInfPtrRefTupleValue { }
+    internal struct ObstacleListNodeAllocator { }
+    internal struct ObstacleListNodeGuard { }
+    internal struct NodeSetIterator { }
+    internal struct ConstraintVectorConstIterator { }
+    internal struct VariableVectorConstIterator { }
     internal struct aqz { }
-    internal struct arf { }
-    internal struct ase
+    internal struct ConnCostRefSetIterator { }
+    internal struct ConnCostRefSetTree
     {
         internal struct _Copy_tag { }
     }
-    internal struct asf
+    internal struct ConnRefSetMapTree
     {
         internal struct _Copy_tag { }
     }
-    internal struct asg { }
-    internal struct ash { }
-    internal struct asi { }
-    internal struct asj { }
-    internal struct asn { }
-    internal struct asq { }
-    internal struct asy { }
-    internal struct atb { }
-    internal struct ate { }
-    internal struct atf { }
-    internal struct atg { }
-    internal struct ath { }
-    internal struct atk { }
-    internal struct atl { }
-    internal struct atp { }
-    internal struct atr { }
-    internal struct att { }
-    internal struct atv { }
-    internal struct atx { }
-    internal struct atz { }
-    internal struct aud { }
-    internal struct auq { }
-    internal struct aur { }
-    internal struct aut { }
-    internal struct auu { }
-    internal struct auv { }
-    internal struct auz { }
-    internal struct ava { }
-    internal struct avg { }
-    internal struct avi { }
-    internal struct avj { }
-    internal struct awb { }
+    internal struct UnsignedList { }
+    internal struct ConnCostRefPair { }
+    internal struct ConnCostRefSetList { }
+    internal struct ConnRefSetMap { }
+    internal struct LineRepList { }
+    internal struct ConnRerouteFlagPair { }
+    internal struct Tree56Iterator { }
+    internal struct ConnCostRefList { }
+    internal struct ConnRefSetMapIterator { }
+    internal struct ConnRefSetMapEntry { }
+    internal struct MappedConnRefSetTree { }
+    internal struct ConnRefSetMapList { }
+    internal struct ActionInfoList { }
+    internal struct ConnRerouteFlagList { }
+    internal struct ConnCostRefListData { }
+    internal struct ConnCostRefSetData { }
+    internal struct ConnCostRefSetListData { }
+    internal struct ConnRefSetMapData { }
+    internal struct ConnRefSetMapListData { }
+    internal struct UnsignedListData { }
+    internal struct ConnRerouteFlagListData { }
+    internal struct MappedConnRefSetData { }
+    internal struct MappedConnRefSetNodeAllocator { }
+    internal struct ConnCostRefSetNodeAllocator { }
+    internal struct ConnCostRefSetListAllocator { }
+    internal struct ConnRefSetMapNodeAllocator { }
+    internal struct ActionInfoListAllocator { }
+    internal struct ConnCostRefListNodeAllocator { }
+    internal struct UnsignedAllocator { }
+    internal struct ClusterRefListNodeAllocator { }
+    internal struct ConnRerouteFlagListAllocator { }
+    internal struct CmpConnCostRefHolder { }
     internal struct awd { }
-    internal struct axj { }
-    internal struct axm { }
-    internal struct axz { }
-    internal struct ayi { }
-    internal struct ayp { }
-    internal struct dx { }
+    internal struct MappedConnRefSetNodeGuard { }
+    internal struct ConnCostRefSetNodeGuard { }
+    internal struct ConnRefPtrRefTuple { }
+    internal struct List24NodeGuard { }
+    internal struct PointPairSetIterator { }
+    internal struct FalseTypeTag { }
     internal struct forward_iterator_tag { }
-    internal struct ln { }
+    internal struct List96 { }
     internal struct ls { }
     internal struct node { }
-    internal struct oa { }
-    internal struct om
+    internal struct PointKeyedMap { }
+    internal struct VertInfSetTree
     {
         internal struct _Copy_tag { }
     }
     internal struct piecewise_construct_t { }
     internal struct ut { }
-    internal struct ve { }
-    internal struct vh { }
-    internal struct vq { }
-    internal struct vw { }
-    internal struct wg { }
-    internal struct wh { }
-    internal struct wi { }
-    internal struct ws { }
-    internal struct xp { }
-    internal struct xx
+    internal struct Tree56Alt { }
+    internal struct List24 { }
+    internal struct UnsignedAllocatorAlt { }
+    internal struct List24NodeAllocator { }
+    internal struct Tree56Data { }
+    internal struct Tree56 { }
+    internal struct Tree56NodeAllocator { }
+    internal struct Tree56Element { }
+    internal struct ConnEndList { }
+    internal struct ConnRefSetTree
     {
         internal struct _Copy_tag { }
     }
-    internal struct ya { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct yf { }
-    internal struct yr { }
-    internal struct ys { }
-    internal struct yt { }
-    internal struct yu { }
-    internal struct yw { }
-    internal struct yy { }
-    internal struct za { }
-    internal struct zb { }
-    internal struct zf { }
-    internal struct zh { }
-    internal struct zi { }
-    internal struct zj { }
-    internal struct zz { }
+    internal struct JunctionNodeMap { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct JunctionRefList { }
+    internal struct ConnRefSetNodeAllocator { }
+    internal struct ConnRefPtrLess { }
+    internal struct ConnEndAllocator { }
+    internal struct JunctionNodeMapData { }
+    internal struct JunctionNodeMapNodeAllocator { }
+    internal struct VertInfPtrAllocator { }
+    internal struct ConnEndListElementAllocator { }
+    internal struct JunctionRefPtrAllocator { }
+    internal struct VertInfPtrLess { }
+    internal struct VertInfSetVectorAllocator { }
+    internal struct ConnRefListVectorAllocator { }
+    internal struct JunctionRefListVectorAllocator { }
+    internal struct ConnRefSetIterator { }
 
     namespace Internal.Detail
     {

@@ -59,7 +59,7 @@ internal unsafe partial class Module1
     /// <summary>List of 16-byte pairs: a new 32-byte node holding a copy of *_Val, linked in before
     /// _Where.</summary>
     internal static void InsertPairIntoList(StandardLib.StdAioIterator* self, long _Where, StandardLib.StdAitPointer* _Val)
-        => InsertConnRerouteFlagListNode((StandardLib.atl*)self, _Where, (StandardLib.asq*)_Val);
+        => InsertConnRerouteFlagListNode((StandardLib.ConnRerouteFlagList*)self, _Where, (StandardLib.ConnRerouteFlagPair*)_Val);
 
     /// <summary>list&lt;EdgePair&gt;: a new 88-byte node holding a copy of the 72-byte EdgePair,
     /// linked in before _Where.</summary>
@@ -70,10 +70,10 @@ internal unsafe partial class Module1
         LinkListNodeBefore(this_, (byte*)_Where, node);
     }
 
-    // Frees every node after the head of a list of 24-byte nodes (ANode* and vh alike).
+    // Frees every node after the head of a list of 24-byte nodes (ANode* and List24 alike).
     internal static void FreeANodeListNodes(StandardLib.StdAhwAllocator* _Al, long _Head) => FreeListNodes((byte*)_Head, 24ul);
 
-    internal static void Free24ByteListNodes(StandardLib.vw* _Al, long _Head) => FreeANodeListNodes((StandardLib.StdAhwAllocator*)_Al, _Head);
+    internal static void Free24ByteListNodes(StandardLib.List24NodeAllocator* _Al, long _Head) => FreeANodeListNodes((StandardLib.StdAhwAllocator*)_Al, _Head);
 
     // ~list: every node, then the head (TidyList). list<EdgePair>: 88-byte nodes.
     internal static void FreeNodeBuffer(StandardLib.VectorHead* this_) => StdNodes.TidyList(this_, 88ul);
@@ -93,20 +93,20 @@ internal unsafe partial class Module1
         if (node != null) FreeAhpArray(*(StandardLib.StdAhwAllocator**)self, node);
     }
 
-    internal static void Release24ByteListNodeGuard(StandardLib.ayi* a) => ReleaseANodeListNodeGuard((StandardLib.StdAigPointer*)a);
+    internal static void Release24ByteListNodeGuard(StandardLib.List24NodeGuard* a) => ReleaseANodeListNodeGuard((StandardLib.StdAigPointer*)a);
 
     // Tree of 8-byte values, 40-byte nodes.
-    internal static void ReleaseConnRefSetNodeGuard(StandardLib.axj* self)
+    internal static void ReleaseConnRefSetNodeGuard(StandardLib.MappedConnRefSetNodeGuard* self)
     {
         StandardLib.NativeBlock40Slot049* node = *(StandardLib.NativeBlock40Slot049**)((byte*)self + 8);
-        if (node != null) FreeAvxNode(*(StandardLib.aur**)self, node);
+        if (node != null) FreeAvxNode(*(StandardLib.MappedConnRefSetNodeAllocator**)self, node);
     }
 
     // ConnCostRef set, 48-byte nodes.
-    internal static void ReleaseConnCostRefSetNodeGuard(StandardLib.axm* self)
+    internal static void ReleaseConnCostRefSetNodeGuard(StandardLib.ConnCostRefSetNodeGuard* self)
     {
         StandardLib.NativeBlock48Slot048* node = *(StandardLib.NativeBlock48Slot048**)((byte*)self + 8);
-        if (node != null) FreeAtqNode(*(StandardLib.aut**)self, node);
+        if (node != null) FreeAtqNode(*(StandardLib.ConnCostRefSetNodeAllocator**)self, node);
     }
 
     // ---- trees ----
@@ -134,11 +134,11 @@ internal unsafe partial class Module1
     // New red nodes whose links point at the head, holding a copy of the value.
 
     // ConnCostRef set: 16-byte value.
-    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetNode(StandardLib.aut* _Al, long _Myhead, StandardLib.ash* _Val)
+    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, long _Myhead, StandardLib.ConnCostRefPair* _Val)
         => (StandardLib.NativeBlock48Slot048*)BuildValueNode((StandardLib.NodeAllocator*)_Al, _Myhead, (StandardLib.ValueBlock*)_Val);
 
     // set<ConnRef*>: 8-byte value.
-    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetNode(StandardLib.yr* _Al, long _Myhead, Avoid.ConnRef** _Val)
+    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetNode(StandardLib.ConnRefSetNodeAllocator* _Al, long _Myhead, Avoid.ConnRef** _Val)
         => (StandardLib.NativeBlock40Slot028*)BuyVertInfTreeNode((StandardLib.PairPtr*)_Al, _Myhead, (Avoid.VertInf**)_Val);
 
     /// <summary>
@@ -146,7 +146,7 @@ internal unsafe partial class Module1
     /// (CopyVertexSetInto: a new head and a node-for-node copy of the source tree, same shape and
     /// colours).
     /// </summary>
-    internal static StandardLib.NativeBlock56Slot040* BuyConnRefSetMapNode(StandardLib.auv* _Al, long _Myhead, StandardLib.atf* _Val)
+    internal static StandardLib.NativeBlock56Slot040* BuyConnRefSetMapNode(StandardLib.ConnRefSetMapNodeAllocator* _Al, long _Myhead, StandardLib.ConnRefSetMapEntry* _Val)
     {
         byte* node = StdNodes.BuyTreeNode((byte*)_Myhead, 56ul);
         *(long*)(node + 32) = *(long*)_Val;

@@ -6,8 +6,9 @@
 //         value 32 (40-byte nodes for pointers, 48 for the JunctionRef map).
 //   vector: first 0, last 8, end of storage 16.
 //   list insert guard (32 bytes): allocator 0, count of nodes added 8, first node 16, last node 24.
-// The 16-byte elements nq, ot, yf and xp are set<VertInf*>, list<ConnRef*>, list<JunctionRef*>
-// and list<ConnEnd>.
+// The 16-byte elements StdNqPointer, NodeAllocatorBase, JunctionRefList and ConnEndList are
+// set<VertInf*>, list<ConnRef*>, list<JunctionRef*> and list<ConnEnd> (the Nq, Ot, Yf and Xp
+// functions of Nrouter.generated.cs).
 using System;
 
 internal partial class Module1
@@ -35,12 +36,12 @@ internal partial class Module1
     }
 
     /// <summary>list&lt;ConnEnd&gt; copy (80-byte nodes).</summary>
-    internal static unsafe void CopyConnEndList(StandardLib.xp* _Ptr, StandardLib.xp* value) => CopyListInto(_Ptr, value, 16ul + ConnEndBytes);
+    internal static unsafe void CopyConnEndList(StandardLib.ConnEndList* _Ptr, StandardLib.ConnEndList* value) => CopyListInto(_Ptr, value, 16ul + ConnEndBytes);
 
     /// <summary>list&lt;ConnRef*&gt; copy (24-byte nodes).</summary>
     internal static unsafe void CopyConnRefList(StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value) => CopyListInto(_Ptr, value, 24ul);
 
-    internal static unsafe void CopyJunctionRefList(StandardLib.yf* _Ptr, StandardLib.yf* value) => CopyConnRefList((StandardLib.NodeAllocatorBase*)_Ptr, (StandardLib.NodeAllocatorBase*)value);
+    internal static unsafe void CopyJunctionRefList(StandardLib.JunctionRefList* _Ptr, StandardLib.JunctionRefList* value) => CopyConnRefList((StandardLib.NodeAllocatorBase*)_Ptr, (StandardLib.NodeAllocatorBase*)value);
 
     /// <summary>set&lt;VertInf*&gt; copy: a new head and a node-for-node copy (same shape and
     /// colours).</summary>
@@ -75,42 +76,42 @@ internal partial class Module1
 
     // ---- uninitialized range copies into vector storage ----
 
-    internal static unsafe StandardLib.StdNqPointer* UninitCopyVertInfSets(StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.zh* _Al)
+    internal static unsafe StandardLib.StdNqPointer* UninitCopyVertInfSets(StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.VertInfSetVectorAllocator* _Al)
     {
         for (; _First != _Last; ++_First, ++_Dest) CopyVertexSetInto(_Dest, _First);
         return _Dest;
     }
 
-    internal static unsafe StandardLib.NodeAllocatorBase* UninitCopyConnRefLists(StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.zi* _Al)
+    internal static unsafe StandardLib.NodeAllocatorBase* UninitCopyConnRefLists(StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.ConnRefListVectorAllocator* _Al)
     {
         for (; _First != _Last; ++_First, ++_Dest) CopyConnRefList(_Dest, _First);
         return _Dest;
     }
 
-    internal static unsafe StandardLib.yf* UninitCopyJunctionRefLists(StandardLib.yf* _First, StandardLib.yf* _Last, StandardLib.yf* _Dest, StandardLib.zj* _Al)
-        => (StandardLib.yf*)UninitCopyConnRefLists((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.zi*)_Al);
+    internal static unsafe StandardLib.JunctionRefList* UninitCopyJunctionRefLists(StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest, StandardLib.JunctionRefListVectorAllocator* _Al)
+        => (StandardLib.JunctionRefList*)UninitCopyConnRefLists((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.ConnRefListVectorAllocator*)_Al);
 
     // ---- list destructors: the values need nothing, so the nodes and the head are freed ----
 
     internal static unsafe void DestroyConnRefList(StandardLib.NodeAllocatorBase* self) => TidyObstacleList((StandardLib.TzList*)self);
 
-    internal static unsafe void DestroyJunctionRefList(StandardLib.yf* self) => TidyObstacleList((StandardLib.TzList*)self);
+    internal static unsafe void DestroyJunctionRefList(StandardLib.JunctionRefList* self) => TidyObstacleList((StandardLib.TzList*)self);
 
     /// <summary>list&lt;ShiftSegment*&gt;.</summary>
     internal static unsafe void DestroyShiftSegmentList(StandardLib.Flag* self) => TidyObstacleList((StandardLib.TzList*)self);
 
     /// <summary>list&lt;ConnEnd&gt;: 80-byte nodes, like the LineSegment list
     /// DestroyLineSegmentList destroys.</summary>
-    internal static unsafe void DestroyConnEndList(StandardLib.xp* self) => DestroyLineSegmentList((StandardLib.Size8C*)self);
+    internal static unsafe void DestroyConnEndList(StandardLib.ConnEndList* self) => DestroyLineSegmentList((StandardLib.Size8C*)self);
 
     // ---- tree destructors: every 40-byte node, then the head ----
 
-    internal static unsafe void DestroyVertInfSet(StandardLib.abe* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
+    internal static unsafe void DestroyVertInfSet(StandardLib.VertInfSetTreeAlt* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
 
-    internal static unsafe void DestroyConnRefSet(StandardLib.abh* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
+    internal static unsafe void DestroyConnRefSet(StandardLib.ConnRefSetTreeAlt* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
 
     /// <summary>set&lt;JunctionRef*&gt;.</summary>
-    internal static unsafe void FreeJunctionRefSetNodesAndHead(StandardLib.NativeBlock16Slot125* self, StandardLib.adu* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
+    internal static unsafe void FreeJunctionRefSetNodesAndHead(StandardLib.NativeBlock16Slot125* self, StandardLib.JunctionRefSetNodeAllocator* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
 
     internal static unsafe void FreeAdrSetNodesAndHead(StandardLib.adr* self, StandardLib.adt* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
 
@@ -135,8 +136,8 @@ internal partial class Module1
     /// map&lt;JunctionRef*, HyperedgeTreeNode*&gt; find: the node whose key (at +32, ordered by address)
     /// equals the key, else the head; the same search as FindConnRefInSet's.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock48Slot041* FindJunctionInNodeMap(StandardLib.ya* self, Avoid.JunctionRef** _Keyval)
-        => (StandardLib.NativeBlock48Slot041*)FindConnRefInSet((StandardLib.xx*)self, (Avoid.ConnRef**)_Keyval);
+    internal static unsafe StandardLib.NativeBlock48Slot041* FindJunctionInNodeMap(StandardLib.JunctionNodeMap* self, Avoid.JunctionRef** _Keyval)
+        => (StandardLib.NativeBlock48Slot041*)FindConnRefInSet((StandardLib.ConnRefSetTree*)self, (Avoid.ConnRef**)_Keyval);
 
     // ---- lists: insertion ----
 

@@ -194,10 +194,10 @@ internal partial class Module1
     /// Guard around a list node being built (allocator at 0, node at 8): the 24-byte node is
     /// freed unless it was linked in and the pointer cleared.
     /// </summary>
-    internal static unsafe void DestroyPointerListNodeGuard(StandardLib.alj* a)
+    internal static unsafe void DestroyPointerListNodeGuard(StandardLib.ObstacleListNodeGuard* a)
     {
         StandardLib.Record24Part38* node = *(StandardLib.Record24Part38**)((byte*)a + 8);
-        if (node != null) DeallocateUe24(*(StandardLib.ale**)a, node);
+        if (node != null) DeallocateUe24(*(StandardLib.ObstacleListNodeAllocator**)a, node);
     }
 
     // ---- vectors (the shared bodies are PushBackRaw and DestroyPlainVector, in StdLib.Module1.cs) ----
@@ -234,6 +234,6 @@ internal partial class Module1
 
     /// <summary>Copies the EdgeInf pointers of [_First, _Last) to _Dest; returns the end of the
     /// copy (UninitCopyPlainRange).</summary>
-    internal static unsafe Avoid.EdgeInf** CopyEdgeInfPointerRange(Avoid.EdgeInf** _First, Avoid.EdgeInf** _Last, Avoid.EdgeInf** _Dest, StandardLib.aja* _Al) =>
+    internal static unsafe Avoid.EdgeInf** CopyEdgeInfPointerRange(Avoid.EdgeInf** _First, Avoid.EdgeInf** _Last, Avoid.EdgeInf** _Dest, StandardLib.EdgeInfVectorAllocator* _Al) =>
         (Avoid.EdgeInf**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
 }

@@ -90,7 +90,7 @@ internal unsafe partial class Module1
         => (StandardLib.NativeBlock8Slot114*)StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
 
     // set<ConnRef*> find (40-byte nodes, key at +32, ordered by address): the node, or the head.
-    internal static StandardLib.NativeBlock40Slot028* FindConnRefInSet(StandardLib.xx* self, Avoid.ConnRef** _Keyval)
+    internal static StandardLib.NativeBlock40Slot028* FindConnRefInSet(StandardLib.ConnRefSetTree* self, Avoid.ConnRef** _Keyval)
     {
         byte* head = *(byte**)self;
         byte* where = head;
@@ -107,34 +107,34 @@ internal unsafe partial class Module1
     // Tree destructors: free every node and the head.
 
     // 40-byte nodes with 8-byte values.
-    internal static void FreeConnRefSetNodesAndHead(StandardLib.auq* self, StandardLib.aur* _Al) => FreeTreeNodesAndHead(self, 40UL);
+    internal static void FreeConnRefSetNodesAndHead(StandardLib.MappedConnRefSetData* self, StandardLib.MappedConnRefSetNodeAllocator* _Al) => FreeTreeNodesAndHead(self, 40UL);
 
     // 48-byte nodes with ConnCostRef values.
-    internal static void FreeConnCostRefSetNodesAndHead(StandardLib.atr* self, StandardLib.aut* _Al) => FreeTreeNodesAndHead(self, 48UL);
+    internal static void FreeConnCostRefSetNodesAndHead(StandardLib.ConnCostRefSetData* self, StandardLib.ConnCostRefSetNodeAllocator* _Al) => FreeTreeNodesAndHead(self, 48UL);
 
     // 56-byte nodes with 24-byte values.
-    internal static void FreeTree56NodesAndHead(StandardLib.wg* self, StandardLib.wi* _Al) => FreeTreeNodesAndHead(self, 56UL);
+    internal static void FreeTree56NodesAndHead(StandardLib.Tree56Data* self, StandardLib.Tree56NodeAllocator* _Al) => FreeTreeNodesAndHead(self, 56UL);
 
     // map<ConnRef*, set<ConnRef*>>: 56-byte nodes whose value holds a set (40-byte nodes) at +40.
-    internal static void FreeConnRefSetMapNodesAndHead(StandardLib.atv* self, StandardLib.auv* _Al)
+    internal static void FreeConnRefSetMapNodesAndHead(StandardLib.ConnRefSetMapData* self, StandardLib.ConnRefSetMapNodeAllocator* _Al)
     {
         byte* head = *(byte**)self;
         if (head == null) return;
         for (byte* n = *(byte**)head; n[25] == 0; StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)&n))
-            FreeConnRefSetNodesAndHead((StandardLib.auq*)(n + 40), (StandardLib.aur*)(n + 40));
+            FreeConnRefSetNodesAndHead((StandardLib.MappedConnRefSetData*)(n + 40), (StandardLib.MappedConnRefSetNodeAllocator*)(n + 40));
         FreeTreeNodesAndHead(self, 56UL);
     }
 
     // List destructors: free every node and the head.
 
     // list<ConnCostRef>, 32-byte nodes.
-    internal static void TidyConnCostRefList(StandardLib.atb* self) => StdNodes.TidyList(self, 32UL);
+    internal static void TidyConnCostRefList(StandardLib.ConnCostRefList* self) => StdNodes.TidyList(self, 32UL);
 
     // list<pair<ConnRef*, bool>>, 32-byte nodes.
-    internal static void TidyConnRerouteFlagList(StandardLib.atl* self) => StdNodes.TidyList(self, 32UL);
+    internal static void TidyConnRerouteFlagList(StandardLib.ConnRerouteFlagList* self) => StdNodes.TidyList(self, 32UL);
 
     // list<unsigned>, 24-byte nodes.
-    internal static void TidyUnsignedList(StandardLib.asg* self) => StdNodes.TidyList(self, 24UL);
+    internal static void TidyUnsignedList(StandardLib.UnsignedList* self) => StdNodes.TidyList(self, 24UL);
 
     // list<ClusterRef*>, 24-byte nodes.
     internal static void TidyClusterRefList(StandardLib.StdAhkIterator* self) => StdNodes.TidyList(self, 24UL);
@@ -143,7 +143,7 @@ internal unsafe partial class Module1
     internal static void TidyObstacleList(StandardLib.TzList* self) => StdNodes.TidyList(self, 24UL);
 
     // list of ConnCostRef sets, 32-byte nodes.
-    internal static void TidyConnCostRefSetList(StandardLib.asi* self)
+    internal static void TidyConnCostRefSetList(StandardLib.ConnCostRefSetList* self)
     {
         byte* head = *(byte**)self;
         if (head == null) return;
@@ -152,16 +152,16 @@ internal unsafe partial class Module1
     }
 
     // list of map<ConnRef*, set<ConnRef*>>, 32-byte nodes.
-    internal static void TidyConnRefSetMapList(StandardLib.ath* self)
+    internal static void TidyConnRefSetMapList(StandardLib.ConnRefSetMapList* self)
     {
         byte* head = *(byte**)self;
         if (head == null) return;
-        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAsjNodes((StandardLib.asj*)(n + 16));
+        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAsjNodes((StandardLib.ConnRefSetMap*)(n + 16));
         StdNodes.TidyList(self, 32UL);
     }
 
     // list<ActionInfo>, 168-byte nodes (152-byte ActionInfo).
-    internal static void TidyActionInfoList(StandardLib.atk* self)
+    internal static void TidyActionInfoList(StandardLib.ActionInfoList* self)
     {
         byte* head = *(byte**)self;
         if (head == null) return;
@@ -171,21 +171,21 @@ internal unsafe partial class Module1
 
     // List inserts: a new node with a copy of _Val, linked before _Where.
 
-    internal static void InsertUnsignedListNode(StandardLib.asg* self, long _Where, uint* _Val)
+    internal static void InsertUnsignedListNode(StandardLib.UnsignedList* self, long _Where, uint* _Val)
     {
         byte* n = (byte*)@new(24UL);
         *(uint*)(n + 16) = *_Val;
         LinkListNodeBefore(self, (byte*)_Where, n);
     }
 
-    internal static void InsertActionInfoListNode(StandardLib.atk* self, long _Where, Avoid.ActionInfo* _Val)
+    internal static void InsertActionInfoListNode(StandardLib.ActionInfoList* self, long _Where, Avoid.ActionInfo* _Val)
     {
         byte* n = (byte*)@new(168UL);
         CopyConstructActionInfo((Avoid.ActionInfo*)(n + 16), _Val);
         LinkListNodeBefore(self, (byte*)_Where, n);
     }
 
-    internal static void InsertConnRerouteFlagListNode(StandardLib.atl* self, long _Where, StandardLib.asq* _Val)
+    internal static void InsertConnRerouteFlagListNode(StandardLib.ConnRerouteFlagList* self, long _Where, StandardLib.ConnRerouteFlagPair* _Val)
     {
         byte* n = (byte*)@new(32UL);
         System.Buffer.MemoryCopy(_Val, n + 16, 16, 16);
@@ -193,7 +193,7 @@ internal unsafe partial class Module1
     }
 
     // The value is a ConnCostRef set (48-byte nodes): the new node gets a copy of its tree.
-    internal static void InsertConnCostRefSetListNode(StandardLib.asi* self, long _Where, StandardLib.Record16N38* _Val)
+    internal static void InsertConnCostRefSetListNode(StandardLib.ConnCostRefSetList* self, long _Where, StandardLib.Record16N38* _Val)
     {
         byte* head = (byte*)@new(48UL);
         *(byte**)head = *(byte**)(head + 8) = *(byte**)(head + 16) = head;
