@@ -1264,7 +1264,7 @@ internal static unsafe bool NotEqualsAaa(StandardLib.PtrSeven* self, StandardLib
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe StandardLib.PtrSeven* StepAaaIteratorNext(StandardLib.PtrSeven* self)
+internal static unsafe StandardLib.PtrSeven* IncrementAaaIterator(StandardLib.PtrSeven* self)
 {
 StepVertInfTreeIteratorNext((StandardLib.NativeBlock8Slot109*)self);
 return self;

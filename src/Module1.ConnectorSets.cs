@@ -50,7 +50,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAvjAsq(StandardLib.ConnRerouteFlagListAllocator* _, StandardLib.ConnRerouteFlagPair* _Ptr)
+    internal static void NoOpConnRerouteFlagListAllocatorConnRerouteFlagPair(StandardLib.ConnRerouteFlagListAllocator* _, StandardLib.ConnRerouteFlagPair* _Ptr)
     {
         return;
     }
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAvgUint(StandardLib.UnsignedAllocator* _, uint* _Ptr)
+    internal static void NoOpUnsignedAllocatorUint(StandardLib.UnsignedAllocator* _, uint* _Ptr)
     {
         return;
     }
@@ -89,7 +89,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnRefSetMapEntry* IdentityAtf(StandardLib.ConnRefSetMapEntry* _Val)
+    internal static StandardLib.ConnRefSetMapEntry* IdentityConnRefSetMapEntry(StandardLib.ConnRefSetMapEntry* _Val)
     {
         return _Val;
     }
@@ -127,13 +127,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.MappedConnRefSetData* IdentityAuq(StandardLib.MappedConnRefSetData* _Val)
+    internal static StandardLib.MappedConnRefSetData* IdentityMappedConnRefSetData(StandardLib.MappedConnRefSetData* _Val)
     {
         return _Val;
     }
     
     
-    internal static StandardLib.ConnRefSetMapData* IdentityAtv(StandardLib.ConnRefSetMapData* _Val)
+    internal static StandardLib.ConnRefSetMapData* IdentityConnRefSetMapData(StandardLib.ConnRefSetMapData* _Val)
     {
         return _Val;
     }
@@ -145,7 +145,7 @@ internal unsafe partial class Module1
     /// must not dereference it. The size given to the sized delete has to match the block's real
     /// size.
     /// </summary>
-    internal static void* DestroyAsjAndFree(StandardLib.ConnRefSetMap* _Ptr, uint A_0)
+    internal static void* DestroyConnRefSetMapAndFree(StandardLib.ConnRefSetMap* _Ptr, uint A_0)
     {
         FreeConnRefSetMapNodesAndHead((StandardLib.ConnRefSetMapData*)_Ptr, ((StandardLib.ConnRefSetMapNodeAllocator*)_Ptr));
         // Only bit 0 is tested and the other bits are ignored. A_0 of 2 destroys without freeing,
@@ -159,7 +159,7 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Same pattern as DestroyAsjAndFree: DestroyActionInfo always runs, and bit 0 of A_0 also
+    /// Same pattern as DestroyConnRefSetMapAndFree: DestroyActionInfo always runs, and bit 0 of A_0 also
     /// releases the 152-byte ActionInfo.
     /// </summary>
     internal static void* DestroyActionInfoAndFree(Avoid.ActionInfo* _Ptr, uint A_0)
@@ -222,37 +222,37 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnCostRefPair* IdentityAsh(StandardLib.ConnCostRefPair* _Val)
+    internal static StandardLib.ConnCostRefPair* IdentityConnCostRefPair(StandardLib.ConnCostRefPair* _Val)
     {
         return _Val;
     }
     
     
-    internal static StandardLib.ConnCostRefListNodeAllocator* IdentityAva(StandardLib.ConnCostRefListNodeAllocator* _Al)
+    internal static StandardLib.ConnCostRefListNodeAllocator* IdentityConnCostRefListNodeAllocator(StandardLib.ConnCostRefListNodeAllocator* _Al)
     {
         return _Al;
     }
     
     
-    internal static StandardLib.MappedConnRefSetNodeAllocator* IdentityAur(StandardLib.MappedConnRefSetNodeAllocator* _Al)
+    internal static StandardLib.MappedConnRefSetNodeAllocator* IdentityMappedConnRefSetNodeAllocator(StandardLib.MappedConnRefSetNodeAllocator* _Al)
     {
         return _Al;
     }
     
     
-    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityAut(StandardLib.ConnCostRefSetNodeAllocator* _Al)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityConnCostRefSetNodeAllocator(StandardLib.ConnCostRefSetNodeAllocator* _Al)
     {
         return _Al;
     }
     
     
-    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityAuv(StandardLib.ConnRefSetMapNodeAllocator* _Al)
+    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityConnRefSetMapNodeAllocator(StandardLib.ConnRefSetMapNodeAllocator* _Al)
     {
         return _Al;
     }
     
     
-    internal static StandardLib.Tree56NodeAllocator* IdentityWi(StandardLib.Tree56NodeAllocator* _Obj)
+    internal static StandardLib.Tree56NodeAllocator* IdentityTree56NodeAllocator(StandardLib.Tree56NodeAllocator* _Obj)
     {
         return _Obj;
     }
@@ -273,19 +273,19 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Returns a constant regardless of this_. MaxSizeAur returns the same constant, so either
-    /// view of the object gives the same answer.
+    /// Returns a constant regardless of this_. MaxSizeMappedConnRefSetNodeAllocator returns the
+    /// same constant, so either view of the object gives the same answer.
     /// </summary>
-    internal static ulong MaxSizeAtg(StandardLib.MappedConnRefSetTree* this_)
+    internal static ulong MaxSizeMappedConnRefSetTree(StandardLib.MappedConnRefSetTree* this_)
     {
         return 461168601842738790;
     }
     
     
     /// <summary>
-    /// Returns the same constant as MaxSizeAut. this_ is not read.
+    /// Returns the same constant as MaxSizeConnCostRefSetNodeAllocator. this_ is not read.
     /// </summary>
-    internal static ulong MaxSizeAse(StandardLib.ConnCostRefSetTree* this_)
+    internal static ulong MaxSizeConnCostRefSetTree(StandardLib.ConnCostRefSetTree* this_)
     {
         return 384307168202282325;
     }
@@ -295,13 +295,13 @@ internal unsafe partial class Module1
     /// Reinterprets the pointer without adjusting it, which is valid only while the
     /// MappedConnRefSetNodeAllocator part lies at offset zero of MappedConnRefSetTree.
     /// </summary>
-    internal static StandardLib.MappedConnRefSetNodeAllocator* CastAtgToAur(StandardLib.MappedConnRefSetTree* _Ptr)
+    internal static StandardLib.MappedConnRefSetNodeAllocator* CastMappedConnRefSetTreeToMappedConnRefSetNodeAllocator(StandardLib.MappedConnRefSetTree* _Ptr)
     {
         return ((StandardLib.MappedConnRefSetNodeAllocator*)_Ptr);
     }
     
     
-    internal static ulong MaxSizeAur(StandardLib.MappedConnRefSetNodeAllocator* A_0)
+    internal static ulong MaxSizeMappedConnRefSetNodeAllocator(StandardLib.MappedConnRefSetNodeAllocator* A_0)
     {
         return 461168601842738790;
     }
@@ -309,27 +309,27 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// Reinterprets the pointer with no offset adjustment. Of the arguments, BuyConnCostRefSetNode
-    /// in BuyAseAtqNodeTagged relies on the same view.
+    /// in BuyConnCostRefSetTreeAtqNodeTagged relies on the same view.
     /// </summary>
-    internal static StandardLib.ConnCostRefSetNodeAllocator* CastAseToAut(StandardLib.ConnCostRefSetTree* _Ptr)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* CastConnCostRefSetTreeToConnCostRefSetNodeAllocator(StandardLib.ConnCostRefSetTree* _Ptr)
     {
         return ((StandardLib.ConnCostRefSetNodeAllocator*)_Ptr);
     }
     
     
-    internal static ulong MaxSizeAut(StandardLib.ConnCostRefSetNodeAllocator* A_0)
+    internal static ulong MaxSizeConnCostRefSetNodeAllocator(StandardLib.ConnCostRefSetNodeAllocator* A_0)
     {
         return 384307168202282325;
     }
     
     
-    internal static StandardLib.MappedConnRefSetNodeAllocator* CastAvbToAur(StandardLib.Block16_051* a)
+    internal static StandardLib.MappedConnRefSetNodeAllocator* CastAvbToMappedConnRefSetNodeAllocator(StandardLib.Block16_051* a)
     {
         return ((StandardLib.MappedConnRefSetNodeAllocator*)a);
     }
     
     
-    internal static StandardLib.ConnCostRefSetNodeAllocator* CastAvcToAut(StandardLib.Block16_050* a)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* CastAvcToConnCostRefSetNodeAllocator(StandardLib.Block16_050* a)
     {
         return ((StandardLib.ConnCostRefSetNodeAllocator*)a);
     }
@@ -347,13 +347,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnCostRefPair* IdentityAshArg(StandardLib.ConnCostRefPair* _Arg)
+    internal static StandardLib.ConnCostRefPair* IdentityConnCostRefPairArg(StandardLib.ConnCostRefPair* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnCostRefSetIterator* IdentityArf(StandardLib.ConnCostRefSetIterator* _Arg)
+    internal static StandardLib.ConnCostRefSetIterator* IdentityConnCostRefSetIterator(StandardLib.ConnCostRefSetIterator* _Arg)
     {
         return _Arg;
     }
@@ -371,13 +371,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnCostRefPair* IdentityAshSecond(StandardLib.ConnCostRefPair* _Arg)
+    internal static StandardLib.ConnCostRefPair* IdentityConnCostRefPairSecond(StandardLib.ConnCostRefPair* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnRefSetMapEntry* IdentityAtfArg(StandardLib.ConnRefSetMapEntry* _Arg)
+    internal static StandardLib.ConnRefSetMapEntry* IdentityConnRefSetMapEntryArg(StandardLib.ConnRefSetMapEntry* _Arg)
     {
         return _Arg;
     }
@@ -493,7 +493,7 @@ internal unsafe partial class Module1
     /// Copies the 4 bytes through int, so the bit pattern is kept and values above int.MaxValue
     /// come through unchanged. The first argument is not read.
     /// </summary>
-    internal static void StoreAvgUint(StandardLib.UnsignedAllocator* _, uint* _Ptr, uint* a)
+    internal static void StoreUnsignedAllocatorUint(StandardLib.UnsignedAllocator* _, uint* _Ptr, uint* a)
     {
         *(int*)_Ptr = *(int*)a;
         return;
@@ -532,7 +532,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAva(StandardLib.ConnCostRefListNodeAllocator* _, StandardLib.ConnCostRefPair* _Ptr)
+    internal static void NoOpConnCostRefListNodeAllocator(StandardLib.ConnCostRefListNodeAllocator* _, StandardLib.ConnCostRefPair* _Ptr)
     {
         return;
     }
@@ -544,7 +544,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAviClusterRef(StandardLib.ClusterRefListNodeAllocator* _, Avoid.ClusterRef** _Ptr)
+    internal static void NoOpClusterRefListNodeAllocatorClusterRef(StandardLib.ClusterRefListNodeAllocator* _, Avoid.ClusterRef** _Ptr)
     {
         return;
     }
@@ -650,7 +650,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAurMe(StandardLib.MappedConnRefSetNodeAllocator* _, StandardLib.Record8N01* _Ptr)
+    internal static void NoOpMappedConnRefSetNodeAllocatorMe(StandardLib.MappedConnRefSetNodeAllocator* _, StandardLib.Record8N01* _Ptr)
     {
         return;
     }
@@ -669,7 +669,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAutAsh(StandardLib.ConnCostRefSetNodeAllocator* _, StandardLib.ConnCostRefPair* _Ptr)
+    internal static void NoOpConnCostRefSetNodeAllocatorConnCostRefPair(StandardLib.ConnCostRefSetNodeAllocator* _, StandardLib.ConnCostRefPair* _Ptr)
     {
         return;
     }
@@ -724,13 +724,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static Avoid.CmpConnCostRef* CastAseToCmpCost(StandardLib.ConnCostRefSetTree* _Pr)
+    internal static Avoid.CmpConnCostRef* CastConnCostRefSetTreeToCmpCost(StandardLib.ConnCostRefSetTree* _Pr)
     {
         return ((Avoid.CmpConnCostRef*)_Pr);
     }
     
     
-    internal static StandardLib.ConnCostRefPair* IdentityAshThird(StandardLib.ConnCostRefPair* _Val)
+    internal static StandardLib.ConnCostRefPair* IdentityConnCostRefPairThird(StandardLib.ConnCostRefPair* _Val)
     {
         return _Val;
     }
@@ -781,19 +781,19 @@ internal unsafe partial class Module1
     }
     
     
-    internal static Avoid.CmpConnCostRef* CastAwbToCmpCost(StandardLib.CmpConnCostRefHolder* _Pr)
+    internal static Avoid.CmpConnCostRef* CastCmpConnCostRefHolderToCmpCost(StandardLib.CmpConnCostRefHolder* _Pr)
     {
         return ((Avoid.CmpConnCostRef*)_Pr);
     }
     
     
-    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityAutWithAlloc(StandardLib.ConnCostRefSetNodeAllocator* _This, StandardLib.ConnCostRefSetNodeAllocator* _Al)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityConnCostRefSetNodeAllocatorWithAlloc(StandardLib.ConnCostRefSetNodeAllocator* _This, StandardLib.ConnCostRefSetNodeAllocator* _Al)
     {
         return _This;
     }
     
     
-    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityAuvWithAlloc(StandardLib.ConnRefSetMapNodeAllocator* _This, StandardLib.ConnRefSetMapNodeAllocator* _Al)
+    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityConnRefSetMapNodeAllocatorWithAlloc(StandardLib.ConnRefSetMapNodeAllocator* _This, StandardLib.ConnRefSetMapNodeAllocator* _Al)
     {
         return _This;
     }
@@ -815,7 +815,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record8Part111* CopyLnToLr(StandardLib.List96* _Pr, StandardLib.Record8Part111* _Rv)
+    internal static StandardLib.Record8Part111* CopyList96ToLr(StandardLib.List96* _Pr, StandardLib.Record8Part111* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
@@ -890,9 +890,9 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Same 4-byte copy as StoreAvgUint. The first argument is not read.
+    /// Same 4-byte copy as StoreUnsignedAllocatorUint. The first argument is not read.
     /// </summary>
-    internal static void StoreVqUint(StandardLib.UnsignedAllocatorAlt* _, uint* _Ptr, uint* a)
+    internal static void StoreUnsignedAllocatorAltUint(StandardLib.UnsignedAllocatorAlt* _, uint* _Ptr, uint* a)
     {
         *(int*)_Ptr = *(int*)a;
         return;
@@ -921,7 +921,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* AtfIteratorToPointer(StandardLib.ConnRefSetMapEntry* _It)
+    internal static void* ConnRefSetMapEntryIteratorToPointer(StandardLib.ConnRefSetMapEntry* _It)
     {
         return _It;
     }
@@ -933,7 +933,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* AsjIteratorToPointer(StandardLib.ConnRefSetMap* _It)
+    internal static void* ConnRefSetMapIteratorToPointer(StandardLib.ConnRefSetMap* _It)
     {
         return _It;
     }
@@ -952,7 +952,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* AsqIteratorToPointer(StandardLib.ConnRerouteFlagPair* _It)
+    internal static void* ConnRerouteFlagPairIteratorToPointer(StandardLib.ConnRerouteFlagPair* _It)
     {
         return _It;
     }
@@ -994,19 +994,19 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnRefPtrLess* ReturnYs(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefPtrLess* _Rv)
+    internal static StandardLib.ConnRefPtrLess* ReturnConnRefPtrLess(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefPtrLess* _Rv)
     {
         return _Rv;
     }
     
     
-    internal static StandardLib.ConnRefSetNodeAllocator* IdentityYrWithAlloc(StandardLib.ConnRefSetNodeAllocator* _This, StandardLib.ConnRefSetNodeAllocator* _Al)
+    internal static StandardLib.ConnRefSetNodeAllocator* IdentityConnRefSetNodeAllocatorWithAlloc(StandardLib.ConnRefSetNodeAllocator* _This, StandardLib.ConnRefSetNodeAllocator* _Al)
     {
         return _This;
     }
     
     
-    internal static void* AshIteratorToPointer(StandardLib.ConnCostRefPair* _It)
+    internal static void* ConnCostRefPairIteratorToPointer(StandardLib.ConnCostRefPair* _It)
     {
         return _It;
     }
@@ -1034,7 +1034,7 @@ internal unsafe partial class Module1
     /// Keeps the slot's address as an 8-byte value, so the slot has to stay valid for as long as
     /// the tuple is used.
     /// </summary>
-    internal static StandardLib.ConnRefPtrRefTuple* AssignAxzConnRef(StandardLib.ConnRefPtrRefTuple* _Tuple, Avoid.ConnRef** _Arg)
+    internal static StandardLib.ConnRefPtrRefTuple* AssignConnRefPtrRefTupleConnRef(StandardLib.ConnRefPtrRefTuple* _Tuple, Avoid.ConnRef** _Arg)
     {
         *(long*)_Tuple = (long)_Arg;
         return _Tuple;
@@ -1047,13 +1047,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityAutArg(StandardLib.ConnCostRefSetNodeAllocator* _Arg)
+    internal static StandardLib.ConnCostRefSetNodeAllocator* IdentityConnCostRefSetNodeAllocatorArg(StandardLib.ConnCostRefSetNodeAllocator* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityAuvArg(StandardLib.ConnRefSetMapNodeAllocator* _Arg)
+    internal static StandardLib.ConnRefSetMapNodeAllocator* IdentityConnRefSetMapNodeAllocatorArg(StandardLib.ConnRefSetMapNodeAllocator* _Arg)
     {
         return _Arg;
     }
@@ -1147,19 +1147,19 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// The copy tag and _Ne are not read, so this behaves exactly like BuyAseAtqNode.
+    /// The copy tag and _Ne are not read, so this behaves exactly like BuyConnCostRefSetTreeAtqNode.
     /// BuyConnCostRefSetNode receives the container's first word as its second argument.
     /// </summary>
-    internal static StandardLib.NativeBlock48Slot048* BuyAseAtqNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.DyTag _Ne)
+    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetTreeAtqNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.DyTag _Ne)
     {
         return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
     /// <summary>
-    /// The tag and _Ne are not read, so this is identical to BuyAsfAtuNode.
+    /// The tag and _Ne are not read, so this is identical to BuyConnRefSetMapTreeAtuNode.
     /// </summary>
-    internal static StandardLib.NativeBlock56Slot040* BuyAsfAtuNodeTagged(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val, StandardLib.ConnRefSetMapTree._Copy_tag _2, StandardLib.FalseTypeTag _Ne)
+    internal static StandardLib.NativeBlock56Slot040* BuyConnRefSetMapTreeAtuNodeTagged(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val, StandardLib.ConnRefSetMapTree._Copy_tag _2, StandardLib.FalseTypeTag _Ne)
     {
         return BuyConnRefSetMapNode(((StandardLib.ConnRefSetMapNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1171,46 +1171,46 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void NoOpAtrAtq(StandardLib.ConnCostRefSetData* _Ptr, StandardLib.NativeBlock48Slot048* _Val)
+    internal static void NoOpConnCostRefSetDataAtq(StandardLib.ConnCostRefSetData* _Ptr, StandardLib.NativeBlock48Slot048* _Val)
     {
         return;
     }
     
     
-    internal static void NoOpAtvAtu(StandardLib.ConnRefSetMapData* _Ptr, StandardLib.NativeBlock56Slot040* _Val)
+    internal static void NoOpConnRefSetMapDataAtu(StandardLib.ConnRefSetMapData* _Ptr, StandardLib.NativeBlock56Slot040* _Val)
     {
         return;
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048* BuyAseAtqNode(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val)
+    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetTreeAtqNode(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val)
     {
         return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040* BuyAsfAtuNode(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val)
+    internal static StandardLib.NativeBlock56Slot040* BuyConnRefSetMapTreeAtuNode(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val)
     {
         return BuyConnRefSetMapNode(((StandardLib.ConnRefSetMapNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
     /// <summary>
-    /// The tag and _Ne are not read, so this is identical to BuyXxZxNode.
+    /// The tag and _Ne are not read, so this is identical to BuyConnRefSetTreeZxNode.
     /// </summary>
-    internal static StandardLib.NativeBlock40Slot028* BuyXxZxNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.DyTag _Ne)
+    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetTreeZxNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.DyTag _Ne)
     {
         return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.ConnCostRefPair* IdentityAshFourth(StandardLib.ConnCostRefPair* _Arg)
+    internal static StandardLib.ConnCostRefPair* IdentityConnCostRefPairFourth(StandardLib.ConnCostRefPair* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.NativeBlock40Slot028* BuyXxZxNode(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val)
+    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetTreeZxNode(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val)
     {
         return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1236,7 +1236,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Zeroes the single 8-byte field and returns the same pointer so the call can be chained.
     /// </summary>
-    internal static StandardLib.NodeSetIterator* ClearAlnPointer(StandardLib.NodeSetIterator* _Val_0)
+    internal static StandardLib.NodeSetIterator* ClearNodeSetIteratorPointer(StandardLib.NodeSetIterator* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
@@ -1385,16 +1385,16 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Block8_007* CopyVhToUp(StandardLib.List24* _Pr, StandardLib.Block8_007* _Rv)
+    internal static StandardLib.Block8_007* CopyList24ToUp(StandardLib.List24* _Pr, StandardLib.Block8_007* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
     }
     
     
-    internal static void DestroyVh(StandardLib.List24* _Pr)
+    internal static void DestroyList24(StandardLib.List24* _Pr)
     {
-        DestroyVhAndFree(_Pr);
+        DestroyList24AndFree(_Pr);
         return;
     }
     
@@ -1416,7 +1416,7 @@ internal unsafe partial class Module1
     /// Same order rule as DestroyAhmAndFree, with Free24ByteListNodes running before the 24-byte
     /// block is released.
     /// </summary>
-    internal static void DestroyVhAndFree(StandardLib.List24* _Pr)
+    internal static void DestroyList24AndFree(StandardLib.List24* _Pr)
     {
         Free24ByteListNodes(((StandardLib.List24NodeAllocator*)_Pr), *(long*)_Pr);
         delete(*(void**)_Pr, 24);
@@ -1456,7 +1456,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.List24NodeAllocator* IdentityVw(StandardLib.List24NodeAllocator* _Al)
+    internal static StandardLib.List24NodeAllocator* IdentityList24NodeAllocator(StandardLib.List24NodeAllocator* _Al)
     {
         return _Al;
     }
@@ -1562,7 +1562,7 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Returns the same constant as MaxSizeAvi. this_ is not read.
+    /// Returns the same constant as MaxSizeClusterRefListNodeAllocator. this_ is not read.
     /// </summary>
     internal static ulong MaxSizeAhk(StandardLib.StdAhkIterator* this_)
     {
@@ -1570,19 +1570,19 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ClusterRefListNodeAllocator* CastAhkToAvi(StandardLib.StdAhkIterator* _Ptr)
+    internal static StandardLib.ClusterRefListNodeAllocator* CastAhkToClusterRefListNodeAllocator(StandardLib.StdAhkIterator* _Ptr)
     {
         return ((StandardLib.ClusterRefListNodeAllocator*)_Ptr);
     }
     
     
-    internal static ulong MaxSizeAvi(StandardLib.ClusterRefListNodeAllocator* _0)
+    internal static ulong MaxSizeClusterRefListNodeAllocator(StandardLib.ClusterRefListNodeAllocator* _0)
     {
         return 768614336404564650;
     }
     
     
-    internal static StandardLib.ClusterRefListNodeAllocator* CastAvmToAvi(StandardLib.Block16_003* a)
+    internal static StandardLib.ClusterRefListNodeAllocator* CastAvmToClusterRefListNodeAllocator(StandardLib.Block16_003* a)
     {
         return ((StandardLib.ClusterRefListNodeAllocator*)a);
     }
@@ -1660,16 +1660,16 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Identity comparison on the stored node pointer, as in IsAypEqual.
+    /// Identity comparison on the stored node pointer, as in IsPointPairSetIteratorEqual.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAypNotEqual(StandardLib.PointPairSetIterator* this_, StandardLib.PointPairSetIterator* _Right)
+    internal static bool IsPointPairSetIteratorNotEqual(StandardLib.PointPairSetIterator* this_, StandardLib.PointPairSetIterator* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
     
     
-    internal static StandardLib.PointPairSetIterator* StepAypIteratorNext(StandardLib.PointPairSetIterator* this_)
+    internal static StandardLib.PointPairSetIterator* IncrementPointPairSetIterator(StandardLib.PointPairSetIterator* this_)
     {
         StepPointPairSetIteratorNext(((StandardLib.NativeBlock8Slot105*)this_));
         return this_;
@@ -1677,21 +1677,22 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// The PointPair sits 32 bytes into the node. AypPlus32Second computes the same address.
+    /// The PointPair sits 32 bytes into the node. PointPairSetIteratorPlus32Second computes the
+    /// same address.
     /// </summary>
-    internal static Avoid.PointPair* AypPlus32(StandardLib.PointPairSetIterator* _Pr)
+    internal static Avoid.PointPair* PointPairSetIteratorPlus32(StandardLib.PointPairSetIterator* _Pr)
     {
         return (Avoid.PointPair*)(*((byte**)_Pr) + 32);
     }
     
     
-    internal static Avoid.PointPair* AypPlus32Second(StandardLib.PointPairSetIterator* _Pr)
+    internal static Avoid.PointPair* PointPairSetIteratorPlus32Second(StandardLib.PointPairSetIterator* _Pr)
     {
         return (Avoid.PointPair*)(*((byte**)_Pr) + 32);
     }
     
     
-    internal static StandardLib.PointPairSetIterator* CopyAyqToAyp(StandardLib.ListBase* _Pr, StandardLib.PointPairSetIterator* _Rv)
+    internal static StandardLib.PointPairSetIterator* CopyAyqToPointPairSetIterator(StandardLib.ListBase* _Pr, StandardLib.PointPairSetIterator* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
@@ -1768,7 +1769,7 @@ internal unsafe partial class Module1
     /// Only the node pointer is kept and the list argument is dropped, so equality later compares
     /// node addresses alone.
     /// </summary>
-    internal static StandardLib.PointPairSetIterator* InitAypFromNode(StandardLib.PointPairSetIterator* _This, StandardLib.NativeBlock80Slot033* A_0, StandardLib.NativeBlock16Slot128* A_1)
+    internal static StandardLib.PointPairSetIterator* InitPointPairSetIteratorFromNode(StandardLib.PointPairSetIterator* _This, StandardLib.NativeBlock80Slot033* A_0, StandardLib.NativeBlock16Slot128* A_1)
     {
         *(long*)_This = (long)A_0;
         return _This;
@@ -1802,14 +1803,15 @@ internal unsafe partial class Module1
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAypEqual(StandardLib.PointPairSetIterator* this_, StandardLib.PointPairSetIterator* _Right)
+    internal static bool IsPointPairSetIteratorEqual(StandardLib.PointPairSetIterator* this_, StandardLib.PointPairSetIterator* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
     
     
     /// <summary>
-    /// As in InitAypFromNode, only the node pointer is stored and the list argument is dropped.
+    /// As in InitPointPairSetIteratorFromNode, only the node pointer is stored and the list
+    /// argument is dropped.
     /// </summary>
     internal static StandardLib.NativeBlock8Slot105* InitAyyFromNode(StandardLib.NativeBlock8Slot105* _This, StandardLib.NativeBlock80Slot033* _Pnode, StandardLib.NativeBlock16Slot128* _Plist)
     {

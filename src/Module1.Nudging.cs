@@ -62,7 +62,7 @@ internal partial class Module1
 
     internal static unsafe void AssignEdgeInfPtr(StandardLib.EdgeInfVectorAllocator* _, Avoid.EdgeInf** @_Ptr, Avoid.EdgeInf** @_From) => *((Avoid.EdgeInf***)_Ptr) = *((Avoid.EdgeInf***)_From);
 
-    internal static unsafe StandardLib.VertInfPtrRefTupleValue* InitAlbFromVertInfPtr(StandardLib.VertInfPtrRefTupleValue* a, Avoid.VertInf** @_Arg)
+    internal static unsafe StandardLib.VertInfPtrRefTupleValue* InitVertInfPtrRefTupleValueFromVertInfPtr(StandardLib.VertInfPtrRefTupleValue* a, Avoid.VertInf** @_Arg)
     {
         *((Avoid.VertInf***)a) = _Arg;
         return a;
@@ -136,7 +136,7 @@ internal partial class Module1
         return _0;
     }
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToAle(StandardLib.TzList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocator(StandardLib.TzList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     internal static unsafe StandardLib.Record8Part10* InitAcxFromUe(StandardLib.TzList* _, StandardLib.Record8Part10* @_0, StandardLib.Record24Part38* @_Where)
     {
@@ -161,7 +161,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AssignTjFromAgx(StandardLib.StdTjPointer* a) => *((StandardLib.StdAgxPointer**)a) = BuyPinSetHead((StandardLib.StdAgxPointer*)a);
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToAle(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocator(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     internal static unsafe void NoOpUfWithUe(StandardLib.Record16Part131* _, StandardLib.Record24Part38* @_Ptr)
     {
@@ -203,7 +203,7 @@ internal partial class Module1
 
     internal static unsafe Avoid.Obstacle** IdentityObstaclePtrVal(Avoid.Obstacle** @_Val) => @_Val;
 
-    internal static unsafe void NoOpAleObstacle(StandardLib.ObstacleListNodeAllocator* __unnamed000, Avoid.Obstacle** @_Ptr)
+    internal static unsafe void NoOpObstacleListNodeAllocatorObstacle(StandardLib.ObstacleListNodeAllocator* __unnamed000, Avoid.Obstacle** @_Ptr)
     {
     }
 
@@ -242,14 +242,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong MaxSizeTz(StandardLib.TzList* _) => 768614336404564650ul;
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToAleAlt(StandardLib.TzList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocatorAlt(StandardLib.TzList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     /// <summary>
     /// Same limit as MaxSizeTz and AllocateUeArray.
     /// </summary>
-    internal static unsafe ulong MaxSizeAle(StandardLib.ObstacleListNodeAllocator* _) => 768614336404564650ul;
+    internal static unsafe ulong MaxSizeObstacleListNodeAllocator(StandardLib.ObstacleListNodeAllocator* _) => 768614336404564650ul;
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToAleAlt(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocatorAlt(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     internal static unsafe Avoid.ConnEnd** IdentityConnEndPtr(Avoid.ConnEnd** _) => _;
 
@@ -346,7 +346,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetOa(StandardLib.PointKeyedMap* a) => DestroyPointMap((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
+    internal static unsafe void ResetPointKeyedMap(StandardLib.PointKeyedMap* a) => DestroyPointMap((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
 
     internal static unsafe void ResetAme(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
 
@@ -394,7 +394,7 @@ internal partial class Module1
     /// <summary>
     /// Equality is by the stored Constraint pointer only.
     /// </summary>
-    internal static unsafe bool NotEqualAmi(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right) => !(*((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right));
+    internal static unsafe bool NotEqualConstraintVectorConstIterator(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right) => !(*((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right));
 
     /// <summary>
     /// The node pointer is read from a, and the PotentialSegmentConstraint is taken to start 16
@@ -478,7 +478,7 @@ internal partial class Module1
 
     internal static unsafe void ClearAmb(StandardLib.Size8C* a) => DestroyLineSegmentList(a);
 
-    internal static unsafe StandardLib.Record8N06* StepAmtIteratorNext(StandardLib.Record8N06* a)
+    internal static unsafe StandardLib.Record8N06* IncrementAmtIterator(StandardLib.Record8N06* a)
     {
         StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
         return a;
@@ -488,13 +488,13 @@ internal partial class Module1
 
     internal static unsafe bool EqualsAlr(StandardLib.PtrSix* a, StandardLib.PtrSix* _Right) => *((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right);
 
-    internal static unsafe StandardLib.PtrSix* StepAlrIteratorNext(StandardLib.PtrSix* a)
+    internal static unsafe StandardLib.PtrSix* IncrementAlrIterator(StandardLib.PtrSix* a)
     {
         StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.PtrSix* StepAlrIteratorPrev(StandardLib.PtrSix* a)
+    internal static unsafe StandardLib.PtrSix* DecrementAlrIterator(StandardLib.PtrSix* a)
     {
         StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
         return a;
@@ -556,15 +556,15 @@ internal partial class Module1
 
     internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => DestroyULongVector(a);
 
-    internal static unsafe bool NotEqualAln(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
+    internal static unsafe bool NotEqualNodeSetIterator(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
 
-    internal static unsafe StandardLib.NodeSetIterator* StepAlnIteratorNext(StandardLib.NodeSetIterator* a)
+    internal static unsafe StandardLib.NodeSetIterator* IncrementNodeSetIterator(StandardLib.NodeSetIterator* a)
     {
         StepNodeSetIteratorNext((StandardLib.NativeBlock8Slot103*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.NodeSetIterator* StepAlnIteratorPrev(StandardLib.NodeSetIterator* a)
+    internal static unsafe StandardLib.NodeSetIterator* DecrementNodeSetIterator(StandardLib.NodeSetIterator* a)
     {
         StepNodeSetIteratorPrev((StandardLib.NativeBlock8Slot103*)a);
         return a;
@@ -573,9 +573,9 @@ internal partial class Module1
     /// <summary>
     /// The Node pointer sits 32 bytes into the node referenced by a.
     /// </summary>
-    internal static unsafe Avoid.Node** NodePtrAt32Aln(StandardLib.NodeSetIterator* a) => (Avoid.Node**)(*((byte**)a) + 32);
+    internal static unsafe Avoid.Node** NodePtrAt32NodeSetIterator(StandardLib.NodeSetIterator* a) => (Avoid.Node**)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.NodeSetIterator* CopyAmxToAln(StandardLib.Buffer8* a, StandardLib.NodeSetIterator* @_0)
+    internal static unsafe StandardLib.NodeSetIterator* CopyAmxToNodeSetIterator(StandardLib.Buffer8* a, StandardLib.NodeSetIterator* @_0)
     {
         *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
         return @_0;
@@ -649,7 +649,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.NodeSetIterator* InitAlnFromAni(StandardLib.NodeSetIterator* a, StandardLib.NativeBlock40Slot031* __unnamed001, StandardLib.NativeBlock16Slot126* __unnamed002)
+    internal static unsafe StandardLib.NodeSetIterator* InitNodeSetIteratorFromAni(StandardLib.NodeSetIterator* a, StandardLib.NativeBlock40Slot031* __unnamed001, StandardLib.NativeBlock16Slot126* __unnamed002)
     {
         *((StandardLib.NativeBlock40Slot031**)a) = __unnamed001;
         return a;
@@ -691,23 +691,23 @@ internal partial class Module1
 
     internal static unsafe Avoid.PotentialSegmentConstraint* IdentityPotentialSegment(Avoid.PotentialSegmentConstraint* _) => _;
 
-    internal static unsafe StandardLib.VariableVectorConstIterator* InitAnnFromVariable(StandardLib.VariableVectorConstIterator* a, Avoid.Variable** _Parg, StandardLib._Container_base0* _Pvector)
+    internal static unsafe StandardLib.VariableVectorConstIterator* InitVariableVectorConstIteratorFromVariable(StandardLib.VariableVectorConstIterator* a, Avoid.Variable** _Parg, StandardLib._Container_base0* _Pvector)
     {
         *((Avoid.Variable***)a) = _Parg;
         return a;
     }
 
-    internal static unsafe bool EqualsAmi(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right) => *((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right);
+    internal static unsafe bool EqualsConstraintVectorConstIterator(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right) => *((Avoid.Constraint***)a) == *((Avoid.Constraint****)_Right);
 
-    internal static unsafe StandardLib.ConstraintVectorConstIterator* AdvanceAmi(StandardLib.ConstraintVectorConstIterator* a)
+    internal static unsafe StandardLib.ConstraintVectorConstIterator* AdvanceConstraintVectorConstIterator(StandardLib.ConstraintVectorConstIterator* a)
     {
         *((Avoid.Constraint****)a) += 1;
         return a;
     }
 
-    internal static unsafe Avoid.Constraint** DerefConstraintPtrAmi(StandardLib.ConstraintVectorConstIterator* a) => *((Avoid.Constraint***)a);
+    internal static unsafe Avoid.Constraint** DerefConstraintVectorConstIterator(StandardLib.ConstraintVectorConstIterator* a) => *((Avoid.Constraint***)a);
 
-    internal static unsafe StandardLib.ConstraintVectorConstIterator* InitAmiFromConstraint(StandardLib.ConstraintVectorConstIterator* a, Avoid.Constraint** _Parg, StandardLib._Container_base0* _Pvector)
+    internal static unsafe StandardLib.ConstraintVectorConstIterator* InitConstraintVectorConstIteratorFromConstraint(StandardLib.ConstraintVectorConstIterator* a, Avoid.Constraint** _Parg, StandardLib._Container_base0* _Pvector)
     {
         *((Avoid.Constraint***)a) = _Parg;
         return a;
@@ -792,7 +792,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.PtrSeven* StepAaaIteratorPrev(StandardLib.PtrSeven* a)
+    internal static unsafe StandardLib.PtrSeven* DecrementAaaIterator(StandardLib.PtrSeven* a)
     {
         StepShiftSegmentIteratorPrev((StandardLib.NativeBlock8Slot109*)a);
         return a;
@@ -826,13 +826,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot103* CopyAlnToAls(StandardLib.NodeSetIterator* a, StandardLib.NativeBlock8Slot103* @_0)
+    internal static unsafe StandardLib.NativeBlock8Slot103* CopyNodeSetIteratorToAls(StandardLib.NodeSetIterator* a, StandardLib.NativeBlock8Slot103* @_0)
     {
         *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
         return @_0;
     }
 
-    internal static unsafe bool EqualsAln(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => *((Avoid.Node***)a) == *((Avoid.Node****)_Right);
+    internal static unsafe bool EqualsNodeSetIterator(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => *((Avoid.Node***)a) == *((Avoid.Node****)_Right);
 
     internal static unsafe StandardLib.NativeBlock8Slot103* InitAlsFromAni(StandardLib.NativeBlock8Slot103* a, StandardLib.NativeBlock40Slot031* _Pnode, StandardLib.NativeBlock16Slot126* _Plist)
     {
@@ -872,7 +872,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void NoOpAmiPair(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right)
+    internal static unsafe void NoOpConstraintVectorConstIteratorPair(StandardLib.ConstraintVectorConstIterator* a, StandardLib.ConstraintVectorConstIterator* _Right)
     {
     }
 

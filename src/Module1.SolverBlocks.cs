@@ -71,7 +71,7 @@ internal partial class Module1
     {
         DestroyBlockSlotCore((BlockSlotHolder*)slot);
     }
-    internal  static unsafe NativeBlock8Slot121* StepShapeIteratorNext(NativeBlock8Slot121* iterator)
+    internal  static unsafe NativeBlock8Slot121* IncrementShapeIterator(NativeBlock8Slot121* iterator)
     {
         StepSetIteratorNext((NativeBlock8Slot113*)iterator);
         return iterator;

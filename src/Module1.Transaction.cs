@@ -195,7 +195,7 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.NodeSetIterator* ToAlnPointer(StandardLib.NodeSetIterator* _Arg)
+  internal static StandardLib.NodeSetIterator* ToNodeSetIteratorPointer(StandardLib.NodeSetIterator* _Arg)
   {
     return _Arg;
   }
@@ -618,9 +618,9 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static void ReleaseVeNodes(StandardLib.Tree56Alt* self)
+  internal static void ReleaseTree56AltNodes(StandardLib.Tree56Alt* self)
   {
-    // Performs the same FreeTree56NodesAndHead call as ReleaseWhNodes, on the object viewed as both
+    // Performs the same FreeTree56NodesAndHead call as ReleaseTree56Nodes, on the object viewed as both
     // Tree56Data and Tree56NodeAllocator.
     FreeTree56NodesAndHead((StandardLib.Tree56Data*)self, (StandardLib.Tree56NodeAllocator*)self);
   }
@@ -696,7 +696,7 @@ internal unsafe partial class Module1
     FreeConnRefSetNodesAndHead((StandardLib.MappedConnRefSetData*)self, (StandardLib.MappedConnRefSetNodeAllocator*)self);
   }
 
-  internal static void ReleaseAsjNodes(StandardLib.ConnRefSetMap* self)
+  internal static void ReleaseConnRefSetMapNodes(StandardLib.ConnRefSetMap* self)
   {
     FreeConnRefSetMapNodesAndHead((StandardLib.ConnRefSetMapData*)self, (StandardLib.ConnRefSetMapNodeAllocator*)self);
   }
@@ -783,13 +783,13 @@ internal unsafe partial class Module1
   /// <summary>
   /// Copies only the first 8 bytes, the node pointer, into result and returns result for chaining.
   /// </summary>
-  internal static StandardLib.Record8Part08* CopyAsnToAss(StandardLib.LineRepList* self, StandardLib.Record8Part08* result)
+  internal static StandardLib.Record8Part08* CopyLineRepListToAss(StandardLib.LineRepList* self, StandardLib.Record8Part08* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static StandardLib.NativeBlock8Slot025* StepAsxIteratorNext(StandardLib.NativeBlock8Slot025* self)
+  internal static StandardLib.NativeBlock8Slot025* IncrementAsxIterator(StandardLib.NativeBlock8Slot025* self)
   {
     StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
     return self;
@@ -802,7 +802,7 @@ internal unsafe partial class Module1
     return (StandardLib.Tree56Element*)(*(long*)self + 32L);
   }
 
-  internal static bool IsAsyNotEqual(StandardLib.Tree56Iterator* self, StandardLib.Tree56Iterator* _Right)
+  internal static bool IsTree56IteratorNotEqual(StandardLib.Tree56Iterator* self, StandardLib.Tree56Iterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -817,13 +817,13 @@ internal unsafe partial class Module1
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part20* CopyAtbToAsz(StandardLib.ConnCostRefList* self, StandardLib.Record8Part20* result)
+  internal static StandardLib.Record8Part20* CopyConnCostRefListToAsz(StandardLib.ConnCostRefList* self, StandardLib.Record8Part20* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAtbList(StandardLib.ConnCostRefList* self)
+  internal static void DestroyConnCostRefList(StandardLib.ConnCostRefList* self)
   {
     TidyConnCostRefList(self);
   }
@@ -838,64 +838,64 @@ internal unsafe partial class Module1
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static bool IsAteNotEqual(StandardLib.ConnRefSetMapIterator* self, StandardLib.ConnRefSetMapIterator* _Right)
+  internal static bool IsConnRefSetMapIteratorNotEqual(StandardLib.ConnRefSetMapIterator* self, StandardLib.ConnRefSetMapIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ConnRefSetMapIterator* StepAteIteratorNext(StandardLib.ConnRefSetMapIterator* self)
+  internal static StandardLib.ConnRefSetMapIterator* IncrementConnRefSetMapIterator(StandardLib.ConnRefSetMapIterator* self)
   {
     StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
     return self;
   }
 
-  internal static StandardLib.ConnRefSetMapEntry* DerefAteIterator(StandardLib.ConnRefSetMapIterator* self)
+  internal static StandardLib.ConnRefSetMapEntry* DerefConnRefSetMapIterator(StandardLib.ConnRefSetMapIterator* self)
   {
     // The element is taken 32 bytes past the stored node address.
     return (StandardLib.ConnRefSetMapEntry*)(*(long*)self + 32L);
   }
 
-  internal static void ReleaseAtgNodes(StandardLib.MappedConnRefSetTree* self)
+  internal static void ReleaseMappedConnRefSetTreeNodes(StandardLib.MappedConnRefSetTree* self)
   {
     FreeConnRefSetNodesAndHead((StandardLib.MappedConnRefSetData*)self, (StandardLib.MappedConnRefSetNodeAllocator*)self);
   }
 
-  internal static StandardLib.ConnCostRefSetIterator* CopyAseToArf(StandardLib.ConnCostRefSetTree* self, StandardLib.ConnCostRefSetIterator* result)
+  internal static StandardLib.ConnCostRefSetIterator* CopyConnCostRefSetTreeToConnCostRefSetIterator(StandardLib.ConnCostRefSetTree* self, StandardLib.ConnCostRefSetIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void ReleaseAseNodes(StandardLib.ConnCostRefSetTree* self)
+  internal static void ReleaseConnCostRefSetTreeNodes(StandardLib.ConnCostRefSetTree* self)
   {
     FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)self, (StandardLib.ConnCostRefSetNodeAllocator*)self);
   }
 
-  internal static void InsertIntoAsi(StandardLib.ConnCostRefSetList* self, StandardLib.Record16N38* _Val)
+  internal static void InsertIntoConnCostRefSetList(StandardLib.ConnCostRefSetList* self, StandardLib.Record16N38* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to
     // InsertConnCostRefSetListNode alongside the container itself.
     InsertConnCostRefSetListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.Record8Part24* CopyAsiToAtc(StandardLib.ConnCostRefSetList* self, StandardLib.Record8Part24* result)
+  internal static StandardLib.Record8Part24* CopyConnCostRefSetListToAtc(StandardLib.ConnCostRefSetList* self, StandardLib.Record8Part24* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAsiList(StandardLib.ConnCostRefSetList* self)
+  internal static void DestroyConnCostRefSetList(StandardLib.ConnCostRefSetList* self)
   {
     TidyConnCostRefSetList(self);
   }
 
-  internal static StandardLib.NativeBlock8Slot022* CopyAsfToAre(StandardLib.ConnRefSetMapTree* self, StandardLib.NativeBlock8Slot022* result)
+  internal static StandardLib.NativeBlock8Slot022* CopyConnRefSetMapTreeToAre(StandardLib.ConnRefSetMapTree* self, StandardLib.NativeBlock8Slot022* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void ReleaseAsfNodes(StandardLib.ConnRefSetMapTree* self)
+  internal static void ReleaseConnRefSetMapTreeNodes(StandardLib.ConnRefSetMapTree* self)
   {
     FreeConnRefSetMapNodesAndHead((StandardLib.ConnRefSetMapData*)self, (StandardLib.ConnRefSetMapNodeAllocator*)self);
   }
@@ -908,7 +908,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Computes exactly the same address as DerefAskIterator.
   /// </summary>
-  internal static StandardLib.ConnRefSetMap* GetAskAsj(StandardLib.Record8Part16* self)
+  internal static StandardLib.ConnRefSetMap* GetAskConnRefSetMap(StandardLib.Record8Part16* self)
   {
     return (StandardLib.ConnRefSetMap*)(*(long*)self + 16L);
   }
@@ -926,41 +926,41 @@ internal unsafe partial class Module1
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part16* CopyAthToAsk(StandardLib.ConnRefSetMapList* self, StandardLib.Record8Part16* result)
+  internal static StandardLib.Record8Part16* CopyConnRefSetMapListToAsk(StandardLib.ConnRefSetMapList* self, StandardLib.Record8Part16* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAthList(StandardLib.ConnRefSetMapList* self)
+  internal static void DestroyConnRefSetMapList(StandardLib.ConnRefSetMapList* self)
   {
     TidyConnRefSetMapList(self);
   }
 
-  internal static bool IsZzNotEqual(StandardLib.ConnRefSetIterator* self, StandardLib.ConnRefSetIterator* _Right)
+  internal static bool IsConnRefSetIteratorNotEqual(StandardLib.ConnRefSetIterator* self, StandardLib.ConnRefSetIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ConnRefSetIterator* StepZzIteratorNext(StandardLib.ConnRefSetIterator* self)
+  internal static StandardLib.ConnRefSetIterator* IncrementConnRefSetIterator(StandardLib.ConnRefSetIterator* self)
   {
     StepConnRefSetIteratorNext((StandardLib.NativeBlock8Slot100*)self);
     return self;
   }
 
-  internal static Avoid.ConnRef** DerefZzIterator(StandardLib.ConnRefSetIterator* self)
+  internal static Avoid.ConnRef** DerefConnRefSetIterator(StandardLib.ConnRefSetIterator* self)
   {
     // The ConnRef pointer is read 32 bytes past the stored node address.
     return (Avoid.ConnRef**)(*(long*)self + 32L);
   }
 
-  internal static StandardLib.ConnRefSetIterator* FindConnRefInZz(StandardLib.ConnRefSetTree* self, StandardLib.ConnRefSetIterator* result, Avoid.ConnRef** _Keyval)
+  internal static StandardLib.ConnRefSetIterator* FindConnRefSetIterator(StandardLib.ConnRefSetTree* self, StandardLib.ConnRefSetIterator* result, Avoid.ConnRef** _Keyval)
   {
     *(long*)result = (long)FindConnRefInSet(self, _Keyval);
     return result;
   }
 
-  internal static StandardLib.ConnRefSetIterator* CopyXxToZz(StandardLib.ConnRefSetTree* self, StandardLib.ConnRefSetIterator* result)
+  internal static StandardLib.ConnRefSetIterator* CopyConnRefSetTreeToConnRefSetIterator(StandardLib.ConnRefSetTree* self, StandardLib.ConnRefSetIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -976,18 +976,18 @@ internal unsafe partial class Module1
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part26* CopyAsgToAti(StandardLib.UnsignedList* self, StandardLib.Record8Part26* result)
+  internal static StandardLib.Record8Part26* CopyUnsignedListToAti(StandardLib.UnsignedList* self, StandardLib.Record8Part26* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAsgList(StandardLib.UnsignedList* self)
+  internal static void DestroyUnsignedList(StandardLib.UnsignedList* self)
   {
     TidyUnsignedList(self);
   }
 
-  internal static void InsertAsgValue(StandardLib.UnsignedList* self, uint* _Val)
+  internal static void InsertUnsignedListValue(StandardLib.UnsignedList* self, uint* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to InsertUnsignedListNode.
     InsertUnsignedListNode(self, *(long*)self, _Val);
@@ -1023,31 +1023,31 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static void InsertAtkActionInfo(StandardLib.ActionInfoList* self, Avoid.ActionInfo* _Val)
+  internal static void InsertActionInfoListValue(StandardLib.ActionInfoList* self, Avoid.ActionInfo* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to
     // InsertActionInfoListNode.
     InsertActionInfoListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.Block8_031* CopyAtkToArb(StandardLib.ActionInfoList* self, StandardLib.Block8_031* result)
+  internal static StandardLib.Block8_031* CopyActionInfoListToArb(StandardLib.ActionInfoList* self, StandardLib.Block8_031* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAtkList(StandardLib.ActionInfoList* self)
+  internal static void DestroyActionInfoList(StandardLib.ActionInfoList* self)
   {
     TidyActionInfoList(self);
   }
 
-  internal static StandardLib.NativeBlock8Slot025* CopyWhToAsx(StandardLib.Tree56* self, StandardLib.NativeBlock8Slot025* result)
+  internal static StandardLib.NativeBlock8Slot025* CopyTree56ToAsx(StandardLib.Tree56* self, StandardLib.NativeBlock8Slot025* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void ReleaseWhNodes(StandardLib.Tree56* self)
+  internal static void ReleaseTree56Nodes(StandardLib.Tree56* self)
   {
     FreeTree56NodesAndHead((StandardLib.Tree56Data*)self, (StandardLib.Tree56NodeAllocator*)self);
   }
@@ -1063,18 +1063,18 @@ internal unsafe partial class Module1
     TidyClusterRefList(self);
   }
 
-  internal static StandardLib.Record8Part18* CopyAtlToAso(StandardLib.ConnRerouteFlagList* self, StandardLib.Record8Part18* result)
+  internal static StandardLib.Record8Part18* CopyConnRerouteFlagListToAso(StandardLib.ConnRerouteFlagList* self, StandardLib.Record8Part18* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAtlList(StandardLib.ConnRerouteFlagList* self)
+  internal static void DestroyConnRerouteFlagList(StandardLib.ConnRerouteFlagList* self)
   {
     TidyConnRerouteFlagList(self);
   }
 
-  internal static void InsertAtlValue(StandardLib.ConnRerouteFlagList* self, StandardLib.ConnRerouteFlagPair* _Val)
+  internal static void InsertConnRerouteFlagListValue(StandardLib.ConnRerouteFlagList* self, StandardLib.ConnRerouteFlagPair* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to
     // InsertConnRerouteFlagListNode.
@@ -1115,7 +1115,7 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.ConnCostRefSetIterator* AssignArfFromAtq(StandardLib.ConnCostRefSetIterator* self, StandardLib.NativeBlock48Slot048* node, StandardLib.ConnCostRefSetData* owner)
+  internal static StandardLib.ConnCostRefSetIterator* AssignConnCostRefSetIteratorFromAtq(StandardLib.ConnCostRefSetIterator* self, StandardLib.NativeBlock48Slot048* node, StandardLib.ConnCostRefSetData* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1181,7 +1181,7 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.ConnRefSetMapIterator* AssignAteFromAtu(StandardLib.ConnRefSetMapIterator* self, StandardLib.NativeBlock56Slot040* node, StandardLib.ConnRefSetMapData* owner)
+  internal static StandardLib.ConnRefSetMapIterator* AssignConnRefSetMapIteratorFromAtu(StandardLib.ConnRefSetMapIterator* self, StandardLib.NativeBlock56Slot040* node, StandardLib.ConnRefSetMapData* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1205,7 +1205,7 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.Tree56Iterator* AssignAsyFromWf(StandardLib.Tree56Iterator* self, StandardLib.NativeBlock56Slot046* node, StandardLib.Tree56Data* owner)
+  internal static StandardLib.Tree56Iterator* AssignTree56IteratorFromWf(StandardLib.Tree56Iterator* self, StandardLib.NativeBlock56Slot046* node, StandardLib.Tree56Data* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1222,12 +1222,12 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.ConnRefSetMap* ReturnAsj(StandardLib.ConnRefSetMap* _Val)
+  internal static StandardLib.ConnRefSetMap* ReturnConnRefSetMap(StandardLib.ConnRefSetMap* _Val)
   {
     return _Val;
   }
 
-  internal static StandardLib.ConnRefSetMapEntry* ReturnAtf(StandardLib.ConnRefSetMapEntry* _Val)
+  internal static StandardLib.ConnRefSetMapEntry* ReturnConnRefSetMapEntry(StandardLib.ConnRefSetMapEntry* _Val)
   {
     return _Val;
   }
@@ -1237,7 +1237,7 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.ConnCostRefPair* ReturnAsh(StandardLib.ConnCostRefPair* _Val)
+  internal static StandardLib.ConnCostRefPair* ReturnConnCostRefPair(StandardLib.ConnCostRefPair* _Val)
   {
     return _Val;
   }
@@ -1247,12 +1247,12 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.ConnRerouteFlagPair* ReturnAsq(StandardLib.ConnRerouteFlagPair* _Val)
+  internal static StandardLib.ConnRerouteFlagPair* ReturnConnRerouteFlagPair(StandardLib.ConnRerouteFlagPair* _Val)
   {
     return _Val;
   }
 
-  internal static StandardLib.ConnRerouteFlagPair* GetAsoAsq(StandardLib.Record8Part18* self)
+  internal static StandardLib.ConnRerouteFlagPair* GetAsoConnRerouteFlagPair(StandardLib.Record8Part18* self)
   {
     return (StandardLib.ConnRerouteFlagPair*)(*(long*)self + 16L);
   }
@@ -1294,20 +1294,20 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsAsyNotEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of IsTree56IteratorNotEqual.
   /// </summary>
-  internal static bool IsAsyEqualSimple(StandardLib.Tree56Iterator* self, StandardLib.Tree56Iterator* _Right)
+  internal static bool IsTree56IteratorEqualSimple(StandardLib.Tree56Iterator* self, StandardLib.Tree56Iterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Tree56Iterator* StepAsyIteratorNext(StandardLib.Tree56Iterator* self)
+  internal static StandardLib.Tree56Iterator* IncrementTree56Iterator(StandardLib.Tree56Iterator* self)
   {
     StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
     return self;
   }
 
-  internal static StandardLib.Tree56Element* DerefAsyIterator(StandardLib.Tree56Iterator* self)
+  internal static StandardLib.Tree56Element* DerefTree56Iterator(StandardLib.Tree56Iterator* self)
   {
     // The element is taken 32 bytes past the stored node address, the same layout as DerefAsxIterator.
     return (StandardLib.Tree56Element*)(*(long*)self + 32L);
@@ -1319,7 +1319,7 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.ConnCostRefPair* GetAszAsh(StandardLib.Record8Part20* self)
+  internal static StandardLib.ConnCostRefPair* GetAszConnCostRefPair(StandardLib.Record8Part20* self)
   {
     return (StandardLib.ConnCostRefPair*)(*(long*)self + 16L);
   }

@@ -903,7 +903,7 @@ internal partial class Module1
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
       }
       internal static unsafe 
-         StandardLib.StdTiPointer *StepTiIteratorNext(StandardLib.StdTiPointer *self) {
+         StandardLib.StdTiPointer *IncrementTiIterator(StandardLib.StdTiPointer *self) {
                   StepPinSetIteratorNext((StandardLib.NativeBlock8Slot107*) self);
                   return (self);
       }

@@ -113,12 +113,12 @@ internal partial class Module1
         return (Avoid.JunctionRef**)(*(long*)self + 16L);
     }
 
-    internal static unsafe StandardLib.ConnRefSetNodeAllocator* AsYrPointer(StandardLib.ConnRefSetNodeAllocator* allocator)
+    internal static unsafe StandardLib.ConnRefSetNodeAllocator* AsConnRefSetNodeAllocatorPointer(StandardLib.ConnRefSetNodeAllocator* allocator)
     {
         return allocator;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapNodeAllocator* AsYwPointer(StandardLib.JunctionNodeMapNodeAllocator* allocator)
+    internal static unsafe StandardLib.JunctionNodeMapNodeAllocator* AsJunctionNodeMapNodeAllocatorPointer(StandardLib.JunctionNodeMapNodeAllocator* allocator)
     {
         return allocator;
     }
@@ -229,14 +229,15 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A fixed bound that ignores self. MaxSizeOm, MaxSizeYr and MaxSizePj return the same value.
+    /// A fixed bound that ignores self. MaxSizeVertInfSetTree, MaxSizeConnRefSetNodeAllocator and
+    /// MaxSizePj return the same value.
     /// </summary>
-    internal static unsafe ulong MaxSizeXx(StandardLib.ConnRefSetTree* self)
+    internal static unsafe ulong MaxSizeConnRefSetTree(StandardLib.ConnRefSetTree* self)
     {
         return 461168601842738790uL;
     }
 
-    internal static unsafe ulong MaxSizeOm(StandardLib.VertInfSetTree* self)
+    internal static unsafe ulong MaxSizeVertInfSetTree(StandardLib.VertInfSetTree* self)
     {
         return 461168601842738790uL;
     }
@@ -245,7 +246,7 @@ internal partial class Module1
     /// Reinterprets the same address without any offset. This relies on the target layout starting
     /// at the beginning of self.
     /// </summary>
-    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastYcToZh(StandardLib.Record24N24* self)
+    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastYcToVertInfSetVectorAllocator(StandardLib.Record24N24* self)
     {
         return (StandardLib.VertInfSetVectorAllocator*)self;
     }
@@ -258,12 +259,12 @@ internal partial class Module1
         UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.VertInfSetVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeZh(StandardLib.VertInfSetVectorAllocator* allocator)
+    internal static unsafe ulong MaxSizeVertInfSetVectorAllocator(StandardLib.VertInfSetVectorAllocator* allocator)
     {
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastYdToZi(StandardLib.Record24N18* self)
+    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastYdToConnRefListVectorAllocator(StandardLib.Record24N18* self)
     {
         return (StandardLib.ConnRefListVectorAllocator*)self;
     }
@@ -276,12 +277,12 @@ internal partial class Module1
         UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.ConnRefListVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeZi(StandardLib.ConnRefListVectorAllocator* allocator)
+    internal static unsafe ulong MaxSizeConnRefListVectorAllocator(StandardLib.ConnRefListVectorAllocator* allocator)
     {
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastYeToZj(StandardLib.Record24N19* self)
+    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastYeToJunctionRefListVectorAllocator(StandardLib.Record24N19* self)
     {
         return (StandardLib.JunctionRefListVectorAllocator*)self;
     }
@@ -294,17 +295,17 @@ internal partial class Module1
         UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.JunctionRefListVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeZj(StandardLib.JunctionRefListVectorAllocator* allocator)
+    internal static unsafe ulong MaxSizeJunctionRefListVectorAllocator(StandardLib.JunctionRefListVectorAllocator* allocator)
     {
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.ConnRefSetNodeAllocator* CastXxToYr(StandardLib.ConnRefSetTree* self)
+    internal static unsafe StandardLib.ConnRefSetNodeAllocator* CastConnRefSetTreeToConnRefSetNodeAllocator(StandardLib.ConnRefSetTree* self)
     {
         return (StandardLib.ConnRefSetNodeAllocator*)self;
     }
 
-    internal static unsafe ulong MaxSizeYr(StandardLib.ConnRefSetNodeAllocator* allocator)
+    internal static unsafe ulong MaxSizeConnRefSetNodeAllocator(StandardLib.ConnRefSetNodeAllocator* allocator)
     {
         return 461168601842738790uL;
     }
@@ -315,24 +316,24 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same zero-offset reinterpretation as CastYcToZh.
+    /// Same zero-offset reinterpretation as CastYcToVertInfSetVectorAllocator.
     /// </summary>
-    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastZnToZh(StandardLib.Block24_12* self)
+    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastZnToVertInfSetVectorAllocator(StandardLib.Block24_12* self)
     {
         return (StandardLib.VertInfSetVectorAllocator*)self;
     }
 
-    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastZoToZi(StandardLib.Block24_06* self)
+    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastZoToConnRefListVectorAllocator(StandardLib.Block24_06* self)
     {
         return (StandardLib.ConnRefListVectorAllocator*)self;
     }
 
-    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastZpToZj(StandardLib.Block24_07* self)
+    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastZpToJunctionRefListVectorAllocator(StandardLib.Block24_07* self)
     {
         return (StandardLib.JunctionRefListVectorAllocator*)self;
     }
 
-    internal static unsafe StandardLib.ConnRefSetNodeAllocator* CastZcToYr(StandardLib.Block16_030* self)
+    internal static unsafe StandardLib.ConnRefSetNodeAllocator* CastZcToConnRefSetNodeAllocator(StandardLib.Block16_030* self)
     {
         return (StandardLib.ConnRefSetNodeAllocator*)self;
     }
@@ -367,7 +368,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.ConnRefSetIterator* IdentityZz(StandardLib.ConnRefSetIterator* _Arg)
+    internal static unsafe StandardLib.ConnRefSetIterator* IdentityConnRefSetIterator(StandardLib.ConnRefSetIterator* _Arg)
     {
         return _Arg;
     }
@@ -532,7 +533,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.ConnEndAllocator* IdentityYtArg(StandardLib.ConnEndAllocator* _Arg)
+    internal static unsafe StandardLib.ConnEndAllocator* IdentityConnEndAllocatorArg(StandardLib.ConnEndAllocator* _Arg)
     {
         return _Arg;
     }
@@ -613,7 +614,7 @@ internal partial class Module1
         return (StandardLib.NodeAllocatorBase*)(*(long*)_It);
     }
 
-    internal static unsafe StandardLib.JunctionRefList* DereferenceYf(StandardLib.JunctionRefList** _It)
+    internal static unsafe StandardLib.JunctionRefList* DereferenceJunctionRefList(StandardLib.JunctionRefList** _It)
     {
         return (StandardLib.JunctionRefList*)(*(long*)_It);
     }
@@ -634,7 +635,7 @@ internal partial class Module1
         return (byte)(((ulong)(*(long*)_Left) < (ulong)(*(long*)_Right)) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot123* CastXxToYq(StandardLib.ConnRefSetTree* self)
+    internal static unsafe StandardLib.NativeBlock16Slot123* CastConnRefSetTreeToYq(StandardLib.ConnRefSetTree* self)
     {
         return (StandardLib.NativeBlock16Slot123*)self;
     }
@@ -727,16 +728,16 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapEntry* IdentityAbs(StandardLib.JunctionNodeMapEntry* _Val)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* IdentityJunctionNodeMapEntry(StandardLib.JunctionNodeMapEntry* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void NoOpAbsDestroy(StandardLib.JunctionNodeMapNodeAllocator* allocator, StandardLib.JunctionNodeMapEntry* _Ptr)
+    internal static unsafe void NoOpJunctionNodeMapEntryDestroy(StandardLib.JunctionNodeMapNodeAllocator* allocator, StandardLib.JunctionNodeMapEntry* _Ptr)
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOm(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.DyTag tag)
+    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromVertInfSetTree(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.DyTag tag)
     {
         // The head pointer stored in self's first field is passed to BuyVertInfTreeNode as the
         // position. copyTag and tag carry no data and are ignored.
@@ -779,7 +780,7 @@ internal partial class Module1
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.ConnEndList* IdentityXp(StandardLib.ConnEndList* _Arg)
+    internal static unsafe StandardLib.ConnEndList* IdentityConnEndList(StandardLib.ConnEndList* _Arg)
     {
         return _Arg;
     }
@@ -820,9 +821,9 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromOmAlt(StandardLib.VertInfSetTree* self, Avoid.VertInf** value)
+    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromVertInfSetTreeAlt(StandardLib.VertInfSetTree* self, Avoid.VertInf** value)
     {
-        // Same call as CreateRuFromOm, without the tag arguments.
+        // Same call as CreateRuFromVertInfSetTree, without the tag arguments.
         return BuyVertInfTreeNode((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), value);
     }
 
@@ -846,7 +847,7 @@ internal partial class Module1
         return _It;
     }
 
-    internal static unsafe void* VoidYfIterator(StandardLib.JunctionRefList* _It)
+    internal static unsafe void* VoidJunctionRefListIterator(StandardLib.JunctionRefList* _It)
     {
         return _It;
     }
@@ -867,7 +868,7 @@ internal partial class Module1
         CopyConnRefList(_Ptr, value);
     }
 
-    internal static unsafe StandardLib.JunctionRefList* IdentityYf(StandardLib.JunctionRefList* _Arg)
+    internal static unsafe StandardLib.JunctionRefList* IdentityJunctionRefList(StandardLib.JunctionRefList* _Arg)
     {
         return _Arg;
     }
@@ -883,12 +884,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionRefPtrAllocator* IdentityZbAlloc(StandardLib.JunctionRefPtrAllocator* self, StandardLib.JunctionRefPtrAllocator* _Al)
+    internal static unsafe StandardLib.JunctionRefPtrAllocator* IdentityJunctionRefPtrAllocatorAlloc(StandardLib.JunctionRefPtrAllocator* self, StandardLib.JunctionRefPtrAllocator* _Al)
     {
         return self;
     }
 
-    internal static unsafe StandardLib.VertInfPtrLess* IdentityZf(StandardLib.VertInfPtrLess* _Arg)
+    internal static unsafe StandardLib.VertInfPtrLess* IdentityVertInfPtrLess(StandardLib.VertInfPtrLess* _Arg)
     {
         return _Arg;
     }
@@ -992,13 +993,13 @@ internal partial class Module1
     /// <summary>
     /// StepConnEndSetIteratorNext runs on the handle, and self is returned so calls can be chained.
     /// </summary>
-    internal static unsafe StandardLib.MfValue* StepMfIteratorNext(StandardLib.MfValue* self)
+    internal static unsafe StandardLib.MfValue* IncrementMfIterator(StandardLib.MfValue* self)
     {
         StepConnEndSetIteratorNext((StandardLib.NativeBlock8Slot099*)self);
         return self;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot023* StepAcnIteratorNext(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.NativeBlock8Slot023* IncrementAcnIterator(StandardLib.NativeBlock8Slot023* self)
     {
         StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
         return self;
@@ -1012,24 +1013,24 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAco(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.JunctionNodeMapConstIterator* _Right)
+    internal static unsafe bool IsNotSameJunctionNodeMapConstIterator(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.JunctionNodeMapConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAcp(StandardLib.JunctionRefSetIterator* self, StandardLib.JunctionRefSetIterator* _Right)
+    internal static unsafe bool IsNotSameJunctionRefSetIterator(StandardLib.JunctionRefSetIterator* self, StandardLib.JunctionRefSetIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.JunctionRefSetIterator* StepAcpIteratorNext(StandardLib.JunctionRefSetIterator* self)
+    internal static unsafe StandardLib.JunctionRefSetIterator* IncrementJunctionRefSetIterator(StandardLib.JunctionRefSetIterator* self)
     {
         StepJunctionRefSetIteratorNext((StandardLib.NativeBlock8Slot102*)self);
         return self;
     }
 
-    internal static unsafe Avoid.JunctionRef** GetAcpJunctionSlot(StandardLib.JunctionRefSetIterator* self)
+    internal static unsafe Avoid.JunctionRef** GetJunctionRefSetIteratorJunctionSlot(StandardLib.JunctionRefSetIterator* self)
     {
         // Read at 32 bytes into the node, so a null handle yields address 32.
         return (Avoid.JunctionRef**)(*(long*)self + 32L);
@@ -1075,18 +1076,18 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAbt(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.HyperedgeTreeNodeSetIterator* _Right)
+    internal static unsafe bool IsNotSameHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.HyperedgeTreeNodeSetIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* StepAbtIteratorNext(StandardLib.HyperedgeTreeNodeSetIterator* self)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* IncrementHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self)
     {
         StepHyperedgeNodeSetIteratorNext((StandardLib.NativeBlock8Slot101*)self);
         return self;
     }
 
-    internal static unsafe Avoid.HyperedgeTreeNode** GetAbtNodeSlot(StandardLib.HyperedgeTreeNodeSetIterator* self)
+    internal static unsafe Avoid.HyperedgeTreeNode** GetHyperedgeTreeNodeSetIteratorNodeSlot(StandardLib.HyperedgeTreeNodeSetIterator* self)
     {
         // Read at 32 bytes into the node, so a null handle yields address 32.
         return (Avoid.HyperedgeTreeNode**)(*(long*)self + 32L);
@@ -1146,13 +1147,13 @@ internal partial class Module1
         FreeAdrSetNodesAndHead((StandardLib.adr*)self, (StandardLib.adt*)self);
     }
 
-    internal static unsafe StandardLib.JunctionRefSetIterator* CopyAczToAcp(StandardLib.JunctionRefSetTree* source, StandardLib.JunctionRefSetIterator* target)
+    internal static unsafe StandardLib.JunctionRefSetIterator* CopyJunctionRefSetTreeToJunctionRefSetIterator(StandardLib.JunctionRefSetTree* source, StandardLib.JunctionRefSetIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe void DestroyAczJunctionRefSet(StandardLib.JunctionRefSetTree* self)
+    internal static unsafe void DestroyJunctionRefSetTree(StandardLib.JunctionRefSetTree* self)
     {
         FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.JunctionRefSetNodeAllocator*)self);
     }
@@ -1167,7 +1168,7 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot023* CopyYaToAcn(StandardLib.JunctionNodeMap* source, StandardLib.NativeBlock8Slot023* target)
+    internal static unsafe StandardLib.NativeBlock8Slot023* CopyJunctionNodeMapToAcn(StandardLib.JunctionNodeMap* source, StandardLib.NativeBlock8Slot023* target)
     {
         *(long*)target = *(long*)source;
         return target;
@@ -1177,7 +1178,7 @@ internal partial class Module1
     /// Only the node pointer is stored, and the list argument is accepted but never kept. The
     /// resulting handle therefore carries no link back to its list.
     /// </summary>
-    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* InitAbt(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.NativeBlock40Slot029* node, StandardLib.NativeBlock16Slot124* list)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* InitHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.NativeBlock40Slot029* node, StandardLib.NativeBlock16Slot124* list)
     {
         *(long*)self = (long)node;
         return self;
@@ -1201,7 +1202,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionRefSetIterator* InitAcp(StandardLib.JunctionRefSetIterator* self, StandardLib.NativeBlock40Slot030* node, StandardLib.NativeBlock16Slot125* list)
+    internal static unsafe StandardLib.JunctionRefSetIterator* InitJunctionRefSetIterator(StandardLib.JunctionRefSetIterator* self, StandardLib.NativeBlock40Slot030* node, StandardLib.NativeBlock16Slot125* list)
     {
         *(long*)self = (long)node;
         return self;
@@ -1225,18 +1226,18 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapConstIterator* InitAco(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.NativeBlock48Slot041* node, StandardLib.JunctionNodeMapData* list)
+    internal static unsafe StandardLib.JunctionNodeMapConstIterator* InitJunctionNodeMapConstIterator(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.NativeBlock48Slot041* node, StandardLib.JunctionNodeMapData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapEntry* IdentityAbsVal(StandardLib.JunctionNodeMapEntry* _Val)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* IdentityJunctionNodeMapEntryVal(StandardLib.JunctionNodeMapEntry* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe StandardLib.HyperedgeTreeEdgeVectorAllocator* CastAcmToAdk(StandardLib.Record24N08* self)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeVectorAllocator* CastAcmToHyperedgeTreeEdgeVectorAllocator(StandardLib.Record24N08* self)
     {
         return (StandardLib.HyperedgeTreeEdgeVectorAllocator*)self;
     }
@@ -1261,19 +1262,19 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAco(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.JunctionNodeMapConstIterator* _Right)
+    internal static unsafe bool IsSameJunctionNodeMapConstIterator(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.JunctionNodeMapConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapConstIterator* StepAcoIteratorNext(StandardLib.JunctionNodeMapConstIterator* self)
+    internal static unsafe StandardLib.JunctionNodeMapConstIterator* IncrementJunctionNodeMapConstIterator(StandardLib.JunctionNodeMapConstIterator* self)
     {
         StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
         return self;
     }
 
     /// <summary>
-    /// Same as InitAbt: _Plist is ignored and only the node address is stored.
+    /// Same as InitHyperedgeTreeNodeSetIterator: _Plist is ignored and only the node address is stored.
     /// </summary>
     internal static unsafe StandardLib.NativeBlock8Slot112* InitAcc(StandardLib.NativeBlock8Slot112* self, StandardLib.NativeBlock48Slot041* _Pnode, StandardLib.JunctionNodeMapData* _Plist)
     {
@@ -1282,7 +1283,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAcp(StandardLib.JunctionRefSetIterator* self, StandardLib.JunctionRefSetIterator* _Right)
+    internal static unsafe bool IsSameJunctionRefSetIterator(StandardLib.JunctionRefSetIterator* self, StandardLib.JunctionRefSetIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
@@ -1311,16 +1312,17 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAbt(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.HyperedgeTreeNodeSetIterator* _Right)
+    internal static unsafe bool IsSameHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.HyperedgeTreeNodeSetIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
     /// <summary>
-    /// Differs from StepAbtIteratorNext only in calling StepHyperedgeNodeSetIteratorPrev instead of
-    /// StepHyperedgeNodeSetIteratorNext. Self is returned.
+    /// Differs from IncrementHyperedgeTreeNodeSetIterator only in calling
+    /// StepHyperedgeNodeSetIteratorPrev instead of StepHyperedgeNodeSetIteratorNext. Self is
+    /// returned.
     /// </summary>
-    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* StepAbtIteratorPrev(StandardLib.HyperedgeTreeNodeSetIterator* self)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* DecrementHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self)
     {
         StepHyperedgeNodeSetIteratorPrev((StandardLib.NativeBlock8Slot101*)self);
         return self;

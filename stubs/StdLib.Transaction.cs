@@ -156,7 +156,7 @@ internal unsafe partial class Module1
     {
         byte* head = *(byte**)self;
         if (head == null) return;
-        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAsjNodes((StandardLib.ConnRefSetMap*)(n + 16));
+        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseConnRefSetMapNodes((StandardLib.ConnRefSetMap*)(n + 16));
         StdNodes.TidyList(self, 32UL);
     }
 
