@@ -12,22 +12,22 @@ internal static unsafe StandardLib.Record8Part117* StoreLongAndReturn(StandardLi
 return self;
 }
 
-internal static unsafe StandardLib.StdAghPointer* CastToAgh(StandardLib.StdAcuPointer* self)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNodeAllocator* CastToAgh(StandardLib.HyperedgeTreeEdgeList* self)
 {
-return (StandardLib.StdAghPointer*)self;
+return (StandardLib.HyperedgeTreeEdgeListNodeAllocator*)self;
 }
 
 /// <summary>
 /// Same limit as AllocateAhpArray and MaxSizeAhw. The allocator argument is ignored.
 /// </summary>
-internal static unsafe ulong MaxSizeAgh(StandardLib.StdAghPointer* allocator)
+internal static unsafe ulong MaxSizeAgh(StandardLib.HyperedgeTreeEdgeListNodeAllocator* allocator)
 {
 return 768614336404564650UL;
 }
 
-internal static unsafe StandardLib.StdAghPointer* CastAgiToAgh(StandardLib.Block16_008* self)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNodeAllocator* CastAgiToAgh(StandardLib.Block16_008* self)
 {
-return (StandardLib.StdAghPointer*)self;
+return (StandardLib.HyperedgeTreeEdgeListNodeAllocator*)self;
 }
 
 internal static unsafe Avoid.HyperedgeTreeNode** IdentityHyperedgeNodePtr(Avoid.HyperedgeTreeNode** _Arg)
@@ -61,7 +61,7 @@ internal static unsafe Avoid.HyperedgeTreeEdge** IdentityHyperedgeEdgePtr(Avoid.
 return _Val;
 }
 
-internal static unsafe void NoOpHyperedgeEdgeSlot(StandardLib.StdAghPointer* allocator, Avoid.HyperedgeTreeEdge** _Ptr)
+internal static unsafe void NoOpHyperedgeEdgeSlot(StandardLib.HyperedgeTreeEdgeListNodeAllocator* allocator, Avoid.HyperedgeTreeEdge** _Ptr)
 {
 }
 
@@ -94,7 +94,7 @@ internal static unsafe StandardLib.Record8Part117* IdentityAgg(StandardLib.Recor
 return _Arg;
 }
 
-internal static unsafe void CopyHyperedgeEdgePtr(StandardLib.StdAghPointer* allocator, Avoid.HyperedgeTreeEdge** _Ptr, Avoid.HyperedgeTreeEdge** source)
+internal static unsafe void CopyHyperedgeEdgePtr(StandardLib.HyperedgeTreeEdgeListNodeAllocator* allocator, Avoid.HyperedgeTreeEdge** _Ptr, Avoid.HyperedgeTreeEdge** source)
 {
 *(long*)_Ptr = *(long*)source;
 }
@@ -126,13 +126,13 @@ internal static unsafe bool ComparePinsByShapeClassOffset(Avoid.CmpConnPinPtr* s
 return IsConnectionPinBefore(lhs, rhs);
 }
 
-internal static unsafe StandardLib.StdTiPointer* CopyTjToTi(StandardLib.StdTjPointer* self, StandardLib.StdTiPointer* result)
+internal static unsafe StandardLib.ConnectionPinSetIterator* CopyTjToTi(StandardLib.ConnectionPinSet* self, StandardLib.ConnectionPinSetIterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
 }
 
-internal static unsafe StandardLib.NativeBlock16Slot130* CastToTl(StandardLib.StdTjPointer* self)
+internal static unsafe StandardLib.NativeBlock16Slot130* CastToTl(StandardLib.ConnectionPinSet* self)
 {
 return (StandardLib.NativeBlock16Slot130*)self;
 }
@@ -148,7 +148,7 @@ return _Val;
 /// </summary>
 internal static unsafe void ReleaseAguNodeGuard(StandardLib.NativeBlock16Slot059* self)
 {
-ReleasePinSetNodeGuard((StandardLib.StdAgvPointer*)self);
+ReleasePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuardAlt*)self);
 }
 
 internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtr(Avoid.ShapeConnectionPin** _Val)
@@ -156,42 +156,42 @@ internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtr(Avoid.ShapeConn
 return _Val;
 }
 
-internal static unsafe StandardLib.StdAgxPointer* CastToAgx(StandardLib.StdTjPointer* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastToAgx(StandardLib.ConnectionPinSet* self)
 {
-return (StandardLib.StdAgxPointer*)self;
+return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
 
 internal static unsafe void ReleaseAgyNodeGuard(StandardLib.NativeBlock16Slot083* self)
 {
-ReleasePinSetNodeGuard((StandardLib.StdAgvPointer*)self);
+ReleasePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuardAlt*)self);
 }
 
-internal static unsafe StandardLib.StdAgxPointer* CastAgzToAgx(StandardLib.Block16_037* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastAgzToAgx(StandardLib.Block16_037* self)
 {
-return (StandardLib.StdAgxPointer*)self;
+return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
 
 /// <summary>
 /// Same limit as AllocateTkArray (40-byte elements). MaxSizeAgx must keep the same value.
 /// </summary>
-internal static unsafe ulong MaxSizeTj(StandardLib.StdTjPointer* self)
+internal static unsafe ulong MaxSizeTj(StandardLib.ConnectionPinSet* self)
 {
 return 461168601842738790UL;
 }
 
-internal static unsafe StandardLib.StdAgxPointer* CastTjToAgx(StandardLib.StdTjPointer* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastTjToAgx(StandardLib.ConnectionPinSet* self)
 {
-return (StandardLib.StdAgxPointer*)self;
+return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
 
-internal static unsafe ulong MaxSizeAgx(StandardLib.StdAgxPointer* allocator)
+internal static unsafe ulong MaxSizeAgx(StandardLib.ConnectionPinSetNodeAllocator* allocator)
 {
 return 461168601842738790UL;
 }
 
-internal static unsafe StandardLib.StdAgxPointer* CastAgzToAgxZ(StandardLib.Block16_037* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastAgzToAgxZ(StandardLib.Block16_037* self)
 {
-return (StandardLib.StdAgxPointer*)self;
+return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
 
 internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtrG(Avoid.ShapeConnectionPin** _Arg)
@@ -199,7 +199,7 @@ internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtrG(Avoid.ShapeCon
 return _Arg;
 }
 
-internal static unsafe StandardLib.StdTiPointer* IdentityTi(StandardLib.StdTiPointer* _Arg)
+internal static unsafe StandardLib.ConnectionPinSetIterator* IdentityTi(StandardLib.ConnectionPinSetIterator* _Arg)
 {
 return _Arg;
 }
@@ -213,7 +213,7 @@ internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtrL(Avoid.ShapeCon
 return _Val;
 }
 
-internal static unsafe void NoOpPinSlot(StandardLib.StdAgxPointer* allocator, Avoid.ShapeConnectionPin** _Ptr)
+internal static unsafe void NoOpPinSlot(StandardLib.ConnectionPinSetNodeAllocator* allocator, Avoid.ShapeConnectionPin** _Ptr)
 {
 }
 
@@ -228,7 +228,7 @@ long _Ptr_container = *(long*)_Val;
 return (StandardLib.NativeBlock40Slot035*)_Ptr_container;
 }
 
-internal static unsafe Avoid.CmpConnPinPtr* CastToCmpConnPinPtr(StandardLib.StdTjPointer* self)
+internal static unsafe Avoid.CmpConnPinPtr* CastToCmpConnPinPtr(StandardLib.ConnectionPinSet* self)
 {
 return (Avoid.CmpConnPinPtr*)self;
 }
@@ -238,7 +238,7 @@ internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtrQ(Avoid.ShapeCon
 return _Val;
 }
 
-internal static unsafe Avoid.CmpConnPinPtr* CastToCmpConnPinPtrT(StandardLib.StdAhdPointer* self)
+internal static unsafe Avoid.CmpConnPinPtr* CastToCmpConnPinPtrT(StandardLib.ConnectionPinSetAlt* self)
 {
 return (Avoid.CmpConnPinPtr*)self;
 }
@@ -247,7 +247,7 @@ return (Avoid.CmpConnPinPtr*)self;
 /// The count limit is the largest count whose byte size fits in 64 bits: 461168601842738790 * 40 =
 /// 18446744073709551600. Testing before the multiply keeps _Bytes from wrapping to a small value.
 /// </summary>
-internal static unsafe StandardLib.NativeBlock40Slot035* AllocateTkArray(StandardLib.StdAgxPointer* self, ulong _Count)
+internal static unsafe StandardLib.NativeBlock40Slot035* AllocateTkArray(StandardLib.ConnectionPinSetNodeAllocator* self, ulong _Count)
 {
 if (_Count > 461168601842738790UL)
 {
@@ -265,7 +265,7 @@ internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtr(Standard
 return _Arg;
 }
 
-internal static unsafe void CopyPinSlot(StandardLib.StdAgxPointer* allocator, Avoid.ShapeConnectionPin** _Ptr, Avoid.ShapeConnectionPin** source)
+internal static unsafe void CopyPinSlot(StandardLib.ConnectionPinSetNodeAllocator* allocator, Avoid.ShapeConnectionPin** _Ptr, Avoid.ShapeConnectionPin** source)
 {
 *(long*)_Ptr = *(long*)source;
 }
@@ -584,7 +584,7 @@ internal static unsafe Avoid.ANode** ANodeAtIndex(StandardLib.Record24N29* self,
 return (Avoid.ANode**)((long)(_Pos * 8) + *(long*)self);
 }
 
-internal static unsafe StandardLib.StdAheIterator* CopyAnodeIterator(StandardLib.Record24N29* self, StandardLib.StdAheIterator* result)
+internal static unsafe StandardLib.ANodeVectorIterator* CopyAnodeIterator(StandardLib.Record24N29* self, StandardLib.ANodeVectorIterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
@@ -616,7 +616,7 @@ internal static unsafe Avoid.ClusterRef** GetClusterRefArray(StandardLib.Block8_
 return (Avoid.ClusterRef**)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.Record8Part01* CopyAhkIterator(StandardLib.StdAhkIterator* self, StandardLib.Record8Part01* result)
+internal static unsafe StandardLib.Record8Part01* CopyAhkIterator(StandardLib.ClusterRefList* self, StandardLib.Record8Part01* result)
 {
 *(long*)result = *(long*)self;
 return result;
@@ -627,12 +627,12 @@ internal static unsafe Avoid.VertInf** VertInfAtIndex(StandardLib.Record24N12* s
 return (Avoid.VertInf**)((long)(_Pos * 8) + *(long*)self);
 }
 
-internal static unsafe void InsertANodeSlot(StandardLib.StdAhmVector* self, Avoid.ANode** _Val)
+internal static unsafe void InsertANodeSlot(StandardLib.ANodeList* self, Avoid.ANode** _Val)
 {
 InsertANodeIntoList(self, *(long*)self, _Val);
 }
 
-internal static unsafe StandardLib.Block8_030* CopyAhmIterator(StandardLib.StdAhmVector* self, StandardLib.Block8_030* result)
+internal static unsafe StandardLib.Block8_030* CopyAhmIterator(StandardLib.ANodeList* self, StandardLib.Block8_030* result)
 {
 *(long*)result = *(long*)self;
 return result;
@@ -641,7 +641,7 @@ return result;
 /// <summary>
 /// Only the element address is kept. The container argument is discarded.
 /// </summary>
-internal static unsafe StandardLib.StdAheIterator* InitANodeIterator(StandardLib.StdAheIterator* self, Avoid.ANode** _Parg, StandardLib._Container_base0* _Pvector)
+internal static unsafe StandardLib.ANodeVectorIterator* InitANodeIterator(StandardLib.ANodeVectorIterator* self, Avoid.ANode** _Parg, StandardLib._Container_base0* _Pvector)
 {
 *(long*)self = (long)_Parg;
 return self;
@@ -686,24 +686,24 @@ internal static unsafe StandardLib.Record8Part88* InitAhrIterator(StandardLib.Re
 return self;
 }
 
-internal static unsafe StandardLib.StdAhsIterator* InitAhsIterator(StandardLib.StdAhsIterator* self, Avoid.ANode** _Parg, StandardLib._Container_base0* _Pvector)
+internal static unsafe StandardLib.ANodeVectorIteratorAlt* InitAhsIterator(StandardLib.ANodeVectorIteratorAlt* self, Avoid.ANode** _Parg, StandardLib._Container_base0* _Pvector)
 {
 *(long*)self = (long)_Parg;
 return self;
 }
 
-internal static unsafe StandardLib.StdAhtAllocator* CastToAht(StandardLib.Record24N15* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastToAht(StandardLib.Record24N15* self)
 {
-return (StandardLib.StdAhtAllocator*)self;
+return (StandardLib.DoubleVectorAllocator*)self;
 }
 
 internal static unsafe void NoOpDoubleRange(StandardLib.Record24N15* self, double* _First, double* _Last)
 {
 }
 
-internal static unsafe StandardLib.StdAhuAllocator* CastToAhu(StandardLib.Record24N29* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastToAhu(StandardLib.Record24N29* self)
 {
-return (StandardLib.StdAhuAllocator*)self;
+return (StandardLib.ANodeVectorAllocator*)self;
 }
 
 internal static unsafe void NoOpANodeRange(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last)
@@ -731,34 +731,34 @@ internal static unsafe void NoOpAhq(StandardLib.Record16Part120* self)
 {
 }
 
-internal static unsafe StandardLib.StdAhwAllocator* CastToAhw(StandardLib.StdAhmVector* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastToAhw(StandardLib.ANodeList* self)
 {
-return (StandardLib.StdAhwAllocator*)self;
+return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe StandardLib.Block8_030* InitAhmIterator(StandardLib.StdAhmVector* self, StandardLib.Block8_030* result, StandardLib.Record24Part27* _Where)
+internal static unsafe StandardLib.Block8_030* InitAhmIterator(StandardLib.ANodeList* self, StandardLib.Block8_030* result, StandardLib.Record24Part27* _Where)
 {
 *(long*)result = (long)_Where;
 return result;
 }
 
-internal static unsafe StandardLib.StdAhtAllocator* CastAhxToAht(StandardLib.Block24_03* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastAhxToAht(StandardLib.Block24_03* self)
 {
-return (StandardLib.StdAhtAllocator*)self;
+return (StandardLib.DoubleVectorAllocator*)self;
 }
 
 internal static unsafe void NoOpDoubleRangeD(StandardLib.Record24N15* self, double* _First, double* _Last)
 {
 }
 
-internal static unsafe StandardLib.StdAhuAllocator* CastAhyToAhu(StandardLib.StdAhyAllocator* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastAhyToAhu(StandardLib.StdAhyAllocator* self)
 {
-return (StandardLib.StdAhuAllocator*)self;
+return (StandardLib.ANodeVectorAllocator*)self;
 }
 
-internal static unsafe StandardLib.StdAhuAllocator* CastAhiToAhu(StandardLib.Record24N29* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastAhiToAhu(StandardLib.Record24N29* self)
 {
-return (StandardLib.StdAhuAllocator*)self;
+return (StandardLib.ANodeVectorAllocator*)self;
 }
 
 internal static unsafe void NoOpANodeRangeH(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last)
@@ -771,19 +771,19 @@ internal static unsafe void NoOpANodeRangeH(StandardLib.Record24N29* self, Avoid
 /// </summary>
 internal static unsafe void MoveANodeRange(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
 {
-UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.ANodeVectorAllocator*)self);
 }
 
-internal static unsafe StandardLib.StdAhwAllocator* CastAhzToAhw(StandardLib.Block16_001* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhzToAhw(StandardLib.Block16_001* self)
 {
-return (StandardLib.StdAhwAllocator*)self;
+return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
 internal static unsafe void NoOpAhqPtr(StandardLib.Record16Part120* self, StandardLib.Record24Part27* _Ptr)
 {
 }
 
-internal static unsafe ulong MaxSizeAhu(StandardLib.StdAhuAllocator* allocator)
+internal static unsafe ulong MaxSizeAhu(StandardLib.ANodeVectorAllocator* allocator)
 {
 return 2305843009213693951UL;
 }
@@ -792,7 +792,7 @@ return 2305843009213693951UL;
 /// The limit is floor(2^64 / 8) - 1 = 2305843009213693951. It must stay equal to MaxSizeAhu and
 /// MaxSizeAhi, or size checks made elsewhere will disagree with this one.
 /// </summary>
-internal static unsafe Avoid.ANode** AllocateANodeArray(StandardLib.StdAhuAllocator* self, ulong _Count)
+internal static unsafe Avoid.ANode** AllocateANodeArray(StandardLib.ANodeVectorAllocator* self, ulong _Count)
 {
 if (_Count > 2305843009213693951UL)
 {
@@ -803,14 +803,14 @@ void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_B
 return (Avoid.ANode**)_Ptr;
 }
 
-internal static unsafe StandardLib.StdAhuAllocator* CastAhyToAhuZ(StandardLib.StdAhyAllocator* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastAhyToAhuZ(StandardLib.StdAhyAllocator* self)
 {
-return (StandardLib.StdAhuAllocator*)self;
+return (StandardLib.ANodeVectorAllocator*)self;
 }
 
-internal static unsafe void MoveANodeRangeTagged(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.DyTag tag)
+internal static unsafe void MoveANodeRangeTagged(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.TrueTypeTag tag)
 {
-UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.ANodeVectorAllocator*)self);
 }
 
 /// <summary>
@@ -826,7 +826,7 @@ smaller = _Right;
 return smaller;
 }
 
-internal static unsafe Avoid.ANode** DerefANodeIterator(StandardLib.StdAheIterator* _It)
+internal static unsafe Avoid.ANode** DerefANodeIterator(StandardLib.ANodeVectorIterator* _It)
 {
 return (Avoid.ANode**)*(long*)_It;
 }
@@ -846,7 +846,7 @@ internal static unsafe double* IdentityDoublePtrX(double* _Ptr)
 return _Ptr;
 }
 
-internal static unsafe void AssignDouble(StandardLib.StdAhtAllocator* allocator, double* _Ptr, double* value)
+internal static unsafe void AssignDouble(StandardLib.DoubleVectorAllocator* allocator, double* _Ptr, double* value)
 {
 *_Ptr = *value;
 }
@@ -856,7 +856,7 @@ internal static unsafe double* IdentityDoublePtrA(double* _Arg)
 return _Arg;
 }
 
-internal static unsafe void AssignDoubleB(StandardLib.StdAhtAllocator* allocator, double* _Ptr, double* value)
+internal static unsafe void AssignDoubleB(StandardLib.DoubleVectorAllocator* allocator, double* _Ptr, double* value)
 {
 *_Ptr = *value;
 }
@@ -871,7 +871,7 @@ internal static unsafe Avoid.ANode** IdentityANodePtr(Avoid.ANode** _Ptr)
 return _Ptr;
 }
 
-internal static unsafe void NoOpANodePtr(StandardLib.StdAhuAllocator* allocator, Avoid.ANode** _Ptr)
+internal static unsafe void NoOpANodePtr(StandardLib.ANodeVectorAllocator* allocator, Avoid.ANode** _Ptr)
 {
 }
 
@@ -885,7 +885,7 @@ internal static unsafe Avoid.ANode** IdentityANodePtrK(Avoid.ANode** _Arg)
 return _Arg;
 }
 
-internal static unsafe void CopyANodePtr(StandardLib.StdAhuAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
+internal static unsafe void CopyANodePtr(StandardLib.ANodeVectorAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
 {
 *(long*)_Ptr = *(long*)source;
 }
@@ -895,7 +895,7 @@ internal static unsafe Avoid.ANode** IdentityANodePtrN(Avoid.ANode** _Arg)
 return _Arg;
 }
 
-internal static unsafe void CopyANodePtrO(StandardLib.StdAhuAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
+internal static unsafe void CopyANodePtrO(StandardLib.ANodeVectorAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
 {
 *(long*)_Ptr = *(long*)source;
 }
@@ -908,7 +908,7 @@ return _Val;
 /// <summary>
 /// Frees one 24-byte block, which is the size of a single element allocated by AllocateAhpArray.
 /// </summary>
-internal static unsafe void FreeAhpArray(StandardLib.StdAhwAllocator* _Al, StandardLib.Record24Part27* _Ptr)
+internal static unsafe void FreeAhpArray(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.Record24Part27* _Ptr)
 {
 delete(_Ptr, 24UL);
 }
@@ -923,11 +923,11 @@ internal static unsafe StandardLib.Record16Part120* IdentityAhqW(StandardLib.Rec
 return _Val;
 }
 
-internal static unsafe void NoOpDoubleDestroy(double* _First, double* _Last, StandardLib.StdAhtAllocator* _Al)
+internal static unsafe void NoOpDoubleDestroy(double* _First, double* _Last, StandardLib.DoubleVectorAllocator* _Al)
 {
 }
 
-internal static unsafe void NoOpANodeDestroy(Avoid.ANode** _First, Avoid.ANode** _Last, StandardLib.StdAhuAllocator* _Al)
+internal static unsafe void NoOpANodeDestroy(Avoid.ANode** _First, Avoid.ANode** _Last, StandardLib.ANodeVectorAllocator* _Al)
 {
 }
 
@@ -942,22 +942,22 @@ internal static unsafe void NoOpAid(StandardLib.StdAidPointer* self)
 
 internal static unsafe void ReleaseAieNodeGuard(StandardLib.Record16Part56* self)
 {
-ReleaseANodeListNodeGuard((StandardLib.StdAigPointer*)self);
+ReleaseANodeListNodeGuard((StandardLib.ANodeListNodeGuard*)self);
 }
 
-internal static unsafe Avoid.ANode** DerefAheIterator(StandardLib.StdAheIterator* self)
+internal static unsafe Avoid.ANode** DerefAheIterator(StandardLib.ANodeVectorIterator* self)
 {
 return (Avoid.ANode**)*(long*)self;
 }
 
 internal static unsafe void MoveDoubleRange(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest)
 {
-UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.DoubleVectorAllocator*)self);
 }
 
 internal static unsafe double* MoveDoubleRangeReturn(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest)
 {
-return UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+return UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.DoubleVectorAllocator*)self);
 }
 
 internal static unsafe ulong MaxSizeAhh(StandardLib.Record24N15* self)
@@ -969,7 +969,7 @@ return 2305843009213693951UL;
 /// This uses the same 8-byte-element limit as AllocateANodeArray, and must match MaxSizeAht and
 /// MaxSizeAhh.
 /// </summary>
-internal static unsafe double* AllocateDoubleArray(StandardLib.StdAhtAllocator* self, ulong _Count)
+internal static unsafe double* AllocateDoubleArray(StandardLib.DoubleVectorAllocator* self, ulong _Count)
 {
 if (_Count > 2305843009213693951UL)
 {
@@ -980,67 +980,67 @@ void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_B
 return (double*)_Ptr;
 }
 
-internal static unsafe StandardLib.StdAhtAllocator* IdentityAhtSbp(StandardLib.StdAhtAllocator* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* IdentityAhtSbp(StandardLib.DoubleVectorAllocator* self)
 {
 return self;
 }
 
 internal static unsafe uint* MoveUintRange(StandardLib.Record24N28* self, uint* _First, uint* _Last, uint* _Dest)
 {
-return UninitMoveUints(_First, _Last, _Dest, (StandardLib.BitBuffer*)self);
+return UninitMoveUints(_First, _Last, _Dest, (StandardLib.UnsignedVectorAllocator*)self);
 }
 
 internal static unsafe Avoid.ANode** MoveANodeRangeReturn(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
 {
-return UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.StdAhuAllocator*)self);
+return UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.ANodeVectorAllocator*)self);
 }
 
-internal static unsafe ulong MaxSizeAhm(StandardLib.StdAhmVector* self)
+internal static unsafe ulong MaxSizeAhm(StandardLib.ANodeList* self)
 {
 return 768614336404564650UL;
 }
 
-internal static unsafe StandardLib.StdAhuAllocator* IdentityAhuSbv(StandardLib.StdAhuAllocator* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* IdentityAhuSbv(StandardLib.ANodeVectorAllocator* self)
 {
 return self;
 }
 
-internal static unsafe StandardLib.StdAhtAllocator* CastAhhToAht(StandardLib.Record24N15* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastAhhToAht(StandardLib.Record24N15* self)
 {
-return (StandardLib.StdAhtAllocator*)self;
+return (StandardLib.DoubleVectorAllocator*)self;
 }
 
-internal static unsafe void MoveDoubleRangeTagged(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest, StandardLib.DyTag tag)
+internal static unsafe void MoveDoubleRangeTagged(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest, StandardLib.TrueTypeTag tag)
 {
-UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.StdAhtAllocator*)self);
+UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.DoubleVectorAllocator*)self);
 }
 
-internal static unsafe ulong MaxSizeAht(StandardLib.StdAhtAllocator* allocator)
+internal static unsafe ulong MaxSizeAht(StandardLib.DoubleVectorAllocator* allocator)
 {
 return 2305843009213693951UL;
 }
 
-internal static unsafe StandardLib.StdAhwAllocator* CastAhmToAhw(StandardLib.StdAhmVector* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhmToAhw(StandardLib.ANodeList* self)
 {
-return (StandardLib.StdAhwAllocator*)self;
+return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe ulong MaxSizeAhw(StandardLib.StdAhwAllocator* allocator)
+internal static unsafe ulong MaxSizeAhw(StandardLib.ANodeListNodeAllocator* allocator)
 {
 return 768614336404564650UL;
 }
 
-internal static unsafe StandardLib.StdAhtAllocator* CastAhxToAhtZ(StandardLib.Block24_03* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastAhxToAhtZ(StandardLib.Block24_03* self)
 {
-return (StandardLib.StdAhtAllocator*)self;
+return (StandardLib.DoubleVectorAllocator*)self;
 }
 
-internal static unsafe StandardLib.StdAhwAllocator* CastAhzToAhwZ(StandardLib.Block16_001* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhzToAhwZ(StandardLib.Block16_001* self)
 {
-return (StandardLib.StdAhwAllocator*)self;
+return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe void NoOpAheRange(StandardLib.StdAheIterator* _First, StandardLib.StdAheIterator* _Last)
+internal static unsafe void NoOpAheRange(StandardLib.ANodeVectorIterator* _First, StandardLib.ANodeVectorIterator* _Last)
 {
 }
 
@@ -1064,11 +1064,11 @@ internal static unsafe Avoid.ANode** IdentityANodePtrL(Avoid.ANode** _Val)
 return _Val;
 }
 
-internal static unsafe void NoOpANodeSlot(StandardLib.StdAhwAllocator* allocator, Avoid.ANode** _Ptr)
+internal static unsafe void NoOpANodeSlot(StandardLib.ANodeListNodeAllocator* allocator, Avoid.ANode** _Ptr)
 {
 }
 
-internal static unsafe void FreeAhpBlock(StandardLib.StdAhwAllocator* _Al, StandardLib.Record24Part27* _Ptr)
+internal static unsafe void FreeAhpBlock(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.Record24Part27* _Ptr)
 {
 delete(_Ptr, 24UL);
 }
@@ -1096,7 +1096,7 @@ internal static unsafe void NoOpAii(StandardLib.StdAiiPointer* self)
 /// The limit is for 24-byte elements: 768614336404564650 * 24 = 18446744073709551600. It must match
 /// MaxSizeAhw and MaxSizeAhm.
 /// </summary>
-internal static unsafe StandardLib.Record24Part27* AllocateAhpArray(StandardLib.StdAhwAllocator* self, ulong _Count)
+internal static unsafe StandardLib.Record24Part27* AllocateAhpArray(StandardLib.ANodeListNodeAllocator* self, ulong _Count)
 {
 if (_Count > 768614336404564650UL)
 {
@@ -1111,7 +1111,7 @@ internal static unsafe void NoOpAhpPtr(StandardLib.Record24Part27** _Obj)
 {
 }
 
-internal static unsafe void CopyANodeSlot(StandardLib.StdAhwAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
+internal static unsafe void CopyANodeSlot(StandardLib.ANodeListNodeAllocator* allocator, Avoid.ANode** _Ptr, Avoid.ANode** source)
 {
 *(long*)_Ptr = *(long*)source;
 }
@@ -1165,9 +1165,9 @@ delete(ptr, 224UL);
 }
 }
 
-internal static unsafe void DestroyAinVertInfMap(StandardLib.StdAinPointer* self)
+internal static unsafe void DestroyAinVertInfMap(StandardLib.VertInfMap* self)
 {
-DestroyVertInfMap((StandardLib.StdAjjPointer*)self, (StandardLib.StdAjvPointer*)self);
+DestroyVertInfMap((StandardLib.VertInfMapData*)self, (StandardLib.VertInfMapNodeAllocator*)self);
 }
 
 internal static unsafe Avoid.VertInf*** GetVertInfArray(StandardLib.Record8Part13* self)
@@ -1191,23 +1191,23 @@ internal static unsafe bool NotEqualsAis(StandardLib.Block8_022* self, StandardL
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe StandardLib.StdAitPointer* GetAitArray(StandardLib.Block8_022* self)
+internal static unsafe StandardLib.List32Element* GetAitArray(StandardLib.Block8_022* self)
 {
-return (StandardLib.StdAitPointer*)(*(long*)self + 16L);
+return (StandardLib.List32Element*)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.Record8Part19* CopyAioIterator(StandardLib.StdAioIterator* self, StandardLib.Record8Part19* result)
+internal static unsafe StandardLib.Record8Part19* CopyAioIterator(StandardLib.List32* self, StandardLib.Record8Part19* result)
 {
 *(long*)result = *(long*)self;
 return result;
 }
 
-internal static unsafe void DestroyAioPairList(StandardLib.StdAioIterator* self)
+internal static unsafe void DestroyAioPairList(StandardLib.List32* self)
 {
 DestroyPairList(self);
 }
 
-internal static unsafe void PushAitSlot(StandardLib.StdAioIterator* self, StandardLib.StdAitPointer* _Val)
+internal static unsafe void PushAitSlot(StandardLib.List32* self, StandardLib.List32Element* _Val)
 {
 // The position passed to InsertPairIntoList is the iterator's own stored value.
 InsertPairIntoList(self, *(long*)self, _Val);
@@ -1236,14 +1236,14 @@ internal static unsafe bool EqualsAiy(StandardLib.StdAiyIterator* self, Standard
 return *(long*)self == *(long*)_Right ? true : false;
 }
 
-internal static unsafe StandardLib.StdNqPointer* GetNqArray(StandardLib.Record8Part23* self)
+internal static unsafe StandardLib.VertInfSet* GetNqArray(StandardLib.Record8Part23* self)
 {
-return (StandardLib.StdNqPointer*)(*(long*)self + 16L);
+return (StandardLib.VertInfSet*)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.StdNqPointer* GetNqArrayF(StandardLib.Record8Part23* self)
+internal static unsafe StandardLib.VertInfSet* GetNqArrayF(StandardLib.Record8Part23* self)
 {
-return (StandardLib.StdNqPointer*)(*(long*)self + 16L);
+return (StandardLib.VertInfSet*)(*(long*)self + 16L);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
@@ -1259,21 +1259,21 @@ return *(long*)self == *(long*)_Right ? true : false;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool NotEqualsAaa(StandardLib.PtrSeven* self, StandardLib.PtrSeven* _Right)
+internal static unsafe bool NotEqualsAaa(StandardLib.PointerSetIterator* self, StandardLib.PointerSetIterator* _Right)
 {
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe StandardLib.PtrSeven* IncrementAaaIterator(StandardLib.PtrSeven* self)
+internal static unsafe StandardLib.PointerSetIterator* IncrementAaaIterator(StandardLib.PointerSetIterator* self)
 {
-StepVertInfTreeIteratorNext((StandardLib.NativeBlock8Slot109*)self);
+StepPointerSetIteratorNext((StandardLib.NativeBlock8Slot109*)self);
 return self;
 }
 
 /// <summary>
 /// This element also sits 32 bytes into the node.
 /// </summary>
-internal static unsafe Avoid.VertInf** GetVertInfPtrArray(StandardLib.PtrSeven* self)
+internal static unsafe Avoid.VertInf** GetVertInfPtrArray(StandardLib.PointerSetIterator* self)
 {
 return (Avoid.VertInf**)(*(long*)self + 32L);
 }

@@ -526,7 +526,7 @@ internal unsafe partial class Module1
     /// other, which keeps the ordering strict. this_ is not read.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsConnRefLess(StandardLib.Val* this_, Avoid.ConnRef** _Left, Avoid.ConnRef** _Right)
+    internal static bool IsConnRefLess(StandardLib.LessFunctor* this_, Avoid.ConnRef** _Left, Avoid.ConnRef** _Right)
     {
         return ((*_Left) < (*_Right));
     }
@@ -940,7 +940,7 @@ internal unsafe partial class Module1
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsActionInfoLess(StandardLib.Val* this_, Avoid.ActionInfo* _Left, Avoid.ActionInfo* _Right)
+    internal static bool IsActionInfoLess(StandardLib.LessFunctor* this_, Avoid.ActionInfo* _Left, Avoid.ActionInfo* _Right)
     {
         return IsActionInfoBefore(_Left, _Right);
     }
@@ -1150,7 +1150,7 @@ internal unsafe partial class Module1
     /// The copy tag and _Ne are not read, so this behaves exactly like BuyConnCostRefSetTreeAtqNode.
     /// BuyConnCostRefSetNode receives the container's first word as its second argument.
     /// </summary>
-    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetTreeAtqNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.DyTag _Ne)
+    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetTreeAtqNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
     {
         return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1198,7 +1198,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The tag and _Ne are not read, so this is identical to BuyConnRefSetTreeZxNode.
     /// </summary>
-    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetTreeZxNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.DyTag _Ne)
+    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetTreeZxNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
     {
         return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1280,20 +1280,20 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void CopyHiRange(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest)
     {
-        UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+        UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
         return;
     }
     
     
     internal static StandardLib.Record32N01* CopyHiRangeResult(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest)
     {
-        return UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+        return UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
     }
     
     
-    internal static void CopyHiRangeTagged(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.DyTag _Sm)
+    internal static void CopyHiRangeTagged(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.TrueTypeTag _Sm)
     {
-        UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.GvBlock*)this_));
+        UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
         return;
     }
     
@@ -1378,7 +1378,7 @@ internal unsafe partial class Module1
     /// Forwards to DestroyAhmAndFree, so the 24-byte block behind the head pointer is released
     /// here.
     /// </summary>
-    internal static void DestroyAhm(StandardLib.StdAhmVector* _Pr)
+    internal static void DestroyAhm(StandardLib.ANodeList* _Pr)
     {
         DestroyAhmAndFree(_Pr);
         return;
@@ -1404,9 +1404,9 @@ internal unsafe partial class Module1
     /// released. Swapping the two calls would hand FreeANodeListNodes a freed address. Only the
     /// pointed-to block is freed, not _Pr itself.
     /// </summary>
-    internal static void DestroyAhmAndFree(StandardLib.StdAhmVector* _Pr)
+    internal static void DestroyAhmAndFree(StandardLib.ANodeList* _Pr)
     {
-        FreeANodeListNodes(((StandardLib.StdAhwAllocator*)_Pr), *(long*)_Pr);
+        FreeANodeListNodes(((StandardLib.ANodeListNodeAllocator*)_Pr), *(long*)_Pr);
         delete(*(void**)_Pr, 24);
         return;
     }
@@ -1450,7 +1450,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.StdAhwAllocator* IdentityAhw(StandardLib.StdAhwAllocator* _Al)
+    internal static StandardLib.ANodeListNodeAllocator* IdentityAhw(StandardLib.ANodeListNodeAllocator* _Al)
     {
         return _Al;
     }
@@ -1511,7 +1511,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record8Part01* InitAhlFromAhn(StandardLib.StdAhkIterator* this_, StandardLib.Record8Part01* _Rv, StandardLib.Record24Part29* _Where)
+    internal static StandardLib.Record8Part01* InitAhlFromAhn(StandardLib.ClusterRefList* this_, StandardLib.Record8Part01* _Rv, StandardLib.Record24Part29* _Where)
     {
         *(StandardLib.Record24Part29**)_Rv = _Where;
         return _Rv;
@@ -1564,13 +1564,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// Returns the same constant as MaxSizeClusterRefListNodeAllocator. this_ is not read.
     /// </summary>
-    internal static ulong MaxSizeAhk(StandardLib.StdAhkIterator* this_)
+    internal static ulong MaxSizeAhk(StandardLib.ClusterRefList* this_)
     {
         return 768614336404564650;
     }
     
     
-    internal static StandardLib.ClusterRefListNodeAllocator* CastAhkToClusterRefListNodeAllocator(StandardLib.StdAhkIterator* _Ptr)
+    internal static StandardLib.ClusterRefListNodeAllocator* CastAhkToClusterRefListNodeAllocator(StandardLib.ClusterRefList* _Ptr)
     {
         return ((StandardLib.ClusterRefListNodeAllocator*)_Ptr);
     }
@@ -1654,7 +1654,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void DestroyAynPointPairSet(StandardLib.Record16N32* a)
     {
-        DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
+        DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.PointPairSetNodeAllocator*)a));
         return;
     }
     
@@ -1692,16 +1692,16 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.PointPairSetIterator* CopyAyqToPointPairSetIterator(StandardLib.ListBase* _Pr, StandardLib.PointPairSetIterator* _Rv)
+    internal static StandardLib.PointPairSetIterator* CopyAyqToPointPairSetIterator(StandardLib.PointPairSet* _Pr, StandardLib.PointPairSetIterator* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
     }
     
     
-    internal static void DestroyAyqPointPairSet(StandardLib.ListBase* a)
+    internal static void DestroyAyqPointPairSet(StandardLib.PointPairSet* a)
     {
-        DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.MapBase*)a));
+        DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.PointPairSetNodeAllocator*)a));
         return;
     }
     
@@ -1744,21 +1744,21 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void PushEdgePair(StandardLib.VectorHead* this_, Avoid.EdgePair* _Val)
+    internal static void PushEdgePair(StandardLib.EdgePairList* this_, Avoid.EdgePair* _Val)
     {
         InsertEdgePairIntoList(this_, (*((long*)this_)), _Val);
         return;
     }
     
     
-    internal static StandardLib.Record8Part05* CopyAymToAyr(StandardLib.VectorHead* this_, StandardLib.Record8Part05* _Rv)
+    internal static StandardLib.Record8Part05* CopyAymToAyr(StandardLib.EdgePairList* this_, StandardLib.Record8Part05* _Rv)
     {
         *(long*)_Rv = *(long*)this_;
         return _Rv;
     }
     
     
-    internal static void DestroyAymEdgePairList(StandardLib.VectorHead* this_)
+    internal static void DestroyAymEdgePairList(StandardLib.EdgePairList* this_)
     {
         FreeNodeBuffer(this_);
         return;

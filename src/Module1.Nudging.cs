@@ -31,7 +31,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.Record32Part48** IdentityAjePtr(StandardLib.Record32Part48** @_Arg) => _Arg;
 
-    internal static unsafe void* AitPtrToVoid(StandardLib.StdAitPointer* @_It) => _It;
+    internal static unsafe void* AitPtrToVoid(StandardLib.List32Element* @_It) => _It;
 
     internal static unsafe void* VertInfPtrPtrToVoid(Avoid.VertInf*** @_It) => _It;
 
@@ -96,7 +96,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.Block8_013* ZeroTy(StandardLib.Block8_013* a)
     {
-        *((StandardLib.SlotRef**)a) = null;
+        *((StandardLib.PointerSetTree**)a) = null;
         return a;
     }
 
@@ -104,7 +104,7 @@ internal partial class Module1
     /// The same address is passed to DestroyConnectionPinSet in both roles, as the container and as
     /// its allocator.
     /// </summary>
-    internal static unsafe void ResetAld(StandardLib.Record16N34* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
+    internal static unsafe void ResetAld(StandardLib.Record16N34* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
 
     /// <summary>
     /// Runs DestroyShapeConnectionPin on the pin first. The 104 bytes are released only when bit 0
@@ -118,11 +118,11 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetTj(StandardLib.StdTjPointer* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.StdAgxPointer*)a);
+    internal static unsafe void ResetTj(StandardLib.ConnectionPinSet* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
 
     internal static unsafe StandardLib.Record8Part99* ZeroUi(StandardLib.Record8Part99* a)
     {
-        *((StandardLib.SlotRef**)a) = null;
+        *((StandardLib.PointerSetTree**)a) = null;
         return a;
     }
 
@@ -130,15 +130,15 @@ internal partial class Module1
     /// Copies from the first argument into the second: the ConnEnd pointer in _ is written into _0,
     /// and _0 is returned.
     /// </summary>
-    internal static unsafe StandardLib.MfValue* CopyMf(StandardLib.MgBlock* _, StandardLib.MfValue* @_0)
+    internal static unsafe StandardLib.ConnEndSetIterator* CopyMf(StandardLib.ConnEndSetTree* _, StandardLib.ConnEndSetIterator* @_0)
     {
         *((Avoid.ConnEnd***)_0) = *((Avoid.ConnEnd***)_);
         return _0;
     }
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocator(StandardLib.TzList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocator(StandardLib.ObstacleList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
-    internal static unsafe StandardLib.Record8Part10* InitAcxFromUe(StandardLib.TzList* _, StandardLib.Record8Part10* @_0, StandardLib.Record24Part38* @_Where)
+    internal static unsafe StandardLib.Record8Part10* InitAcxFromUe(StandardLib.ObstacleList* _, StandardLib.Record8Part10* @_0, StandardLib.Record24Part38* @_Where)
     {
         *((StandardLib.Record24Part38**)_0) = _Where;
         return _0;
@@ -159,7 +159,7 @@ internal partial class Module1
     /// The result of BuyPinSetHead overwrites the first word of a. a is used both as the source
     /// passed to BuyPinSetHead and as the destination.
     /// </summary>
-    internal static unsafe void AssignTjFromAgx(StandardLib.StdTjPointer* a) => *((StandardLib.StdAgxPointer**)a) = BuyPinSetHead((StandardLib.StdAgxPointer*)a);
+    internal static unsafe void AssignTjFromAgx(StandardLib.ConnectionPinSet* a) => *((StandardLib.ConnectionPinSetNodeAllocator**)a) = BuyPinSetHead((StandardLib.ConnectionPinSetNodeAllocator*)a);
 
     internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocator(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
@@ -187,7 +187,7 @@ internal partial class Module1
     /// Always releases exactly 40 bytes. The size must match the 40-byte elements that this storage
     /// holds.
     /// </summary>
-    internal static unsafe void DeallocateTk40(StandardLib.StdAgxPointer* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
+    internal static unsafe void DeallocateTk40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
     {
        delete(@_Ptr, 40ul);
     }
@@ -196,7 +196,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DeallocateAgx40(StandardLib.StdAgxPointer* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
+    internal static unsafe void DeallocateAgx40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
     {
        delete(@_Ptr, 40ul);
     }
@@ -234,15 +234,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ResetAli(StandardLib.Record16Part65* a) => DestroyPointerListNodeGuard((StandardLib.ObstacleListNodeGuard*)a);
 
-    internal static unsafe StandardLib.StdAgxPointer* IdentityAgxPtr(StandardLib.StdAgxPointer* _) => _;
+    internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* IdentityAgxPtr(StandardLib.ConnectionPinSetNodeAllocator* _) => _;
 
     /// <summary>
     /// Reports the same 24-byte-element limit that AllocateUeArray checks. If the two values
     /// differ, a size reported as allowed could still fail the allocation check.
     /// </summary>
-    internal static unsafe ulong MaxSizeTz(StandardLib.TzList* _) => 768614336404564650ul;
+    internal static unsafe ulong MaxSizeTz(StandardLib.ObstacleList* _) => 768614336404564650ul;
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocatorAlt(StandardLib.TzList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocatorAlt(StandardLib.ObstacleList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     /// <summary>
     /// Same limit as MaxSizeTz and AllocateUeArray.
@@ -282,7 +282,7 @@ internal partial class Module1
         return (StandardLib.Record24Part38*)@return;
     }
 
-    internal static unsafe void AssignConnEndPtr(StandardLib.MkBlock* __unnamed000, Avoid.ConnEnd** @_Ptr, Avoid.ConnEnd** @_From) => *((Avoid.ConnEnd***)@_Ptr) = *((Avoid.ConnEnd***)@_From);
+    internal static unsafe void AssignConnEndPtr(StandardLib.ConnEndSetNodeAllocator* __unnamed000, Avoid.ConnEnd** @_Ptr, Avoid.ConnEnd** @_From) => *((Avoid.ConnEnd***)@_Ptr) = *((Avoid.ConnEnd***)@_From);
 
     internal static unsafe void AssignObstaclePtr(StandardLib.ObstacleListNodeAllocator* __unnamed000, Avoid.Obstacle** @_Ptr, Avoid.Obstacle** @_From) => *((Avoid.Obstacle***)@_Ptr) = *((Avoid.Obstacle***)@_From);
 
@@ -318,11 +318,11 @@ internal partial class Module1
         return IsShiftSegmentHighCBend(a) ? 1 : 0;
     }
 
-    internal static unsafe void ResetAlz(StandardLib.Record16N36* a) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)a, (StandardLib.PairPtr*)a);
+    internal static unsafe void ResetAlz(StandardLib.Record16N36* a) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)a, (StandardLib.VertInfSetNodeAllocator*)a);
 
-    internal static unsafe void ResetAma(StandardLib.Record16N33* a) => DestroyPosVertInfSet((StandardLib.NativeBlock16Slot129*)a, (StandardLib.Buffer56*)a);
+    internal static unsafe void ResetAma(StandardLib.Record16N33* a) => DestroyPosVertInfSet((StandardLib.NativeBlock16Slot129*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.PtrSix* ZeroAlr(StandardLib.PtrSix* a)
+    internal static unsafe StandardLib.PosVertInfSetIterator* ZeroAlr(StandardLib.PosVertInfSetIterator* a)
     {
         *((Avoid.PosVertInf***)a) = null;
         return a;
@@ -332,7 +332,7 @@ internal partial class Module1
 
     internal static unsafe void ClearSegmentList(Avoid.SegmentListWrapper* a) => DestroyLineSegmentList((StandardLib.Size8C*)a);
 
-    internal static unsafe void ResetAmc(StandardLib.Record16N31* a) => DestroyNodePointerSet((StandardLib.NativeBlock16Slot126*)a, (StandardLib.Buffer40*)a);
+    internal static unsafe void ResetAmc(StandardLib.Record16N31* a) => DestroyNodePointerSet((StandardLib.NativeBlock16Slot126*)a, (StandardLib.NodeSetNodeAllocator*)a);
 
     internal static unsafe StandardLib.Record8Part12* ZeroAbv(StandardLib.Record8Part12* a)
     {
@@ -346,9 +346,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetPointKeyedMap(StandardLib.PointKeyedMap* a) => DestroyPointMap((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
+    internal static unsafe void ResetPointKeyedMap(StandardLib.PointKeyedMap* a) => DestroyPointMap((StandardLib.PointKeyedMapData*)a, (StandardLib.Alloc192*)a);
 
-    internal static unsafe void ResetAme(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
+    internal static unsafe void ResetAme(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
 
     /// <summary>
     /// DestroyConstraint always runs. The 48-byte block is released only when bit 0 of dtor_0 is
@@ -383,13 +383,13 @@ internal partial class Module1
     /// Steps the stored Constraint pointer forward one element and returns the same iterator, so
     /// calls can be chained.
     /// </summary>
-    internal static unsafe StandardLib.ConstrIter* AdvanceAlp(StandardLib.ConstrIter* a)
+    internal static unsafe StandardLib.ConstraintVectorIterator* AdvanceAlp(StandardLib.ConstraintVectorIterator* a)
     {
         *((Avoid.Constraint****)a) += 1;
         return a;
     }
 
-    internal static unsafe Avoid.Constraint** DerefConstraintPtr(StandardLib.ConstrIter* a) => *((Avoid.Constraint***)a);
+    internal static unsafe Avoid.Constraint** DerefConstraintPtr(StandardLib.ConstraintVectorIterator* a) => *((Avoid.Constraint***)a);
 
     /// <summary>
     /// Equality is by the stored Constraint pointer only.
@@ -438,7 +438,7 @@ internal partial class Module1
 
     internal static unsafe void ClearAmo(StandardLib.Size8B* a) => ClearAmoAndFree(a);
 
-    internal static unsafe void ResetAmp(StandardLib.Ref2* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.Alloc32Ref*)a);
+    internal static unsafe void ResetAmp(StandardLib.UnsignedPairSetTree* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
 
     /// <summary>
     /// Writes zero as a 64-bit integer into the first word rather than as a typed null pointer.
@@ -449,9 +449,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetRe(StandardLib.RdStorage* a) => DestroyPointMap((StandardLib.RdValue*)a, (StandardLib.Alloc192*)a);
+    internal static unsafe void ResetRe(StandardLib.PointKeyedMapTree* a) => DestroyPointMap((StandardLib.PointKeyedMapData*)a, (StandardLib.Alloc192*)a);
 
-    internal static unsafe StandardLib.Node48* UyAt(StandardLib.Record24N21* a, ulong _Pos) => *((StandardLib.Node48**)a) + _Pos;
+    internal static unsafe StandardLib.Vector48Element* UyAt(StandardLib.Record24N21* a, ulong _Pos) => *((StandardLib.Vector48Element**)a) + _Pos;
 
     internal static unsafe void ClearAmq(StandardLib.Record24N21* a) => DestroyNode48Vector(a);
 
@@ -484,17 +484,17 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe bool NotEqualAlr(StandardLib.PtrSix* a, StandardLib.PtrSix* _Right) => !(*((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right));
+    internal static unsafe bool NotEqualAlr(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetIterator* _Right) => !(*((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right));
 
-    internal static unsafe bool EqualsAlr(StandardLib.PtrSix* a, StandardLib.PtrSix* _Right) => *((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right);
+    internal static unsafe bool EqualsAlr(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetIterator* _Right) => *((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right);
 
-    internal static unsafe StandardLib.PtrSix* IncrementAlrIterator(StandardLib.PtrSix* a)
+    internal static unsafe StandardLib.PosVertInfSetIterator* IncrementAlrIterator(StandardLib.PosVertInfSetIterator* a)
     {
         StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.PtrSix* DecrementAlrIterator(StandardLib.PtrSix* a)
+    internal static unsafe StandardLib.PosVertInfSetIterator* DecrementAlrIterator(StandardLib.PosVertInfSetIterator* a)
     {
         StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
         return a;
@@ -504,7 +504,7 @@ internal partial class Module1
     /// Here the PosVertInf value starts 32 bytes into the node, not 16 as for the other node types
     /// in this class.
     /// </summary>
-    internal static unsafe Avoid.PosVertInf* PosVertInfAtAlr(StandardLib.PtrSix* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
+    internal static unsafe Avoid.PosVertInf* PosVertInfAtAlr(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
 
     internal static unsafe StandardLib.NativeBlock8Slot106* ZeroAmu(StandardLib.NativeBlock8Slot106* a)
     {
@@ -512,27 +512,27 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.PtrSix* CopyAluToAlr(StandardLib.Slot* a, StandardLib.PtrSix* @_0)
+    internal static unsafe StandardLib.PosVertInfSetIterator* CopyAluToAlr(StandardLib.PosVertInfSetTree* a, StandardLib.PosVertInfSetIterator* @_0)
     {
         *((Avoid.PosVertInf***)@_0) = *((Avoid.PosVertInf***)a);
         return @_0;
     }
 
-    internal static unsafe void ResetAlu(StandardLib.Slot* a) => DestroyPosVertInfSet((StandardLib.NativeBlock16Slot129*)a, (StandardLib.Buffer56*)a);
+    internal static unsafe void ResetAlu(StandardLib.PosVertInfSetTree* a) => DestroyPosVertInfSet((StandardLib.NativeBlock16Slot129*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.PtrSeven* CopyAlvToAaa(StandardLib.SlotRef* a, StandardLib.PtrSeven* @_0)
+    internal static unsafe StandardLib.PointerSetIterator* CopyAlvToAaa(StandardLib.PointerSetTree* a, StandardLib.PointerSetIterator* @_0)
     {
         *((Avoid.ShiftSegment***)@_0) = *((Avoid.ShiftSegment***)a);
         return @_0;
     }
 
-    internal static unsafe StandardLib.PtrSeven* CopyAlvToAaaAlt(StandardLib.SlotRef* a, StandardLib.PtrSeven* @_0)
+    internal static unsafe StandardLib.PointerSetIterator* CopyAlvToAaaAlt(StandardLib.PointerSetTree* a, StandardLib.PointerSetIterator* @_0)
     {
         *((Avoid.ShiftSegment***)@_0) = *((Avoid.ShiftSegment***)a);
         return @_0;
     }
 
-    internal static unsafe void ResetAlv(StandardLib.SlotRef* a) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)a, (StandardLib.PairPtr*)a);
+    internal static unsafe void ResetAlv(StandardLib.PointerSetTree* a) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)a, (StandardLib.VertInfSetNodeAllocator*)a);
 
     internal static unsafe ulong* BeginAmw(StandardLib.Record24N27* a) => *((ulong**)a);
 
@@ -540,13 +540,13 @@ internal partial class Module1
 
     internal static unsafe ulong* ElementAmwAt(StandardLib.Record24N27* a, ulong _Pos) => *((ulong**)a) + _Pos;
 
-    internal static unsafe StandardLib.Iter8* CopyAmwToAlk(StandardLib.Record24N27* a, StandardLib.Iter8* @_0)
+    internal static unsafe StandardLib.ULongVectorIterator* CopyAmwToAlk(StandardLib.Record24N27* a, StandardLib.ULongVectorIterator* @_0)
     {
         *((ulong***)@_0) = *((ulong***)a);
         return @_0;
     }
 
-    internal static unsafe StandardLib.IterRef8* CopyAmwToAll(StandardLib.Record24N27* a, StandardLib.IterRef8* @_0)
+    internal static unsafe StandardLib.ULongVectorIteratorAlt* CopyAmwToAll(StandardLib.Record24N27* a, StandardLib.ULongVectorIteratorAlt* @_0)
     {
         *((ulong***)@_0) = *((ulong***)a);
         return @_0;
@@ -575,15 +575,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.Node** NodePtrAt32NodeSetIterator(StandardLib.NodeSetIterator* a) => (Avoid.Node**)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.NodeSetIterator* CopyAmxToNodeSetIterator(StandardLib.Buffer8* a, StandardLib.NodeSetIterator* @_0)
+    internal static unsafe StandardLib.NodeSetIterator* CopyAmxToNodeSetIterator(StandardLib.NodeSetTree* a, StandardLib.NodeSetIterator* @_0)
     {
         *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
         return @_0;
     }
 
-    internal static unsafe void ResetAmx(StandardLib.Buffer8* a) => DestroyNodePointerSet((StandardLib.NativeBlock16Slot126*)a, (StandardLib.Buffer40*)a);
+    internal static unsafe void ResetAmx(StandardLib.NodeSetTree* a) => DestroyNodePointerSet((StandardLib.NativeBlock16Slot126*)a, (StandardLib.NodeSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.ConstrIter* CopyAcwToAlp(StandardLib.Record24N06* a, StandardLib.ConstrIter* @_0)
+    internal static unsafe StandardLib.ConstraintVectorIterator* CopyAcwToAlp(StandardLib.Record24N06* a, StandardLib.ConstraintVectorIterator* @_0)
     {
         *((Avoid.Constraint***)@_0) = *((Avoid.Constraint***)a);
         return @_0;
@@ -595,25 +595,25 @@ internal partial class Module1
 
     internal static unsafe void ClearAcw(StandardLib.Record24N06* a) => DestroyConstraintPtrVector(a);
 
-    internal static unsafe Avoid.Variable** VariableAt(StandardLib.VarRange* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
+    internal static unsafe Avoid.Variable** VariableAt(StandardLib.VariableVector* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
 
-    internal static unsafe Avoid.Variable** VariableAtAlt(StandardLib.VarRange* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
+    internal static unsafe Avoid.Variable** VariableAtAlt(StandardLib.VariableVector* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
 
-    internal static unsafe StandardLib.VarIter* CopyAmdToAlo(StandardLib.VarRange* a, StandardLib.VarIter* @_0)
+    internal static unsafe StandardLib.VariableVectorIterator* CopyAmdToAlo(StandardLib.VariableVector* a, StandardLib.VariableVectorIterator* @_0)
     {
         *((Avoid.Variable***)@_0) = *((Avoid.Variable***)a);
         return @_0;
     }
 
-    internal static unsafe void PushBackAmdVariable(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtr(a, _Val);
+    internal static unsafe void PushBackAmdVariable(StandardLib.VariableVector* a, Avoid.Variable** @_Val) => PushBackVariablePtr(a, _Val);
 
-    internal static unsafe void PushBackAmdVariableAlt(StandardLib.VarRange* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt(a, _Val);
+    internal static unsafe void PushBackAmdVariableAlt(StandardLib.VariableVector* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt(a, _Val);
 
-    internal static unsafe void ClearAmd(StandardLib.VarRange* a) => DestroyVariablePtrVector(a);
+    internal static unsafe void ClearAmd(StandardLib.VariableVector* a) => DestroyVariablePtrVector(a);
 
-    internal static unsafe void PushBackAclShiftSegmentAlt(StandardLib.Flag* a, Avoid.ShiftSegment** @_Val) => InsertShiftSegmentNode(a, *((Avoid.ShiftSegment**)a), _Val);
+    internal static unsafe void PushBackAclShiftSegmentAlt(StandardLib.ShiftSegmentList* a, Avoid.ShiftSegment** @_Val) => InsertShiftSegmentNode(a, *((Avoid.ShiftSegment**)a), _Val);
 
-    internal static unsafe StandardLib.Alloc24Range* IdentityAmy(StandardLib.Alloc24Range* a) => a;
+    internal static unsafe StandardLib.ConnRefVectorAllocator* IdentityAmy(StandardLib.ConnRefVectorAllocator* a) => a;
 
     /// <summary>
     /// Only the node pointer is stored; the list argument is accepted and ignored. The same holds
@@ -625,7 +625,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.Record8Part25* InitAmlFromAnb(StandardLib.Record8Part25* a, StandardLib.Record24Part54* __unnamed001, StandardLib.PtrTwo* __unnamed002)
+    internal static unsafe StandardLib.Record8Part25* InitAmlFromAnb(StandardLib.Record8Part25* a, StandardLib.Record24Part54* __unnamed001, StandardLib.ULongListData* __unnamed002)
     {
         *((StandardLib.Record24Part54**)a) = __unnamed001;
         return a;
@@ -637,13 +637,13 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.PtrSix* InitAlrFromAng(StandardLib.PtrSix* a, StandardLib.NativeBlock56Slot034* __unnamed001, StandardLib.NativeBlock16Slot129* __unnamed002)
+    internal static unsafe StandardLib.PosVertInfSetIterator* InitAlrFromAng(StandardLib.PosVertInfSetIterator* a, StandardLib.NativeBlock56Slot034* __unnamed001, StandardLib.NativeBlock16Slot129* __unnamed002)
     {
         *((StandardLib.NativeBlock56Slot034**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.IterRef8* InitAllFromUlong(StandardLib.IterRef8* a, ulong* __unnamed001, StandardLib._Container_base0* __unnamed002)
+    internal static unsafe StandardLib.ULongVectorIteratorAlt* InitAllFromUlong(StandardLib.ULongVectorIteratorAlt* a, ulong* __unnamed001, StandardLib._Container_base0* __unnamed002)
     {
         *((ulong**)a) = __unnamed001;
         return a;
@@ -655,13 +655,13 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.ConstrIter* InitAlpFromConstraint(StandardLib.ConstrIter* a, Avoid.Constraint** __unnamed001, StandardLib._Container_base0* __unnamed002)
+    internal static unsafe StandardLib.ConstraintVectorIterator* InitAlpFromConstraint(StandardLib.ConstraintVectorIterator* a, Avoid.Constraint** __unnamed001, StandardLib._Container_base0* __unnamed002)
     {
         *((Avoid.Constraint***)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.VarIter* InitAloFromVariable(StandardLib.VarIter* a, Avoid.Variable** __unnamed001, StandardLib._Container_base0* __unnamed002)
+    internal static unsafe StandardLib.VariableVectorIterator* InitAloFromVariable(StandardLib.VariableVectorIterator* a, Avoid.Variable** __unnamed001, StandardLib._Container_base0* __unnamed002)
     {
         *((Avoid.Variable***)a) = __unnamed001;
         return a;
@@ -673,7 +673,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.Block8_028* InitAmmFromAnb(StandardLib.Block8_028* a, StandardLib.Record24Part54* __unnamed001, StandardLib.PtrTwo* __unnamed002)
+    internal static unsafe StandardLib.Block8_028* InitAmmFromAnb(StandardLib.Block8_028* a, StandardLib.Record24Part54* __unnamed001, StandardLib.ULongListData* __unnamed002)
     {
         *((StandardLib.Record24Part54**)a) = __unnamed001;
         return a;
@@ -725,7 +725,7 @@ internal partial class Module1
 
     internal static unsafe ulong* OffsetSixteenAmm(StandardLib.Block8_028* a) => (ulong*)(*((byte**)a) + 16);
 
-    internal static unsafe StandardLib.Record8Part114* InitAnpFromAnb(StandardLib.Record8Part114* a, StandardLib.Record24Part54* _Pnode, StandardLib.PtrTwo* _Plist)
+    internal static unsafe StandardLib.Record8Part114* InitAnpFromAnb(StandardLib.Record8Part114* a, StandardLib.Record24Part54* _Pnode, StandardLib.ULongListData* _Plist)
     {
         *((StandardLib.Record24Part54**)a) = _Pnode;
         return a;
@@ -756,11 +756,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnq(StandardLib.Ref2* a) => (StandardLib.NativeBlock16Slot131*)a;
+    internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnq(StandardLib.UnsignedPairSetTree* a) => (StandardLib.NativeBlock16Slot131*)a;
 
-    internal static unsafe StandardLib.Alloc32Ref* CastAmpToAns(StandardLib.Ref2* a) => (StandardLib.Alloc32Ref*)a;
+    internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastAmpToAns(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
 
-    internal static unsafe void NoOpRdRc(StandardLib.RdValue* _, StandardLib.NativeBlock192Slot043* @_Ptr)
+    internal static unsafe void NoOpRdRc(StandardLib.PointKeyedMapData* _, StandardLib.NativeBlock192Slot043* @_Ptr)
     {
     }
 
@@ -784,7 +784,7 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe Avoid.PosVertInf* PosVertInfAtAlrAlt(StandardLib.PtrSix* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
+    internal static unsafe Avoid.PosVertInf* PosVertInfAtAlrAlt(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
 
     internal static unsafe StandardLib.NativeBlock8Slot106* InitAmuFromAng(StandardLib.NativeBlock8Slot106* a, StandardLib.NativeBlock56Slot034* _Pnode, StandardLib.NativeBlock16Slot129* _Plist)
     {
@@ -792,35 +792,35 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.PtrSeven* DecrementAaaIterator(StandardLib.PtrSeven* a)
+    internal static unsafe StandardLib.PointerSetIterator* DecrementAaaIterator(StandardLib.PointerSetIterator* a)
     {
-        StepShiftSegmentIteratorPrev((StandardLib.NativeBlock8Slot109*)a);
+        StepPointerSetIteratorPrev((StandardLib.NativeBlock8Slot109*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot129* CastAluToAnh(StandardLib.Slot* a) => (StandardLib.NativeBlock16Slot129*)a;
+    internal static unsafe StandardLib.NativeBlock16Slot129* CastAluToAnh(StandardLib.PosVertInfSetTree* a) => (StandardLib.NativeBlock16Slot129*)a;
 
-    internal static unsafe StandardLib.Buffer56* CastAluToAnw(StandardLib.Slot* a) => (StandardLib.Buffer56*)a;
+    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastAluToAnw(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.Buffer56* CastAluToAnwAlt(StandardLib.Slot* a) => (StandardLib.Buffer56*)a;
+    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastAluToAnwAlt(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.Buffer56* IdentityAnw(StandardLib.Buffer56* _, StandardLib.Buffer56* __unnamed001) => _;
+    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* IdentityAnw(StandardLib.PosVertInfSetNodeAllocator* _, StandardLib.PosVertInfSetNodeAllocator* __unnamed001) => _;
 
-    internal static unsafe StandardLib.NativeBlock16Slot132* CastAlvToPi(StandardLib.SlotRef* a) => (StandardLib.NativeBlock16Slot132*)a;
+    internal static unsafe StandardLib.NativeBlock16Slot132* CastAlvToPi(StandardLib.PointerSetTree* a) => (StandardLib.NativeBlock16Slot132*)a;
 
-    internal static unsafe StandardLib.NativeBlock16Slot132* CastAlvToPiAlt(StandardLib.SlotRef* a) => (StandardLib.NativeBlock16Slot132*)a;
+    internal static unsafe StandardLib.NativeBlock16Slot132* CastAlvToPiAlt(StandardLib.PointerSetTree* a) => (StandardLib.NativeBlock16Slot132*)a;
 
-    internal static unsafe StandardLib.PairPtr* CastAlvToPj(StandardLib.SlotRef* a) => (StandardLib.PairPtr*)a;
+    internal static unsafe StandardLib.VertInfSetNodeAllocator* CastAlvToPj(StandardLib.PointerSetTree* a) => (StandardLib.VertInfSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.PairPtr* CastAlvToPjAlt(StandardLib.SlotRef* a) => (StandardLib.PairPtr*)a;
+    internal static unsafe StandardLib.VertInfSetNodeAllocator* CastAlvToPjAlt(StandardLib.PointerSetTree* a) => (StandardLib.VertInfSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.Iter8* InitAlkFromUlong(StandardLib.Iter8* a, ulong* _Parg, StandardLib._Container_base0* _Pvector)
+    internal static unsafe StandardLib.ULongVectorIterator* InitAlkFromUlong(StandardLib.ULongVectorIterator* a, ulong* _Parg, StandardLib._Container_base0* _Pvector)
     {
         *((ulong**)a) = _Parg;
         return a;
     }
 
-    internal static unsafe StandardLib.Allocator* CastAmwToPh(StandardLib.Record24N27* a) => (StandardLib.Allocator*)a;
+    internal static unsafe StandardLib.ULongVectorAllocator* CastAmwToPh(StandardLib.Record24N27* a) => (StandardLib.ULongVectorAllocator*)a;
 
     internal static unsafe void NoOpAmwUlong(StandardLib.Record24N27* a, ulong* @_0, ulong* @_1)
     {
@@ -840,33 +840,33 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot126* CastAmxToAnj(StandardLib.Buffer8* a) => (StandardLib.NativeBlock16Slot126*)a;
+    internal static unsafe StandardLib.NativeBlock16Slot126* CastAmxToAnj(StandardLib.NodeSetTree* a) => (StandardLib.NativeBlock16Slot126*)a;
 
-    internal static unsafe StandardLib.Buffer40* CastAmxToAnz(StandardLib.Buffer8* a) => (StandardLib.Buffer40*)a;
+    internal static unsafe StandardLib.NodeSetNodeAllocator* CastAmxToAnz(StandardLib.NodeSetTree* a) => (StandardLib.NodeSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.ConstrAlloc* CastAcwToAdy(StandardLib.Record24N06* a) => (StandardLib.ConstrAlloc*)a;
+    internal static unsafe StandardLib.ConstraintVectorAllocator* CastAcwToAdy(StandardLib.Record24N06* a) => (StandardLib.ConstraintVectorAllocator*)a;
 
     internal static unsafe void NoOpAcwConstraints(StandardLib.Record24N06* a, Avoid.Constraint** @_0, Avoid.Constraint** @_1)
     {
     }
 
-    internal static unsafe StandardLib.VarAlloc* CastAmdToAoa(StandardLib.VarRange* a) => (StandardLib.VarAlloc*)a;
+    internal static unsafe StandardLib.VariableVectorAllocator* CastAmdToAoa(StandardLib.VariableVector* a) => (StandardLib.VariableVectorAllocator*)a;
 
-    internal static unsafe void NoOpAmdVariables(StandardLib.VarRange* a, Avoid.Variable** @_0, Avoid.Variable** @_1)
+    internal static unsafe void NoOpAmdVariables(StandardLib.VariableVector* a, Avoid.Variable** @_0, Avoid.Variable** @_1)
     {
     }
 
-    internal static unsafe StandardLib.Record8Part101* CopyAclToAdl(StandardLib.Flag* a, StandardLib.Record8Part101* @_0)
+    internal static unsafe StandardLib.Record8Part101* CopyAclToAdl(StandardLib.ShiftSegmentList* a, StandardLib.Record8Part101* @_0)
     {
         *((StandardLib.ObstacleListNodeAllocator**)@_0) = *((StandardLib.ObstacleListNodeAllocator**)a);
         return @_0;
     }
 
-    internal static unsafe StandardLib.Link* IdentityAdq(StandardLib.Link* a, StandardLib.Link* _Al) => a;
+    internal static unsafe StandardLib.ShiftSegmentListNodeAllocator* IdentityAdq(StandardLib.ShiftSegmentListNodeAllocator* a, StandardLib.ShiftSegmentListNodeAllocator* _Al) => a;
 
     internal static unsafe StandardLib.PolygonAlloc* CastAmfToAmg(StandardLib.Record24N11* a) => (StandardLib.PolygonAlloc*)a;
 
-    internal static unsafe StandardLib.Alloc24Range* CastAmhToAmy(StandardLib.Record24N05* a) => (StandardLib.Alloc24Range*)a;
+    internal static unsafe StandardLib.ConnRefVectorAllocator* CastAmhToAmy(StandardLib.Record24N05* a) => (StandardLib.ConnRefVectorAllocator*)a;
 
     internal static unsafe void NoOpAmhConnRefs(StandardLib.Record24N05* a, Avoid.ConnRef** @_First, Avoid.ConnRef** @_Last)
     {
@@ -916,24 +916,24 @@ internal partial class Module1
         return (StandardLib.Record24Part54*)@return;
     }
 
-    internal static unsafe StandardLib.Alloc32Ref* CastAodToAns(StandardLib.Block16_038* a) => (StandardLib.Alloc32Ref*)a;
+    internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastAodToAns(StandardLib.Block16_038* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnqAlt(StandardLib.Ref2* a) => (StandardLib.NativeBlock16Slot131*)a;
+    internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnqAlt(StandardLib.UnsignedPairSetTree* a) => (StandardLib.NativeBlock16Slot131*)a;
 
     /// <summary>
     /// Replaces the first word of a with the result of BuyUnsignedPairSetHead. Whatever pointer was
     /// there before is overwritten, not released.
     /// </summary>
-    internal static unsafe void InitAmpWithNewHead(StandardLib.Ref2* a) => *((void**)a) = BuyUnsignedPairSetHead((StandardLib.Alloc32Ref*)a);
+    internal static unsafe void InitAmpWithNewHead(StandardLib.UnsignedPairSetTree* a) => *((void**)a) = BuyUnsignedPairSetHead((StandardLib.UnsignedPairSetNodeAllocator*)a);
 
     /// <summary>
     /// Same overwrite as InitAmpWithNewHead, using BuyPointMapHead.
     /// </summary>
-    internal static unsafe void InitReWithNewHead(StandardLib.RdStorage* a) => *((void**)a) = BuyPointMapHead((StandardLib.Alloc192*)a);
+    internal static unsafe void InitReWithNewHead(StandardLib.PointKeyedMapTree* a) => *((void**)a) = BuyPointMapHead((StandardLib.Alloc192*)a);
 
     internal static unsafe StandardLib.Alloc48* CastAmqToAmr(StandardLib.Record24N21* a) => (StandardLib.Alloc48*)a;
 
-    internal static unsafe void NoOpAmqUys(StandardLib.Record24N21* a, StandardLib.Node48* @_First, StandardLib.Node48* @_Last)
+    internal static unsafe void NoOpAmqUys(StandardLib.Record24N21* a, StandardLib.Vector48Element* @_First, StandardLib.Vector48Element* @_Last)
     {
     }
 
@@ -958,5 +958,5 @@ internal partial class Module1
         return (StandardLib.Record80Part37*)@return;
     }
 
-    internal static unsafe StandardLib.Buffer56* CastAogToAnw(StandardLib.Block16_036* a) => (StandardLib.Buffer56*)a;
+    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastAogToAnw(StandardLib.Block16_036* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;
 }

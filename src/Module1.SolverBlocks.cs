@@ -12,7 +12,7 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal  static unsafe ByteRange* ReturnByteRange(ByteRange* _Val)
+    internal  static unsafe VariableMapAltData* ReturnByteRange(VariableMapAltData* _Val)
     {
         return _Val;
     }
@@ -27,7 +27,7 @@ internal partial class Module1
     internal  static unsafe void DestroyBlockRange(Block** _First, Block** _Last, BlockAllocator* _Al)
     {
     }
-    internal  static unsafe void NoOpSwapConstraintAllocators(ConstrAlloc* _Left, ConstrAlloc* _Right)
+    internal  static unsafe void NoOpSwapConstraintAllocators(ConstraintVectorAllocator* _Left, ConstraintVectorAllocator* _Right)
     {
     }
     /// <summary>
@@ -46,7 +46,7 @@ internal partial class Module1
     internal  static unsafe void DestroyNodeRange(node** _First, node** _Last, NodePointerAllocator* _Al)
     {
     }
-    internal  static unsafe void DeallocateConnector(ConnectorAllocator* _Al, NativeBlock40Slot038* _Ptr)
+    internal  static unsafe void DeallocateConnector(SolverNodeSetNodeAllocator* _Al, NativeBlock40Slot038* _Ptr)
     {
         delete(_Ptr, 40ul);
     }
@@ -57,19 +57,19 @@ internal partial class Module1
     /// </summary>
     internal  static unsafe void DestroyConstraintSlot(NativeBlock16Slot068* slot)
     {
-        DestroyConstraintSlotCore((ConstraintSlotHolder*)slot);
+        DestroyConstraintSlotCore((BlockMapNodeGuard*)slot);
     }
     internal  static unsafe void DestroyConnectorSlot(NativeBlock16Slot063* slot)
     {
-        DestroyConnectorSlotCore((ConnectorSlotHolder*)slot);
+        DestroyConnectorSlotCore((SolverNodeSetNodeGuard*)slot);
     }
     internal  static unsafe void DestroyVariableSlot(Record16Part68* slot)
     {
-        DestroyVariableSlotCore((VariableSlotHolder*)slot);
+        DestroyVariableSlotCore((VariableMapAltNodeGuard*)slot);
     }
     internal  static unsafe void DestroyBlockSlot(NativeBlock16Slot069* slot)
     {
-        DestroyBlockSlotCore((BlockSlotHolder*)slot);
+        DestroyBlockSlotCore((VariableMapNodeGuard*)slot);
     }
     internal  static unsafe NativeBlock8Slot121* IncrementShapeIterator(NativeBlock8Slot121* iterator)
     {
@@ -82,9 +82,9 @@ internal partial class Module1
     /// the value. If the node layout changes, this offset and ShapeValueAddressAlt must change
     /// together.
     /// </summary>
-    internal  static unsafe ValueBlock* ShapeValueAddress(NativeBlock8Slot121* iterator)
+    internal  static unsafe VariableMapEntry* ShapeValueAddress(NativeBlock8Slot121* iterator)
     {
-        return (ValueBlock*)(*(long*)iterator + 32L);
+        return (VariableMapEntry*)(*(long*)iterator + 32L);
     }
     /// <summary>
     /// Copies only the first 8 bytes, which is the node pointer. That is the whole of the
@@ -103,9 +103,9 @@ internal partial class Module1
     /// This is a plain reinterpretation with no change to the address, so the container's layout
     /// must begin with the fields of the target type. The same holds for the other Cast helpers.
     /// </summary>
-    internal  static unsafe ConstructorSlot* CastContainerBase(ContainerBase* container)
+    internal  static unsafe VariableMapData* CastContainerBase(VariableMapTree* container)
     {
-        return (ConstructorSlot*)container;
+        return (VariableMapData*)container;
     }
     /// <summary>
     /// Returns room for _Count slots of 48 bytes each and does not construct them. The count check
@@ -113,7 +113,7 @@ internal partial class Module1
     /// 384307168202282325 is the largest count for which count * 48 still fits in 64 bits, so one
     /// more would wrap and produce a block that is too small.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot045* AllocateBlockSlots(NodeAllocator* allocator, ulong _Count)
+    internal  static unsafe NativeBlock48Slot045* AllocateBlockSlots(VariableMapNodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325ul)
         {
@@ -140,19 +140,19 @@ internal partial class Module1
         }
         return (NativeBlock48Slot045*)memory;
     }
-    internal  static unsafe ulong LinkBaseMaxCountAlt(LinkBase* link)
+    internal  static unsafe ulong LinkBaseMaxCountAlt(VariableMapList* link)
     {
         return 576460752303423487ul;
     }
-    internal  static unsafe NodeIterator* ReturnLinkBase(NodeIterator* iterator)
+    internal  static unsafe VariableMapListNodeAllocator* ReturnLinkBase(VariableMapListNodeAllocator* iterator)
     {
         return iterator;
     }
-    internal  static unsafe ulong RouteBaseMaxCount(RouteBase* route)
+    internal  static unsafe ulong RouteBaseMaxCount(VariableList* route)
     {
         return 768614336404564650ul;
     }
-    internal  static unsafe VariableIterator* ReturnRouteBase(VariableIterator* iterator)
+    internal  static unsafe VariableListNodeAllocator* ReturnRouteBase(VariableListNodeAllocator* iterator)
     {
         return iterator;
     }
@@ -160,7 +160,7 @@ internal partial class Module1
     /// Follows the same rules as AllocateBlockSlots: the overflow bound, the 4096-byte split and
     /// null for a zero count, all for 48-byte slots.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot039* AllocateConstraintSlots(ConstraintAllocator* allocator, ulong _Count)
+    internal  static unsafe NativeBlock48Slot039* AllocateConstraintSlots(BlockMapNodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325ul)
         {
@@ -200,7 +200,7 @@ internal partial class Module1
     /// <summary>
     /// Follows the same rules as AllocateBlockSlots, also for 48-byte slots.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot044* AllocateVariableSlots(VariableAllocator* allocator, ulong _Count)
+    internal  static unsafe NativeBlock48Slot044* AllocateVariableSlots(VariableMapAltNodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325ul)
         {
@@ -227,19 +227,19 @@ internal partial class Module1
     /// therefore follows allocation addresses, and it stays fixed only while those objects are not
     /// moved or freed.
     /// </summary>
-    internal  static unsafe bool ConnectorIteratorLess(ConnectorIterator* iterator, node** _Left, node** _Right)
+    internal  static unsafe bool ConnectorIteratorLess(SolverNodePtrLess* iterator, node** _Left, node** _Right)
     {
         return (ulong)*_Left < (ulong)*_Right;
     }
-    internal  static unsafe ConnectorIterator* CastConnectorBase(ConnectorBase* connector)
+    internal  static unsafe SolverNodePtrLess* CastConnectorBase(SolverNodeSetTree* connector)
     {
-        return (ConnectorIterator*)connector;
+        return (SolverNodePtrLess*)connector;
     }
     /// <summary>
     /// Connector slots are 40 bytes each. 461168601842738790 is the largest count whose product
     /// with 40 fits in 64 bits. For example, 103 slots come to 4120 bytes and take the large path.
     /// </summary>
-    internal  static unsafe NativeBlock40Slot038* AllocateConnectorSlots(ConnectorAllocator* allocator, ulong _Count)
+    internal  static unsafe NativeBlock40Slot038* AllocateConnectorSlots(SolverNodeSetNodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 461168601842738790ul)
         {
@@ -360,25 +360,25 @@ internal partial class Module1
     }
     internal  static unsafe Constraint** UninitFillConstraints(Record24N06* vector, Constraint** _Dest, ulong _Count, _Value_init_tag tag)
     {
-        return UninitValueFillConstraints(_Dest, _Count, (ConstrAlloc*)vector);
+        return UninitValueFillConstraints(_Dest, _Count, (ConstraintVectorAllocator*)vector);
     }
     internal  static unsafe void DestroyConstraintSlotAlt(NativeBlock16Slot092* slot)
     {
-        DestroyConstraintSlotCore((ConstraintSlotHolder*)slot);
+        DestroyConstraintSlotCore((BlockMapNodeGuard*)slot);
     }
     internal  static unsafe void DestroyConnectorSlotAlt(NativeBlock16Slot087* slot)
     {
-        DestroyConnectorSlotCore((ConnectorSlotHolder*)slot);
+        DestroyConnectorSlotCore((SolverNodeSetNodeGuard*)slot);
     }
     internal  static unsafe void DestroyBlockSlotAlt(NativeBlock16Slot093* slot)
     {
-        DestroyBlockSlotCore((BlockSlotHolder*)slot);
+        DestroyBlockSlotCore((VariableMapNodeGuard*)slot);
     }
     /// <summary>
     /// The iterator is exactly one pointer wide, and only the node address is stored in it. The
     /// owner argument is not recorded.
     /// </summary>
-    internal  static unsafe NativeBlock8Slot121* ConstructShapeIterator(NativeBlock8Slot121* iterator, NativeBlock48Slot045* nodePointer, ConstructorSlot* owner)
+    internal  static unsafe NativeBlock8Slot121* ConstructShapeIterator(NativeBlock8Slot121* iterator, NativeBlock48Slot045* nodePointer, VariableMapData* owner)
     {
         *(long*)iterator = (long)nodePointer;
         return iterator;
@@ -390,35 +390,35 @@ internal partial class Module1
     /// <summary>
     /// Uses the same 32-byte value offset as ShapeValueAddress, applied to the other iterator type.
     /// </summary>
-    internal  static unsafe ValueBlock* ShapeValueAddressAlt(NativeBlock8Slot113* iterator)
+    internal  static unsafe VariableMapEntry* ShapeValueAddressAlt(NativeBlock8Slot113* iterator)
     {
-        return (ValueBlock*)(*(long*)iterator + 32L);
+        return (VariableMapEntry*)(*(long*)iterator + 32L);
     }
     /// <summary>
     /// This must stay equal to the bound checked in AllocateBlockSlots, so that the container never
     /// reports a size it cannot allocate.
     /// </summary>
-    internal  static unsafe ulong ContainerMaxCount(ContainerBase* container)
+    internal  static unsafe ulong ContainerMaxCount(VariableMapTree* container)
     {
         return 384307168202282325ul;
     }
-    internal  static unsafe NodeIterator* CastLinkBase(LinkBase* link)
+    internal  static unsafe VariableMapListNodeAllocator* CastLinkBase(VariableMapList* link)
     {
-        return (NodeIterator*)link;
+        return (VariableMapListNodeAllocator*)link;
     }
-    internal  static unsafe ulong LinkBaseMaxCount(NodeIterator* iterator)
+    internal  static unsafe ulong LinkBaseMaxCount(VariableMapListNodeAllocator* iterator)
     {
         return 576460752303423487ul;
     }
-    internal  static unsafe VariableIterator* CastRouteBase(RouteBase* route)
+    internal  static unsafe VariableListNodeAllocator* CastRouteBase(VariableList* route)
     {
-        return (VariableIterator*)route;
+        return (VariableListNodeAllocator*)route;
     }
-    internal  static unsafe ulong RouteBaseMaxCountAlt(VariableIterator* iterator)
+    internal  static unsafe ulong RouteBaseMaxCountAlt(VariableListNodeAllocator* iterator)
     {
         return 768614336404564650ul;
     }
-    internal  static unsafe ulong SequenceMaxCount(SequenceBase* sequence)
+    internal  static unsafe ulong SequenceMaxCount(BlockMapTree* sequence)
     {
         return 384307168202282325ul;
     }
@@ -426,17 +426,17 @@ internal partial class Module1
     {
         return (NodePointerAllocator*)allocator;
     }
-    internal  static unsafe void MoveNodeRangeWithTag(Record24N13* allocator, node** _First, node** _Last, node** _Dest, DyTag tag)
+    internal  static unsafe void MoveNodeRangeWithTag(Record24N13* allocator, node** _First, node** _Last, node** _Dest, TrueTypeTag tag)
     {
         UninitMoveNodes(_First, _Last, _Dest, (NodePointerAllocator*)allocator);
     }
-    internal  static unsafe ulong ListMaxCount(ListBase2* list)
+    internal  static unsafe ulong ListMaxCount(VariableMapAltTree* list)
     {
         return 384307168202282325ul;
     }
-    internal  static unsafe ConnectorIterator* CastConnectorIterator(Block16_070* iterator)
+    internal  static unsafe SolverNodePtrLess* CastConnectorIterator(Block16_070* iterator)
     {
-        return (ConnectorIterator*)iterator;
+        return (SolverNodePtrLess*)iterator;
     }
     internal  static unsafe ulong NodeBaseMaxCountAlt(NodePointerAllocator* allocator)
     {
@@ -446,7 +446,7 @@ internal partial class Module1
     {
         return (BlockAllocator*)allocator;
     }
-    internal  static unsafe void MoveBlockRangeWithTag(Record24N02* allocator, Block** _First, Block** _Last, Block** _Dest, DyTag tag)
+    internal  static unsafe void MoveBlockRangeWithTag(Record24N02* allocator, Block** _First, Block** _Last, Block** _Dest, TrueTypeTag tag)
     {
         UninitMoveBlocks(_First, _Last, _Dest, (BlockAllocator*)allocator);
     }
@@ -454,27 +454,27 @@ internal partial class Module1
     {
         return 2305843009213693951ul;
     }
-    internal  static unsafe NodeAllocator* CastNodeAllocator(ContainerBase* container)
+    internal  static unsafe VariableMapNodeAllocator* CastNodeAllocator(VariableMapTree* container)
     {
-        return (NodeAllocator*)container;
+        return (VariableMapNodeAllocator*)container;
     }
-    internal  static unsafe ulong NodeAllocatorMaxCount(NodeAllocator* allocator)
+    internal  static unsafe ulong NodeAllocatorMaxCount(VariableMapNodeAllocator* allocator)
     {
         return 384307168202282325ul;
     }
-    internal  static unsafe NodeIterator* CastNodeIterator(Block16_019* iterator)
+    internal  static unsafe VariableMapListNodeAllocator* CastNodeIterator(Block16_019* iterator)
     {
-        return (NodeIterator*)iterator;
+        return (VariableMapListNodeAllocator*)iterator;
     }
-    internal  static unsafe VariableIterator* CastVariableIterator(Block16_014* iterator)
+    internal  static unsafe VariableListNodeAllocator* CastVariableIterator(Block16_014* iterator)
     {
-        return (VariableIterator*)iterator;
+        return (VariableListNodeAllocator*)iterator;
     }
-    internal  static unsafe ConstraintAllocator* CastSequenceBase(SequenceBase* sequence)
+    internal  static unsafe BlockMapNodeAllocator* CastSequenceBase(BlockMapTree* sequence)
     {
-        return (ConstraintAllocator*)sequence;
+        return (BlockMapNodeAllocator*)sequence;
     }
-    internal  static unsafe ulong ConstraintAllocatorMaxCount(ConstraintAllocator* allocator)
+    internal  static unsafe ulong ConstraintAllocatorMaxCount(BlockMapNodeAllocator* allocator)
     {
         return 384307168202282325ul;
     }
@@ -482,11 +482,11 @@ internal partial class Module1
     {
         return (NodePointerAllocator*)allocator;
     }
-    internal  static unsafe VariableAllocator* CastVariableAllocator(ListBase2* list)
+    internal  static unsafe VariableMapAltNodeAllocator* CastVariableAllocator(VariableMapAltTree* list)
     {
-        return (VariableAllocator*)list;
+        return (VariableMapAltNodeAllocator*)list;
     }
-    internal  static unsafe ulong VariableAllocatorMaxCount(VariableAllocator* allocator)
+    internal  static unsafe ulong VariableAllocatorMaxCount(VariableMapAltNodeAllocator* allocator)
     {
         return 384307168202282325ul;
     }
@@ -494,17 +494,17 @@ internal partial class Module1
     {
         return (BlockAllocator*)allocator;
     }
-    internal  static unsafe NodeAllocator* CastNodeAllocatorAlt(Block16_047* allocator)
+    internal  static unsafe VariableMapNodeAllocator* CastNodeAllocatorAlt(Block16_047* allocator)
     {
-        return (NodeAllocator*)allocator;
+        return (VariableMapNodeAllocator*)allocator;
     }
-    internal  static unsafe ConstraintAllocator* CastConstraintAllocator(Block16_041* allocator)
+    internal  static unsafe BlockMapNodeAllocator* CastConstraintAllocator(Block16_041* allocator)
     {
-        return (ConstraintAllocator*)allocator;
+        return (BlockMapNodeAllocator*)allocator;
     }
-    internal  static unsafe VariableAllocator* CastVariableAllocatorAlt(Block16_046* allocator)
+    internal  static unsafe VariableMapAltNodeAllocator* CastVariableAllocatorAlt(Block16_046* allocator)
     {
-        return (VariableAllocator*)allocator;
+        return (VariableMapAltNodeAllocator*)allocator;
     }
     internal  static unsafe Block** ReturnBlockPointer(Block** _Arg)
     {
@@ -526,7 +526,7 @@ internal partial class Module1
     /// Frees one slot of 48 bytes, the same element size that AllocateBlockSlots multiplies by. The
     /// size passed here and the size used in the allocator must change together.
     /// </summary>
-    internal  static unsafe void DeallocateBlockSlot(NodeAllocator* _Al, NativeBlock48Slot045* _Ptr)
+    internal  static unsafe void DeallocateBlockSlot(VariableMapNodeAllocator* _Al, NativeBlock48Slot045* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -534,11 +534,11 @@ internal partial class Module1
     /// The iterator argument is not used, and the shape is destroyed through its own allocator,
     /// just as in ReleaseShapeWithFlags. The shape's own 16 bytes are not freed here.
     /// </summary>
-    internal  static unsafe void DestroyAllocatedSlot(NodeIterator* iterator, ShapeNode* _Ptr)
+    internal  static unsafe void DestroyAllocatedSlot(VariableMapListNodeAllocator* iterator, VariableMap* _Ptr)
     {
-        DestroyContainerNodes((ConstructorSlot*)_Ptr, (NodeAllocator*)_Ptr);
+        DestroyContainerNodes((VariableMapData*)_Ptr, (VariableMapNodeAllocator*)_Ptr);
     }
-    internal  static unsafe ShapeNode* ReturnAllocatedSlot(ShapeNode* _Arg)
+    internal  static unsafe VariableMap* ReturnAllocatedSlot(VariableMap* _Arg)
     {
         return _Arg;
     }
@@ -551,7 +551,7 @@ internal partial class Module1
         *(long*)reference = (long)value;
         return reference;
     }
-    internal  static unsafe void DeallocateConstraintSlot(ConstraintAllocator* _Al, NativeBlock48Slot039* _Ptr)
+    internal  static unsafe void DeallocateConstraintSlot(BlockMapNodeAllocator* _Al, NativeBlock48Slot039* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -567,7 +567,7 @@ internal partial class Module1
     {
         return _It;
     }
-    internal  static unsafe void DeallocateVariableSlot(VariableAllocator* _Al, NativeBlock48Slot044* _Ptr)
+    internal  static unsafe void DeallocateVariableSlot(VariableMapAltNodeAllocator* _Al, NativeBlock48Slot044* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -578,7 +578,7 @@ internal partial class Module1
     /// Connector slots are freed with a size of 40, which matches the multiplier in
     /// AllocateConnectorSlots.
     /// </summary>
-    internal  static unsafe void DeallocateConnectorSlot(ConnectorAllocator* _Al, NativeBlock40Slot038* _Ptr)
+    internal  static unsafe void DeallocateConnectorSlot(SolverNodeSetNodeAllocator* _Al, NativeBlock40Slot038* _Ptr)
     {
         delete(_Ptr, 40ul);
     }
@@ -586,7 +586,7 @@ internal partial class Module1
     {
         return _It;
     }
-    internal  static unsafe ConstrAlloc* ReturnConstraintAllocatorArg(ConstrAlloc* _Arg)
+    internal  static unsafe ConstraintVectorAllocator* ReturnConstraintAllocatorArg(ConstraintVectorAllocator* _Arg)
     {
         return _Arg;
     }
@@ -594,11 +594,11 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe ConstrAlloc* ReturnConstraintArg(ConstrAlloc* _Arg)
+    internal  static unsafe ConstraintVectorAllocator* ReturnConstraintArg(ConstraintVectorAllocator* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe VarAlloc* ReturnContainerArg(VarAlloc* _Arg)
+    internal  static unsafe VariableVectorAllocator* ReturnContainerArg(VariableVectorAllocator* _Arg)
     {
         return _Arg;
     }
@@ -606,7 +606,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe ConstraintIterator* ReturnIteratorArg(ConstraintIterator* _Arg)
+    internal  static unsafe VariablePtrLess* ReturnIteratorArg(VariablePtrLess* _Arg)
     {
         return _Arg;
     }
@@ -637,11 +637,11 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe BlockIterator* ReturnNodeArg(BlockIterator* _Arg)
+    internal  static unsafe BlockPtrLess* ReturnNodeArg(BlockPtrLess* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe ConnectorIterator* ReturnConnectorArg(ConnectorIterator* _Arg)
+    internal  static unsafe SolverNodePtrLess* ReturnConnectorArg(SolverNodePtrLess* _Arg)
     {
         return _Arg;
     }
@@ -680,7 +680,7 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal  static unsafe void NoOpConnectorRelease(ConnectorAllocator* allocator, node** _Ptr)
+    internal  static unsafe void NoOpConnectorRelease(SolverNodeSetNodeAllocator* allocator, node** _Ptr)
     {
     }
     internal  static unsafe GxPair* ReturnGenericArg(GxPair* _Arg)
@@ -690,11 +690,11 @@ internal partial class Module1
     internal  static unsafe void NoOpReleaseVariableSlot(NativeBlock48Slot044** _Obj)
     {
     }
-    internal  static unsafe VariableNodeValue* ReturnVariableArg(VariableNodeValue* _Val)
+    internal  static unsafe VariableMapAltEntry* ReturnVariableArg(VariableMapAltEntry* _Val)
     {
         return _Val;
     }
-    internal  static unsafe void NoOpVariableRelease(VariableAllocator* allocator, VariableNodeValue* _Ptr)
+    internal  static unsafe void NoOpVariableRelease(VariableMapAltNodeAllocator* allocator, VariableMapAltEntry* _Ptr)
     {
     }
     /// <summary>
@@ -711,11 +711,11 @@ internal partial class Module1
     internal  static unsafe void NoOpReleaseConstraintSlotAlt(NativeBlock48Slot039** _Obj)
     {
     }
-    internal  static unsafe BlockNodeValue* ReturnShapeArg(BlockNodeValue* _Val)
+    internal  static unsafe BlockMapEntry* ReturnShapeArg(BlockMapEntry* _Val)
     {
         return _Val;
     }
-    internal  static unsafe void NoOpBlockValueRelease(ConstraintAllocator* allocator, BlockNodeValue* _Ptr)
+    internal  static unsafe void NoOpBlockValueRelease(BlockMapNodeAllocator* allocator, BlockMapEntry* _Ptr)
     {
     }
     internal  static unsafe NativeBlock48Slot039* ExchangeConstraintSlot(NativeBlock48Slot039** _Val, void** _New_val)
@@ -733,7 +733,7 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal  static unsafe void NoOpVariableSlotRelease(VariableIterator* iterator, Variable** _Ptr)
+    internal  static unsafe void NoOpVariableSlotRelease(VariableListNodeAllocator* iterator, Variable** _Ptr)
     {
     }
     internal  static unsafe void AssignPointerSlotAlt(Record32Part46** _Obj, Record32Part46** source)
@@ -743,7 +743,7 @@ internal partial class Module1
     internal  static unsafe void NoOpReleaseBlockSlot(NativeBlock48Slot045** _Obj)
     {
     }
-    internal  static unsafe void NoOpBlockAllocatorRelease(NodeAllocator* allocator, ValueBlock* _Ptr)
+    internal  static unsafe void NoOpBlockAllocatorRelease(VariableMapNodeAllocator* allocator, VariableMapEntry* _Ptr)
     {
     }
     internal  static unsafe NativeBlock48Slot045* ExchangeBlockSlot(NativeBlock48Slot045** _Val, void** _New_val)
@@ -753,7 +753,7 @@ internal partial class Module1
         *_Val = (NativeBlock48Slot045*)*_New_val;
         return previous;
     }
-    internal  static unsafe ConstructorSlot* ReturnBlockSlot(ConstructorSlot* _Val)
+    internal  static unsafe VariableMapData* ReturnBlockSlot(VariableMapData* _Val)
     {
         return _Val;
     }
@@ -771,11 +771,11 @@ internal partial class Module1
     /// is returned either way. When bit 0 was set, that address no longer points to live memory and
     /// must not be dereferenced.
     /// </summary>
-    internal  static unsafe void* ReleaseShapeWithFlags(ShapeNode* shape, uint flags)
+    internal  static unsafe void* ReleaseShapeWithFlags(VariableMap* shape, uint flags)
     {
         // The one shape pointer serves as both the owner and the allocator, so the contents are
         // released through the shape's own allocator before the shape can be freed.
-        DestroyContainerNodes((ConstructorSlot*)shape, (NodeAllocator*)shape);
+        DestroyContainerNodes((VariableMapData*)shape, (VariableMapNodeAllocator*)shape);
         if ((0 != (flags & 1u)))
         {
             delete(shape, 16ul);
@@ -788,96 +788,96 @@ internal partial class Module1
     internal  static unsafe void NoOpReleaseBdt(ReleaseTarget* target)
     {
     }
-    internal  static unsafe Variable** VariablePointerFromValue(ValueBlock* _Val)
+    internal  static unsafe Variable** VariablePointerFromValue(VariableMapEntry* _Val)
     {
         return (Variable**)_Val;
     }
     internal  static unsafe void DestroyBdv(NativeBlock16Slot062* slot)
     {
-        DestroyPairSlot((PairSlotHolder*)slot);
+        DestroyPairSlot((Map48NodeGuard*)slot);
     }
     internal  static unsafe node** ReturnNodeSlotAlt(node** _Val)
     {
         return _Val;
     }
-    internal  static unsafe ConstraintIterator* CastToBbj(ContainerBase* container)
+    internal  static unsafe VariablePtrLess* CastToBbj(VariableMapTree* container)
     {
-        return (ConstraintIterator*)container;
+        return (VariablePtrLess*)container;
     }
-    internal  static unsafe NodeAllocator* ReturnAllocatorSelf(NodeAllocator* allocator)
+    internal  static unsafe VariableMapNodeAllocator* ReturnAllocatorSelf(VariableMapNodeAllocator* allocator)
     {
         return allocator;
     }
-    internal  static unsafe bool BlockIteratorLess(BlockIterator* iterator, Block** _Left, Block** _Right)
+    internal  static unsafe bool BlockIteratorLess(BlockPtrLess* iterator, Block** _Left, Block** _Right)
     {
         return (ulong)*_Left < (ulong)*_Right;
     }
-    internal  static unsafe NativeBlock16Slot134* CastByteRange(SequenceBase* sequence)
+    internal  static unsafe NativeBlock16Slot134* CastByteRange(BlockMapTree* sequence)
     {
         return (NativeBlock16Slot134*)sequence;
     }
-    internal  static unsafe BlockIterator* CastBlockIterator(SequenceBase* sequence)
+    internal  static unsafe BlockPtrLess* CastBlockIterator(BlockMapTree* sequence)
     {
-        return (BlockIterator*)sequence;
+        return (BlockPtrLess*)sequence;
     }
-    internal  static unsafe ConstraintAllocator* ReturnBbmSelf(ConstraintAllocator* allocator)
+    internal  static unsafe BlockMapNodeAllocator* ReturnBbmSelf(BlockMapNodeAllocator* allocator)
     {
         return allocator;
     }
-    internal  static unsafe bool VariablePointerLess(ConstraintIterator* iterator, Variable** _Left, Variable** _Right)
+    internal  static unsafe bool VariablePointerLess(VariablePtrLess* iterator, Variable** _Left, Variable** _Right)
     {
         return (ulong)*_Left < (ulong)*_Right;
     }
-    internal  static unsafe ByteRange* CastTargetRange(ListBase2* list)
+    internal  static unsafe VariableMapAltData* CastTargetRange(VariableMapAltTree* list)
     {
-        return (ByteRange*)list;
+        return (VariableMapAltData*)list;
     }
-    internal  static unsafe ConstraintIterator* CastConstraintIterator(ListBase2* list)
+    internal  static unsafe VariablePtrLess* CastConstraintIterator(VariableMapAltTree* list)
     {
-        return (ConstraintIterator*)list;
+        return (VariablePtrLess*)list;
     }
-    internal  static unsafe VariableAllocator* ReturnBbqSelf(VariableAllocator* allocator)
+    internal  static unsafe VariableMapAltNodeAllocator* ReturnBbqSelf(VariableMapAltNodeAllocator* allocator)
     {
         return allocator;
     }
-    internal  static unsafe ConnectorAllocator* ReturnBbrSelf(ConnectorAllocator* allocator)
+    internal  static unsafe SolverNodeSetNodeAllocator* ReturnBbrSelf(SolverNodeSetNodeAllocator* allocator)
     {
         return allocator;
     }
     internal  static unsafe void DestroyBdy(NativeBlock16Slot086* slot)
     {
-        DestroyPairSlot((PairSlotHolder*)slot);
+        DestroyPairSlot((Map48NodeGuard*)slot);
     }
-    internal  static unsafe ConstraintIterator* CastCkIterator(Block16_066* iterator)
+    internal  static unsafe VariablePtrLess* CastCkIterator(Block16_066* iterator)
     {
-        return (ConstraintIterator*)iterator;
+        return (VariablePtrLess*)iterator;
     }
-    internal  static unsafe BlockIterator* CastClIterator(Block16_053* iterator)
+    internal  static unsafe BlockPtrLess* CastClIterator(Block16_053* iterator)
     {
-        return (BlockIterator*)iterator;
+        return (BlockPtrLess*)iterator;
     }
-    internal  static unsafe ConstraintIterator* CastCmIterator(Block16_065* iterator)
+    internal  static unsafe VariablePtrLess* CastCmIterator(Block16_065* iterator)
     {
-        return (ConstraintIterator*)iterator;
+        return (VariablePtrLess*)iterator;
     }
     /// <summary>
     /// This must stay equal to the bound checked in AllocateConnectorSlots.
     /// </summary>
-    internal  static unsafe ulong ConnectorMaxCount(ConnectorBase* connector)
+    internal  static unsafe ulong ConnectorMaxCount(SolverNodeSetTree* connector)
     {
         return 461168601842738790ul;
     }
-    internal  static unsafe ConnectorAllocator* CastConnectorAllocator(ConnectorBase* connector)
+    internal  static unsafe SolverNodeSetNodeAllocator* CastConnectorAllocator(SolverNodeSetTree* connector)
     {
-        return (ConnectorAllocator*)connector;
+        return (SolverNodeSetNodeAllocator*)connector;
     }
-    internal  static unsafe ulong ConnectorAllocatorMaxCount(ConnectorAllocator* allocator)
+    internal  static unsafe ulong ConnectorAllocatorMaxCount(SolverNodeSetNodeAllocator* allocator)
     {
         return 461168601842738790ul;
     }
-    internal  static unsafe ConnectorAllocator* CastCaConnector(Block16_040* allocator)
+    internal  static unsafe SolverNodeSetNodeAllocator* CastCaConnector(Block16_040* allocator)
     {
-        return (ConnectorAllocator*)allocator;
+        return (SolverNodeSetNodeAllocator*)allocator;
     }
     internal  static unsafe ForwardedArg* ReturnFeArg(ForwardedArg* _Arg)
     {
@@ -887,11 +887,11 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe ValueBlock* ReturnBalArg(ValueBlock* _Arg)
+    internal  static unsafe VariableMapEntry* ReturnBalArg(VariableMapEntry* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe Variable** VariablePointerFromBal(ValueBlock* _Val)
+    internal  static unsafe Variable** VariablePointerFromBal(VariableMapEntry* _Val)
     {
         return (Variable**)_Val;
     }
@@ -923,15 +923,15 @@ internal partial class Module1
         *_Val = *_New_val;
         return previous;
     }
-    internal  static unsafe void DeallocateBlockSlotAlt(NodeAllocator* _Al, NativeBlock48Slot045* _Ptr)
+    internal  static unsafe void DeallocateBlockSlotAlt(VariableMapNodeAllocator* _Al, NativeBlock48Slot045* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
-    internal  static unsafe void AssignVariableSlotRef(VariableIterator* iterator, Variable** _Ptr, Variable** source)
+    internal  static unsafe void AssignVariableSlotRef(VariableListNodeAllocator* iterator, Variable** _Ptr, Variable** source)
     {
         *_Ptr = *source;
     }
-    internal  static unsafe Block** BlockPointerFromBds(BlockNodeValue* _Val)
+    internal  static unsafe Block** BlockPointerFromBds(BlockMapEntry* _Val)
     {
         return (Block**)_Val;
     }
@@ -963,11 +963,11 @@ internal partial class Module1
         *_Val = *_New_val;
         return previous;
     }
-    internal  static unsafe void DeallocateConstraintSlotAlt(ConstraintAllocator* _Al, NativeBlock48Slot039* _Ptr)
+    internal  static unsafe void DeallocateConstraintSlotAlt(BlockMapNodeAllocator* _Al, NativeBlock48Slot039* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
-    internal  static unsafe Variable** VariablePointerFromBdr(VariableNodeValue* _Val)
+    internal  static unsafe Variable** VariablePointerFromBdr(VariableMapAltEntry* _Val)
     {
         return (Variable**)_Val;
     }
@@ -990,7 +990,7 @@ internal partial class Module1
         *_Val = *_New_val;
         return previous;
     }
-    internal  static unsafe void DeallocateVariableSlotAlt(VariableAllocator* _Al, NativeBlock48Slot044* _Ptr)
+    internal  static unsafe void DeallocateVariableSlotAlt(VariableMapAltNodeAllocator* _Al, NativeBlock48Slot044* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -1060,15 +1060,15 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal  static unsafe ByteRange* ReturnBbpArg(ByteRange* _Val)
+    internal  static unsafe VariableMapAltData* ReturnBbpArg(VariableMapAltData* _Val)
     {
         return _Val;
     }
-    internal  static unsafe NodeAllocator* ReturnAllocatorPair(NodeAllocator* allocator, NodeAllocator* _Al)
+    internal  static unsafe VariableMapNodeAllocator* ReturnAllocatorPair(VariableMapNodeAllocator* allocator, VariableMapNodeAllocator* _Al)
     {
         return allocator;
     }
-    internal  static unsafe void AssignConnectorSlotRef(ConnectorAllocator* allocator, node** _Ptr, node** source)
+    internal  static unsafe void AssignConnectorSlotRef(SolverNodeSetNodeAllocator* allocator, node** _Ptr, node** source)
     {
         *_Ptr = *source;
     }
@@ -1085,7 +1085,7 @@ internal partial class Module1
         *(long*)reference = (long)_This_arg;
         return reference;
     }
-    internal  static unsafe void* BalPointerAsVoid(ValueBlock* _It)
+    internal  static unsafe void* BalPointerAsVoid(VariableMapEntry* _It)
     {
         return _It;
     }
@@ -1093,7 +1093,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe void* BakPointerAsVoid(ShapeNode* _It)
+    internal  static unsafe void* BakPointerAsVoid(VariableMap* _It)
     {
         return _It;
     }
@@ -1102,7 +1102,7 @@ internal partial class Module1
         *(long*)reference = (long)_This_arg;
         return reference;
     }
-    internal  static unsafe void* BdsPointerAsVoid(BlockNodeValue* _It)
+    internal  static unsafe void* BdsPointerAsVoid(BlockMapEntry* _It)
     {
         return _It;
     }
@@ -1110,7 +1110,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe void* BdrPointerAsVoid(VariableNodeValue* _It)
+    internal  static unsafe void* BdrPointerAsVoid(VariableMapAltEntry* _It)
     {
         return _It;
     }
@@ -1122,7 +1122,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe void AssignConstraintSlotRef(ConstrAlloc* allocator, Constraint** _Ptr, Constraint** source)
+    internal  static unsafe void AssignConstraintSlotRef(ConstraintVectorAllocator* allocator, Constraint** _Ptr, Constraint** source)
     {
         *_Ptr = *source;
     }
@@ -1130,7 +1130,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe void AssignVariableSlotAoa(VarAlloc* allocator, Variable** _Ptr, Variable** source)
+    internal  static unsafe void AssignVariableSlotAoa(VariableVectorAllocator* allocator, Variable** _Ptr, Variable** source)
     {
         *_Ptr = *source;
     }
@@ -1158,11 +1158,11 @@ internal partial class Module1
     {
         *_Ptr = *source;
     }
-    internal  static unsafe ConstraintIterator* ReturnBbjFromAlloc(ContainerBase* container, ConstraintIterator* iterator)
+    internal  static unsafe VariablePtrLess* ReturnBbjFromAlloc(VariableMapTree* container, VariablePtrLess* iterator)
     {
         return iterator;
     }
-    internal  static unsafe VariableTuple* AssignVariableTuple(VariableTuple* tuple, Variable** _Arg)
+    internal  static unsafe VariablePtrRefTupleValue* AssignVariableTuple(VariablePtrRefTupleValue* tuple, Variable** _Arg)
     {
         *(long*)tuple = (long)_Arg;
         return tuple;
@@ -1174,7 +1174,7 @@ internal partial class Module1
     {
         return *(Variable***)_Tuple;
     }
-    internal  static unsafe BlockTuple* AssignBlockTuple(BlockTuple* tuple, Block** _Arg)
+    internal  static unsafe BlockPtrRefTupleValue* AssignBlockTuple(BlockPtrRefTupleValue* tuple, Block** _Arg)
     {
         *(long*)tuple = (long)_Arg;
         return tuple;
@@ -1183,7 +1183,7 @@ internal partial class Module1
     {
         return *(Block***)_Tuple;
     }
-    internal  static unsafe NodeAllocator* ReturnBbiArg(NodeAllocator* _Arg)
+    internal  static unsafe VariableMapNodeAllocator* ReturnBbiArg(VariableMapNodeAllocator* _Arg)
     {
         return _Arg;
     }
@@ -1195,7 +1195,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe ConstraintIterator* ReturnBbjArgAlt(ConstraintIterator* _Arg)
+    internal  static unsafe VariablePtrLess* ReturnBbjArgAlt(VariablePtrLess* _Arg)
     {
         return _Arg;
     }
@@ -1203,16 +1203,16 @@ internal partial class Module1
     /// The container's first 8 bytes are passed through as a raw value, and the copy tag and
     /// FalseTypeTag tag only choose this overload.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot045* MakeValueBlockAllocation(ContainerBase* container, ValueBlock* _Val, ContainerBase._Copy_tag copyTag, DxTag dxTag)
+    internal  static unsafe NativeBlock48Slot045* MakeValueBlockAllocation(VariableMapTree* container, VariableMapEntry* _Val, VariableMapTree._Copy_tag copyTag, FalseTypeTagAlt dxTag)
     {
-        return BuildValueNode((NodeAllocator*)container, *(long*)container, _Val);
+        return BuildValueNode((VariableMapNodeAllocator*)container, *(long*)container, _Val);
     }
-    internal  static unsafe void NoOpReleaseBavPtr(ConstructorSlot* owner, NativeBlock48Slot045* _Ptr)
+    internal  static unsafe void NoOpReleaseBavPtr(VariableMapData* owner, NativeBlock48Slot045* _Ptr)
     {
     }
-    internal  static unsafe NativeBlock48Slot045* AllocateValueBlock(ContainerBase* container, ValueBlock* value)
+    internal  static unsafe NativeBlock48Slot045* AllocateValueBlock(VariableMapTree* container, VariableMapEntry* value)
     {
-        return BuildValueNode((NodeAllocator*)container, *(long*)container, value);
+        return BuildValueNode((VariableMapNodeAllocator*)container, *(long*)container, value);
     }
     /// <summary>
     /// Allocates nothing and ignores size. Construction happens in place at _Where, so the caller

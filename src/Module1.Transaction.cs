@@ -14,7 +14,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Identity conversion; the pointer is returned unchanged.
   /// </summary>
-  internal static StandardLib.Alloc32Ref* ToAnsPointer(StandardLib.Alloc32Ref* self)
+  internal static StandardLib.UnsignedPairSetNodeAllocator* ToAnsPointer(StandardLib.UnsignedPairSetNodeAllocator* self)
   {
     return self;
   }
@@ -24,12 +24,12 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static StandardLib.Buffer56* ToAnwPointer(StandardLib.Buffer56* self)
+  internal static StandardLib.PosVertInfSetNodeAllocator* ToAnwPointer(StandardLib.PosVertInfSetNodeAllocator* self)
   {
     return self;
   }
 
-  internal static StandardLib.Buffer40* ToAnzPointer(StandardLib.Buffer40* self)
+  internal static StandardLib.NodeSetNodeAllocator* ToAnzPointer(StandardLib.NodeSetNodeAllocator* self)
   {
     return self;
   }
@@ -37,18 +37,18 @@ internal unsafe partial class Module1
   internal static void DestroyAqq(StandardLib.NativeBlock16Slot084* self)
   {
     // Only the pointer type changes before the call to FreeGuarded32ByteListNode, so the destroyed
-    // layout must match CtlBase4 at offset zero.
-    FreeGuarded32ByteListNode((StandardLib.CtlBase4*)self);
+    // layout must match Node32Guard at offset zero.
+    FreeGuarded32ByteListNode((StandardLib.Node32Guard*)self);
   }
 
   internal static void DestroyAqr(StandardLib.NativeBlock16Slot079* self)
   {
-    FreeGuardedPosVertInfNode((StandardLib.CtlBase6*)self);
+    FreeGuardedPosVertInfNode((StandardLib.PosVertInfSetNodeGuard*)self);
   }
 
   internal static void DestroyAqs(StandardLib.NativeBlock16Slot082* self)
   {
-    FreeGuarded40ByteNode((StandardLib.CtlBase7*)self);
+    FreeGuarded40ByteNode((StandardLib.Node40Guard*)self);
   }
 
   /// <summary>
@@ -63,7 +63,7 @@ internal unsafe partial class Module1
   /// 576460752303423487 is 2^59 - 1, the element limit for 32-byte elements (18446744073709551615 /
   /// 32).
   /// </summary>
-  internal static ulong MaxSizeAmp(StandardLib.Ref2* self)
+  internal static ulong MaxSizeAmp(StandardLib.UnsignedPairSetTree* self)
   {
     return 576460752303423487UL;
   }
@@ -72,7 +72,7 @@ internal unsafe partial class Module1
   /// 329406144173384850 is 18446744073709551615 / 56 rounded down, the element limit for 56-byte
   /// elements.
   /// </summary>
-  internal static ulong MaxSizeAlu(StandardLib.Slot* self)
+  internal static ulong MaxSizeAlu(StandardLib.PosVertInfSetTree* self)
   {
     return 329406144173384850UL;
   }
@@ -81,16 +81,16 @@ internal unsafe partial class Module1
   /// 461168601842738790 is 18446744073709551615 / 40 rounded down, the element limit for 40-byte
   /// elements.
   /// </summary>
-  internal static ulong MaxSizeAlv(StandardLib.SlotRef* self)
+  internal static ulong MaxSizeAlv(StandardLib.PointerSetTree* self)
   {
     return 461168601842738790UL;
   }
 
   /// <summary>
-  /// Returns the same 40-byte element limit as MaxSizeAnz, matching the cast to Buffer40 in
+  /// Returns the same 40-byte element limit as MaxSizeAnz, matching the cast to NodeSetNodeAllocator in
   /// CastAmxToAnz2.
   /// </summary>
-  internal static ulong MaxSizeAmx(StandardLib.Buffer8* self)
+  internal static ulong MaxSizeAmx(StandardLib.NodeSetTree* self)
   {
     return 461168601842738790UL;
   }
@@ -98,42 +98,42 @@ internal unsafe partial class Module1
   /// <summary>
   /// Reinterprets self in place; no data is copied or converted.
   /// </summary>
-  internal static StandardLib.Alloc24Range* CastAmhToAmy2(StandardLib.Record24N05* self)
+  internal static StandardLib.ConnRefVectorAllocator* CastAmhToAmy2(StandardLib.Record24N05* self)
   {
-    return (StandardLib.Alloc24Range*)self;
+    return (StandardLib.ConnRefVectorAllocator*)self;
   }
 
-  internal static StandardLib.Alloc32Ref* CastAmpToAns2(StandardLib.Ref2* self)
+  internal static StandardLib.UnsignedPairSetNodeAllocator* CastAmpToAns2(StandardLib.UnsignedPairSetTree* self)
   {
-    return (StandardLib.Alloc32Ref*)self;
+    return (StandardLib.UnsignedPairSetNodeAllocator*)self;
   }
 
-  internal static ulong MaxSizeAns(StandardLib.Alloc32Ref* allocator)
+  internal static ulong MaxSizeAns(StandardLib.UnsignedPairSetNodeAllocator* allocator)
   {
     return 576460752303423487UL;
   }
 
-  internal static ulong MaxSizeAnw(StandardLib.Buffer56* allocator)
+  internal static ulong MaxSizeAnw(StandardLib.PosVertInfSetNodeAllocator* allocator)
   {
     return 329406144173384850UL;
   }
 
-  internal static StandardLib.Buffer40* CastAmxToAnz2(StandardLib.Buffer8* self)
+  internal static StandardLib.NodeSetNodeAllocator* CastAmxToAnz2(StandardLib.NodeSetTree* self)
   {
-    return (StandardLib.Buffer40*)self;
+    return (StandardLib.NodeSetNodeAllocator*)self;
   }
 
-  internal static ulong MaxSizeAnz(StandardLib.Buffer40* allocator)
+  internal static ulong MaxSizeAnz(StandardLib.NodeSetNodeAllocator* allocator)
   {
     return 461168601842738790UL;
   }
 
-  internal static ulong MaxSizeAmy(StandardLib.Alloc24Range* allocator)
+  internal static ulong MaxSizeAmy(StandardLib.ConnRefVectorAllocator* allocator)
   {
     return 2305843009213693951UL;
   }
 
-  internal static Avoid.ConnRef** AllocateConnRefArray(StandardLib.Alloc24Range* self, ulong _Count)
+  internal static Avoid.ConnRef** AllocateConnRefArray(StandardLib.ConnRefVectorAllocator* self, ulong _Count)
   {
     // The count is bounded before multiplying, so _Count * 8 cannot wrap. The largest accepted
     // count gives 2^64 - 8 bytes.
@@ -147,19 +147,19 @@ internal unsafe partial class Module1
     return (Avoid.ConnRef**) obj;
   }
 
-  internal static StandardLib.Alloc24Range* CastAolToAmy(StandardLib.Node24Ref* self)
+  internal static StandardLib.ConnRefVectorAllocator* CastAolToAmy(StandardLib.ConnRefVectorAlt* self)
   {
-    return (StandardLib.Alloc24Range*)self;
+    return (StandardLib.ConnRefVectorAllocator*)self;
   }
 
-  internal static StandardLib.Alloc32Ref* CastAodToAns2(StandardLib.Block16_038* self)
+  internal static StandardLib.UnsignedPairSetNodeAllocator* CastAodToAns2(StandardLib.Block16_038* self)
   {
-    return (StandardLib.Alloc32Ref*)self;
+    return (StandardLib.UnsignedPairSetNodeAllocator*)self;
   }
 
-  internal static StandardLib.Buffer40* CastAoiToAnz(StandardLib.Block16_033* self)
+  internal static StandardLib.NodeSetNodeAllocator* CastAoiToAnz(StandardLib.Block16_033* self)
   {
-    return (StandardLib.Buffer40*)self;
+    return (StandardLib.NodeSetNodeAllocator*)self;
   }
 
   internal static StandardLib.Record24Part40** ToAdfPointerPointer(StandardLib.Record24Part40** _Arg)
@@ -169,8 +169,9 @@ internal unsafe partial class Module1
 
   internal static ulong* CopyUlongRange(StandardLib.Record24N27* self, ulong* _First, ulong* _Last, ulong* _Dest)
   {
-    // self is passed to UninitCopyPlainRange viewed as an Allocator, so its layout must start like one.
-    return UninitCopyPlainRange(_First, _Last, _Dest, (StandardLib.Allocator*)self);
+    // self is passed to UninitCopyPlainRange viewed as a ULongVectorAllocator, so its layout must
+    // start like one.
+    return UninitCopyPlainRange(_First, _Last, _Dest, (StandardLib.ULongVectorAllocator*)self);
   }
 
   internal static bool IsOrderedPair(StandardLib.CmpIndexes2* self, ulong* left, ulong* right)
@@ -185,7 +186,7 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.PtrSix* ToAlrPointer(StandardLib.PtrSix* _Arg)
+  internal static StandardLib.PosVertInfSetIterator* ToAlrPointer(StandardLib.PosVertInfSetIterator* _Arg)
   {
     return _Arg;
   }
@@ -205,7 +206,7 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.Alloc24Range* ToAmyPointer(StandardLib.Alloc24Range* _Arg)
+  internal static StandardLib.ConnRefVectorAllocator* ToAmyPointer(StandardLib.ConnRefVectorAllocator* _Arg)
   {
     return _Arg;
   }
@@ -217,9 +218,9 @@ internal unsafe partial class Module1
 
   internal static Avoid.ConnRef** CopyConnRefRange(StandardLib.Record24N05* self, StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest)
   {
-    // _First and _Last are passed by value, and self is reinterpreted as an Alloc24Range for
+    // _First and _Last are passed by value, and self is reinterpreted as a ConnRefVectorAllocator for
     // CopyConnRefListToArray.
-    return CopyConnRefListToArray(_First, _Last, _Dest, (StandardLib.Alloc24Range*) self);
+    return CopyConnRefListToArray(_First, _Last, _Dest, (StandardLib.ConnRefVectorAllocator*) self);
   }
 
   internal static Avoid.UnsignedPair* ToUnsignedPairPointer(Avoid.UnsignedPair* _Arg)
@@ -245,7 +246,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Has no effect; the pointed-to pair is neither destroyed nor freed.
   /// </summary>
-  internal static void NoOpUnsignedPairDestroy(StandardLib.Alloc32Ref* allocator, Avoid.UnsignedPair* _Ptr)
+  internal static void NoOpUnsignedPairDestroy(StandardLib.UnsignedPairSetNodeAllocator* allocator, Avoid.UnsignedPair* _Ptr)
   {
   }
 
@@ -261,7 +262,7 @@ internal unsafe partial class Module1
     CopyConstructLineSegment(_Ptr, value);
   }
 
-  internal static StandardLib.Buffer8Ref* ToAnxPointer(StandardLib.Buffer8Ref* _Arg)
+  internal static StandardLib.PosVertInfLess* ToAnxPointer(StandardLib.PosVertInfLess* _Arg)
   {
     return _Arg;
   }
@@ -275,7 +276,7 @@ internal unsafe partial class Module1
     return nodeBuyPtr;
   }
 
-  internal static void FreeAngBlock(StandardLib.Buffer56* _Al, StandardLib.NativeBlock56Slot034* _Ptr)
+  internal static void FreeAngBlock(StandardLib.PosVertInfSetNodeAllocator* _Al, StandardLib.NativeBlock56Slot034* _Ptr)
   {
     // The size 56 must equal the block size these nodes were allocated with. _Al is not consulted.
     delete(_Ptr, 56UL);
@@ -289,7 +290,7 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static void CopyShiftSegmentPointer(StandardLib.Link* allocator, Avoid.ShiftSegment** _Ptr, Avoid.ShiftSegment** value)
+  internal static void CopyShiftSegmentPointer(StandardLib.ShiftSegmentListNodeAllocator* allocator, Avoid.ShiftSegment** _Ptr, Avoid.ShiftSegment** value)
   {
     *_Ptr = *value;
   }
@@ -390,7 +391,7 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static void NoOpPosVertInfDestroy(StandardLib.Buffer56* allocator, Avoid.PosVertInf* _Ptr)
+  internal static void NoOpPosVertInfDestroy(StandardLib.PosVertInfSetNodeAllocator* allocator, Avoid.PosVertInf* _Ptr)
   {
   }
 
@@ -408,7 +409,7 @@ internal unsafe partial class Module1
     return pointVectorPtr;
   }
 
-  internal static bool LessPosVertInf(StandardLib.Buffer8Ref* self, Avoid.PosVertInf* _Left, Avoid.PosVertInf* _Right)
+  internal static bool LessPosVertInf(StandardLib.PosVertInfLess* self, Avoid.PosVertInf* _Left, Avoid.PosVertInf* _Right)
   {
     return IsPosVertInfBefore(_Left, _Right);
   }
@@ -435,7 +436,7 @@ internal unsafe partial class Module1
     *_Right = num;
   }
 
-  internal static void CopyVertInfPointer(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
+  internal static void CopyVertInfPointer(StandardLib.VertInfSetNodeAllocator* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
   {
     *_Ptr = *value;
   }
@@ -455,7 +456,7 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static void CopyNodePointer(StandardLib.Buffer40* allocator, Avoid.Node** _Ptr, Avoid.Node** value)
+  internal static void CopyNodePointer(StandardLib.NodeSetNodeAllocator* allocator, Avoid.Node** _Ptr, Avoid.Node** value)
   {
     *_Ptr = *value;
   }
@@ -502,7 +503,7 @@ internal unsafe partial class Module1
     return _It;
   }
 
-  internal static bool LessLineSegment(StandardLib.Val* self, Avoid.LineSegment* _Left, Avoid.LineSegment* _Right)
+  internal static bool LessLineSegment(StandardLib.LessFunctor* self, Avoid.LineSegment* _Left, Avoid.LineSegment* _Right)
   {
     return IsLineSegmentBefore(_Left, _Right);
   }
@@ -512,18 +513,18 @@ internal unsafe partial class Module1
     return _It;
   }
 
-  internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfCopy(StandardLib.Slot* self, Avoid.PosVertInf* _Val, StandardLib.Slot._Copy_tag copyTag, StandardLib.DyTag genericTag)
+  internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfCopy(StandardLib.PosVertInfSetTree* self, Avoid.PosVertInf* _Val, StandardLib.PosVertInfSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag genericTag)
   {
     // Both tag parameters are unused. The first 8 bytes of self, read as a head pointer, and the
     // value go to BuyPosVertInfTreeNode.
-    return BuyPosVertInfTreeNode((StandardLib.Buffer56*)self, *(long*) self, _Val);
+    return BuyPosVertInfTreeNode((StandardLib.PosVertInfSetNodeAllocator*)self, *(long*) self, _Val);
   }
 
-  internal static StandardLib.NativeBlock40Slot037* ConstructVertInfCopy(StandardLib.SlotRef* self, Avoid.VertInf** _Val, StandardLib.SlotRef._Copy_tag copyTag, StandardLib.DyTag genericTag)
+  internal static StandardLib.NativeBlock40Slot037* ConstructVertInfCopy(StandardLib.PointerSetTree* self, Avoid.VertInf** _Val, StandardLib.PointerSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag genericTag)
   {
     // Both tag parameters are unused. The first 8 bytes of self are passed to BuyVertInfTreeNode as
     // the head pointer.
-    return BuyVertInfTreeNode((StandardLib.PairPtr*)self, *(long*) self, _Val);
+    return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, *(long*) self, _Val);
   }
 
   internal static void DestroyPolygon(StandardLib.PolygonAlloc* allocator, Avoid.Polygon* _Ptr)
@@ -531,12 +532,12 @@ internal unsafe partial class Module1
     FreePolygonPoints(_Ptr);
   }
 
-  internal static StandardLib.Node48* ReturnUyPointer(StandardLib.Node48* _Ptr)
+  internal static StandardLib.Vector48Element* ReturnUyPointer(StandardLib.Vector48Element* _Ptr)
   {
     return _Ptr;
   }
 
-  internal static void CopyUlongValueAt(StandardLib.Allocator* allocator, ulong* _Ptr, ulong* value)
+  internal static void CopyUlongValueAt(StandardLib.ULongVectorAllocator* allocator, ulong* _Ptr, ulong* value)
   {
     *_Ptr = *value;
   }
@@ -575,14 +576,14 @@ internal unsafe partial class Module1
   /// <summary>
   /// Performs the same call as ConstructPosVertInfCopy, without the tag arguments.
   /// </summary>
-  internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfAt(StandardLib.Slot* self, Avoid.PosVertInf* _Val)
+  internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfAt(StandardLib.PosVertInfSetTree* self, Avoid.PosVertInf* _Val)
   {
-    return BuyPosVertInfTreeNode((StandardLib.Buffer56*)self, *(long*) self, _Val);
+    return BuyPosVertInfTreeNode((StandardLib.PosVertInfSetNodeAllocator*)self, *(long*) self, _Val);
   }
 
-  internal static StandardLib.NativeBlock40Slot037* ConstructVertInfAt(StandardLib.SlotRef* self, Avoid.VertInf** _Val)
+  internal static StandardLib.NativeBlock40Slot037* ConstructVertInfAt(StandardLib.PointerSetTree* self, Avoid.VertInf** _Val)
   {
-    return BuyVertInfTreeNode((StandardLib.PairPtr*)self, *(long*) self, _Val);
+    return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, *(long*) self, _Val);
   }
 
   internal static void* AddressOfPolygon(Avoid.Polygon* _It)
@@ -590,7 +591,7 @@ internal unsafe partial class Module1
     return _It;
   }
 
-  internal static void* AddressOfUy(StandardLib.Node48* _It)
+  internal static void* AddressOfUy(StandardLib.Vector48Element* _It)
   {
     return _It;
   }
@@ -600,7 +601,7 @@ internal unsafe partial class Module1
     return _Ptr;
   }
 
-  internal static void CopyConnRefPointer(StandardLib.Alloc24Range* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
+  internal static void CopyConnRefPointer(StandardLib.ConnRefVectorAllocator* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
   {
     *_Ptr = *value;
   }
@@ -1052,13 +1053,13 @@ internal unsafe partial class Module1
     FreeTree56NodesAndHead((StandardLib.Tree56Data*)self, (StandardLib.Tree56NodeAllocator*)self);
   }
 
-  internal static StandardLib.Block8_004* CopyAhkToAhj(StandardLib.StdAhkIterator* self, StandardLib.Block8_004* result)
+  internal static StandardLib.Block8_004* CopyAhkToAhj(StandardLib.ClusterRefList* self, StandardLib.Block8_004* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAhkList(StandardLib.StdAhkIterator* self)
+  internal static void DestroyAhkList(StandardLib.ClusterRefList* self)
   {
     TidyClusterRefList(self);
   }
@@ -1081,13 +1082,13 @@ internal unsafe partial class Module1
     InsertConnRerouteFlagListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.Block8_006* CopyOtToNb(StandardLib.NodeAllocatorBase* self, StandardLib.Block8_006* result)
+  internal static StandardLib.Block8_006* CopyOtToNb(StandardLib.ConnRefList* self, StandardLib.Block8_006* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyTzList(StandardLib.TzList* self)
+  internal static void DestroyTzList(StandardLib.ObstacleList* self)
   {
     TidyObstacleList(self);
   }

@@ -7,7 +7,7 @@ internal partial class Module1
       /// The size handed to delete is always 16 bytes. The allocator argument plays no part.
       /// </summary>
       internal static unsafe 
-         void DeallocateProxy(StandardLib.Allocator2* _Al, StandardLib._Container_proxy* _Ptr) {
+         void DeallocateProxy(StandardLib.ContainerProxyAllocator* _Al, StandardLib._Container_proxy* _Ptr) {
                   delete(_Ptr, 16UL);
       }
       internal static unsafe 
@@ -19,7 +19,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.IteratorOl* ForwardOl(StandardLib.IteratorOl* _Arg) {
+         StandardLib.VectorHolder32Allocator* ForwardOl(StandardLib.VectorHolder32Allocator* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -47,7 +47,7 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         StandardLib.VertInfBuffer* ForwardPm(StandardLib.VertInfBuffer* _Arg) {
+         StandardLib.VertInfPtrAllocatorAlt* ForwardPm(StandardLib.VertInfPtrAllocatorAlt* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -71,13 +71,13 @@ internal partial class Module1
       /// is left untouched.
       /// </summary>
       internal static unsafe 
-         void NoOpDestroyConnectorRef(StandardLib.AllocatorNode* allocator, Avoid.ConnRef** _Ptr) {
+         void NoOpDestroyConnectorRef(StandardLib.ConnRefListNodeAllocator* allocator, Avoid.ConnRef** _Ptr) {
       }
       /// <summary>
       /// The size handed to delete is always 24 bytes, whatever allocator is passed.
       /// </summary>
       internal static unsafe 
-         void DeallocateNode(StandardLib.AllocatorNode* _Al, StandardLib.Record24Part31* _Ptr) {
+         void DeallocateNode(StandardLib.ConnRefListNodeAllocator* _Al, StandardLib.Record24Part31* _Ptr) {
                   delete(_Ptr, 24UL);
       }
       internal static unsafe 
@@ -107,7 +107,7 @@ internal partial class Module1
       /// A plain value copy. The allocator argument is not used.
       /// </summary>
       internal static unsafe 
-         void CopyUlong(StandardLib.Allocator* allocator, ulong *_Ptr, ulong *value) {
+         void CopyUlong(StandardLib.ULongVectorAllocator* allocator, ulong *_Ptr, ulong *value) {
                   *_Ptr = *value;
       }
       internal static unsafe 
@@ -129,7 +129,7 @@ internal partial class Module1
       /// The size handed to delete is always 32 bytes, whatever allocator is passed.
       /// </summary>
       internal static unsafe 
-         void DeallocateOu(StandardLib.BlockBuffer* _Al, StandardLib.Record32Part50* _Ptr) {
+         void DeallocateOu(StandardLib.Node32Allocator* _Al, StandardLib.Record32Part50* _Ptr) {
                   delete(_Ptr, 32UL);
       }
       internal static unsafe 
@@ -142,7 +142,7 @@ internal partial class Module1
          void NoOpHiRange(StandardLib.Record32N01 **_First, StandardLib.Record32N01 **_Last) {
       }
       internal static unsafe 
-         StandardLib.GvBlock* ForwardGv(StandardLib.GvBlock* _Arg) {
+         StandardLib.Vector32Allocator* ForwardGv(StandardLib.Vector32Allocator* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -154,18 +154,18 @@ internal partial class Module1
       /// vector's buffer, but not the 32-byte object itself.
       /// </summary>
       internal static unsafe 
-         void ReleaseOj(StandardLib.IteratorOl* allocator, StandardLib.Record32N03* _Ptr) {
+         void ReleaseOj(StandardLib.VectorHolder32Allocator* allocator, StandardLib.Record32N03* _Ptr) {
                   DestroyPlainVector((StandardLib.Record24N28*) _Ptr);
       }
       internal static unsafe 
-         void NoOpPmVertexInfo(StandardLib.VertInfBuffer* allocator, Avoid.VertInf **_Ptr) {
+         void NoOpPmVertexInfo(StandardLib.VertInfPtrAllocatorAlt* allocator, Avoid.VertInf **_Ptr) {
       }
       internal static unsafe 
          void CopyOuSlot(StandardLib.Record32Part50 **_Obj, StandardLib.Record32Part50 **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         void NoOpPxOe(StandardLib.BlockBuffer* allocator, StandardLib.Record16N27* _Ptr) {
+         void NoOpPxOe(StandardLib.Node32Allocator* allocator, StandardLib.Record16N27* _Ptr) {
       }
       internal static unsafe 
          void NoOpRcSlot(StandardLib.NativeBlock192Slot043 **_Obj) {
@@ -186,7 +186,7 @@ internal partial class Module1
                   return (old);
       }
       internal static unsafe 
-         StandardLib.RdValue* ForwardRd(StandardLib.RdValue* _Val) {
+         StandardLib.PointKeyedMapData* ForwardRd(StandardLib.PointKeyedMapData* _Val) {
                   return (_Val);
       }
       internal static unsafe 
@@ -252,7 +252,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void DestroySc(StandardLib.Record16Part59 *self) {
-                  FreePointMapNodeGuard((StandardLib.ScNode*) self);
+                  FreePointMapNodeGuard((StandardLib.PointKeyedMapNodeGuard*) self);
       }
       internal static unsafe 
          void NoOpSd(StandardLib.SdValue *self) {
@@ -262,28 +262,28 @@ internal partial class Module1
       }
       internal static unsafe 
          void DestroySg(StandardLib.NativeBlock16Slot056 *self) {
-                  FreePointSetNodeGuard((StandardLib.ShNode*) self);
+                  FreePointSetNodeGuard((StandardLib.PointSetNodeGuard*) self);
       }
       internal static unsafe 
          Avoid.Point* ForwardPointValue(Avoid.Point* _Val) {
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.RdValue* CastReToRd(StandardLib.RdStorage *self) {
-                  return ((StandardLib.RdValue*) self);
+         StandardLib.PointKeyedMapData* CastReToRd(StandardLib.PointKeyedMapTree *self) {
+                  return ((StandardLib.PointKeyedMapData*) self);
       }
       internal static unsafe 
-         StandardLib.Cookie* CastReToSj(StandardLib.RdStorage *self) {
-                  return ((StandardLib.Cookie*) self);
+         StandardLib.PointValueLess* CastReToSj(StandardLib.PointKeyedMapTree *self) {
+                  return ((StandardLib.PointValueLess*) self);
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool PointLess(StandardLib.Cookie * self, Avoid.Point* _Left, Avoid.Point* _Right) {
+         bool PointLess(StandardLib.PointValueLess * self, Avoid.Point* _Left, Avoid.Point* _Right) {
                   return (ComparePointsXThenY(_Left, _Right));
       }
       internal static unsafe 
-         StandardLib.SkBlock *CastQkToSk(StandardLib.QkBlock *self) {
-                  return ((StandardLib.SkBlock*) self);
+         StandardLib.PointSetNodeAllocator *CastQkToSk(StandardLib.PointSetTree *self) {
+                  return ((StandardLib.PointSetNodeAllocator*) self);
       }
       /// <summary>
       /// Runs DestroyPlainVector only. The 32-byte block itself is not released.
@@ -294,10 +294,10 @@ internal partial class Module1
       }
       internal static unsafe 
          void CopyUintRange(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest) {
-                  UninitMoveUints(_First, _Last, _Dest, (StandardLib.BitBuffer*) self);
+                  UninitMoveUints(_First, _Last, _Dest, (StandardLib.UnsignedVectorAllocator*) self);
       }
       internal static unsafe 
-         uint *AllocateUints(StandardLib.BitBuffer *self, ulong _Count) {
+         uint *AllocateUints(StandardLib.UnsignedVectorAllocator *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // This is the largest count whose byte size, count * 4, still fits in 64 bits.
@@ -318,45 +318,45 @@ internal partial class Module1
       /// The same limit AllocateOws checks for its 24-byte elements.
       /// </summary>
       internal static unsafe 
-         ulong MaxCountOt(StandardLib.NodeAllocatorBase *self) {
+         ulong MaxCountOt(StandardLib.ConnRefList *self) {
                   return (768614336404564650UL);
       }
       internal static unsafe 
          void DestroySm(StandardLib.NativeBlock16Slot080 *self) {
-                  FreePointSetNodeGuard((StandardLib.ShNode*) self);
+                  FreePointSetNodeGuard((StandardLib.PointSetNodeGuard*) self);
       }
       internal static unsafe 
-         StandardLib.Cookie* CastSoToSj(StandardLib.Block16_061 *self) {
-                  return ((StandardLib.Cookie*) self);
+         StandardLib.PointValueLess* CastSoToSj(StandardLib.Block16_061 *self) {
+                  return ((StandardLib.PointValueLess*) self);
       }
       internal static unsafe 
-         StandardLib.SkBlock* CastSpToSk(StandardLib.Block16_034 *self) {
-                  return ((StandardLib.SkBlock*) self);
+         StandardLib.PointSetNodeAllocator* CastSpToSk(StandardLib.Block16_034 *self) {
+                  return ((StandardLib.PointSetNodeAllocator*) self);
       }
       /// <summary>
       /// The same limit AllocateQs checks for its 56-byte elements.
       /// </summary>
       internal static unsafe 
-         ulong MaxCountQk(StandardLib.QkBlock *self) {
+         ulong MaxCountQk(StandardLib.PointSetTree *self) {
                   return (329406144173384850UL);
       }
       internal static unsafe 
-         void CopyUintRangeTagged(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest, StandardLib.DyTag tag) {
-                  UninitMoveUints(_First, _Last, _Dest, (StandardLib.BitBuffer*) self);
+         void CopyUintRangeTagged(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest, StandardLib.TrueTypeTag tag) {
+                  UninitMoveUints(_First, _Last, _Dest, (StandardLib.UnsignedVectorAllocator*) self);
       }
       internal static unsafe 
          void ReleaseQd(StandardLib.QdBlock *self) {
                   DestroyPlainVector((StandardLib.Record24N28*) self);
       }
       internal static unsafe 
-         StandardLib.AllocatorNode* CastOtToPo(StandardLib.NodeAllocatorBase *self) {
-                  return ((StandardLib.AllocatorNode*) self);
+         StandardLib.ConnRefListNodeAllocator* CastOtToPo(StandardLib.ConnRefList *self) {
+                  return ((StandardLib.ConnRefListNodeAllocator*) self);
       }
       /// <summary>
       /// The same limit AllocateOws checks for its 24-byte elements.
       /// </summary>
       internal static unsafe 
-         ulong MaxCountPo(StandardLib.AllocatorNode *allocator) {
+         ulong MaxCountPo(StandardLib.ConnRefListNodeAllocator *allocator) {
                   return (768614336404564650UL);
       }
       internal static unsafe 
@@ -390,14 +390,14 @@ internal partial class Module1
                   
       }
       internal static unsafe 
-         StandardLib.SkBlock* CastQkToSkAlt(StandardLib.QkBlock *self) {
-                  return ((StandardLib.SkBlock*) self);
+         StandardLib.PointSetNodeAllocator* CastQkToSkAlt(StandardLib.PointSetTree *self) {
+                  return ((StandardLib.PointSetNodeAllocator*) self);
       }
       /// <summary>
       /// The same limit AllocateQs checks for its 56-byte elements.
       /// </summary>
       internal static unsafe 
-         ulong MaxCountSk(StandardLib.SkBlock *allocator) {
+         ulong MaxCountSk(StandardLib.PointSetNodeAllocator *allocator) {
                   return (329406144173384850UL);
       }
       internal static unsafe 
@@ -405,16 +405,16 @@ internal partial class Module1
                   DestroyPlainVector(self);
       }
       internal static unsafe 
-         StandardLib.AllocatorNode* CastQaToPo(StandardLib.Block16_005 *self) {
-                  return ((StandardLib.AllocatorNode*) self);
+         StandardLib.ConnRefListNodeAllocator* CastQaToPo(StandardLib.Block16_005 *self) {
+                  return ((StandardLib.ConnRefListNodeAllocator*) self);
       }
       internal static unsafe 
-         ulong MaxCountGv(StandardLib.GvBlock *allocator) {
+         ulong MaxCountGv(StandardLib.Vector32Allocator *allocator) {
                   return (576460752303423487UL);
       }
       internal static unsafe 
-         StandardLib.SkBlock* CastSpToSkAlt(StandardLib.Block16_034 *self) {
-                  return ((StandardLib.SkBlock*) self);
+         StandardLib.PointSetNodeAllocator* CastSpToSkAlt(StandardLib.Block16_034 *self) {
+                  return ((StandardLib.PointSetNodeAllocator*) self);
       }
       internal static unsafe 
          StandardLib.QrNode* ForwardQr(StandardLib.QrNode* _Arg) {
@@ -450,7 +450,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.EvHolder* ForwardEv(StandardLib.EvHolder* _Arg) {
+         StandardLib.EmptyTuple* ForwardEv(StandardLib.EmptyTuple* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -513,7 +513,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         void DestroyFh(StandardLib.FhAllocator* allocator, StandardLib.Record24N10* _Ptr) {
+         void DestroyFh(StandardLib.PointVectorElementAllocator* allocator, StandardLib.Record24N10* _Ptr) {
                   DestroyPointVector(_Ptr);
       }
       internal static unsafe 
@@ -559,7 +559,7 @@ internal partial class Module1
          void NoOpQsSlot(StandardLib.NativeBlock56Slot032 **_Obj) {
       }
       internal static unsafe 
-         void NoOpSkPoint(StandardLib.SkBlock* allocator, Avoid.Point* _Ptr) {
+         void NoOpSkPoint(StandardLib.PointSetNodeAllocator* allocator, Avoid.Point* _Ptr) {
       }
       /// <summary>
       /// Stores the pointer read from _New_val into the slot and returns the previous value.
@@ -572,7 +572,7 @@ internal partial class Module1
                   return (old);
       }
       internal static unsafe 
-         StandardLib.RdValue *ForwardRdCopy(StandardLib.RdValue *_Val) {
+         StandardLib.PointKeyedMapData *ForwardRdCopy(StandardLib.PointKeyedMapData *_Val) {
                   return (_Val);
       }
       internal static unsafe 
@@ -606,27 +606,27 @@ internal partial class Module1
          void NoOpSu(StandardLib.SuValue *self) {
       }
       internal static unsafe 
-         StandardLib.NativeBlock16Slot127* CastQkToQt(StandardLib.QkBlock *self) {
+         StandardLib.NativeBlock16Slot127* CastQkToQt(StandardLib.PointSetTree *self) {
                   return ((StandardLib.NativeBlock16Slot127*) self);
       }
       internal static unsafe 
-         StandardLib.Cookie* CastQkToSj(StandardLib.QkBlock *self) {
-                  return ((StandardLib.Cookie*) self);
+         StandardLib.PointValueLess* CastQkToSj(StandardLib.PointSetTree *self) {
+                  return ((StandardLib.PointValueLess*) self);
       }
       internal static unsafe 
          Avoid.Point* ForwardPointValue2(Avoid.Point* _Val) {
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.Cookie* CastSwToSj(StandardLib.Block16_060 *self) {
-                  return ((StandardLib.Cookie*) self);
+         StandardLib.PointValueLess* CastSwToSj(StandardLib.Block16_060 *self) {
+                  return ((StandardLib.PointValueLess*) self);
       }
       /// <summary>
       /// Returns storage for _Count 24-byte elements, using the same zero, small and 4096-byte
       /// split as AllocateUints.
       /// </summary>
       internal static unsafe 
-         StandardLib.Record24Part31 *AllocateOws(StandardLib.AllocatorNode *self, ulong _Count) {
+         StandardLib.Record24Part31 *AllocateOws(StandardLib.ConnRefListNodeAllocator *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // 768614336404564650 * 24 is just below 2^64, so this count keeps the byte size
@@ -648,7 +648,7 @@ internal partial class Module1
       /// split as AllocateUints.
       /// </summary>
       internal static unsafe 
-         StandardLib.NativeBlock56Slot032 *AllocateQs(StandardLib.SkBlock *self, ulong _Count) {
+         StandardLib.NativeBlock56Slot032 *AllocateQs(StandardLib.PointSetNodeAllocator *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // 329406144173384850 * 56 is just below 2^64, so this count keeps the byte size
@@ -711,7 +711,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyVertexInfoSlot(StandardLib.VertInfBuffer* allocator, Avoid.VertInf **_Ptr, Avoid.VertInf **value) {
+         void CopyVertexInfoSlot(StandardLib.VertInfPtrAllocatorAlt* allocator, Avoid.VertInf **_Ptr, Avoid.VertInf **value) {
                   *_Ptr = *value;
       }
       internal static unsafe 
@@ -719,7 +719,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyConnectorRefSlot(StandardLib.AllocatorNode* allocator, Avoid.ConnRef **_Ptr, Avoid.ConnRef **value) {
+         void CopyConnectorRefSlot(StandardLib.ConnRefListNodeAllocator* allocator, Avoid.ConnRef **_Ptr, Avoid.ConnRef **value) {
                   *_Ptr = *value;
       }
       /// <summary>
@@ -751,7 +751,7 @@ internal partial class Module1
       /// argument is not used.
       /// </summary>
       internal static unsafe 
-         void ConstructFh(StandardLib.FhAllocator* allocator, StandardLib.Record24N10* _Ptr, StandardLib.Record24N10* value) {
+         void ConstructFh(StandardLib.PointVectorElementAllocator* allocator, StandardLib.Record24N10* _Ptr, StandardLib.Record24N10* value) {
                   CopyConstructPointVector(_Ptr, value);
       }
       internal static unsafe 
@@ -759,7 +759,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyIntSlot(StandardLib.BitBuffer* allocator, uint *_Ptr, uint *value) {
+         void CopyIntSlot(StandardLib.UnsignedVectorAllocator* allocator, uint *_Ptr, uint *value) {
                   *_Ptr = *value;
       }
       internal static unsafe 
@@ -810,11 +810,11 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         StandardLib.EvHolder *ForwardEvExact(StandardLib.EvHolder *self, StandardLib._Exact_args_t tag) {
+         StandardLib.EmptyTuple *ForwardEvExact(StandardLib.EmptyTuple *self, StandardLib._Exact_args_t tag) {
                   return (self);
       }
       internal static unsafe 
-         StandardLib.SxValue *StorePointSx(StandardLib.SxValue *self, Avoid.Point* _Arg) {
+         StandardLib.PointRefTupleValue *StorePointSx(StandardLib.PointRefTupleValue *self, Avoid.Point* _Arg) {
                   *(Avoid.Point**) self = _Arg;
                   return (self);
       }
@@ -847,11 +847,11 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         void CopyUintSlot(StandardLib.BitBuffer* allocator, uint *_Ptr, uint *value) {
+         void CopyUintSlot(StandardLib.UnsignedVectorAllocator* allocator, uint *_Ptr, uint *value) {
                   *_Ptr = *value;
       }
       internal static unsafe 
-         StandardLib.BitBuffer* ForwardQh(StandardLib.BitBuffer* self) {
+         StandardLib.UnsignedVectorAllocator* ForwardQh(StandardLib.UnsignedVectorAllocator* self) {
                   return (self);
       }
       internal static unsafe 
@@ -899,31 +899,31 @@ internal partial class Module1
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool NotEqualTi(StandardLib.StdTiPointer *self, StandardLib.StdTiPointer *_Right) {
+         bool NotEqualTi(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetIterator *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
       }
       internal static unsafe 
-         StandardLib.StdTiPointer *IncrementTiIterator(StandardLib.StdTiPointer *self) {
+         StandardLib.ConnectionPinSetIterator *IncrementTiIterator(StandardLib.ConnectionPinSetIterator *self) {
                   StepPinSetIteratorNext((StandardLib.NativeBlock8Slot107*) self);
                   return (self);
       }
       internal static unsafe 
-         Avoid.ShapeConnectionPin **ShapePinSlot(StandardLib.StdTiPointer *self) {
+         Avoid.ShapeConnectionPin **ShapePinSlot(StandardLib.ConnectionPinSetIterator *self) {
                   return ((Avoid.ShapeConnectionPin**) (*(byte**) self + 32));
       }
       internal static unsafe 
-         StandardLib.StdTiPointer *CopyTiFromTj(StandardLib.StdTjPointer *self, StandardLib.StdTiPointer *result) {
+         StandardLib.ConnectionPinSetIterator *CopyTiFromTj(StandardLib.ConnectionPinSet *self, StandardLib.ConnectionPinSetIterator *result) {
                   *(void**) result = *(void**) self;
                   return (result);
       }
       internal static unsafe 
-         StandardLib.StdTiPointer* ConstructTi(StandardLib.StdTiPointer *self, StandardLib.NativeBlock40Slot035 *_Pnode, StandardLib.NativeBlock16Slot130 *_Plist) {
+         StandardLib.ConnectionPinSetIterator* ConstructTi(StandardLib.ConnectionPinSetIterator *self, StandardLib.NativeBlock40Slot035 *_Pnode, StandardLib.NativeBlock16Slot130 *_Plist) {
                   *(StandardLib.NativeBlock40Slot035**) self = _Pnode;
                   return (self);
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool EqualTi(StandardLib.StdTiPointer *self, StandardLib.StdTiPointer *_Right) {
+         bool EqualTi(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetIterator *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) != 0);
       }
       internal static unsafe 
@@ -932,7 +932,7 @@ internal partial class Module1
                   return (self);
       }
       internal static unsafe 
-         StandardLib.NativeBlock16Slot130 *CastTjToTl(StandardLib.StdTjPointer *self) {
+         StandardLib.NativeBlock16Slot130 *CastTjToTl(StandardLib.ConnectionPinSet *self) {
                   return ((StandardLib.NativeBlock16Slot130*) self);
       }
       [return: MarshalAs(UnmanagedType.U1)]
@@ -982,21 +982,21 @@ internal partial class Module1
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool LessConnectorEnd(StandardLib.MlIterator *self, Avoid.ConnEnd **_Left, Avoid.ConnEnd **_Right) {
+         bool LessConnectorEnd(StandardLib.ConnEndPtrLess *self, Avoid.ConnEnd **_Left, Avoid.ConnEnd **_Right) {
                   return (*_Left < *_Right ? 1 : 0) != 0;
                   
       }
       internal static unsafe 
-         StandardLib.MlIterator *CastMgToMl(StandardLib.MgBlock *self) {
-                  return ((StandardLib.MlIterator*) self);
+         StandardLib.ConnEndPtrLess *CastMgToMl(StandardLib.ConnEndSetTree *self) {
+                  return ((StandardLib.ConnEndPtrLess*) self);
       }
       internal static unsafe 
          Avoid.ConnEnd **ForwardConnectorEndSlot(Avoid.ConnEnd **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.MlIterator *CastMnToMl(StandardLib.Block16_054 *self) {
-                  return ((StandardLib.MlIterator*) self);
+         StandardLib.ConnEndPtrLess *CastMnToMl(StandardLib.Block16_054 *self) {
+                  return ((StandardLib.ConnEndPtrLess*) self);
       }
       internal static unsafe 
          Avoid.ConnEnd **ForwardConnectorEndSlotCopy(Avoid.ConnEnd **_Arg) {
@@ -1011,7 +1011,7 @@ internal partial class Module1
       }
       internal static unsafe 
          void ReleaseTs(StandardLib.NativeBlock16Slot051 *self) {
-                  FreePinSetNodeGuard((StandardLib.TtBlock*) self);
+                  FreePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuard*) self);
       }
       internal static unsafe 
          Avoid.ConnEnd **ForwardConnectorEndArg(Avoid.ConnEnd **_Val) {
@@ -1019,30 +1019,30 @@ internal partial class Module1
       }
       internal static unsafe 
          void ReleaseTv(StandardLib.NativeBlock16Slot075 *self) {
-                  FreePinSetNodeGuard((StandardLib.TtBlock*) self);
+                  FreePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuard*) self);
       }
       internal static unsafe 
-         ulong MaxCountMg(StandardLib.MgBlock *self) {
+         ulong MaxCountMg(StandardLib.ConnEndSetTree *self) {
                   return (461168601842738790UL);
       }
       internal static unsafe 
-         StandardLib.MkBlock* CastMgToMk(StandardLib.MgBlock *self) {
-                  return ((StandardLib.MkBlock*) self);
+         StandardLib.ConnEndSetNodeAllocator* CastMgToMk(StandardLib.ConnEndSetTree *self) {
+                  return ((StandardLib.ConnEndSetNodeAllocator*) self);
       }
       internal static unsafe 
-         ulong MaxCountMk(StandardLib.MkBlock *allocator) {
+         ulong MaxCountMk(StandardLib.ConnEndSetNodeAllocator *allocator) {
                   return (461168601842738790UL);
       }
       internal static unsafe 
-         StandardLib.MkBlock* CastMmToMk(StandardLib.Block16_029 *self) {
-                  return ((StandardLib.MkBlock*) self);
+         StandardLib.ConnEndSetNodeAllocator* CastMmToMk(StandardLib.Block16_029 *self) {
+                  return ((StandardLib.ConnEndSetNodeAllocator*) self);
       }
       internal static unsafe 
          Avoid.ConnEnd **ForwardConnectorEndAlt(Avoid.ConnEnd **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.MfValue *ForwardMf(StandardLib.MfValue *_Arg) {
+         StandardLib.ConnEndSetIterator *ForwardMf(StandardLib.ConnEndSetIterator *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -1060,7 +1060,7 @@ internal partial class Module1
                   return (old);
       }
       internal static unsafe 
-         void CopyConnectorEndSlot(StandardLib.MkBlock* allocator, Avoid.ConnEnd **_Ptr, Avoid.ConnEnd **value) {
+         void CopyConnectorEndSlot(StandardLib.ConnEndSetNodeAllocator* allocator, Avoid.ConnEnd **_Ptr, Avoid.ConnEnd **value) {
                   *_Ptr = *value;
       }
       internal static unsafe 
@@ -1222,17 +1222,17 @@ internal partial class Module1
                   return ((Avoid.Obstacle**) (*(byte**) self + 16));
       }
       internal static unsafe 
-         StandardLib.Block8_013 *CopyTyFromTz(StandardLib.TzList *self, StandardLib.Block8_013 *result) {
+         StandardLib.Block8_013 *CopyTyFromTz(StandardLib.ObstacleList *self, StandardLib.Block8_013 *result) {
                   *(void**) result = *(void**) self;
                   return (result);
       }
       internal static unsafe 
-         StandardLib.UbIterator* OffsetUb(StandardLib.Record24N22 *self, ulong _Pos) {
-                  return ((StandardLib.UbIterator*) (*(byte**) self + _Pos * 16));
+         StandardLib.Vector16Element* OffsetUb(StandardLib.Record24N22 *self, ulong _Pos) {
+                  return ((StandardLib.Vector16Element*) (*(byte**) self + _Pos * 16));
       }
       internal static unsafe 
-         StandardLib.UbIterator* OffsetUbAlt(StandardLib.Record24N22 *self, ulong _Pos) {
-                  return ((StandardLib.UbIterator*) (*(byte**) self + _Pos * 16));
+         StandardLib.Vector16Element* OffsetUbAlt(StandardLib.Record24N22 *self, ulong _Pos) {
+                  return ((StandardLib.Vector16Element*) (*(byte**) self + _Pos * 16));
       }
       internal static unsafe 
          void ReleaseUa(StandardLib.Record24N22 *self) {
@@ -1265,7 +1265,7 @@ internal partial class Module1
       }
 
       internal static unsafe 
-         StandardLib.UdBlock *ConstructUd(StandardLib.UdBlock *self, sbyte *_Pval, StandardLib._Container_base0 *_Parg) {
+         StandardLib.SbyteIterator *ConstructUd(StandardLib.SbyteIterator *self, sbyte *_Pval, StandardLib._Container_base0 *_Parg) {
                   *(sbyte**) self = _Pval;
                   return (self);
       }

@@ -17,10 +17,10 @@ internal partial class Module1
     /// only when bit 0 of flags is set, and other bits are ignored. The address is returned in both
     /// cases, so after a freeing call it must not be dereferenced.
     /// </summary>
-    internal static unsafe void* ReleaseBlock16(StandardLib.StdNqPointer* block, uint flags)
+    internal static unsafe void* ReleaseBlock16(StandardLib.VertInfSet* block, uint flags)
     {
         // DestroyPointerSet receives one address viewed as two different types.
-        DestroyPointerSet((StandardLib.NativeBlock16Slot132*)block, (StandardLib.PairPtr*)block);
+        DestroyPointerSet((StandardLib.NativeBlock16Slot132*)block, (StandardLib.VertInfSetNodeAllocator*)block);
         if ((flags & 1u) != 0)
         {
             delete(block, 16uL);
@@ -33,7 +33,7 @@ internal partial class Module1
     /// Same pattern as ReleaseBlock16, with DestroyConnRefList as the cleanup step and a 16-byte
     /// free when bit 0 is set.
     /// </summary>
-    internal static unsafe void* ReleaseConnRefList(StandardLib.NodeAllocatorBase* block, uint flags)
+    internal static unsafe void* ReleaseConnRefList(StandardLib.ConnRefList* block, uint flags)
     {
         DestroyConnRefList(block);
         if ((flags & 1u) != 0)
@@ -136,7 +136,7 @@ internal partial class Module1
         return (Avoid.ConnRef**)(*(long*)self + 16L);
     }
 
-    internal static unsafe void CopyVertInfSetRange(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest)
+    internal static unsafe void CopyVertInfSetRange(StandardLib.Record24N24* self, StandardLib.VertInfSet* _First, StandardLib.VertInfSet* _Last, StandardLib.VertInfSet* _Dest)
     {
         // The same address is passed as self and, cast, as the allocator, so the range copy uses
         // self's storage for both.
@@ -155,7 +155,7 @@ internal partial class Module1
     /// <summary>
     /// Allocates room for _Count elements of 16 bytes each. The allocator argument is never read.
     /// </summary>
-    internal static unsafe StandardLib.StdNqPointer* AllocateVertInfSets(StandardLib.VertInfSetVectorAllocator* allocator, ulong _Count)
+    internal static unsafe StandardLib.VertInfSet* AllocateVertInfSets(StandardLib.VertInfSetVectorAllocator* allocator, ulong _Count)
     {
         // Counts above 1152921504606846975 (2^60 - 1) are handed to ThrowAllocationTooLarge before
         // the size is computed. Without this check _Count * 16 could wrap past 2^64 and ask for a
@@ -169,10 +169,10 @@ internal partial class Module1
         // Blocks of 4096 bytes or more come from AllocateLarge, and smaller non-zero ones from
         // @new. A zero count returns null and allocates nothing. For example, 300 elements are 4800
         // bytes and take the AllocateLarge path, while 10 elements are 160 bytes and take @new.
-        return (StandardLib.StdNqPointer*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
+        return (StandardLib.VertInfSet*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
-    internal static unsafe void CopyConnRefListRange(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest)
+    internal static unsafe void CopyConnRefListRange(StandardLib.Record24N18* self, StandardLib.ConnRefList* _First, StandardLib.ConnRefList* _Last, StandardLib.ConnRefList* _Dest)
     {
         UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.ConnRefListVectorAllocator*)self);
     }
@@ -185,14 +185,14 @@ internal partial class Module1
     /// <summary>
     /// Same count limit and size split as AllocateVertInfSets, with 16 bytes per element.
     /// </summary>
-    internal static unsafe StandardLib.NodeAllocatorBase* AllocateConnRefLists(StandardLib.ConnRefListVectorAllocator* allocator, ulong _Count)
+    internal static unsafe StandardLib.ConnRefList* AllocateConnRefLists(StandardLib.ConnRefListVectorAllocator* allocator, ulong _Count)
     {
         if (!(_Count <= 1152921504606846975uL))
         {
             ThrowAllocationTooLarge();
         }
 
-        return (StandardLib.NodeAllocatorBase*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
+        return (StandardLib.ConnRefList*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
     internal static unsafe void CopyJunctionRefListRange(StandardLib.Record24N19* self, StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest)
@@ -254,7 +254,7 @@ internal partial class Module1
     /// <summary>
     /// The tag only selects this overload; the copy is identical to CopyVertInfSetRange.
     /// </summary>
-    internal static unsafe void CopyVertInfSetRangeTagged(StandardLib.Record24N24* self, StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.FalseTypeTag tag)
+    internal static unsafe void CopyVertInfSetRangeTagged(StandardLib.Record24N24* self, StandardLib.VertInfSet* _First, StandardLib.VertInfSet* _Last, StandardLib.VertInfSet* _Dest, StandardLib.FalseTypeTag tag)
     {
         UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.VertInfSetVectorAllocator*)self);
     }
@@ -272,7 +272,7 @@ internal partial class Module1
     /// <summary>
     /// The tag only selects this overload; the copy is identical to CopyConnRefListRange.
     /// </summary>
-    internal static unsafe void CopyConnRefListRangeTagged(StandardLib.Record24N18* self, StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.FalseTypeTag tag)
+    internal static unsafe void CopyConnRefListRangeTagged(StandardLib.Record24N18* self, StandardLib.ConnRefList* _First, StandardLib.ConnRefList* _Last, StandardLib.ConnRefList* _Dest, StandardLib.FalseTypeTag tag)
     {
         UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.ConnRefListVectorAllocator*)self);
     }
@@ -310,7 +310,7 @@ internal partial class Module1
         return 461168601842738790uL;
     }
 
-    internal static unsafe ulong MaxSizePj(StandardLib.PairPtr* allocator)
+    internal static unsafe ulong MaxSizePj(StandardLib.VertInfSetNodeAllocator* allocator)
     {
         return 461168601842738790uL;
     }
@@ -373,7 +373,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.PtrSeven* IdentityAaa(StandardLib.PtrSeven* _Arg)
+    internal static unsafe StandardLib.PointerSetIterator* IdentityAaa(StandardLib.PointerSetIterator* _Arg)
     {
         return _Arg;
     }
@@ -438,7 +438,7 @@ internal partial class Module1
     /// <summary>
     /// The elements are plain pointers, so destroying one requires no work.
     /// </summary>
-    internal static unsafe void NoOpVertInfDestroy(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr)
+    internal static unsafe void NoOpVertInfDestroy(StandardLib.VertInfSetNodeAllocator* allocator, Avoid.VertInf** _Ptr)
     {
     }
 
@@ -454,7 +454,7 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe void AssignConnRef(StandardLib.AllocatorNode* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
+    internal static unsafe void AssignConnRef(StandardLib.ConnRefListNodeAllocator* allocator, Avoid.ConnRef** _Ptr, Avoid.ConnRef** value)
     {
         *(long*)_Ptr = *(long*)value;
     }
@@ -604,14 +604,14 @@ internal partial class Module1
         return previous;
     }
 
-    internal static unsafe StandardLib.StdNqPointer* DereferenceNq(StandardLib.StdNqPointer** _It)
+    internal static unsafe StandardLib.VertInfSet* DereferenceNq(StandardLib.VertInfSet** _It)
     {
-        return (StandardLib.StdNqPointer*)(*(long*)_It);
+        return (StandardLib.VertInfSet*)(*(long*)_It);
     }
 
-    internal static unsafe StandardLib.NodeAllocatorBase* DereferenceOt(StandardLib.NodeAllocatorBase** _It)
+    internal static unsafe StandardLib.ConnRefList* DereferenceOt(StandardLib.ConnRefList** _It)
     {
-        return (StandardLib.NodeAllocatorBase*)(*(long*)_It);
+        return (StandardLib.ConnRefList*)(*(long*)_It);
     }
 
     internal static unsafe StandardLib.JunctionRefList* DereferenceJunctionRefList(StandardLib.JunctionRefList** _It)
@@ -713,7 +713,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void AssignVertInfSlot(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
+    internal static unsafe void AssignVertInfSlot(StandardLib.VertInfSetNodeAllocator* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
     {
         *(long*)_Ptr = *(long*)value;
     }
@@ -737,11 +737,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromVertInfSetTree(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.DyTag tag)
+    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromVertInfSetTree(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag tag)
     {
         // The head pointer stored in self's first field is passed to BuyVertInfTreeNode as the
         // position. copyTag and tag carry no data and are ignored.
-        return BuyVertInfTreeNode((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), _Val);
+        return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), _Val);
     }
 
     internal static unsafe StandardLib.Record24Part31* ExchangeOwPointerAlt(StandardLib.Record24Part31** _Val, StandardLib.Record24Part31** _New_val)
@@ -824,7 +824,7 @@ internal partial class Module1
     internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromVertInfSetTreeAlt(StandardLib.VertInfSetTree* self, Avoid.VertInf** value)
     {
         // Same call as CreateRuFromVertInfSetTree, without the tag arguments.
-        return BuyVertInfTreeNode((StandardLib.PairPtr*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), value);
+        return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), value);
     }
 
     internal static unsafe void* VoidConnEndIterator(Avoid.ConnEnd* _It)
@@ -837,12 +837,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidNqIterator(StandardLib.StdNqPointer* _It)
+    internal static unsafe void* VoidNqIterator(StandardLib.VertInfSet* _It)
     {
         return _It;
     }
 
-    internal static unsafe void* VoidOtIterator(StandardLib.NodeAllocatorBase* _It)
+    internal static unsafe void* VoidOtIterator(StandardLib.ConnRefList* _It)
     {
         return _It;
     }
@@ -852,17 +852,17 @@ internal partial class Module1
         return _It;
     }
 
-    internal static unsafe StandardLib.StdNqPointer* IdentityNq(StandardLib.StdNqPointer* _Arg)
+    internal static unsafe StandardLib.VertInfSet* IdentityNq(StandardLib.VertInfSet* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.NodeAllocatorBase* IdentityOt(StandardLib.NodeAllocatorBase* _Arg)
+    internal static unsafe StandardLib.ConnRefList* IdentityOt(StandardLib.ConnRefList* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructConnRefListCopy(StandardLib.ConnRefListVectorAllocator* allocator, StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value)
+    internal static unsafe void ConstructConnRefListCopy(StandardLib.ConnRefListVectorAllocator* allocator, StandardLib.ConnRefList* _Ptr, StandardLib.ConnRefList* value)
     {
         // Copy-constructs a whole list at _Ptr through CopyConnRefList, not a raw 8-byte copy.
         CopyConnRefList(_Ptr, value);
@@ -879,7 +879,7 @@ internal partial class Module1
         CopyJunctionRefList(_Ptr, value);
     }
 
-    internal static unsafe StandardLib.AllocatorNode* IdentityPoAlloc(StandardLib.AllocatorNode* self, StandardLib.AllocatorNode* _Al)
+    internal static unsafe StandardLib.ConnRefListNodeAllocator* IdentityPoAlloc(StandardLib.ConnRefListNodeAllocator* self, StandardLib.ConnRefListNodeAllocator* _Al)
     {
         return self;
     }
@@ -894,12 +894,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.PairPtr* IdentityPj(StandardLib.PairPtr* self)
+    internal static unsafe StandardLib.VertInfSetNodeAllocator* IdentityPj(StandardLib.VertInfSetNodeAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe void AssignVertInfPointer(StandardLib.PairPtr* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
+    internal static unsafe void AssignVertInfPointer(StandardLib.VertInfSetNodeAllocator* allocator, Avoid.VertInf** _Ptr, Avoid.VertInf** value)
     {
         *(long*)_Ptr = *(long*)value;
     }
@@ -985,7 +985,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameMf(StandardLib.MfValue* self, StandardLib.MfValue* _Right)
+    internal static unsafe bool IsNotSameMf(StandardLib.ConnEndSetIterator* self, StandardLib.ConnEndSetIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
@@ -993,7 +993,7 @@ internal partial class Module1
     /// <summary>
     /// StepConnEndSetIteratorNext runs on the handle, and self is returned so calls can be chained.
     /// </summary>
-    internal static unsafe StandardLib.MfValue* IncrementMfIterator(StandardLib.MfValue* self)
+    internal static unsafe StandardLib.ConnEndSetIterator* IncrementMfIterator(StandardLib.ConnEndSetIterator* self)
     {
         StepConnEndSetIteratorNext((StandardLib.NativeBlock8Slot099*)self);
         return self;
@@ -1097,7 +1097,7 @@ internal partial class Module1
     /// Copies the 8-byte node pointer, so the new handle refers to the same node as source. Target
     /// is returned for chaining.
     /// </summary>
-    internal static unsafe StandardLib.Record8Part06* CopyAcuToAcq(StandardLib.StdAcuPointer* source, StandardLib.Record8Part06* target)
+    internal static unsafe StandardLib.Record8Part06* CopyAcuToAcq(StandardLib.HyperedgeTreeEdgeList* source, StandardLib.Record8Part06* target)
     {
         *(long*)target = *(long*)source;
         return target;
@@ -1111,30 +1111,30 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte copy as CopyAcuToAcq, with target returned.
     /// </summary>
-    internal static unsafe StandardLib.MfValue* CopyMgToMf(StandardLib.MgBlock* source, StandardLib.MfValue* target)
+    internal static unsafe StandardLib.ConnEndSetIterator* CopyMgToMf(StandardLib.ConnEndSetTree* source, StandardLib.ConnEndSetIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe StandardLib.Record8Part10* CopyTzToAcx(StandardLib.TzList* source, StandardLib.Record8Part10* target)
+    internal static unsafe StandardLib.Record8Part10* CopyTzToAcx(StandardLib.ObstacleList* source, StandardLib.Record8Part10* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe StandardLib.Record8Part12* CopyAclToAbv(StandardLib.Flag* source, StandardLib.Record8Part12* target)
+    internal static unsafe StandardLib.Record8Part12* CopyAclToAbv(StandardLib.ShiftSegmentList* source, StandardLib.Record8Part12* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe void ReleaseAcl(StandardLib.Flag* self)
+    internal static unsafe void ReleaseAcl(StandardLib.ShiftSegmentList* self)
     {
         DestroyShiftSegmentList(self);
     }
 
-    internal static unsafe void PushBackAclShiftSegment(StandardLib.Flag* self, Avoid.ShiftSegment** _Val)
+    internal static unsafe void PushBackAclShiftSegment(StandardLib.ShiftSegmentList* self, Avoid.ShiftSegment** _Val)
     {
         // The pointer currently held in self's first field is passed to EmplaceShiftSegmentInList
         // together with the new value.
@@ -1251,7 +1251,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameMf(StandardLib.MfValue* self, StandardLib.MfValue* _Right)
+    internal static unsafe bool IsSameMf(StandardLib.ConnEndSetIterator* self, StandardLib.ConnEndSetIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }

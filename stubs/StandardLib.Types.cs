@@ -7,15 +7,15 @@ namespace StandardLib
 {
     internal struct Alloc192 { }
     internal struct Alloc24 { }
-    internal struct Alloc24Range { }
-    internal struct Alloc32Ref { }
+    internal struct ConnRefVectorAllocator { }
+    internal struct UnsignedPairSetNodeAllocator { }
     internal struct Alloc40 { }
     internal struct Alloc48 { }
     internal struct Alloc80 { }
-    internal struct Allocator { }
-    internal struct Allocator2 { }
-    internal struct AllocatorNode { }
-    internal struct BitBuffer { }
+    internal struct ULongVectorAllocator { }
+    internal struct ContainerProxyAllocator { }
+    internal struct ConnRefListNodeAllocator { }
+    internal struct UnsignedVectorAllocator { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Block16_001 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -130,61 +130,61 @@ namespace StandardLib
     internal struct Block8_031 { }
     internal struct BlockAllocator { }
     internal struct BlockAllocatorBase { }
-    internal struct BlockBuffer { }
-    internal struct BlockIterator { }
-    internal struct BlockNodeValue { }
-    internal struct BlockSlotHolder { }
-    internal struct BlockTuple { }
-    internal struct Buffer40 { }
-    internal struct Buffer56 { }
-    internal struct Buffer8 { }
-    internal struct Buffer8Ref { }
-    internal struct ByteRange { }
+    internal struct Node32Allocator { }
+    internal struct BlockPtrLess { }
+    internal struct BlockMapEntry { }
+    internal struct VariableMapNodeGuard { }
+    internal struct BlockPtrRefTupleValue { }
+    internal struct NodeSetNodeAllocator { }
+    internal struct PosVertInfSetNodeAllocator { }
+    internal struct NodeSetTree { }
+    internal struct PosVertInfLess { }
+    internal struct VariableMapAltData { }
     internal struct CheckpointStorage { }
     internal struct CmpIndexes2 { }
     internal struct CompareConstraints { }
-    internal struct ConnectorAllocator { }
-    internal struct ConnectorBase { }
-    internal struct ConnectorIterator { }
-    internal struct ConnectorSlotHolder { }
-    internal struct ConstrAlloc { }
-    internal struct ConstrIter { }
-    internal struct ConstraintAllocator { }
-    internal struct ConstraintIterator { }
-    internal struct ConstraintSlotHolder { }
-    internal struct ConstructorSlot { }
-    internal struct ContainerBase
+    internal struct SolverNodeSetNodeAllocator { }
+    internal struct SolverNodeSetTree { }
+    internal struct SolverNodePtrLess { }
+    internal struct SolverNodeSetNodeGuard { }
+    internal struct ConstraintVectorAllocator { }
+    internal struct ConstraintVectorIterator { }
+    internal struct BlockMapNodeAllocator { }
+    internal struct VariablePtrLess { }
+    internal struct BlockMapNodeGuard { }
+    internal struct VariableMapData { }
+    internal struct VariableMapTree
     {
         internal struct _Copy_tag { }
     }
-    internal struct Cookie { }
-    internal struct CtlBase4 { }
-    internal struct CtlBase6 { }
-    internal struct CtlBase7 { }
-    internal struct DxTag { }
-    internal struct DyTag { }
-    internal struct EvHolder { }
-    internal struct FhAllocator { }
-    internal struct Flag { }
+    internal struct PointValueLess { }
+    internal struct Node32Guard { }
+    internal struct PosVertInfSetNodeGuard { }
+    internal struct Node40Guard { }
+    internal struct FalseTypeTagAlt { }
+    internal struct TrueTypeTag { }
+    internal struct EmptyTuple { }
+    internal struct PointVectorElementAllocator { }
+    internal struct ShiftSegmentList { }
     internal struct ForwardedArg { }
-    internal struct GvBlock { }
+    internal struct Vector32Allocator { }
     internal struct GxPair { }
     internal struct IntBuffer { }
-    internal struct Iter8 { }
-    internal struct IterRef8 { }
+    internal struct ULongVectorIterator { }
+    internal struct ULongVectorIteratorAlt { }
     internal struct IteratorHolder { }
     internal struct IteratorNode { }
-    internal struct IteratorOl { }
-    internal struct Link { }
-    internal struct LinkBase { }
-    internal struct ListBase { }
-    internal struct ListBase2 { }
+    internal struct VectorHolder32Allocator { }
+    internal struct ShiftSegmentListNodeAllocator { }
+    internal struct VariableMapList { }
+    internal struct PointPairSet { }
+    internal struct VariableMapAltTree { }
     internal struct ListNodeBuilder { }
-    internal struct MapBase { }
-    internal struct MfValue { }
-    internal struct MgBlock { }
-    internal struct MkBlock { }
-    internal struct MlIterator { }
+    internal struct PointPairSetNodeAllocator { }
+    internal struct ConnEndSetIterator { }
+    internal struct ConnEndSetTree { }
+    internal struct ConnEndSetNodeAllocator { }
+    internal struct ConnEndPtrLess { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct NativeBlock16Slot051 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -349,26 +349,26 @@ namespace StandardLib
     internal struct NativeBlock8Slot116 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct NativeBlock8Slot121 { }
-    internal struct Node24Ref { }
+    internal struct ConnRefVectorAlt { }
     [StructLayout(LayoutKind.Sequential, Size = 48)]
-    internal struct Node48 { }
-    internal struct NodeAllocator { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct NodeAllocatorBase { }
-    internal struct NodeIterator { }
+    internal struct Vector48Element { }
+    internal struct VariableMapNodeAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ConnRefList { }
+    internal struct VariableMapListNodeAllocator { }
     internal struct NodePointerAllocator { }
     internal struct PairKey { }
-    internal struct PairPtr { }
-    internal struct PairSlotHolder { }
+    internal struct VertInfSetNodeAllocator { }
+    internal struct Map48NodeGuard { }
     internal struct PointAllocator { }
     internal struct PolygonAlloc { }
-    internal struct PtrSeven { }
-    internal struct PtrSix { }
-    internal struct PtrTwo { }
+    internal struct PointerSetIterator { }
+    internal struct PosVertInfSetIterator { }
+    internal struct ULongListData { }
     internal struct QdBlock { }
-    internal struct QkBlock { }
+    internal struct PointSetTree { }
     internal struct QrNode { }
-    internal struct RdStorage { }
-    internal struct RdValue { }
+    internal struct PointKeyedMapTree { }
+    internal struct PointKeyedMapData { }
     [StructLayout(LayoutKind.Sequential, Size = 168)]
     internal struct Record168Part28 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -617,78 +617,78 @@ namespace StandardLib
     internal struct Record8Part99 { }
     [StructLayout(LayoutKind.Sequential, Size = 96)]
     internal struct Record96Part51 { }
-    internal struct Ref2 { }
+    internal struct UnsignedPairSetTree { }
     internal struct ReleaseTarget { }
     internal struct ReleaseTargetAlt { }
-    internal struct RouteBase { }
+    internal struct VariableList { }
     internal struct RxValue { }
     internal struct RzValue { }
     internal struct SaValue { }
-    internal struct ScNode { }
+    internal struct PointKeyedMapNodeGuard { }
     internal struct SdValue { }
     internal struct SeValue { }
-    internal struct SequenceBase { }
-    internal struct ShNode { }
-    internal struct ShapeNode { }
+    internal struct BlockMapTree { }
+    internal struct PointSetNodeGuard { }
+    internal struct VariableMap { }
     internal struct Size8 { }
     internal struct Size8B { }
     internal struct Size8C { }
-    internal struct SkBlock { }
-    internal struct Slot
+    internal struct PointSetNodeAllocator { }
+    internal struct PosVertInfSetTree
     {
         internal struct _Copy_tag { }
     }
-    internal struct SlotRef
+    internal struct PointerSetTree
     {
         internal struct _Copy_tag { }
     }
-    internal struct StdAcuPointer { }
-    internal struct StdAghPointer { }
-    internal struct StdAgvPointer { }
-    internal struct StdAgxPointer { }
-    internal struct StdAhdPointer { }
-    internal struct StdAheIterator { }
-    internal struct StdAhkIterator { }
-    internal struct StdAhmVector { }
-    internal struct StdAhsIterator { }
-    internal struct StdAhtAllocator { }
-    internal struct StdAhuAllocator { }
-    internal struct StdAhwAllocator { }
+    internal struct HyperedgeTreeEdgeList { }
+    internal struct HyperedgeTreeEdgeListNodeAllocator { }
+    internal struct ConnectionPinSetNodeGuardAlt { }
+    internal struct ConnectionPinSetNodeAllocator { }
+    internal struct ConnectionPinSetAlt { }
+    internal struct ANodeVectorIterator { }
+    internal struct ClusterRefList { }
+    internal struct ANodeList { }
+    internal struct ANodeVectorIteratorAlt { }
+    internal struct DoubleVectorAllocator { }
+    internal struct ANodeVectorAllocator { }
+    internal struct ANodeListNodeAllocator { }
     internal struct StdAhyAllocator { }
     internal struct StdAicPointer { }
     internal struct StdAidPointer { }
-    internal struct StdAigPointer { }
+    internal struct ANodeListNodeGuard { }
     internal struct StdAiiPointer { }
-    internal struct StdAinPointer { }
-    internal struct StdAioIterator { }
-    internal struct StdAitPointer { }
+    internal struct VertInfMap { }
+    internal struct List32 { }
+    internal struct List32Element { }
     internal struct StdAivIterator { }
     internal struct StdAixPointer { }
     internal struct StdAiyIterator { }
-    internal struct StdAjjPointer { }
-    internal struct StdAjvPointer { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct StdNqPointer { }
-    internal struct StdTiPointer { }
-    internal struct StdTjPointer { }
+    internal struct VertInfMapData { }
+    internal struct VertInfMapNodeAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct VertInfSet { }
+    internal struct ConnectionPinSetIterator { }
+    internal struct ConnectionPinSet { }
     internal struct SuValue { }
-    internal struct SxValue { }
-    internal struct TtBlock { }
-    internal struct TzList { }
-    internal struct UbIterator { }
+    internal struct PointRefTupleValue { }
+    internal struct ConnectionPinSetNodeGuard { }
+    internal struct ObstacleList { }
+    internal struct Vector16Element { }
     internal struct UcValue { }
-    internal struct UdBlock { }
-    internal struct Val { }
-    internal struct ValueBlock { }
-    internal struct VarAlloc { }
-    internal struct VarIter { }
-    internal struct VarRange { }
-    internal struct VariableAllocator { }
-    internal struct VariableIterator { }
-    internal struct VariableNodeValue { }
-    internal struct VariableSlotHolder { }
-    internal struct VariableTuple { }
-    internal struct VectorHead { }
-    internal struct VertInfBuffer { }
+    internal struct SbyteIterator { }
+    internal struct LessFunctor { }
+    internal struct VariableMapEntry { }
+    internal struct VariableVectorAllocator { }
+    internal struct VariableVectorIterator { }
+    internal struct VariableVector { }
+    internal struct VariableMapAltNodeAllocator { }
+    internal struct VariableListNodeAllocator { }
+    internal struct VariableMapAltEntry { }
+    internal struct VariableMapAltNodeGuard { }
+    internal struct VariablePtrRefTupleValue { }
+    internal struct EdgePairList { }
+    internal struct VertInfPtrAllocatorAlt { }
     internal struct _Container_base0 { }
     internal struct _Container_base12 { }
     internal struct _Container_proxy { }

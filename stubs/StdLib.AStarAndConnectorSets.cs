@@ -36,21 +36,21 @@ internal unsafe partial class Module1
 
     // Copies plain elements [_First, _Last) into raw storage at _Dest; returns the end
     // (UninitCopyPlainRange).
-    internal static double* UninitMoveDoubles(double* _First, double* _Last, double* _Dest, StandardLib.StdAhtAllocator* _Al)
-        => (double*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+    internal static double* UninitMoveDoubles(double* _First, double* _Last, double* _Dest, StandardLib.DoubleVectorAllocator* _Al)
+        => (double*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.ULongVectorAllocator*)_Al);
 
-    internal static Avoid.ANode** UninitMoveANodePtrs(Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.StdAhuAllocator* _Al)
-        => (Avoid.ANode**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+    internal static Avoid.ANode** UninitMoveANodePtrs(Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.ANodeVectorAllocator* _Al)
+        => (Avoid.ANode**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.ULongVectorAllocator*)_Al);
 
-    internal static StandardLib.Record32N01* UninitMove32ByteElements(StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.GvBlock* _Al)
-        => (StandardLib.Record32N01*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+    internal static StandardLib.Record32N01* UninitMove32ByteElements(StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.Vector32Allocator* _Al)
+        => (StandardLib.Record32N01*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.ULongVectorAllocator*)_Al);
 
     // ---- lists ----
 
     /// <summary>list&lt;ANode*&gt;: a new 24-byte node holding *_Val, linked in before _Where.</summary>
-    internal static void InsertANodeIntoList(StandardLib.StdAhmVector* self, long _Where, Avoid.ANode** _Val)
+    internal static void InsertANodeIntoList(StandardLib.ANodeList* self, long _Where, Avoid.ANode** _Val)
     {
-        StandardLib.StdAhwAllocator* al = (StandardLib.StdAhwAllocator*)self;
+        StandardLib.ANodeListNodeAllocator* al = (StandardLib.ANodeListNodeAllocator*)self;
         byte* node = (byte*)AllocateAhpArray(al, 1ul);
         CopyANodeSlot(al, (Avoid.ANode**)(node + 16), _Val);
         LinkListNodeBefore(self, (byte*)_Where, node);
@@ -58,12 +58,12 @@ internal unsafe partial class Module1
 
     /// <summary>List of 16-byte pairs: a new 32-byte node holding a copy of *_Val, linked in before
     /// _Where.</summary>
-    internal static void InsertPairIntoList(StandardLib.StdAioIterator* self, long _Where, StandardLib.StdAitPointer* _Val)
+    internal static void InsertPairIntoList(StandardLib.List32* self, long _Where, StandardLib.List32Element* _Val)
         => InsertConnRerouteFlagListNode((StandardLib.ConnRerouteFlagList*)self, _Where, (StandardLib.ConnRerouteFlagPair*)_Val);
 
     /// <summary>list&lt;EdgePair&gt;: a new 88-byte node holding a copy of the 72-byte EdgePair,
     /// linked in before _Where.</summary>
-    internal static void InsertEdgePairIntoList(StandardLib.VectorHead* this_, long _Where, Avoid.EdgePair* _Val)
+    internal static void InsertEdgePairIntoList(StandardLib.EdgePairList* this_, long _Where, Avoid.EdgePair* _Val)
     {
         byte* node = (byte*)@new(88ul);
         Buffer.MemoryCopy(_Val, node + 16, 72, 72);
@@ -71,29 +71,29 @@ internal unsafe partial class Module1
     }
 
     // Frees every node after the head of a list of 24-byte nodes (ANode* and List24 alike).
-    internal static void FreeANodeListNodes(StandardLib.StdAhwAllocator* _Al, long _Head) => FreeListNodes((byte*)_Head, 24ul);
+    internal static void FreeANodeListNodes(StandardLib.ANodeListNodeAllocator* _Al, long _Head) => FreeListNodes((byte*)_Head, 24ul);
 
-    internal static void Free24ByteListNodes(StandardLib.List24NodeAllocator* _Al, long _Head) => FreeANodeListNodes((StandardLib.StdAhwAllocator*)_Al, _Head);
+    internal static void Free24ByteListNodes(StandardLib.List24NodeAllocator* _Al, long _Head) => FreeANodeListNodes((StandardLib.ANodeListNodeAllocator*)_Al, _Head);
 
     // ~list: every node, then the head (TidyList). list<EdgePair>: 88-byte nodes.
-    internal static void FreeNodeBuffer(StandardLib.VectorHead* this_) => StdNodes.TidyList(this_, 88ul);
+    internal static void FreeNodeBuffer(StandardLib.EdgePairList* this_) => StdNodes.TidyList(this_, 88ul);
 
     // List of 16-byte pairs: 32-byte nodes.
-    internal static void DestroyPairList(StandardLib.StdAioIterator* self) => StdNodes.TidyList(self, 32ul);
+    internal static void DestroyPairList(StandardLib.List32* self) => StdNodes.TidyList(self, 32ul);
 
     // ---- node guards: free the node still held (nothing to destroy in the pointer values) ----
 
     // Pin set, 40-byte tree nodes: the same guard as FreePinSetNodeGuard.
-    internal static void ReleasePinSetNodeGuard(StandardLib.StdAgvPointer* self) => FreePinSetNodeGuard((StandardLib.TtBlock*)self);
+    internal static void ReleasePinSetNodeGuard(StandardLib.ConnectionPinSetNodeGuardAlt* self) => FreePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuard*)self);
 
     // list<ANode*> (and list<ClusterRef*>), 24-byte list nodes.
-    internal static void ReleaseANodeListNodeGuard(StandardLib.StdAigPointer* self)
+    internal static void ReleaseANodeListNodeGuard(StandardLib.ANodeListNodeGuard* self)
     {
         StandardLib.Record24Part27* node = *(StandardLib.Record24Part27**)((byte*)self + 8);
-        if (node != null) FreeAhpArray(*(StandardLib.StdAhwAllocator**)self, node);
+        if (node != null) FreeAhpArray(*(StandardLib.ANodeListNodeAllocator**)self, node);
     }
 
-    internal static void Release24ByteListNodeGuard(StandardLib.List24NodeGuard* a) => ReleaseANodeListNodeGuard((StandardLib.StdAigPointer*)a);
+    internal static void Release24ByteListNodeGuard(StandardLib.List24NodeGuard* a) => ReleaseANodeListNodeGuard((StandardLib.ANodeListNodeGuard*)a);
 
     // Tree of 8-byte values, 40-byte nodes.
     internal static void ReleaseConnRefSetNodeGuard(StandardLib.MappedConnRefSetNodeGuard* self)
@@ -113,13 +113,13 @@ internal unsafe partial class Module1
 
     // Destroying a tree of plain values: every node, then the head.
     // map keyed by VertInf*, 48-byte nodes.
-    internal static void DestroyVertInfMap(StandardLib.StdAjjPointer* self, StandardLib.StdAjvPointer* _Al) => FreeTreeNodesAndHead(self, 48ul);
+    internal static void DestroyVertInfMap(StandardLib.VertInfMapData* self, StandardLib.VertInfMapNodeAllocator* _Al) => FreeTreeNodesAndHead(self, 48ul);
 
     // set<PointPair>, 80-byte nodes.
-    internal static void DestroyPointPairSet(StandardLib.NativeBlock16Slot128* self, StandardLib.MapBase* _Al) => FreeTreeNodesAndHead(self, 80ul);
+    internal static void DestroyPointPairSet(StandardLib.NativeBlock16Slot128* self, StandardLib.PointPairSetNodeAllocator* _Al) => FreeTreeNodesAndHead(self, 80ul);
 
     // Iterator ++: the in-order successor (StepTreeIteratorNext).
-    internal static StandardLib.NativeBlock8Slot109* StepVertInfTreeIteratorNext(StandardLib.NativeBlock8Slot109* self)
+    internal static StandardLib.NativeBlock8Slot109* StepPointerSetIteratorNext(StandardLib.NativeBlock8Slot109* self)
     {
         StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
         return self;
@@ -135,11 +135,11 @@ internal unsafe partial class Module1
 
     // ConnCostRef set: 16-byte value.
     internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, long _Myhead, StandardLib.ConnCostRefPair* _Val)
-        => (StandardLib.NativeBlock48Slot048*)BuildValueNode((StandardLib.NodeAllocator*)_Al, _Myhead, (StandardLib.ValueBlock*)_Val);
+        => (StandardLib.NativeBlock48Slot048*)BuildValueNode((StandardLib.VariableMapNodeAllocator*)_Al, _Myhead, (StandardLib.VariableMapEntry*)_Val);
 
     // set<ConnRef*>: 8-byte value.
     internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetNode(StandardLib.ConnRefSetNodeAllocator* _Al, long _Myhead, Avoid.ConnRef** _Val)
-        => (StandardLib.NativeBlock40Slot028*)BuyVertInfTreeNode((StandardLib.PairPtr*)_Al, _Myhead, (Avoid.VertInf**)_Val);
+        => (StandardLib.NativeBlock40Slot028*)BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)_Al, _Myhead, (Avoid.VertInf**)_Val);
 
     /// <summary>
     /// map&lt;ConnRef*, set&lt;ConnRef*&gt;&gt;: the key at +32 and, at +40, a copy of the set
@@ -150,7 +150,7 @@ internal unsafe partial class Module1
     {
         byte* node = StdNodes.BuyTreeNode((byte*)_Myhead, 56ul);
         *(long*)(node + 32) = *(long*)_Val;
-        CopyVertexSetInto((StandardLib.StdNqPointer*)(node + 40), (StandardLib.StdNqPointer*)((byte*)_Val + 8));
+        CopyVertexSetInto((StandardLib.VertInfSet*)(node + 40), (StandardLib.VertInfSet*)((byte*)_Val + 8));
         return (StandardLib.NativeBlock56Slot040*)node;
     }
 }

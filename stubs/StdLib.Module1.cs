@@ -130,7 +130,7 @@ internal partial class Module1
     }
 
     /// <summary>Value-initializes _Count Constraint pointers to null; returns the end.</summary>
-    internal static unsafe Avoid.Constraint** UninitValueFillConstraints(Avoid.Constraint** _Dest, ulong _Count, StandardLib.ConstrAlloc* al)
+    internal static unsafe Avoid.Constraint** UninitValueFillConstraints(Avoid.Constraint** _Dest, ulong _Count, StandardLib.ConstraintVectorAllocator* al)
     {
         for (; _Count != 0; _Count--)
             *_Dest++ = null;
@@ -153,7 +153,7 @@ internal partial class Module1
         (ulong**)UninitMoveNodes((StandardLib.node**)_First, (StandardLib.node**)_Last, (StandardLib.node**)_Dest, null);
 
     /// <summary>Copies the uints of [_First, _Last) to _Dest; returns the end of the copy.</summary>
-    internal static unsafe uint* UninitMoveUints(uint* _First, uint* _Last, uint* _Dest, StandardLib.BitBuffer* al) =>
+    internal static unsafe uint* UninitMoveUints(uint* _First, uint* _Last, uint* _Dest, StandardLib.UnsignedVectorAllocator* al) =>
         (uint*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, null);
 
     // ---- trees ----
@@ -162,7 +162,7 @@ internal partial class Module1
     /// Builds a 48-byte tree node whose links all point at the head, red and not nil, holding a
     /// copy of the 16-byte value at +32.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock48Slot045* BuildValueNode(StandardLib.NodeAllocator* al, long head, StandardLib.ValueBlock* value)
+    internal static unsafe StandardLib.NativeBlock48Slot045* BuildValueNode(StandardLib.VariableMapNodeAllocator* al, long head, StandardLib.VariableMapEntry* value)
     {
         StandardLib.NativeBlock48Slot045* node = AllocateBlockSlots(al, 1);
         byte* n = (byte*)node;
@@ -179,7 +179,7 @@ internal partial class Module1
     /// Frees every node of the tree (48-byte nodes), then its head node. The 16-byte tree object
     /// itself is left to the caller.
     /// </summary>
-    internal static unsafe void DestroyContainerNodes(StandardLib.ConstructorSlot* tree, StandardLib.NodeAllocator* al) => FreeTreeNodesAndHead(tree, 48ul);
+    internal static unsafe void DestroyContainerNodes(StandardLib.VariableMapData* tree, StandardLib.VariableMapNodeAllocator* al) => FreeTreeNodesAndHead(tree, 48ul);
 
     /// <summary>
     /// ++ on a tree iterator (one node pointer): the in-order successor. Past the last node it
@@ -203,48 +203,48 @@ internal partial class Module1
 
     // ---- node holders: free the node the holder still owns ----
 
-    internal static unsafe void DestroyBlockSlotCore(StandardLib.BlockSlotHolder* holder)
+    internal static unsafe void DestroyBlockSlotCore(StandardLib.VariableMapNodeGuard* holder)
     {
         var node = *(StandardLib.NativeBlock48Slot045**)((byte*)holder + 8);
         if (node != null)
-            DeallocateBlockSlot(*(StandardLib.NodeAllocator**)holder, node);
+            DeallocateBlockSlot(*(StandardLib.VariableMapNodeAllocator**)holder, node);
     }
 
-    internal static unsafe void DestroyConstraintSlotCore(StandardLib.ConstraintSlotHolder* holder)
+    internal static unsafe void DestroyConstraintSlotCore(StandardLib.BlockMapNodeGuard* holder)
     {
         var node = *(StandardLib.NativeBlock48Slot039**)((byte*)holder + 8);
         if (node != null)
-            DeallocateConstraintSlot(*(StandardLib.ConstraintAllocator**)holder, node);
+            DeallocateConstraintSlot(*(StandardLib.BlockMapNodeAllocator**)holder, node);
     }
 
-    internal static unsafe void DestroyVariableSlotCore(StandardLib.VariableSlotHolder* holder)
+    internal static unsafe void DestroyVariableSlotCore(StandardLib.VariableMapAltNodeGuard* holder)
     {
         var node = *(StandardLib.NativeBlock48Slot044**)((byte*)holder + 8);
         if (node != null)
-            DeallocateVariableSlot(*(StandardLib.VariableAllocator**)holder, node);
+            DeallocateVariableSlot(*(StandardLib.VariableMapAltNodeAllocator**)holder, node);
     }
 
-    internal static unsafe void DestroyConnectorSlotCore(StandardLib.ConnectorSlotHolder* holder)
+    internal static unsafe void DestroyConnectorSlotCore(StandardLib.SolverNodeSetNodeGuard* holder)
     {
         var node = *(StandardLib.NativeBlock40Slot038**)((byte*)holder + 8);
         if (node != null)
-            DeallocateConnectorSlot(*(StandardLib.ConnectorAllocator**)holder, node);
+            DeallocateConnectorSlot(*(StandardLib.SolverNodeSetNodeAllocator**)holder, node);
     }
 
     /// <summary>Holder of a 48-byte map node whose value is a 16-byte pair.</summary>
-    internal static unsafe void DestroyPairSlot(StandardLib.PairSlotHolder* holder) =>
-        DestroyBlockSlotCore((StandardLib.BlockSlotHolder*)holder);
+    internal static unsafe void DestroyPairSlot(StandardLib.Map48NodeGuard* holder) =>
+        DestroyBlockSlotCore((StandardLib.VariableMapNodeGuard*)holder);
 
     /// <summary>Holder of a 40-byte pin-set node.</summary>
-    internal static unsafe void FreePinSetNodeGuard(StandardLib.TtBlock* holder)
+    internal static unsafe void FreePinSetNodeGuard(StandardLib.ConnectionPinSetNodeGuard* holder)
     {
         var node = *(StandardLib.NativeBlock40Slot035**)((byte*)holder + 8);
         if (node != null)
-            DeallocateTk40(*(StandardLib.StdAgxPointer**)holder, node);
+            DeallocateTk40(*(StandardLib.ConnectionPinSetNodeAllocator**)holder, node);
     }
 
     /// <summary>Holder of a 56-byte Point-set node (32-byte header, 24-byte Point).</summary>
-    internal static unsafe void FreePointSetNodeGuard(StandardLib.ShNode* holder)
+    internal static unsafe void FreePointSetNodeGuard(StandardLib.PointSetNodeGuard* holder)
     {
         void* node = *(void**)((byte*)holder + 8);
         if (node != null)
@@ -252,7 +252,7 @@ internal partial class Module1
     }
 
     /// <summary>Holder of a 192-byte Point-keyed map node.</summary>
-    internal static unsafe void FreePointMapNodeGuard(StandardLib.ScNode* holder)
+    internal static unsafe void FreePointMapNodeGuard(StandardLib.PointKeyedMapNodeGuard* holder)
     {
         void* node = *(void**)((byte*)holder + 8);
         if (node != null)

@@ -6,7 +6,7 @@
 //         value 32 (40-byte nodes for pointers, 48 for the JunctionRef map).
 //   vector: first 0, last 8, end of storage 16.
 //   list insert guard (32 bytes): allocator 0, count of nodes added 8, first node 16, last node 24.
-// The 16-byte elements StdNqPointer, NodeAllocatorBase, JunctionRefList and ConnEndList are
+// The 16-byte elements VertInfSet, ConnRefList, JunctionRefList and ConnEndList are
 // set<VertInf*>, list<ConnRef*>, list<JunctionRef*> and list<ConnEnd> (the Nq, Ot, Yf and Xp
 // functions of Nrouter.generated.cs).
 using System;
@@ -39,16 +39,16 @@ internal partial class Module1
     internal static unsafe void CopyConnEndList(StandardLib.ConnEndList* _Ptr, StandardLib.ConnEndList* value) => CopyListInto(_Ptr, value, 16ul + ConnEndBytes);
 
     /// <summary>list&lt;ConnRef*&gt; copy (24-byte nodes).</summary>
-    internal static unsafe void CopyConnRefList(StandardLib.NodeAllocatorBase* _Ptr, StandardLib.NodeAllocatorBase* value) => CopyListInto(_Ptr, value, 24ul);
+    internal static unsafe void CopyConnRefList(StandardLib.ConnRefList* _Ptr, StandardLib.ConnRefList* value) => CopyListInto(_Ptr, value, 24ul);
 
-    internal static unsafe void CopyJunctionRefList(StandardLib.JunctionRefList* _Ptr, StandardLib.JunctionRefList* value) => CopyConnRefList((StandardLib.NodeAllocatorBase*)_Ptr, (StandardLib.NodeAllocatorBase*)value);
+    internal static unsafe void CopyJunctionRefList(StandardLib.JunctionRefList* _Ptr, StandardLib.JunctionRefList* value) => CopyConnRefList((StandardLib.ConnRefList*)_Ptr, (StandardLib.ConnRefList*)value);
 
     /// <summary>set&lt;VertInf*&gt; copy: a new head and a node-for-node copy (same shape and
     /// colours).</summary>
-    private static unsafe void CopyVertexSetInto(StandardLib.StdNqPointer* dest, StandardLib.StdNqPointer* src)
+    private static unsafe void CopyVertexSetInto(StandardLib.VertInfSet* dest, StandardLib.VertInfSet* src)
     {
         byte* head = InitTreeHead((byte*)@new(40ul));
-        byte* root = CopyVertexSubtree((StandardLib.PairPtr*)dest, *(byte**)(*(byte**)src + 8), head, head);
+        byte* root = CopyVertexSubtree((StandardLib.VertInfSetNodeAllocator*)dest, *(byte**)(*(byte**)src + 8), head, head);
         *(byte**)(head + 8) = root;
         if (root != head)
         {
@@ -63,7 +63,7 @@ internal partial class Module1
     }
 
     /// <summary>Copies the subtree at node under parent; a nil node gives the new head.</summary>
-    private static unsafe byte* CopyVertexSubtree(StandardLib.PairPtr* al, byte* node, byte* parent, byte* head)
+    private static unsafe byte* CopyVertexSubtree(StandardLib.VertInfSetNodeAllocator* al, byte* node, byte* parent, byte* head)
     {
         if (node[25] != 0) return head;
         byte* copy = (byte*)BuyVertInfTreeNode(al, (StandardLib.NativeBlock40Slot037*)head, (Avoid.VertInf**)(node + 32));
@@ -76,29 +76,29 @@ internal partial class Module1
 
     // ---- uninitialized range copies into vector storage ----
 
-    internal static unsafe StandardLib.StdNqPointer* UninitCopyVertInfSets(StandardLib.StdNqPointer* _First, StandardLib.StdNqPointer* _Last, StandardLib.StdNqPointer* _Dest, StandardLib.VertInfSetVectorAllocator* _Al)
+    internal static unsafe StandardLib.VertInfSet* UninitCopyVertInfSets(StandardLib.VertInfSet* _First, StandardLib.VertInfSet* _Last, StandardLib.VertInfSet* _Dest, StandardLib.VertInfSetVectorAllocator* _Al)
     {
         for (; _First != _Last; ++_First, ++_Dest) CopyVertexSetInto(_Dest, _First);
         return _Dest;
     }
 
-    internal static unsafe StandardLib.NodeAllocatorBase* UninitCopyConnRefLists(StandardLib.NodeAllocatorBase* _First, StandardLib.NodeAllocatorBase* _Last, StandardLib.NodeAllocatorBase* _Dest, StandardLib.ConnRefListVectorAllocator* _Al)
+    internal static unsafe StandardLib.ConnRefList* UninitCopyConnRefLists(StandardLib.ConnRefList* _First, StandardLib.ConnRefList* _Last, StandardLib.ConnRefList* _Dest, StandardLib.ConnRefListVectorAllocator* _Al)
     {
         for (; _First != _Last; ++_First, ++_Dest) CopyConnRefList(_Dest, _First);
         return _Dest;
     }
 
     internal static unsafe StandardLib.JunctionRefList* UninitCopyJunctionRefLists(StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest, StandardLib.JunctionRefListVectorAllocator* _Al)
-        => (StandardLib.JunctionRefList*)UninitCopyConnRefLists((StandardLib.NodeAllocatorBase*)_First, (StandardLib.NodeAllocatorBase*)_Last, (StandardLib.NodeAllocatorBase*)_Dest, (StandardLib.ConnRefListVectorAllocator*)_Al);
+        => (StandardLib.JunctionRefList*)UninitCopyConnRefLists((StandardLib.ConnRefList*)_First, (StandardLib.ConnRefList*)_Last, (StandardLib.ConnRefList*)_Dest, (StandardLib.ConnRefListVectorAllocator*)_Al);
 
     // ---- list destructors: the values need nothing, so the nodes and the head are freed ----
 
-    internal static unsafe void DestroyConnRefList(StandardLib.NodeAllocatorBase* self) => TidyObstacleList((StandardLib.TzList*)self);
+    internal static unsafe void DestroyConnRefList(StandardLib.ConnRefList* self) => TidyObstacleList((StandardLib.ObstacleList*)self);
 
-    internal static unsafe void DestroyJunctionRefList(StandardLib.JunctionRefList* self) => TidyObstacleList((StandardLib.TzList*)self);
+    internal static unsafe void DestroyJunctionRefList(StandardLib.JunctionRefList* self) => TidyObstacleList((StandardLib.ObstacleList*)self);
 
     /// <summary>list&lt;ShiftSegment*&gt;.</summary>
-    internal static unsafe void DestroyShiftSegmentList(StandardLib.Flag* self) => TidyObstacleList((StandardLib.TzList*)self);
+    internal static unsafe void DestroyShiftSegmentList(StandardLib.ShiftSegmentList* self) => TidyObstacleList((StandardLib.ObstacleList*)self);
 
     /// <summary>list&lt;ConnEnd&gt;: 80-byte nodes, like the LineSegment list
     /// DestroyLineSegmentList destroys.</summary>
@@ -106,14 +106,14 @@ internal partial class Module1
 
     // ---- tree destructors: every 40-byte node, then the head ----
 
-    internal static unsafe void DestroyVertInfSet(StandardLib.VertInfSetTreeAlt* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
+    internal static unsafe void DestroyVertInfSet(StandardLib.VertInfSetTreeAlt* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.VertInfSetNodeAllocator*)self);
 
-    internal static unsafe void DestroyConnRefSet(StandardLib.ConnRefSetTreeAlt* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)self);
+    internal static unsafe void DestroyConnRefSet(StandardLib.ConnRefSetTreeAlt* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.VertInfSetNodeAllocator*)self);
 
     /// <summary>set&lt;JunctionRef*&gt;.</summary>
-    internal static unsafe void FreeJunctionRefSetNodesAndHead(StandardLib.NativeBlock16Slot125* self, StandardLib.JunctionRefSetNodeAllocator* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
+    internal static unsafe void FreeJunctionRefSetNodesAndHead(StandardLib.NativeBlock16Slot125* self, StandardLib.JunctionRefSetNodeAllocator* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.VertInfSetNodeAllocator*)_Al);
 
-    internal static unsafe void FreeAdrSetNodesAndHead(StandardLib.adr* self, StandardLib.adt* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.PairPtr*)_Al);
+    internal static unsafe void FreeAdrSetNodesAndHead(StandardLib.adr* self, StandardLib.adt* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.VertInfSetNodeAllocator*)_Al);
 
     // ---- tree iterators ----
 
@@ -166,7 +166,7 @@ internal partial class Module1
         => AttachGuardNodesToConnRefList((StandardLib.Record32Part83*)self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)_Insert_before);
 
     /// <summary>list&lt;ShiftSegment*&gt;: a new node holding *_Val, linked in before _Where.</summary>
-    internal static unsafe StandardLib.Record24Part40* EmplaceShiftSegmentInList(StandardLib.Flag* self, Avoid.ShiftSegment** _Where, Avoid.ShiftSegment** _Val)
+    internal static unsafe StandardLib.Record24Part40* EmplaceShiftSegmentInList(StandardLib.ShiftSegmentList* self, Avoid.ShiftSegment** _Where, Avoid.ShiftSegment** _Val)
         => InsertShiftSegmentNode(self, (Avoid.ShiftSegment*)_Where, _Val);
 
     // ---- vector<HyperedgeTreeEdge*> ----

@@ -47,23 +47,23 @@ internal partial class Module1
     }
 
     // Destroying a set: the values are pointers or plain values, so only the nodes are freed.
-    internal static unsafe void DestroyPointerSet(StandardLib.NativeBlock16Slot132* a, StandardLib.PairPtr* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyPointerSet(StandardLib.NativeBlock16Slot132* a, StandardLib.VertInfSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void DestroyConnectionPinSet(StandardLib.NativeBlock16Slot130* a, StandardLib.StdAgxPointer* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyConnectionPinSet(StandardLib.NativeBlock16Slot130* a, StandardLib.ConnectionPinSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void DestroyNodePointerSet(StandardLib.NativeBlock16Slot126* a, StandardLib.Buffer40* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyNodePointerSet(StandardLib.NativeBlock16Slot126* a, StandardLib.NodeSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void DestroyUnsignedPairSet(StandardLib.NativeBlock16Slot131* a, StandardLib.Alloc32Ref* _Al) => FreeTreeNodesAndHead(a, 32ul);
+    internal static unsafe void DestroyUnsignedPairSet(StandardLib.NativeBlock16Slot131* a, StandardLib.UnsignedPairSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 32ul);
 
-    internal static unsafe void DestroyPosVertInfSet(StandardLib.NativeBlock16Slot129* a, StandardLib.Buffer56* _Al) => FreeTreeNodesAndHead(a, 56ul);
+    internal static unsafe void DestroyPosVertInfSet(StandardLib.NativeBlock16Slot129* a, StandardLib.PosVertInfSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 56ul);
 
     /// <summary>The Point-keyed map of 192-byte nodes; the mapped values are not destroyed.</summary>
-    internal static unsafe void DestroyPointMap(StandardLib.RdValue* a, StandardLib.Alloc192* _Al) => FreeTreeNodesAndHead(a, 192ul);
+    internal static unsafe void DestroyPointMap(StandardLib.PointKeyedMapData* a, StandardLib.Alloc192* _Al) => FreeTreeNodesAndHead(a, 192ul);
 
     // Head nodes for a new, empty tree.
-    internal static unsafe StandardLib.StdAgxPointer* BuyPinSetHead(StandardLib.StdAgxPointer* _Al) => (StandardLib.StdAgxPointer*)InitTreeHead((byte*)AllocateTkArray(_Al, 1ul));
+    internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* BuyPinSetHead(StandardLib.ConnectionPinSetNodeAllocator* _Al) => (StandardLib.ConnectionPinSetNodeAllocator*)InitTreeHead((byte*)AllocateTkArray(_Al, 1ul));
 
-    internal static unsafe StandardLib.NativeBlock32Slot036* BuyUnsignedPairSetHead(StandardLib.Alloc32Ref* _Al) => (StandardLib.NativeBlock32Slot036*)InitTreeHead((byte*)Module1.@new(32ul));
+    internal static unsafe StandardLib.NativeBlock32Slot036* BuyUnsignedPairSetHead(StandardLib.UnsignedPairSetNodeAllocator* _Al) => (StandardLib.NativeBlock32Slot036*)InitTreeHead((byte*)Module1.@new(32ul));
 
     internal static unsafe StandardLib.NativeBlock192Slot043* BuyPointMapHead(StandardLib.Alloc192* _Al) => (StandardLib.NativeBlock192Slot043*)InitTreeHead((byte*)AllocateRc(_Al, 1ul));
 
@@ -123,7 +123,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot109* StepShiftSegmentIteratorPrev(StandardLib.NativeBlock8Slot109* a)
+    internal static unsafe StandardLib.NativeBlock8Slot109* StepPointerSetIteratorPrev(StandardLib.NativeBlock8Slot109* a)
     {
         StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
         return a;
@@ -176,10 +176,10 @@ internal partial class Module1
         return (StandardLib.Record80Part37*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
-    internal static unsafe StandardLib.Record24Part40* InsertShiftSegmentNode(StandardLib.Flag* a, Avoid.ShiftSegment* _Where, Avoid.ShiftSegment** _Val)
+    internal static unsafe StandardLib.Record24Part40* InsertShiftSegmentNode(StandardLib.ShiftSegmentList* a, Avoid.ShiftSegment* _Where, Avoid.ShiftSegment** _Val)
     {
         byte* node = (byte*)AllocateAnb((StandardLib.Alloc24*)a, 1ul);
-        CopyShiftSegmentPointer((StandardLib.Link*)a, (Avoid.ShiftSegment**)(node + 16), _Val);
+        CopyShiftSegmentPointer((StandardLib.ShiftSegmentListNodeAllocator*)a, (Avoid.ShiftSegment**)(node + 16), _Val);
         return (StandardLib.Record24Part40*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
@@ -209,9 +209,9 @@ internal partial class Module1
 
     internal static unsafe void PushBackConstraintPtrAlt(StandardLib.Record24N06* a, Avoid.Constraint** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
 
-    internal static unsafe void PushBackVariablePtr(StandardLib.VarRange* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackVariablePtr(StandardLib.VariableVector* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
 
-    internal static unsafe void PushBackVariablePtrAlt(StandardLib.VarRange* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackVariablePtrAlt(StandardLib.VariableVector* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
 
     /// <summary>Destroys a vector whose elements need no destruction.</summary>
     internal static unsafe void DestroyULongVector(StandardLib.Record24N27* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
@@ -222,7 +222,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyConstraintPtrVector(StandardLib.Record24N06* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
 
-    internal static unsafe void DestroyVariablePtrVector(StandardLib.VarRange* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyVariablePtrVector(StandardLib.VariableVector* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
 
     /// <summary>Destroys the vector of Polygons: each element, then the buffer.</summary>
     internal static unsafe void DestroyPolygonVector(StandardLib.Record24N11* a)
@@ -235,5 +235,5 @@ internal partial class Module1
     /// <summary>Copies the EdgeInf pointers of [_First, _Last) to _Dest; returns the end of the
     /// copy (UninitCopyPlainRange).</summary>
     internal static unsafe Avoid.EdgeInf** CopyEdgeInfPointerRange(Avoid.EdgeInf** _First, Avoid.EdgeInf** _Last, Avoid.EdgeInf** _Dest, StandardLib.EdgeInfVectorAllocator* _Al) =>
-        (Avoid.EdgeInf**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.Allocator*)_Al);
+        (Avoid.EdgeInf**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.ULongVectorAllocator*)_Al);
 }

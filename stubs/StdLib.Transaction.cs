@@ -14,7 +14,7 @@ internal unsafe partial class Module1
     internal static void ReallocateConnRefVector(StandardLib.Record24N05* self, ulong _Newcapacity) => ReallocateConstraints((StandardLib.Record24N06*)self, _Newcapacity);
 
     // Copies the ConnRef pointers held by the list nodes [_First, _Last) to _Dest; returns the end.
-    internal static Avoid.ConnRef** CopyConnRefListToArray(StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest, StandardLib.Alloc24Range* _Al)
+    internal static Avoid.ConnRef** CopyConnRefListToArray(StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest, StandardLib.ConnRefVectorAllocator* _Al)
     {
         byte* last = *(byte**)&_Last;
         for (byte* n = *(byte**)&_First; n != last; n = *(byte**)n) *_Dest++ = *(Avoid.ConnRef**)(n + 16);
@@ -22,7 +22,7 @@ internal unsafe partial class Module1
     }
 
     // Copies the ulongs [_First, _Last) to _Dest; returns the end of the copy.
-    internal static ulong* UninitCopyPlainRange(ulong* _First, ulong* _Last, ulong* _Dest, StandardLib.Allocator* _Al)
+    internal static ulong* UninitCopyPlainRange(ulong* _First, ulong* _Last, ulong* _Dest, StandardLib.ULongVectorAllocator* _Al)
     {
         ulong bytes = (ulong)((byte*)_Last - (byte*)_First);
         if (bytes != 0) System.Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
@@ -40,19 +40,19 @@ internal unsafe partial class Module1
 
     // Node guards {allocator*, node*}: free the node they still hold.
 
-    internal static void FreeGuarded32ByteListNode(StandardLib.CtlBase4* self)
+    internal static void FreeGuarded32ByteListNode(StandardLib.Node32Guard* self)
     {
         void* node = *(void**)((byte*)self + 8);
         if (node != null) delete(node, 32UL);
     }
 
-    internal static void FreeGuardedPosVertInfNode(StandardLib.CtlBase6* self)
+    internal static void FreeGuardedPosVertInfNode(StandardLib.PosVertInfSetNodeGuard* self)
     {
         var node = *(StandardLib.NativeBlock56Slot034**)((byte*)self + 8);
-        if (node != null) FreeAngBlock(*(StandardLib.Buffer56**)self, node);
+        if (node != null) FreeAngBlock(*(StandardLib.PosVertInfSetNodeAllocator**)self, node);
     }
 
-    internal static void FreeGuarded40ByteNode(StandardLib.CtlBase7* self)
+    internal static void FreeGuarded40ByteNode(StandardLib.Node40Guard* self)
     {
         void* node = *(void**)((byte*)self + 8);
         if (node != null) delete(node, 40UL);
@@ -60,18 +60,18 @@ internal unsafe partial class Module1
 
     // Tree nodes: a new red node whose links all point at the head, holding a copy of the value.
 
-    internal static StandardLib.NativeBlock40Slot037* BuyVertInfTreeNode(StandardLib.PairPtr* _Al, StandardLib.NativeBlock40Slot037* _Myhead, Avoid.VertInf** _Val)
+    internal static StandardLib.NativeBlock40Slot037* BuyVertInfTreeNode(StandardLib.VertInfSetNodeAllocator* _Al, StandardLib.NativeBlock40Slot037* _Myhead, Avoid.VertInf** _Val)
     {
         byte* n = StdNodes.BuyTreeNode((byte*)_Myhead, 40UL);
         CopyVertInfPointer(_Al, (Avoid.VertInf**)(n + 32), _Val);
         return (StandardLib.NativeBlock40Slot037*)n;
     }
 
-    internal static StandardLib.NativeBlock40Slot037* BuyVertInfTreeNode(StandardLib.PairPtr* _Al, long _Myhead, Avoid.VertInf** _Val)
+    internal static StandardLib.NativeBlock40Slot037* BuyVertInfTreeNode(StandardLib.VertInfSetNodeAllocator* _Al, long _Myhead, Avoid.VertInf** _Val)
         => BuyVertInfTreeNode(_Al, (StandardLib.NativeBlock40Slot037*)_Myhead, _Val);
 
     // PosVertInf values are 24 bytes (56-byte nodes).
-    internal static StandardLib.NativeBlock56Slot034* BuyPosVertInfTreeNode(StandardLib.Buffer56* _Al, long _Myhead, Avoid.PosVertInf* _Val)
+    internal static StandardLib.NativeBlock56Slot034* BuyPosVertInfTreeNode(StandardLib.PosVertInfSetNodeAllocator* _Al, long _Myhead, Avoid.PosVertInf* _Val)
     {
         byte* n = StdNodes.BuyTreeNode((byte*)_Myhead, 56UL);
         System.Buffer.MemoryCopy(_Val, n + 32, 24, 24);
@@ -137,10 +137,10 @@ internal unsafe partial class Module1
     internal static void TidyUnsignedList(StandardLib.UnsignedList* self) => StdNodes.TidyList(self, 24UL);
 
     // list<ClusterRef*>, 24-byte nodes.
-    internal static void TidyClusterRefList(StandardLib.StdAhkIterator* self) => StdNodes.TidyList(self, 24UL);
+    internal static void TidyClusterRefList(StandardLib.ClusterRefList* self) => StdNodes.TidyList(self, 24UL);
 
     // list<Obstacle*>, 24-byte nodes.
-    internal static void TidyObstacleList(StandardLib.TzList* self) => StdNodes.TidyList(self, 24UL);
+    internal static void TidyObstacleList(StandardLib.ObstacleList* self) => StdNodes.TidyList(self, 24UL);
 
     // list of ConnCostRef sets, 32-byte nodes.
     internal static void TidyConnCostRefSetList(StandardLib.ConnCostRefSetList* self)
