@@ -6,7 +6,7 @@ internal partial class Module1 : Object
 /// <summary>
 /// The value pointer is stored in the first 8 bytes, and owner is ignored.
 /// </summary>
-internal static unsafe StandardLib.Record8Part117* StoreLongAndReturn(StandardLib.Record8Part117* self, StandardLib.Record24Part31* value, StandardLib.Record16Part124* owner)
+internal static unsafe StandardLib.ConnRefListIteratorAlt* StoreLongAndReturn(StandardLib.ConnRefListIteratorAlt* self, StandardLib.ConnRefListNode* value, StandardLib.ConnRefListData* owner)
 {
 *(long*)self = (long)value;
 return self;
@@ -52,7 +52,7 @@ internal static unsafe Avoid.HyperedgeTreeNode** IdentityHyperedgeNodePtrA(Avoid
 return _Arg;
 }
 
-internal static unsafe void NoOpRangeAdn(StandardLib.NativeBlock8Slot101* _First, StandardLib.NativeBlock8Slot101* _Last)
+internal static unsafe void NoOpRangeAdn(StandardLib.HyperedgeTreeNodeSetIteratorBase* _First, StandardLib.HyperedgeTreeNodeSetIteratorBase* _Last)
 {
 }
 
@@ -65,31 +65,31 @@ internal static unsafe void NoOpHyperedgeEdgeSlot(StandardLib.HyperedgeTreeEdgeL
 {
 }
 
-internal static unsafe StandardLib.Record24Part34** IdentityAdcPtr(StandardLib.Record24Part34** _Val)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityAdcPtr(StandardLib.HyperedgeTreeEdgeListNode** _Val)
 {
 return _Val;
 }
 
-internal static unsafe void* AdcPtrToVoid(StandardLib.Record24Part34** _It)
+internal static unsafe void* AdcPtrToVoid(StandardLib.HyperedgeTreeEdgeListNode** _It)
 {
 return _It;
 }
 
-internal static unsafe StandardLib.Record24Part34** IdentityAdcPtrH(StandardLib.Record24Part34** _Arg)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityAdcPtrH(StandardLib.HyperedgeTreeEdgeListNode** _Arg)
 {
 return _Arg;
 }
 
-internal static unsafe void NoOpAdcPtr(StandardLib.Record24Part34** _Obj)
+internal static unsafe void NoOpAdcPtr(StandardLib.HyperedgeTreeEdgeListNode** _Obj)
 {
 }
 
-internal static unsafe void CopyAdcPtr(StandardLib.Record24Part34** _Obj, StandardLib.Record24Part34** source)
+internal static unsafe void CopyAdcPtr(StandardLib.HyperedgeTreeEdgeListNode** _Obj, StandardLib.HyperedgeTreeEdgeListNode** source)
 {
 *(long*)_Obj = *(long*)source;
 }
 
-internal static unsafe StandardLib.Record8Part117* IdentityAgg(StandardLib.Record8Part117* _Arg)
+internal static unsafe StandardLib.ConnRefListIteratorAlt* IdentityAgg(StandardLib.ConnRefListIteratorAlt* _Arg)
 {
 return _Arg;
 }
@@ -99,7 +99,7 @@ internal static unsafe void CopyHyperedgeEdgePtr(StandardLib.HyperedgeTreeEdgeLi
 *(long*)_Ptr = *(long*)source;
 }
 
-internal static unsafe StandardLib.Record24Part34** IdentityAdcPtrR(StandardLib.Record24Part34** _Arg)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityAdcPtrR(StandardLib.HyperedgeTreeEdgeListNode** _Arg)
 {
 return _Arg;
 }
@@ -107,7 +107,7 @@ return _Arg;
 /// <summary>
 /// The iterator holds a node address, and the element starts 16 bytes into that node.
 /// </summary>
-internal static unsafe Avoid.ConnRef** GetConnRefArray(StandardLib.Record8Part117* self)
+internal static unsafe Avoid.ConnRef** GetConnRefArray(StandardLib.ConnRefListIteratorAlt* self)
 {
 return (Avoid.ConnRef**)(*(long*)self + 16L);
 }
@@ -132,12 +132,12 @@ internal static unsafe StandardLib.ConnectionPinSetIterator* CopyTjToTi(Standard
 return result;
 }
 
-internal static unsafe StandardLib.NativeBlock16Slot130* CastToTl(StandardLib.ConnectionPinSet* self)
+internal static unsafe StandardLib.ConnectionPinSetData* CastToTl(StandardLib.ConnectionPinSet* self)
 {
-return (StandardLib.NativeBlock16Slot130*)self;
+return (StandardLib.ConnectionPinSetData*)self;
 }
 
-internal static unsafe StandardLib.NativeBlock16Slot130* IdentityTl(StandardLib.NativeBlock16Slot130* _Val)
+internal static unsafe StandardLib.ConnectionPinSetData* IdentityTl(StandardLib.ConnectionPinSetData* _Val)
 {
 return _Val;
 }
@@ -166,7 +166,7 @@ internal static unsafe void ReleaseAgyNodeGuard(StandardLib.NativeBlock16Slot083
 ReleasePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuardAlt*)self);
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastAgzToAgx(StandardLib.Block16_037* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastAgzToAgx(StandardLib.ConnectionPinSetNodeAllocatorHolder* self)
 {
 return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
@@ -189,7 +189,7 @@ internal static unsafe ulong MaxSizeAgx(StandardLib.ConnectionPinSetNodeAllocato
 return 461168601842738790UL;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastAgzToAgxZ(StandardLib.Block16_037* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastAgzToAgxZ(StandardLib.ConnectionPinSetNodeAllocatorHolder* self)
 {
 return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
@@ -204,7 +204,7 @@ internal static unsafe StandardLib.ConnectionPinSetIterator* IdentityTi(Standard
 return _Arg;
 }
 
-internal static unsafe void NoOpTkPtr(StandardLib.NativeBlock40Slot035** _Obj)
+internal static unsafe void NoOpTkPtr(StandardLib.ConnectionPinSetNode** _Obj)
 {
 }
 
@@ -221,11 +221,11 @@ internal static unsafe void NoOpPinSlot(StandardLib.ConnectionPinSetNodeAllocato
 /// The old pointer is read before it is overwritten. The caller gets back the previous value and
 /// takes over responsibility for it.
 /// </summary>
-internal static unsafe StandardLib.NativeBlock40Slot035* ExchangeTkPointer(StandardLib.NativeBlock40Slot035** _Val, void** _New_val)
+internal static unsafe StandardLib.ConnectionPinSetNode* ExchangeTkPointer(StandardLib.ConnectionPinSetNode** _Val, void** _New_val)
 {
 long _Ptr_container = *(long*)_Val;
 *(long*)_Val = *(long*)_New_val;
-return (StandardLib.NativeBlock40Slot035*)_Ptr_container;
+return (StandardLib.ConnectionPinSetNode*)_Ptr_container;
 }
 
 internal static unsafe Avoid.CmpConnPinPtr* CastToCmpConnPinPtr(StandardLib.ConnectionPinSet* self)
@@ -247,7 +247,7 @@ return (Avoid.CmpConnPinPtr*)self;
 /// The count limit is the largest count whose byte size fits in 64 bits: 461168601842738790 * 40 =
 /// 18446744073709551600. Testing before the multiply keeps _Bytes from wrapping to a small value.
 /// </summary>
-internal static unsafe StandardLib.NativeBlock40Slot035* AllocateTkArray(StandardLib.ConnectionPinSetNodeAllocator* self, ulong _Count)
+internal static unsafe StandardLib.ConnectionPinSetNode* AllocateTkArray(StandardLib.ConnectionPinSetNodeAllocator* self, ulong _Count)
 {
 if (_Count > 461168601842738790UL)
 {
@@ -257,10 +257,10 @@ ulong _Bytes = _Count * 40UL;
 // A request of 4096 bytes or more goes to AllocateLarge, and smaller ones go to @new. A zero count
 // returns null without calling either.
 void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
-return (StandardLib.NativeBlock40Slot035*)_Ptr;
+return (StandardLib.ConnectionPinSetNode*)_Ptr;
 }
 
-internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtr(StandardLib.NativeBlock40Slot035** _Arg)
+internal static unsafe StandardLib.ConnectionPinSetNode** IdentityTkPtr(StandardLib.ConnectionPinSetNode** _Arg)
 {
 return _Arg;
 }
@@ -270,12 +270,12 @@ internal static unsafe void CopyPinSlot(StandardLib.ConnectionPinSetNodeAllocato
 *(long*)_Ptr = *(long*)source;
 }
 
-internal static unsafe void CopyTkPtr(StandardLib.NativeBlock40Slot035** _Obj, StandardLib.NativeBlock40Slot035** source)
+internal static unsafe void CopyTkPtr(StandardLib.ConnectionPinSetNode** _Obj, StandardLib.ConnectionPinSetNode** source)
 {
 *(long*)_Obj = *(long*)source;
 }
 
-internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtrY(StandardLib.NativeBlock40Slot035** _Arg)
+internal static unsafe StandardLib.ConnectionPinSetNode** IdentityTkPtrY(StandardLib.ConnectionPinSetNode** _Arg)
 {
 return _Arg;
 }
@@ -285,12 +285,12 @@ internal static unsafe void* PinPtrToVoid(Avoid.ShapeConnectionPin** _It)
 return _It;
 }
 
-internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtrA(StandardLib.NativeBlock40Slot035** _Val)
+internal static unsafe StandardLib.ConnectionPinSetNode** IdentityTkPtrA(StandardLib.ConnectionPinSetNode** _Val)
 {
 return _Val;
 }
 
-internal static unsafe void* TkPtrToVoid(StandardLib.NativeBlock40Slot035** _It)
+internal static unsafe void* TkPtrToVoid(StandardLib.ConnectionPinSetNode** _It)
 {
 return _It;
 }
@@ -513,18 +513,18 @@ delete(self, 120UL);
 return self;
 }
 
-internal static unsafe Avoid.ANode** GetANodeArray(StandardLib.Block8_030* self)
+internal static unsafe Avoid.ANode** GetANodeArray(StandardLib.ANodeListIterator* self)
 {
 return (Avoid.ANode**)(*(long*)self + 16L);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool NotEqualsAhf(StandardLib.Block8_002* self, StandardLib.Block8_002* _Right)
+internal static unsafe bool NotEqualsAhf(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListConstIterator* _Right)
 {
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe Avoid.ANode** GetANodePtrArray(StandardLib.Block8_002* self)
+internal static unsafe Avoid.ANode** GetANodePtrArray(StandardLib.ANodeListConstIterator* self)
 {
 return (Avoid.ANode**)(*(long*)self + 16L);
 }
@@ -533,22 +533,22 @@ return (Avoid.ANode**)(*(long*)self + 16L);
 /// There is no bounds check, so _Pos must be below the vector's size. For example, _Pos 3 gives the
 /// first element's address plus 24.
 /// </summary>
-internal static unsafe double* DoubleAtIndex(StandardLib.Record24N15* self, ulong _Pos)
+internal static unsafe double* DoubleAtIndex(StandardLib.DoubleVector* self, ulong _Pos)
 {
 return (double*)((long)(_Pos * 8) + *(long*)self);
 }
 
-internal static unsafe void PushDoubleSlot(StandardLib.Record24N15* self, double* _Val)
+internal static unsafe void PushDoubleSlot(StandardLib.DoubleVector* self, double* _Val)
 {
 PushBackDouble(self, _Val);
 }
 
-internal static unsafe void PushDoubleSlotZ(StandardLib.Record24N15* self, double* _Val)
+internal static unsafe void PushDoubleSlotZ(StandardLib.DoubleVector* self, double* _Val)
 {
 PushBackDoubleAlt(self, _Val);
 }
 
-internal static unsafe void ResetDoubleVector(StandardLib.Record24N15* self)
+internal static unsafe void ResetDoubleVector(StandardLib.DoubleVector* self)
 {
 DestroyDoubleVector(self);
 }
@@ -556,22 +556,22 @@ DestroyDoubleVector(self);
 /// <summary>
 /// Elements are 4 bytes, so _Pos 3 gives the base address plus 12. _Pos must be in range.
 /// </summary>
-internal static unsafe uint* UintAtIndex(StandardLib.Record24N28* self, ulong _Pos)
+internal static unsafe uint* UintAtIndex(StandardLib.UnsignedVector* self, ulong _Pos)
 {
 return (uint*)((long)(_Pos * 4) + *(long*)self);
 }
 
-internal static unsafe void PushUintSlot(StandardLib.Record24N28* self, uint* _Val)
+internal static unsafe void PushUintSlot(StandardLib.UnsignedVector* self, uint* _Val)
 {
 PushBackUint(self, _Val);
 }
 
-internal static unsafe void PushUintSlotZ(StandardLib.Record24N28* self, uint* _Val)
+internal static unsafe void PushUintSlotZ(StandardLib.UnsignedVector* self, uint* _Val)
 {
 PushBackUintAlt(self, _Val);
 }
 
-internal static unsafe Avoid.ANode** FirstANodeSlot(StandardLib.Record24N29* self)
+internal static unsafe Avoid.ANode** FirstANodeSlot(StandardLib.ANodeVector* self)
 {
 return (Avoid.ANode**)*(long*)self;
 }
@@ -579,44 +579,44 @@ return (Avoid.ANode**)*(long*)self;
 /// <summary>
 /// Same layout as DoubleAtIndex: 8-byte slots, no bounds check.
 /// </summary>
-internal static unsafe Avoid.ANode** ANodeAtIndex(StandardLib.Record24N29* self, ulong _Pos)
+internal static unsafe Avoid.ANode** ANodeAtIndex(StandardLib.ANodeVector* self, ulong _Pos)
 {
 return (Avoid.ANode**)((long)(_Pos * 8) + *(long*)self);
 }
 
-internal static unsafe StandardLib.ANodeVectorIterator* CopyAnodeIterator(StandardLib.Record24N29* self, StandardLib.ANodeVectorIterator* result)
+internal static unsafe StandardLib.ANodeVectorIterator* CopyAnodeIterator(StandardLib.ANodeVector* self, StandardLib.ANodeVectorIterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
 }
 
-internal static unsafe void PushANodeSlot(StandardLib.Record24N29* self, Avoid.ANode** _Val)
+internal static unsafe void PushANodeSlot(StandardLib.ANodeVector* self, Avoid.ANode** _Val)
 {
 PushBackANodePtr(self, _Val);
 }
 
-internal static unsafe void PushANodeSlotZ(StandardLib.Record24N29* self, Avoid.ANode** _Val)
+internal static unsafe void PushANodeSlotZ(StandardLib.ANodeVector* self, Avoid.ANode** _Val)
 {
 PushBackANodePtrAlt(self, _Val);
 }
 
-internal static unsafe void ClearANodeVector(StandardLib.Record24N29* self)
+internal static unsafe void ClearANodeVector(StandardLib.ANodeVector* self)
 {
 DestroyANodePtrVector(self);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool NotEqualsAhj(StandardLib.Block8_004* self, StandardLib.Block8_004* _Right)
+internal static unsafe bool NotEqualsAhj(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListConstIterator* _Right)
 {
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe Avoid.ClusterRef** GetClusterRefArray(StandardLib.Block8_004* self)
+internal static unsafe Avoid.ClusterRef** GetClusterRefArray(StandardLib.ClusterRefListConstIterator* self)
 {
 return (Avoid.ClusterRef**)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.Record8Part01* CopyAhkIterator(StandardLib.ClusterRefList* self, StandardLib.Record8Part01* result)
+internal static unsafe StandardLib.ClusterRefListIterator* CopyAhkIterator(StandardLib.ClusterRefList* self, StandardLib.ClusterRefListIterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
@@ -632,7 +632,7 @@ internal static unsafe void InsertANodeSlot(StandardLib.ANodeList* self, Avoid.A
 InsertANodeIntoList(self, *(long*)self, _Val);
 }
 
-internal static unsafe StandardLib.Block8_030* CopyAhmIterator(StandardLib.ANodeList* self, StandardLib.Block8_030* result)
+internal static unsafe StandardLib.ANodeListIterator* CopyAhmIterator(StandardLib.ANodeList* self, StandardLib.ANodeListIterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
@@ -650,37 +650,37 @@ return self;
 /// <summary>
 /// Only the node address is stored. The list argument is not recorded.
 /// </summary>
-internal static unsafe StandardLib.Record8Part01* InitAhlIterator(StandardLib.Record8Part01* self, StandardLib.Record24Part29* _Pnode, StandardLib.Record16Part122* _Plist)
+internal static unsafe StandardLib.ClusterRefListIterator* InitAhlIterator(StandardLib.ClusterRefListIterator* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe StandardLib.Block8_030* InitAhgIterator(StandardLib.Block8_030* self, StandardLib.Record24Part27* _Pnode, StandardLib.Record16Part120* _Plist)
+internal static unsafe StandardLib.ANodeListIterator* InitAhgIterator(StandardLib.ANodeListIterator* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe StandardLib.Block8_004* InitAhjIterator(StandardLib.Block8_004* self, StandardLib.Record24Part29* _Pnode, StandardLib.Record16Part122* _Plist)
+internal static unsafe StandardLib.ClusterRefListConstIterator* InitAhjIterator(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe StandardLib.Block8_002* InitAhfIterator(StandardLib.Block8_002* self, StandardLib.Record24Part27* _Pnode, StandardLib.Record16Part120* _Plist)
+internal static unsafe StandardLib.ANodeListConstIterator* InitAhfIterator(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool EqualsAhf(StandardLib.Block8_002* self, StandardLib.Block8_002* _Right)
+internal static unsafe bool EqualsAhf(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListConstIterator* _Right)
 {
 return (*(long*)self == *(long*)_Right ? true : false);
 }
 
-internal static unsafe StandardLib.Record8Part88* InitAhrIterator(StandardLib.Record8Part88* self, StandardLib.Record24Part27* _Pnode, StandardLib.Record16Part120* _Plist)
+internal static unsafe StandardLib.ANodeListIteratorBase* InitAhrIterator(StandardLib.ANodeListIteratorBase* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
@@ -692,42 +692,42 @@ internal static unsafe StandardLib.ANodeVectorIteratorAlt* InitAhsIterator(Stand
 return self;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* CastToAht(StandardLib.Record24N15* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastToAht(StandardLib.DoubleVector* self)
 {
 return (StandardLib.DoubleVectorAllocator*)self;
 }
 
-internal static unsafe void NoOpDoubleRange(StandardLib.Record24N15* self, double* _First, double* _Last)
+internal static unsafe void NoOpDoubleRange(StandardLib.DoubleVector* self, double* _First, double* _Last)
 {
 }
 
-internal static unsafe StandardLib.ANodeVectorAllocator* CastToAhu(StandardLib.Record24N29* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastToAhu(StandardLib.ANodeVector* self)
 {
 return (StandardLib.ANodeVectorAllocator*)self;
 }
 
-internal static unsafe void NoOpANodeRange(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last)
+internal static unsafe void NoOpANodeRange(StandardLib.ANodeVector* self, Avoid.ANode** _First, Avoid.ANode** _Last)
 {
 }
 
-internal static unsafe ulong MaxSizeAhi(StandardLib.Record24N29* self)
+internal static unsafe ulong MaxSizeAhi(StandardLib.ANodeVector* self)
 {
 return 2305843009213693951UL;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool EqualsAhj(StandardLib.Block8_004* self, StandardLib.Block8_004* _Right)
+internal static unsafe bool EqualsAhj(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListConstIterator* _Right)
 {
 return (*(long*)self == *(long*)_Right ? true : false);
 }
 
-internal static unsafe StandardLib.Record8Part90* InitAhvIterator(StandardLib.Record8Part90* self, StandardLib.Record24Part29* _Pnode, StandardLib.Record16Part122* _Plist)
+internal static unsafe StandardLib.ClusterRefListIteratorBase* InitAhvIterator(StandardLib.ClusterRefListIteratorBase* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe void NoOpAhq(StandardLib.Record16Part120* self)
+internal static unsafe void NoOpAhq(StandardLib.ANodeListData* self)
 {
 }
 
@@ -736,18 +736,18 @@ internal static unsafe StandardLib.ANodeListNodeAllocator* CastToAhw(StandardLib
 return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe StandardLib.Block8_030* InitAhmIterator(StandardLib.ANodeList* self, StandardLib.Block8_030* result, StandardLib.Record24Part27* _Where)
+internal static unsafe StandardLib.ANodeListIterator* InitAhmIterator(StandardLib.ANodeList* self, StandardLib.ANodeListIterator* result, StandardLib.ANodeListNode* _Where)
 {
 *(long*)result = (long)_Where;
 return result;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* CastAhxToAht(StandardLib.Block24_03* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastAhxToAht(StandardLib.DoubleVectorAllocatorHolder* self)
 {
 return (StandardLib.DoubleVectorAllocator*)self;
 }
 
-internal static unsafe void NoOpDoubleRangeD(StandardLib.Record24N15* self, double* _First, double* _Last)
+internal static unsafe void NoOpDoubleRangeD(StandardLib.DoubleVector* self, double* _First, double* _Last)
 {
 }
 
@@ -756,12 +756,12 @@ internal static unsafe StandardLib.ANodeVectorAllocator* CastAhyToAhu(StandardLi
 return (StandardLib.ANodeVectorAllocator*)self;
 }
 
-internal static unsafe StandardLib.ANodeVectorAllocator* CastAhiToAhu(StandardLib.Record24N29* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastAhiToAhu(StandardLib.ANodeVector* self)
 {
 return (StandardLib.ANodeVectorAllocator*)self;
 }
 
-internal static unsafe void NoOpANodeRangeH(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last)
+internal static unsafe void NoOpANodeRangeH(StandardLib.ANodeVector* self, Avoid.ANode** _First, Avoid.ANode** _Last)
 {
 }
 
@@ -769,17 +769,17 @@ internal static unsafe void NoOpANodeRangeH(StandardLib.Record24N29* self, Avoid
 /// The move is done by UninitMoveANodePtrs using this vector's allocator view. The tagged variant
 /// ignores its tag and behaves the same way.
 /// </summary>
-internal static unsafe void MoveANodeRange(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
+internal static unsafe void MoveANodeRange(StandardLib.ANodeVector* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
 {
 UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.ANodeVectorAllocator*)self);
 }
 
-internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhzToAhw(StandardLib.Block16_001* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhzToAhw(StandardLib.ANodeListNodeAllocatorHolder* self)
 {
 return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe void NoOpAhqPtr(StandardLib.Record16Part120* self, StandardLib.Record24Part27* _Ptr)
+internal static unsafe void NoOpAhqPtr(StandardLib.ANodeListData* self, StandardLib.ANodeListNode* _Ptr)
 {
 }
 
@@ -808,7 +808,7 @@ internal static unsafe StandardLib.ANodeVectorAllocator* CastAhyToAhuZ(StandardL
 return (StandardLib.ANodeVectorAllocator*)self;
 }
 
-internal static unsafe void MoveANodeRangeTagged(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.TrueTypeTag tag)
+internal static unsafe void MoveANodeRangeTagged(StandardLib.ANodeVector* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.TrueTypeTag tag)
 {
 UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.ANodeVectorAllocator*)self);
 }
@@ -900,7 +900,7 @@ internal static unsafe void CopyANodePtrO(StandardLib.ANodeVectorAllocator* allo
 *(long*)_Ptr = *(long*)source;
 }
 
-internal static unsafe StandardLib.Record16Part122* IdentityAho(StandardLib.Record16Part122* _Val)
+internal static unsafe StandardLib.ClusterRefListData* IdentityAho(StandardLib.ClusterRefListData* _Val)
 {
 return _Val;
 }
@@ -908,17 +908,17 @@ return _Val;
 /// <summary>
 /// Frees one 24-byte block, which is the size of a single element allocated by AllocateAhpArray.
 /// </summary>
-internal static unsafe void FreeAhpArray(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.Record24Part27* _Ptr)
+internal static unsafe void FreeAhpArray(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.ANodeListNode* _Ptr)
 {
 delete(_Ptr, 24UL);
 }
 
-internal static unsafe StandardLib.Record16Part120* IdentityAhq(StandardLib.Record16Part120* _Val)
+internal static unsafe StandardLib.ANodeListData* IdentityAhq(StandardLib.ANodeListData* _Val)
 {
 return _Val;
 }
 
-internal static unsafe StandardLib.Record16Part120* IdentityAhqW(StandardLib.Record16Part120* _Val)
+internal static unsafe StandardLib.ANodeListData* IdentityAhqW(StandardLib.ANodeListData* _Val)
 {
 return _Val;
 }
@@ -950,17 +950,17 @@ internal static unsafe Avoid.ANode** DerefAheIterator(StandardLib.ANodeVectorIte
 return (Avoid.ANode**)*(long*)self;
 }
 
-internal static unsafe void MoveDoubleRange(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest)
+internal static unsafe void MoveDoubleRange(StandardLib.DoubleVector* self, double* _First, double* _Last, double* _Dest)
 {
 UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.DoubleVectorAllocator*)self);
 }
 
-internal static unsafe double* MoveDoubleRangeReturn(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest)
+internal static unsafe double* MoveDoubleRangeReturn(StandardLib.DoubleVector* self, double* _First, double* _Last, double* _Dest)
 {
 return UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.DoubleVectorAllocator*)self);
 }
 
-internal static unsafe ulong MaxSizeAhh(StandardLib.Record24N15* self)
+internal static unsafe ulong MaxSizeAhh(StandardLib.DoubleVector* self)
 {
 return 2305843009213693951UL;
 }
@@ -985,12 +985,12 @@ internal static unsafe StandardLib.DoubleVectorAllocator* IdentityAhtSbp(Standar
 return self;
 }
 
-internal static unsafe uint* MoveUintRange(StandardLib.Record24N28* self, uint* _First, uint* _Last, uint* _Dest)
+internal static unsafe uint* MoveUintRange(StandardLib.UnsignedVector* self, uint* _First, uint* _Last, uint* _Dest)
 {
 return UninitMoveUints(_First, _Last, _Dest, (StandardLib.UnsignedVectorAllocator*)self);
 }
 
-internal static unsafe Avoid.ANode** MoveANodeRangeReturn(StandardLib.Record24N29* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
+internal static unsafe Avoid.ANode** MoveANodeRangeReturn(StandardLib.ANodeVector* self, Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest)
 {
 return UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.ANodeVectorAllocator*)self);
 }
@@ -1005,12 +1005,12 @@ internal static unsafe StandardLib.ANodeVectorAllocator* IdentityAhuSbv(Standard
 return self;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* CastAhhToAht(StandardLib.Record24N15* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastAhhToAht(StandardLib.DoubleVector* self)
 {
 return (StandardLib.DoubleVectorAllocator*)self;
 }
 
-internal static unsafe void MoveDoubleRangeTagged(StandardLib.Record24N15* self, double* _First, double* _Last, double* _Dest, StandardLib.TrueTypeTag tag)
+internal static unsafe void MoveDoubleRangeTagged(StandardLib.DoubleVector* self, double* _First, double* _Last, double* _Dest, StandardLib.TrueTypeTag tag)
 {
 UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.DoubleVectorAllocator*)self);
 }
@@ -1030,12 +1030,12 @@ internal static unsafe ulong MaxSizeAhw(StandardLib.ANodeListNodeAllocator* allo
 return 768614336404564650UL;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* CastAhxToAhtZ(StandardLib.Block24_03* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastAhxToAhtZ(StandardLib.DoubleVectorAllocatorHolder* self)
 {
 return (StandardLib.DoubleVectorAllocator*)self;
 }
 
-internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhzToAhwZ(StandardLib.Block16_001* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhzToAhwZ(StandardLib.ANodeListNodeAllocatorHolder* self)
 {
 return (StandardLib.ANodeListNodeAllocator*)self;
 }
@@ -1068,7 +1068,7 @@ internal static unsafe void NoOpANodeSlot(StandardLib.ANodeListNodeAllocator* al
 {
 }
 
-internal static unsafe void FreeAhpBlock(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.Record24Part27* _Ptr)
+internal static unsafe void FreeAhpBlock(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.ANodeListNode* _Ptr)
 {
 delete(_Ptr, 24UL);
 }
@@ -1078,7 +1078,7 @@ internal static unsafe Avoid.ANode** DerefANodePtrPtrQ(Avoid.ANode*** _Val)
 return (Avoid.ANode**)*(long*)_Val;
 }
 
-internal static unsafe void CopyAhpPtr(StandardLib.Record24Part27** _Obj, StandardLib.Record24Part27** source)
+internal static unsafe void CopyAhpPtr(StandardLib.ANodeListNode** _Obj, StandardLib.ANodeListNode** source)
 {
 *(long*)_Obj = *(long*)source;
 }
@@ -1096,7 +1096,7 @@ internal static unsafe void NoOpAii(StandardLib.StdAiiPointer* self)
 /// The limit is for 24-byte elements: 768614336404564650 * 24 = 18446744073709551600. It must match
 /// MaxSizeAhw and MaxSizeAhm.
 /// </summary>
-internal static unsafe StandardLib.Record24Part27* AllocateAhpArray(StandardLib.ANodeListNodeAllocator* self, ulong _Count)
+internal static unsafe StandardLib.ANodeListNode* AllocateAhpArray(StandardLib.ANodeListNodeAllocator* self, ulong _Count)
 {
 if (_Count > 768614336404564650UL)
 {
@@ -1104,10 +1104,10 @@ ThrowAllocationTooLarge();
 }
 ulong _Bytes = _Count * 24UL;
 void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_Bytes) : (void*)null);
-return (StandardLib.Record24Part27*)_Ptr;
+return (StandardLib.ANodeListNode*)_Ptr;
 }
 
-internal static unsafe void NoOpAhpPtr(StandardLib.Record24Part27** _Obj)
+internal static unsafe void NoOpAhpPtr(StandardLib.ANodeListNode** _Obj)
 {
 }
 
@@ -1116,17 +1116,17 @@ internal static unsafe void CopyANodeSlot(StandardLib.ANodeListNodeAllocator* al
 *(long*)_Ptr = *(long*)source;
 }
 
-internal static unsafe StandardLib.Record24Part27** IdentityAhpPtr(StandardLib.Record24Part27** _Val)
+internal static unsafe StandardLib.ANodeListNode** IdentityAhpPtr(StandardLib.ANodeListNode** _Val)
 {
 return _Val;
 }
 
-internal static unsafe void* AhpPtrToVoid(StandardLib.Record24Part27** _It)
+internal static unsafe void* AhpPtrToVoid(StandardLib.ANodeListNode** _It)
 {
 return _It;
 }
 
-internal static unsafe StandardLib.Record24Part27** IdentityAhpPtrJ(StandardLib.Record24Part27** _Arg)
+internal static unsafe StandardLib.ANodeListNode** IdentityAhpPtrJ(StandardLib.ANodeListNode** _Arg)
 {
 return _Arg;
 }
@@ -1186,17 +1186,17 @@ return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool NotEqualsAis(StandardLib.Block8_022* self, StandardLib.Block8_022* _Right)
+internal static unsafe bool NotEqualsAis(StandardLib.List32ConstIterator* self, StandardLib.List32ConstIterator* _Right)
 {
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe StandardLib.List32Element* GetAitArray(StandardLib.Block8_022* self)
+internal static unsafe StandardLib.List32Element* GetAitArray(StandardLib.List32ConstIterator* self)
 {
 return (StandardLib.List32Element*)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.Record8Part19* CopyAioIterator(StandardLib.List32* self, StandardLib.Record8Part19* result)
+internal static unsafe StandardLib.List32Iterator* CopyAioIterator(StandardLib.List32* self, StandardLib.List32Iterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
@@ -1236,12 +1236,12 @@ internal static unsafe bool EqualsAiy(StandardLib.StdAiyIterator* self, Standard
 return *(long*)self == *(long*)_Right ? true : false;
 }
 
-internal static unsafe StandardLib.VertInfSet* GetNqArray(StandardLib.Record8Part23* self)
+internal static unsafe StandardLib.VertInfSet* GetNqArray(StandardLib.VertInfSetListIterator* self)
 {
 return (StandardLib.VertInfSet*)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.VertInfSet* GetNqArrayF(StandardLib.Record8Part23* self)
+internal static unsafe StandardLib.VertInfSet* GetNqArrayF(StandardLib.VertInfSetListIterator* self)
 {
 return (StandardLib.VertInfSet*)(*(long*)self + 16L);
 }
@@ -1266,7 +1266,7 @@ return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 
 internal static unsafe StandardLib.PointerSetIterator* IncrementAaaIterator(StandardLib.PointerSetIterator* self)
 {
-StepPointerSetIteratorNext((StandardLib.NativeBlock8Slot109*)self);
+StepPointerSetIteratorNext((StandardLib.PointerSetIteratorBase*)self);
 return self;
 }
 
@@ -1278,7 +1278,7 @@ internal static unsafe Avoid.VertInf** GetVertInfPtrArray(StandardLib.PointerSet
 return (Avoid.VertInf**)(*(long*)self + 32L);
 }
 
-internal static unsafe Avoid.EdgeInf** GetEdgeInfArray(StandardLib.Record24N07* self)
+internal static unsafe Avoid.EdgeInf** GetEdgeInfArray(StandardLib.EdgeInfVector* self)
 {
 return (Avoid.EdgeInf**)*(long*)self;
 }

@@ -3,47 +3,47 @@ using System.Runtime.CompilerServices;
 
 internal unsafe partial class Module1
 {
-    internal static void NoOpAucSlot(StandardLib.Record32Part47** _Obj)
+    internal static void NoOpAucSlot(StandardLib.ConnRerouteFlagListNode** _Obj)
     {
         return;
     }
     
     
-    internal static StandardLib.Record24Part38** ForwardUeSlot(StandardLib.Record24Part38** _Arg)
+    internal static StandardLib.ObstacleListNode** ForwardUeSlot(StandardLib.ObstacleListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void CopyAvxPointer(StandardLib.NativeBlock40Slot049** _Obj, StandardLib.NativeBlock40Slot049** a)
+    internal static void CopyAvxPointer(StandardLib.MappedConnRefSetNode** _Obj, StandardLib.MappedConnRefSetNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyAtqPointer(StandardLib.NativeBlock48Slot048** _Obj, StandardLib.NativeBlock48Slot048** a)
+    internal static void CopyAtqPointer(StandardLib.ConnCostRefSetNode** _Obj, StandardLib.ConnCostRefSetNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyAtuPointer(StandardLib.NativeBlock56Slot040** _Obj, StandardLib.NativeBlock56Slot040** a)
+    internal static void CopyAtuPointer(StandardLib.ConnRefSetMapNode** _Obj, StandardLib.ConnRefSetMapNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyWfPointer(StandardLib.NativeBlock56Slot046** _Obj, StandardLib.NativeBlock56Slot046** a)
+    internal static void CopyWfPointer(StandardLib.Tree56Node** _Obj, StandardLib.Tree56Node** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyAucPointer(StandardLib.Record32Part47** _Obj, StandardLib.Record32Part47** a)
+    internal static void CopyAucPointer(StandardLib.ConnRerouteFlagListNode** _Obj, StandardLib.ConnRerouteFlagListNode** a)
     {
         *_Obj = *a;
         return;
@@ -56,14 +56,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAuaPointer(StandardLib.Record168Part28** _Obj, StandardLib.Record168Part28** a)
+    internal static void CopyAuaPointer(StandardLib.ActionInfoListNode** _Obj, StandardLib.ActionInfoListNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyAtyPointer(StandardLib.Record24Part55** _Obj, StandardLib.Record24Part55** a)
+    internal static void CopyAtyPointer(StandardLib.UnsignedListNode** _Obj, StandardLib.UnsignedListNode** a)
     {
         *_Obj = *a;
         return;
@@ -76,14 +76,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAtwPointer(StandardLib.Record32Part45** _Obj, StandardLib.Record32Part45** a)
+    internal static void CopyAtwPointer(StandardLib.ConnRefSetMapListNode** _Obj, StandardLib.ConnRefSetMapListNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void NoOpAtuPointer(StandardLib.NativeBlock56Slot040** _Obj)
+    internal static void NoOpAtuPointer(StandardLib.ConnRefSetMapNode** _Obj)
     {
         return;
     }
@@ -100,16 +100,16 @@ internal unsafe partial class Module1
     /// arguments name the same slot, the slot is unchanged and its value is returned. _New_val is
     /// untyped and read as a slot of the same pointer type, so it must hold one.
     /// </summary>
-    internal static StandardLib.NativeBlock56Slot040* ExchangeAtuPointer(StandardLib.NativeBlock56Slot040** _Val, void** _New_val)
+    internal static StandardLib.ConnRefSetMapNode* ExchangeAtuPointer(StandardLib.ConnRefSetMapNode** _Val, void** _New_val)
     {
-        StandardLib.NativeBlock56Slot040* _V0;
+        StandardLib.ConnRefSetMapNode* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.NativeBlock56Slot040**)_New_val;
+        *_Val = *(StandardLib.ConnRefSetMapNode**)_New_val;
         return _V0;
     }
     
     
-    internal static void CopyAtsPointer(StandardLib.Record32Part53** _Obj, StandardLib.Record32Part53** a)
+    internal static void CopyAtsPointer(StandardLib.ConnCostRefSetListNode** _Obj, StandardLib.ConnCostRefSetListNode** a)
     {
         *_Obj = *a;
         return;
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
     /// The first argument is not read. FreeConnCostRefSetNodesAndHead receives the same address
     /// under two different views.
     /// </summary>
-    internal static void DestroyAsl(StandardLib.ConnCostRefSetListAllocator* _, StandardLib.Record16N38* _Ptr)
+    internal static void DestroyAsl(StandardLib.ConnCostRefSetListAllocator* _, StandardLib.ConnCostRefSet* _Ptr)
     {
         FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)_Ptr, ((StandardLib.ConnCostRefSetNodeAllocator*)_Ptr));
         return;
@@ -177,7 +177,7 @@ internal unsafe partial class Module1
     /// Same pattern, with FreeConnCostRefSetNodesAndHead called exactly as in DestroyAsl and
     /// bit 0 releasing 16 bytes.
     /// </summary>
-    internal static void* DestroyAslAndFree(StandardLib.Record16N38* _Ptr, uint A_0)
+    internal static void* DestroyAslAndFree(StandardLib.ConnCostRefSet* _Ptr, uint A_0)
     {
         FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)_Ptr, ((StandardLib.ConnCostRefSetNodeAllocator*)_Ptr));
         if ((A_0 & 1u) != 0u)
@@ -205,7 +205,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record8N01* IdentityMe(StandardLib.Record8N01* _Val)
+    internal static StandardLib.MappedConnRefSetElement* IdentityMe(StandardLib.MappedConnRefSetElement* _Val)
     {
         return _Val;
     }
@@ -335,13 +335,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record32Part53** IdentityAtsSlot(StandardLib.Record32Part53** _Arg)
+    internal static StandardLib.ConnCostRefSetListNode** IdentityAtsSlot(StandardLib.ConnCostRefSetListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Record8Part116* IdentityAry(StandardLib.Record8Part116* _Arg)
+    internal static StandardLib.ActionInfoListIteratorAlt* IdentityAry(StandardLib.ActionInfoListIteratorAlt* _Arg)
     {
         return _Arg;
     }
@@ -359,7 +359,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record8N01* IdentityMeArg(StandardLib.Record8N01* _Arg)
+    internal static StandardLib.MappedConnRefSetElement* IdentityMeArg(StandardLib.MappedConnRefSetElement* _Arg)
     {
         return _Arg;
     }
@@ -392,9 +392,9 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same swap as ExchangeAtuPointer, but with a typed source slot.
     /// </summary>
-    internal static StandardLib.NativeBlock40Slot049* ExchangeAvxPointer(StandardLib.NativeBlock40Slot049** _Val, StandardLib.NativeBlock40Slot049** _New_val)
+    internal static StandardLib.MappedConnRefSetNode* ExchangeAvxPointer(StandardLib.MappedConnRefSetNode** _Val, StandardLib.MappedConnRefSetNode** _New_val)
     {
-        StandardLib.NativeBlock40Slot049* _V0;
+        StandardLib.MappedConnRefSetNode* _V0;
         _V0 = *_Val;
         *_Val = *_New_val;
         return _V0;
@@ -405,22 +405,22 @@ internal unsafe partial class Module1
     /// The allocator argument is not read. The size given to delete must equal the 40-byte node
     /// size.
     /// </summary>
-    internal static void FreeAvxNode(StandardLib.MappedConnRefSetNodeAllocator* _Al, StandardLib.NativeBlock40Slot049* _Ptr)
+    internal static void FreeAvxNode(StandardLib.MappedConnRefSetNodeAllocator* _Al, StandardLib.MappedConnRefSetNode* _Ptr)
     {
         delete(_Ptr, 40);
         return;
     }
     
     
-    internal static void NoOpAvxPointer(StandardLib.NativeBlock40Slot049** _Obj)
+    internal static void NoOpAvxPointer(StandardLib.MappedConnRefSetNode** _Obj)
     {
         return;
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048* ExchangeAtqPointer(StandardLib.NativeBlock48Slot048** _Val, StandardLib.NativeBlock48Slot048** _New_val)
+    internal static StandardLib.ConnCostRefSetNode* ExchangeAtqPointer(StandardLib.ConnCostRefSetNode** _Val, StandardLib.ConnCostRefSetNode** _New_val)
     {
-        StandardLib.NativeBlock48Slot048* _V0;
+        StandardLib.ConnCostRefSetNode* _V0;
         _V0 = *_Val;
         *_Val = *_New_val;
         return _V0;
@@ -431,20 +431,20 @@ internal unsafe partial class Module1
     /// The allocator argument is not read. The size given to delete must equal the 48-byte node
     /// size.
     /// </summary>
-    internal static void FreeAtqNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, StandardLib.NativeBlock48Slot048* _Ptr)
+    internal static void FreeAtqNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, StandardLib.ConnCostRefSetNode* _Ptr)
     {
         delete(_Ptr, 48);
         return;
     }
     
     
-    internal static void NoOpAtqPointer(StandardLib.NativeBlock48Slot048** _Obj)
+    internal static void NoOpAtqPointer(StandardLib.ConnCostRefSetNode** _Obj)
     {
         return;
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040** IdentityAtuSlot(StandardLib.NativeBlock56Slot040** _Arg)
+    internal static StandardLib.ConnRefSetMapNode** IdentityAtuSlot(StandardLib.ConnRefSetMapNode** _Arg)
     {
         return _Arg;
     }
@@ -454,35 +454,35 @@ internal unsafe partial class Module1
     /// Stores the address of the caller's ConnRef slot, not the ConnRef pointer itself. That slot
     /// must therefore outlive this record. AxeFirstConnRef reads the address back.
     /// </summary>
-    internal static StandardLib.Record8N09* InitAxeFromConnRef(StandardLib.Record8N09* _This, Avoid.ConnRef** _This_arg)
+    internal static StandardLib.ConnRefPtrRefTupleAlt* InitAxeFromConnRef(StandardLib.ConnRefPtrRefTupleAlt* _This, Avoid.ConnRef** _This_arg)
     {
         *(Avoid.ConnRef***)_This = _This_arg;
         return _This;
     }
     
     
-    internal static StandardLib.Record8N09* IdentityAxe(StandardLib.Record8N09* _Arg)
+    internal static StandardLib.ConnRefPtrRefTupleAlt* IdentityAxe(StandardLib.ConnRefPtrRefTupleAlt* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void AssignAtuPointer(StandardLib.NativeBlock56Slot040** _Obj, StandardLib.NativeBlock56Slot040** a)
+    internal static void AssignAtuPointer(StandardLib.ConnRefSetMapNode** _Obj, StandardLib.ConnRefSetMapNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040** IdentityAtuArg(StandardLib.NativeBlock56Slot040** _Arg)
+    internal static StandardLib.ConnRefSetMapNode** IdentityAtuArg(StandardLib.ConnRefSetMapNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040* ExchangeAtuSlot(StandardLib.NativeBlock56Slot040** _Val, StandardLib.NativeBlock56Slot040** _New_val)
+    internal static StandardLib.ConnRefSetMapNode* ExchangeAtuSlot(StandardLib.ConnRefSetMapNode** _Val, StandardLib.ConnRefSetMapNode** _New_val)
     {
-        StandardLib.NativeBlock56Slot040* _V0;
+        StandardLib.ConnRefSetMapNode* _V0;
         _V0 = *_Val;
         *_Val = *_New_val;
         return _V0;
@@ -511,9 +511,9 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NativeBlock56Slot046* ExchangeWfPointer(StandardLib.NativeBlock56Slot046** _Val, StandardLib.NativeBlock56Slot046** _New_val)
+    internal static StandardLib.Tree56Node* ExchangeWfPointer(StandardLib.Tree56Node** _Val, StandardLib.Tree56Node** _New_val)
     {
-        StandardLib.NativeBlock56Slot046* _V0;
+        StandardLib.Tree56Node* _V0;
         _V0 = *_Val;
         *_Val = *_New_val;
         return _V0;
@@ -550,107 +550,107 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NativeBlock40Slot049** IdentityAvxSlot(StandardLib.NativeBlock40Slot049** _Val)
+    internal static StandardLib.MappedConnRefSetNode** IdentityAvxSlot(StandardLib.MappedConnRefSetNode** _Val)
     {
         return _Val;
     }
     
     
-    internal static void* AvxIteratorToPointer(StandardLib.NativeBlock40Slot049** _It)
+    internal static void* AvxIteratorToPointer(StandardLib.MappedConnRefSetNode** _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.NativeBlock40Slot049** IdentityAvxArg(StandardLib.NativeBlock40Slot049** _Arg)
+    internal static StandardLib.MappedConnRefSetNode** IdentityAvxArg(StandardLib.MappedConnRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048** IdentityAtqSlot(StandardLib.NativeBlock48Slot048** _Val)
+    internal static StandardLib.ConnCostRefSetNode** IdentityAtqSlot(StandardLib.ConnCostRefSetNode** _Val)
     {
         return _Val;
     }
     
     
-    internal static void* AtqIteratorToPointer(StandardLib.NativeBlock48Slot048** _It)
+    internal static void* AtqIteratorToPointer(StandardLib.ConnCostRefSetNode** _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048** IdentityAtqArg(StandardLib.NativeBlock48Slot048** _Arg)
+    internal static StandardLib.ConnCostRefSetNode** IdentityAtqArg(StandardLib.ConnCostRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040** IdentityAtuSecond(StandardLib.NativeBlock56Slot040** _Val)
+    internal static StandardLib.ConnRefSetMapNode** IdentityAtuSecond(StandardLib.ConnRefSetMapNode** _Val)
     {
         return _Val;
     }
     
     
-    internal static void* AtuIteratorToPointer(StandardLib.NativeBlock56Slot040** _It)
+    internal static void* AtuIteratorToPointer(StandardLib.ConnRefSetMapNode** _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.Record32Part47** IdentityAucArg(StandardLib.Record32Part47** _Arg)
+    internal static StandardLib.ConnRerouteFlagListNode** IdentityAucArg(StandardLib.ConnRerouteFlagListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Record168Part28** IdentityAuaArg(StandardLib.Record168Part28** _Arg)
+    internal static StandardLib.ActionInfoListNode** IdentityAuaArg(StandardLib.ActionInfoListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Record24Part55** IdentityAtyArg(StandardLib.Record24Part55** _Arg)
+    internal static StandardLib.UnsignedListNode** IdentityAtyArg(StandardLib.UnsignedListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Record32Part45** IdentityAtwArg(StandardLib.Record32Part45** _Arg)
+    internal static StandardLib.ConnRefSetMapListNode** IdentityAtwArg(StandardLib.ConnRefSetMapListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Record32Part53** IdentityAtsArg(StandardLib.Record32Part53** _Arg)
+    internal static StandardLib.ConnCostRefSetListNode** IdentityAtsArg(StandardLib.ConnCostRefSetListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void CopyAtoPointer(StandardLib.Record32Part49** _Obj, StandardLib.Record32Part49** a)
+    internal static void CopyAtoPointer(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.Record32Part49* ExchangeAtoPointer(StandardLib.Record32Part49** _Val, StandardLib.Record32Part49** _New_val)
+    internal static StandardLib.ConnCostRefListNode* ExchangeAtoPointer(StandardLib.ConnCostRefListNode** _Val, StandardLib.ConnCostRefListNode** _New_val)
     {
-        StandardLib.Record32Part49* _V0;
+        StandardLib.ConnCostRefListNode* _V0;
         _V0 = *_Val;
         *_Val = *_New_val;
         return _V0;
     }
     
     
-    internal static StandardLib.Record8N01* IdentityMeSecond(StandardLib.Record8N01* _Val)
+    internal static StandardLib.MappedConnRefSetElement* IdentityMeSecond(StandardLib.MappedConnRefSetElement* _Val)
     {
         return _Val;
     }
     
     
-    internal static void NoOpMappedConnRefSetNodeAllocatorMe(StandardLib.MappedConnRefSetNodeAllocator* _, StandardLib.Record8N01* _Ptr)
+    internal static void NoOpMappedConnRefSetNodeAllocatorMe(StandardLib.MappedConnRefSetNodeAllocator* _, StandardLib.MappedConnRefSetElement* _Ptr)
     {
         return;
     }
@@ -658,13 +658,13 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// Swap whose source is read through an untyped slot. That slot must actually hold a
-    /// NativeBlock40Slot049 pointer.
+    /// MappedConnRefSetNode pointer.
     /// </summary>
-    internal static StandardLib.NativeBlock40Slot049* ExchangeAvxWithVoid(StandardLib.NativeBlock40Slot049** _Val, void** _New_val)
+    internal static StandardLib.MappedConnRefSetNode* ExchangeAvxWithVoid(StandardLib.MappedConnRefSetNode** _Val, void** _New_val)
     {
-        StandardLib.NativeBlock40Slot049* _V0;
+        StandardLib.MappedConnRefSetNode* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.NativeBlock40Slot049**)_New_val;
+        *_Val = *(StandardLib.MappedConnRefSetNode**)_New_val;
         return _V0;
     }
     
@@ -676,13 +676,13 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Untyped-source swap, so the source slot must hold a NativeBlock48Slot048 pointer.
+    /// Untyped-source swap, so the source slot must hold a ConnCostRefSetNode pointer.
     /// </summary>
-    internal static StandardLib.NativeBlock48Slot048* ExchangeAtqWithVoid(StandardLib.NativeBlock48Slot048** _Val, void** _New_val)
+    internal static StandardLib.ConnCostRefSetNode* ExchangeAtqWithVoid(StandardLib.ConnCostRefSetNode** _Val, void** _New_val)
     {
-        StandardLib.NativeBlock48Slot048* _V0;
+        StandardLib.ConnCostRefSetNode* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.NativeBlock48Slot048**)_New_val;
+        *_Val = *(StandardLib.ConnCostRefSetNode**)_New_val;
         return _V0;
     }
     
@@ -691,7 +691,7 @@ internal unsafe partial class Module1
     /// Reads the node pointer held in the first word and steps 16 bytes in to reach the stored
     /// ActionInfo. The offset must match the node layout. A null node yields address 16, not null.
     /// </summary>
-    internal static Avoid.ActionInfo* AryPlus16(StandardLib.Record8Part116* _Pr)
+    internal static Avoid.ActionInfo* AryPlus16(StandardLib.ActionInfoListIteratorAlt* _Pr)
     {
         return (Avoid.ActionInfo*)(*((byte**)_Pr) + 16);
     }
@@ -702,14 +702,14 @@ internal unsafe partial class Module1
     /// whether the values there are equal.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArzNotEqual(StandardLib.NativeBlock8Slot116* this_, StandardLib.NativeBlock8Slot116* _Right)
+    internal static bool IsArzNotEqual(StandardLib.ConnCostRefSetIteratorAlt* this_, StandardLib.ConnCostRefSetIteratorAlt* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArzEqual(StandardLib.NativeBlock8Slot116* this_, StandardLib.NativeBlock8Slot116* _Right)
+    internal static bool IsArzEqual(StandardLib.ConnCostRefSetIteratorAlt* this_, StandardLib.ConnCostRefSetIteratorAlt* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
@@ -718,7 +718,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same pattern, but the value sits 32 bytes into the node.
     /// </summary>
-    internal static StandardLib.ConnCostRefPair* ArzPlus32(StandardLib.NativeBlock8Slot116* this_)
+    internal static StandardLib.ConnCostRefPair* ArzPlus32(StandardLib.ConnCostRefSetIteratorAlt* this_)
     {
         return (StandardLib.ConnCostRefPair*)(*((byte**)this_) + 32);
     }
@@ -740,7 +740,7 @@ internal unsafe partial class Module1
     /// Identity comparison on the stored node pointer, not on the element values.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAsbNotEqual(StandardLib.Record8Part89* this_, StandardLib.Record8Part89* _Right)
+    internal static bool IsAsbNotEqual(StandardLib.ActionInfoListIteratorBase* this_, StandardLib.ActionInfoListIteratorBase* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
@@ -749,7 +749,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Allocates room for _Count elements of 32 bytes each. The first argument is not read.
     /// </summary>
-    internal static StandardLib.Record32Part49* AllocAtoArray(StandardLib.ConnCostRefListNodeAllocator* _Na0, ulong _Count)
+    internal static StandardLib.ConnCostRefListNode* AllocAtoArray(StandardLib.ConnCostRefListNodeAllocator* _Na0, ulong _Count)
     {
         ulong _V0;
         // Counts above this bound are those whose byte size, count times 32, would not fit in a
@@ -765,12 +765,12 @@ internal unsafe partial class Module1
         // and takes @new.
         if (_V0 >= 4096)
         {
-            return ((StandardLib.Record32Part49*)(AllocateLarge(_V0)));
+            return ((StandardLib.ConnCostRefListNode*)(AllocateLarge(_V0)));
         }
         else
         if ((_V0) != 0)
         {
-            return ((StandardLib.Record32Part49*)(@new(_V0)));
+            return ((StandardLib.ConnCostRefListNode*)(@new(_V0)));
         }
         else
         {
@@ -800,7 +800,7 @@ internal unsafe partial class Module1
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAsbEqual(StandardLib.Record8Part89* this_, StandardLib.Record8Part89* _Right)
+    internal static bool IsAsbEqual(StandardLib.ActionInfoListIteratorBase* this_, StandardLib.ActionInfoListIteratorBase* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
@@ -809,13 +809,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// The value sits 16 bytes into the node that the first word points to.
     /// </summary>
-    internal static Avoid.ActionInfo* AsbPlus16(StandardLib.Record8Part89* _Pr)
+    internal static Avoid.ActionInfo* AsbPlus16(StandardLib.ActionInfoListIteratorBase* _Pr)
     {
         return (Avoid.ActionInfo*)(*((byte**)_Pr) + 16);
     }
     
     
-    internal static StandardLib.Record8Part111* CopyList96ToLr(StandardLib.List96* _Pr, StandardLib.Record8Part111* _Rv)
+    internal static StandardLib.List96ConstIterator* CopyList96ToLr(StandardLib.List96* _Pr, StandardLib.List96ConstIterator* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
@@ -828,61 +828,61 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048** IdentityAtqThird(StandardLib.NativeBlock48Slot048** _Arg)
+    internal static StandardLib.ConnCostRefSetNode** IdentityAtqThird(StandardLib.ConnCostRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void AssignAtqPointer(StandardLib.NativeBlock48Slot048** _Obj, StandardLib.NativeBlock48Slot048** a)
+    internal static void AssignAtqPointer(StandardLib.ConnCostRefSetNode** _Obj, StandardLib.ConnCostRefSetNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048** IdentityAtqFourth(StandardLib.NativeBlock48Slot048** _Arg)
+    internal static StandardLib.ConnCostRefSetNode** IdentityAtqFourth(StandardLib.ConnCostRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.NativeBlock40Slot049** IdentityAvxThird(StandardLib.NativeBlock40Slot049** _Arg)
+    internal static StandardLib.MappedConnRefSetNode** IdentityAvxThird(StandardLib.MappedConnRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void AssignAvxPointer(StandardLib.NativeBlock40Slot049** _Obj, StandardLib.NativeBlock40Slot049** a)
+    internal static void AssignAvxPointer(StandardLib.MappedConnRefSetNode** _Obj, StandardLib.MappedConnRefSetNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.NativeBlock40Slot049** IdentityAvxFourth(StandardLib.NativeBlock40Slot049** _Arg)
+    internal static StandardLib.MappedConnRefSetNode** IdentityAvxFourth(StandardLib.MappedConnRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Record32Part49* ExchangeAtoSlot(StandardLib.Record32Part49** _Val, StandardLib.Record32Part49** _New_val)
+    internal static StandardLib.ConnCostRefListNode* ExchangeAtoSlot(StandardLib.ConnCostRefListNode** _Val, StandardLib.ConnCostRefListNode** _New_val)
     {
-        StandardLib.Record32Part49* _V0;
+        StandardLib.ConnCostRefListNode* _V0;
         _V0 = *_Val;
         *_Val = *_New_val;
         return _V0;
     }
     
     
-    internal static void AssignAtoPointerA(StandardLib.Record32Part49** _Obj, StandardLib.Record32Part49** a)
+    internal static void AssignAtoPointerA(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void AssignAtoPointerB(StandardLib.Record32Part49** _Obj, StandardLib.Record32Part49** a)
+    internal static void AssignAtoPointerB(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
     {
         *_Obj = *a;
         return;
@@ -905,7 +905,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* AslIteratorToPointer(StandardLib.Record16N38* _It)
+    internal static void* AslIteratorToPointer(StandardLib.ConnCostRefSet* _It)
     {
         return _It;
     }
@@ -914,7 +914,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same store as InitAxeFromConnRef. The exact-args tag is not read.
     /// </summary>
-    internal static StandardLib.Record8N09* InitAxeExact(StandardLib.Record8N09* _This, StandardLib._Exact_args_t _0, Avoid.ConnRef** _This_arg)
+    internal static StandardLib.ConnRefPtrRefTupleAlt* InitAxeExact(StandardLib.ConnRefPtrRefTupleAlt* _This, StandardLib._Exact_args_t _0, Avoid.ConnRef** _This_arg)
     {
         *(Avoid.ConnRef***)_This = _This_arg;
         return _This;
@@ -927,7 +927,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040** IdentityAtuFourth(StandardLib.NativeBlock56Slot040** _Arg)
+    internal static StandardLib.ConnRefSetMapNode** IdentityAtuFourth(StandardLib.ConnRefSetMapNode** _Arg)
     {
         return _Arg;
     }
@@ -958,32 +958,32 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record32Part49** IdentityAtoSlot(StandardLib.Record32Part49** _Val)
+    internal static StandardLib.ConnCostRefListNode** IdentityAtoSlot(StandardLib.ConnCostRefListNode** _Val)
     {
         return _Val;
     }
     
     
-    internal static void* AtoIteratorToPointer(StandardLib.Record32Part49** _It)
+    internal static void* AtoIteratorToPointer(StandardLib.ConnCostRefListNode** _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.Record32Part49** IdentityAtoArg(StandardLib.Record32Part49** _Arg)
+    internal static StandardLib.ConnCostRefListNode** IdentityAtoArg(StandardLib.ConnCostRefListNode** _Arg)
     {
         return _Arg;
     }
     
     
     /// <summary>
-    /// Untyped-source swap, so the source slot must hold a Record32Part49 pointer.
+    /// Untyped-source swap, so the source slot must hold a ConnCostRefListNode pointer.
     /// </summary>
-    internal static StandardLib.Record32Part49* ExchangeAtoWithVoid(StandardLib.Record32Part49** _Val, void** _New_val)
+    internal static StandardLib.ConnCostRefListNode* ExchangeAtoWithVoid(StandardLib.ConnCostRefListNode** _Val, void** _New_val)
     {
-        StandardLib.Record32Part49* _V0;
+        StandardLib.ConnCostRefListNode* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.Record32Part49**)_New_val;
+        *_Val = *(StandardLib.ConnCostRefListNode**)_New_val;
         return _V0;
     }
     
@@ -1012,19 +1012,19 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* MeIteratorToPointer(StandardLib.Record8N01* _It)
+    internal static void* MeIteratorToPointer(StandardLib.MappedConnRefSetElement* _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.Record32Part49** IdentityAtoSecond(StandardLib.Record32Part49** _Arg)
+    internal static StandardLib.ConnCostRefListNode** IdentityAtoSecond(StandardLib.ConnCostRefListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Record32Part49** IdentityAtoThird(StandardLib.Record32Part49** _Arg)
+    internal static StandardLib.ConnCostRefListNode** IdentityAtoThird(StandardLib.ConnCostRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -1041,7 +1041,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static Avoid.ConnRef** AxeFirstConnRef(StandardLib.Record8N09* _Tuple)
+    internal static Avoid.ConnRef** AxeFirstConnRef(StandardLib.ConnRefPtrRefTupleAlt* _Tuple)
     {
         return *((Avoid.ConnRef***)_Tuple);
     }
@@ -1065,16 +1065,16 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyLoPointer(StandardLib.Record96Part51** _Obj, StandardLib.Record96Part51** a)
+    internal static void CopyLoPointer(StandardLib.List96Node** _Obj, StandardLib.List96Node** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.Record96Part51* ExchangeLoPointer(StandardLib.Record96Part51** _Val, StandardLib.Record96Part51** _New_val)
+    internal static StandardLib.List96Node* ExchangeLoPointer(StandardLib.List96Node** _Val, StandardLib.List96Node** _New_val)
     {
-        StandardLib.Record96Part51* _V0;
+        StandardLib.List96Node* _V0;
         _V0 = *_Val;
         *_Val = *_New_val;
         return _V0;
@@ -1085,14 +1085,14 @@ internal unsafe partial class Module1
     /// Identity comparison on the stored node pointer.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsLrNotEqual(StandardLib.Record8Part111* this_, StandardLib.Record8Part111* _Right)
+    internal static bool IsLrNotEqual(StandardLib.List96ConstIterator* this_, StandardLib.List96ConstIterator* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsLrEqual(StandardLib.Record8Part111* this_, StandardLib.Record8Part111* _Right)
+    internal static bool IsLrEqual(StandardLib.List96ConstIterator* this_, StandardLib.List96ConstIterator* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
@@ -1101,13 +1101,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// The value sits 16 bytes into the node that the first word points to.
     /// </summary>
-    internal static StandardLib.Record80N01* LrPlus16(StandardLib.Record8Part111* _Pr)
+    internal static StandardLib.List96Element* LrPlus16(StandardLib.List96ConstIterator* _Pr)
     {
-        return (StandardLib.Record80N01*)(*((byte**)_Pr) + 16);
+        return (StandardLib.List96Element*)(*((byte**)_Pr) + 16);
     }
     
     
-    internal static StandardLib.Record8N09* IdentityAxeArg(StandardLib.Record8N09* _Arg)
+    internal static StandardLib.ConnRefPtrRefTupleAlt* IdentityAxeArg(StandardLib.ConnRefPtrRefTupleAlt* _Arg)
     {
         return _Arg;
     }
@@ -1119,29 +1119,29 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record96Part51* ExchangeLoSlot(StandardLib.Record96Part51** _Val, StandardLib.Record96Part51** _New_val)
+    internal static StandardLib.List96Node* ExchangeLoSlot(StandardLib.List96Node** _Val, StandardLib.List96Node** _New_val)
     {
-        StandardLib.Record96Part51* _V0;
+        StandardLib.List96Node* _V0;
         _V0 = *_Val;
         *_Val = *_New_val;
         return _V0;
     }
     
     
-    internal static StandardLib.Record96Part51** IdentityLoArg(StandardLib.Record96Part51** _Arg)
+    internal static StandardLib.List96Node** IdentityLoArg(StandardLib.List96Node** _Arg)
     {
         return _Arg;
     }
     
     
     /// <summary>
-    /// Untyped-source swap, so the source slot must hold a Record96Part51 pointer.
+    /// Untyped-source swap, so the source slot must hold a List96Node pointer.
     /// </summary>
-    internal static StandardLib.Record96Part51* ExchangeLoWithVoid(StandardLib.Record96Part51** _Val, void** _New_val)
+    internal static StandardLib.List96Node* ExchangeLoWithVoid(StandardLib.List96Node** _Val, void** _New_val)
     {
-        StandardLib.Record96Part51* _V0;
+        StandardLib.List96Node* _V0;
         _V0 = *_Val;
-        *_Val = *(StandardLib.Record96Part51**)_New_val;
+        *_Val = *(StandardLib.List96Node**)_New_val;
         return _V0;
     }
     
@@ -1150,7 +1150,7 @@ internal unsafe partial class Module1
     /// The copy tag and _Ne are not read, so this behaves exactly like BuyConnCostRefSetTreeAtqNode.
     /// BuyConnCostRefSetNode receives the container's first word as its second argument.
     /// </summary>
-    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetTreeAtqNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
+    internal static StandardLib.ConnCostRefSetNode* BuyConnCostRefSetTreeAtqNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
     {
         return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1159,37 +1159,37 @@ internal unsafe partial class Module1
     /// <summary>
     /// The tag and _Ne are not read, so this is identical to BuyConnRefSetMapTreeAtuNode.
     /// </summary>
-    internal static StandardLib.NativeBlock56Slot040* BuyConnRefSetMapTreeAtuNodeTagged(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val, StandardLib.ConnRefSetMapTree._Copy_tag _2, StandardLib.FalseTypeTag _Ne)
+    internal static StandardLib.ConnRefSetMapNode* BuyConnRefSetMapTreeAtuNodeTagged(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val, StandardLib.ConnRefSetMapTree._Copy_tag _2, StandardLib.FalseTypeTag _Ne)
     {
         return BuyConnRefSetMapNode(((StandardLib.ConnRefSetMapNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.Record80N01* IdentityLk(StandardLib.Record80N01* _Arg)
+    internal static StandardLib.List96Element* IdentityLk(StandardLib.List96Element* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void NoOpConnCostRefSetDataAtq(StandardLib.ConnCostRefSetData* _Ptr, StandardLib.NativeBlock48Slot048* _Val)
+    internal static void NoOpConnCostRefSetDataAtq(StandardLib.ConnCostRefSetData* _Ptr, StandardLib.ConnCostRefSetNode* _Val)
     {
         return;
     }
     
     
-    internal static void NoOpConnRefSetMapDataAtu(StandardLib.ConnRefSetMapData* _Ptr, StandardLib.NativeBlock56Slot040* _Val)
+    internal static void NoOpConnRefSetMapDataAtu(StandardLib.ConnRefSetMapData* _Ptr, StandardLib.ConnRefSetMapNode* _Val)
     {
         return;
     }
     
     
-    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetTreeAtqNode(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val)
+    internal static StandardLib.ConnCostRefSetNode* BuyConnCostRefSetTreeAtqNode(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val)
     {
         return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.NativeBlock56Slot040* BuyConnRefSetMapTreeAtuNode(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val)
+    internal static StandardLib.ConnRefSetMapNode* BuyConnRefSetMapTreeAtuNode(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val)
     {
         return BuyConnRefSetMapNode(((StandardLib.ConnRefSetMapNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1198,7 +1198,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The tag and _Ne are not read, so this is identical to BuyConnRefSetTreeZxNode.
     /// </summary>
-    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetTreeZxNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
+    internal static StandardLib.ConnRefSetNode* BuyConnRefSetTreeZxNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
     {
         return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1210,7 +1210,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetTreeZxNode(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val)
+    internal static StandardLib.ConnRefSetNode* BuyConnRefSetTreeZxNode(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val)
     {
         return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1243,32 +1243,32 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NativeBlock8Slot103* ClearAlsPointer(StandardLib.NativeBlock8Slot103* _Val_0)
+    internal static StandardLib.NodeSetIteratorBase* ClearAlsPointer(StandardLib.NodeSetIteratorBase* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
     }
     
     
-    internal static void ForwardFfHi(StandardLib.Record24N23* this_, StandardLib.Record32N01* _Val)
+    internal static void ForwardFfHi(StandardLib.Vector32* this_, StandardLib.Vector32Element* _Val)
     {
         PushBack32ByteElement(this_, _Val);
         return;
     }
     
     
-    internal static void NoOpFfHiRange(StandardLib.Record24N23* this_, StandardLib.Record32N01* A_0, StandardLib.Record32N01* A_1)
+    internal static void NoOpFfHiRange(StandardLib.Vector32* this_, StandardLib.Vector32Element* A_0, StandardLib.Vector32Element* A_1)
     {
     }
     
     
-    internal static StandardLib.Record32N01* IdentityHi(StandardLib.Record32N01* _Arg)
+    internal static StandardLib.Vector32Element* IdentityHi(StandardLib.Vector32Element* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Record32N01* IdentityHiSecond(StandardLib.Record32N01* _Arg)
+    internal static StandardLib.Vector32Element* IdentityHiSecond(StandardLib.Vector32Element* _Arg)
     {
         return _Arg;
     }
@@ -1278,20 +1278,20 @@ internal unsafe partial class Module1
     /// All three range copies pass the same arguments to UninitMove32ByteElements. Only
     /// CopyHiRangeResult returns its result, and the tagged variant ignores the tag.
     /// </summary>
-    internal static void CopyHiRange(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest)
+    internal static void CopyHiRange(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest)
     {
         UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
         return;
     }
     
     
-    internal static StandardLib.Record32N01* CopyHiRangeResult(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest)
+    internal static StandardLib.Vector32Element* CopyHiRangeResult(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest)
     {
         return UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
     }
     
     
-    internal static void CopyHiRangeTagged(StandardLib.Record24N23* this_, StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.TrueTypeTag _Sm)
+    internal static void CopyHiRangeTagged(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest, StandardLib.TrueTypeTag _Sm)
     {
         UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
         return;
@@ -1385,7 +1385,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Block8_007* CopyList24ToUp(StandardLib.List24* _Pr, StandardLib.Block8_007* _Rv)
+    internal static StandardLib.List24Iterator* CopyList24ToUp(StandardLib.List24* _Pr, StandardLib.List24Iterator* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
@@ -1436,7 +1436,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAhpPointer(StandardLib.Record24Part27** _Obj, StandardLib.Record24Part27** a)
+    internal static void CopyAhpPointer(StandardLib.ANodeListNode** _Obj, StandardLib.ANodeListNode** a)
     {
         *_Obj = *a;
         return;
@@ -1462,7 +1462,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record24Part27** IdentityAhpArg(StandardLib.Record24Part27** _Arg)
+    internal static StandardLib.ANodeListNode** IdentityAhpArg(StandardLib.ANodeListNode** _Arg)
     {
         return _Arg;
     }
@@ -1480,14 +1480,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record8Part01* ClearAhlPointer(StandardLib.Record8Part01* _Val_0)
+    internal static StandardLib.ClusterRefListIterator* ClearAhlPointer(StandardLib.ClusterRefListIterator* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
     }
     
     
-    internal static StandardLib.Block8_004* ClearAhjPointer(StandardLib.Block8_004* _Val_0)
+    internal static StandardLib.ClusterRefListConstIterator* ClearAhjPointer(StandardLib.ClusterRefListConstIterator* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
@@ -1504,21 +1504,21 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record8Part90* ClearAhvPointer(StandardLib.Record8Part90* _Val_0)
+    internal static StandardLib.ClusterRefListIteratorBase* ClearAhvPointer(StandardLib.ClusterRefListIteratorBase* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
     }
     
     
-    internal static StandardLib.Record8Part01* InitAhlFromAhn(StandardLib.ClusterRefList* this_, StandardLib.Record8Part01* _Rv, StandardLib.Record24Part29* _Where)
+    internal static StandardLib.ClusterRefListIterator* InitAhlFromAhn(StandardLib.ClusterRefList* this_, StandardLib.ClusterRefListIterator* _Rv, StandardLib.ClusterRefListNode* _Where)
     {
-        *(StandardLib.Record24Part29**)_Rv = _Where;
+        *(StandardLib.ClusterRefListNode**)_Rv = _Where;
         return _Rv;
     }
     
     
-    internal static void NoOpAhoAhn(StandardLib.Record16Part122* this_, StandardLib.Record24Part29* _Ptr)
+    internal static void NoOpAhoAhn(StandardLib.ClusterRefListData* this_, StandardLib.ClusterRefListNode* _Ptr)
     {
         return;
     }
@@ -1530,7 +1530,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record24N22* IdentityUa(StandardLib.Record24N22* _Arg)
+    internal static StandardLib.Vector16* IdentityUa(StandardLib.Vector16* _Arg)
     {
         return _Arg;
     }
@@ -1588,7 +1588,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAhnPointer(StandardLib.Record24Part29** _Obj, StandardLib.Record24Part29** a)
+    internal static void CopyAhnPointer(StandardLib.ClusterRefListNode** _Obj, StandardLib.ClusterRefListNode** a)
     {
         *_Obj = *a;
         return;
@@ -1602,7 +1602,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record24Part29** IdentityAhnArg(StandardLib.Record24Part29** _Arg)
+    internal static StandardLib.ClusterRefListNode** IdentityAhnArg(StandardLib.ClusterRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -1635,13 +1635,13 @@ internal unsafe partial class Module1
     /// unchanged. Swapping the arguments changes what is being asked.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsEdgePairLess(StandardLib.Internal.Detail.Record8N16* this_, Avoid.EdgePair* _Other)
+    internal static bool IsEdgePairLess(StandardLib.Internal.Detail.BoundEdgePairLess* this_, Avoid.EdgePair* _Other)
     {
         return IsEdgePairBefore(_Other, (*((long*)this_)));
     }
     
     
-    internal static StandardLib.Internal.Detail.Record8N16* AssignEdgePairPointer(StandardLib.Internal.Detail.Record8N16* _This, Avoid.EdgePair* _X)
+    internal static StandardLib.Internal.Detail.BoundEdgePairLess* AssignEdgePairPointer(StandardLib.Internal.Detail.BoundEdgePairLess* _This, Avoid.EdgePair* _X)
     {
         *(long*)_This = (long)_X;
         return _This;
@@ -1654,7 +1654,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void DestroyAynPointPairSet(StandardLib.Record16N32* a)
     {
-        DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.PointPairSetNodeAllocator*)a));
+        DestroyPointPairSet(((StandardLib.PointPairSetData*)a), ((StandardLib.PointPairSetNodeAllocator*)a));
         return;
     }
     
@@ -1671,7 +1671,7 @@ internal unsafe partial class Module1
     
     internal static StandardLib.PointPairSetIterator* IncrementPointPairSetIterator(StandardLib.PointPairSetIterator* this_)
     {
-        StepPointPairSetIteratorNext(((StandardLib.NativeBlock8Slot105*)this_));
+        StepPointPairSetIteratorNext(((StandardLib.PointPairSetIteratorBase*)this_));
         return this_;
     }
     
@@ -1701,7 +1701,7 @@ internal unsafe partial class Module1
     
     internal static void DestroyAyqPointPairSet(StandardLib.PointPairSet* a)
     {
-        DestroyPointPairSet(((StandardLib.NativeBlock16Slot128*)a), ((StandardLib.PointPairSetNodeAllocator*)a));
+        DestroyPointPairSet(((StandardLib.PointPairSetData*)a), ((StandardLib.PointPairSetNodeAllocator*)a));
         return;
     }
     
@@ -1709,7 +1709,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The EdgePair sits 16 bytes into the node. AysPlus16 and AysPlus16Second use the same offset.
     /// </summary>
-    internal static Avoid.EdgePair* AyrPlus16(StandardLib.Record8Part05* this_)
+    internal static Avoid.EdgePair* AyrPlus16(StandardLib.EdgePairListIterator* this_)
     {
         return (Avoid.EdgePair*)(*((byte**)this_) + 16);
     }
@@ -1719,26 +1719,26 @@ internal unsafe partial class Module1
     /// Identity comparison on the stored node pointer, as in IsAysEqual.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAysNotEqual(StandardLib.Block8_008* this_, StandardLib.Block8_008* _Right)
+    internal static bool IsAysNotEqual(StandardLib.EdgePairListConstIterator* this_, StandardLib.EdgePairListConstIterator* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAysEqual(StandardLib.Block8_008* this_, StandardLib.Block8_008* _Right)
+    internal static bool IsAysEqual(StandardLib.EdgePairListConstIterator* this_, StandardLib.EdgePairListConstIterator* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
     
     
-    internal static Avoid.EdgePair* AysPlus16(StandardLib.Block8_008* _Pr)
+    internal static Avoid.EdgePair* AysPlus16(StandardLib.EdgePairListConstIterator* _Pr)
     {
         return (Avoid.EdgePair*)(*((byte**)_Pr) + 16);
     }
     
     
-    internal static Avoid.EdgePair* AysPlus16Second(StandardLib.Block8_008* _Pr)
+    internal static Avoid.EdgePair* AysPlus16Second(StandardLib.EdgePairListConstIterator* _Pr)
     {
         return (Avoid.EdgePair*)(*((byte**)_Pr) + 16);
     }
@@ -1751,7 +1751,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Record8Part05* CopyAymToAyr(StandardLib.EdgePairList* this_, StandardLib.Record8Part05* _Rv)
+    internal static StandardLib.EdgePairListIterator* CopyAymToAyr(StandardLib.EdgePairList* this_, StandardLib.EdgePairListIterator* _Rv)
     {
         *(long*)_Rv = *(long*)this_;
         return _Rv;
@@ -1769,21 +1769,21 @@ internal unsafe partial class Module1
     /// Only the node pointer is kept and the list argument is dropped, so equality later compares
     /// node addresses alone.
     /// </summary>
-    internal static StandardLib.PointPairSetIterator* InitPointPairSetIteratorFromNode(StandardLib.PointPairSetIterator* _This, StandardLib.NativeBlock80Slot033* A_0, StandardLib.NativeBlock16Slot128* A_1)
+    internal static StandardLib.PointPairSetIterator* InitPointPairSetIteratorFromNode(StandardLib.PointPairSetIterator* _This, StandardLib.PointPairSetNode* A_0, StandardLib.PointPairSetData* A_1)
     {
         *(long*)_This = (long)A_0;
         return _This;
     }
     
     
-    internal static StandardLib.Record8Part05* InitAyrFromNode(StandardLib.Record8Part05* _This, StandardLib.Record88Part33* A_0, StandardLib.Record16Part126* A_1)
+    internal static StandardLib.EdgePairListIterator* InitAyrFromNode(StandardLib.EdgePairListIterator* _This, StandardLib.EdgePairListNode* A_0, StandardLib.EdgePairListData* A_1)
     {
         *(long*)_This = (long)A_0;
         return _This;
     }
     
     
-    internal static StandardLib.Block8_008* InitAysFromNode(StandardLib.Block8_008* _This, StandardLib.Record88Part33* A_0, StandardLib.Record16Part126* A_1)
+    internal static StandardLib.EdgePairListConstIterator* InitAysFromNode(StandardLib.EdgePairListConstIterator* _This, StandardLib.EdgePairListNode* A_0, StandardLib.EdgePairListData* A_1)
     {
         *(long*)_This = (long)A_0;
         return _This;
@@ -1813,7 +1813,7 @@ internal unsafe partial class Module1
     /// As in InitPointPairSetIteratorFromNode, only the node pointer is stored and the list
     /// argument is dropped.
     /// </summary>
-    internal static StandardLib.NativeBlock8Slot105* InitAyyFromNode(StandardLib.NativeBlock8Slot105* _This, StandardLib.NativeBlock80Slot033* _Pnode, StandardLib.NativeBlock16Slot128* _Plist)
+    internal static StandardLib.PointPairSetIteratorBase* InitAyyFromNode(StandardLib.PointPairSetIteratorBase* _This, StandardLib.PointPairSetNode* _Pnode, StandardLib.PointPairSetData* _Plist)
     {
         *(long*)_This = (long)_Pnode;
         return _This;

@@ -17,7 +17,7 @@ internal partial class Module1
     /// CopyEdgeInfPointerRange. The returned pointer is whatever CopyEdgeInfPointerRange returns
     /// for the destination range.
     /// </summary>
-    internal static unsafe Avoid.EdgeInf** CopyEdgeInfRange(StandardLib.Record24N07* a, Avoid.EdgeInf** @_First, Avoid.EdgeInf** @_Last, Avoid.EdgeInf** @_Dest) => CopyEdgeInfPointerRange(_First, _Last, _Dest, (StandardLib.EdgeInfVectorAllocator*)a);
+    internal static unsafe Avoid.EdgeInf** CopyEdgeInfRange(StandardLib.EdgeInfVector* a, Avoid.EdgeInf** @_First, Avoid.EdgeInf** @_Last, Avoid.EdgeInf** @_Dest) => CopyEdgeInfPointerRange(_First, _Last, _Dest, (StandardLib.EdgeInfVectorAllocator*)a);
 
     internal static unsafe Avoid.VertInf** IdentityVertInfPtr(Avoid.VertInf** @_Ptr) => _Ptr;
 
@@ -39,7 +39,7 @@ internal partial class Module1
     /// The _Exact_args_t argument only picks this overload and is never stored. Only the pointer
     /// lands in the first word.
     /// </summary>
-    internal static unsafe StandardLib.Record8N14* InitAkxFromVertInfPtr(StandardLib.Record8N14* a, StandardLib._Exact_args_t _, Avoid.VertInf** @_This_arg)
+    internal static unsafe StandardLib.VertInfPtrRefTuple* InitAkxFromVertInfPtr(StandardLib.VertInfPtrRefTuple* a, StandardLib._Exact_args_t _, Avoid.VertInf** @_This_arg)
     {
         *((Avoid.VertInf***)a) = _This_arg;
         return a;
@@ -68,9 +68,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe Avoid.VertInf** DerefVertInfPtrFromAkx(StandardLib.Record8N14* @_Tuple) => *((Avoid.VertInf***)_Tuple);
+    internal static unsafe Avoid.VertInf** DerefVertInfPtrFromAkx(StandardLib.VertInfPtrRefTuple* @_Tuple) => *((Avoid.VertInf***)_Tuple);
 
-    internal static unsafe StandardLib.Record8N14* IdentityAkxPtr(StandardLib.Record8N14* @_Arg) => _Arg;
+    internal static unsafe StandardLib.VertInfPtrRefTuple* IdentityAkxPtr(StandardLib.VertInfPtrRefTuple* @_Arg) => _Arg;
 
     internal static unsafe Avoid.EdgeInf** IdentityEdgeInfPtr(Avoid.EdgeInf** @_Arg) => _Arg;
 
@@ -88,13 +88,13 @@ internal partial class Module1
     /// Clears only the first pointer-sized word and returns the same address, so construction calls
     /// can be chained.
     /// </summary>
-    internal static unsafe StandardLib.Record8Part10* ZeroAcx(StandardLib.Record8Part10* a)
+    internal static unsafe StandardLib.ObstacleListIterator* ZeroAcx(StandardLib.ObstacleListIterator* a)
     {
         *((Avoid.PinT***)a) = null;
         return a;
     }
 
-    internal static unsafe StandardLib.Block8_013* ZeroTy(StandardLib.Block8_013* a)
+    internal static unsafe StandardLib.ObstacleListConstIterator* ZeroTy(StandardLib.ObstacleListConstIterator* a)
     {
         *((StandardLib.PointerSetTree**)a) = null;
         return a;
@@ -104,7 +104,7 @@ internal partial class Module1
     /// The same address is passed to DestroyConnectionPinSet in both roles, as the container and as
     /// its allocator.
     /// </summary>
-    internal static unsafe void ResetAld(StandardLib.Record16N34* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
+    internal static unsafe void ResetAld(StandardLib.Record16N34* a) => DestroyConnectionPinSet((StandardLib.ConnectionPinSetData*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
 
     /// <summary>
     /// Runs DestroyShapeConnectionPin on the pin first. The 104 bytes are released only when bit 0
@@ -118,7 +118,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetTj(StandardLib.ConnectionPinSet* a) => DestroyConnectionPinSet((StandardLib.NativeBlock16Slot130*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
+    internal static unsafe void ResetTj(StandardLib.ConnectionPinSet* a) => DestroyConnectionPinSet((StandardLib.ConnectionPinSetData*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
 
     internal static unsafe StandardLib.Record8Part99* ZeroUi(StandardLib.Record8Part99* a)
     {
@@ -138,9 +138,9 @@ internal partial class Module1
 
     internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocator(StandardLib.ObstacleList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
-    internal static unsafe StandardLib.Record8Part10* InitAcxFromUe(StandardLib.ObstacleList* _, StandardLib.Record8Part10* @_0, StandardLib.Record24Part38* @_Where)
+    internal static unsafe StandardLib.ObstacleListIterator* InitAcxFromUe(StandardLib.ObstacleList* _, StandardLib.ObstacleListIterator* @_0, StandardLib.ObstacleListNode* @_Where)
     {
-        *((StandardLib.Record24Part38**)_0) = _Where;
+        *((StandardLib.ObstacleListNode**)_0) = _Where;
         return _0;
     }
 
@@ -148,12 +148,12 @@ internal partial class Module1
     /// Compares the addresses stored in the first word of each argument, not the objects they point
     /// to. Two iterators at the same position are equal even when the pointed-to data differs.
     /// </summary>
-    internal static unsafe bool NotEqualTn(StandardLib.NativeBlock8Slot107* _, StandardLib.NativeBlock8Slot107* @_Right) => !(*((Avoid.PinT**)_) == *((Avoid.PinT***)_Right));
+    internal static unsafe bool NotEqualTn(StandardLib.ConnectionPinSetIteratorBase* _, StandardLib.ConnectionPinSetIteratorBase* @_Right) => !(*((Avoid.PinT**)_) == *((Avoid.PinT***)_Right));
 
     /// <summary>
     /// Same address comparison as NotEqualTn; the two functions must stay exact opposites.
     /// </summary>
-    internal static unsafe bool EqualsTn(StandardLib.NativeBlock8Slot107* _, StandardLib.NativeBlock8Slot107* @_Right) => *((Avoid.PinT**)_) == *((Avoid.PinT***)_Right);
+    internal static unsafe bool EqualsTn(StandardLib.ConnectionPinSetIteratorBase* _, StandardLib.ConnectionPinSetIteratorBase* @_Right) => *((Avoid.PinT**)_) == *((Avoid.PinT***)_Right);
 
     /// <summary>
     /// The result of BuyPinSetHead overwrites the first word of a. a is used both as the source
@@ -161,22 +161,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AssignTjFromAgx(StandardLib.ConnectionPinSet* a) => *((StandardLib.ConnectionPinSetNodeAllocator**)a) = BuyPinSetHead((StandardLib.ConnectionPinSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocator(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocator(StandardLib.ObstacleListNodeAllocatorHolder* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
-    internal static unsafe void NoOpUfWithUe(StandardLib.Record16Part131* _, StandardLib.Record24Part38* @_Ptr)
+    internal static unsafe void NoOpUfWithUe(StandardLib.ObstacleListData* _, StandardLib.ObstacleListNode* @_Ptr)
     {
     }
 
-    internal static unsafe void NoOpTlTk(StandardLib.NativeBlock16Slot130* _, StandardLib.NativeBlock40Slot035* @_Ptr)
+    internal static unsafe void NoOpTlTk(StandardLib.ConnectionPinSetData* _, StandardLib.ConnectionPinSetNode* @_Ptr)
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot107* IdentityTn(StandardLib.NativeBlock8Slot107* @_It) => @_It;
+    internal static unsafe StandardLib.ConnectionPinSetIteratorBase* IdentityTn(StandardLib.ConnectionPinSetIteratorBase* @_It) => @_It;
 
     /// <summary>
     /// Always releases exactly 24 bytes at _Ptr. The allocator argument is not used.
     /// </summary>
-    internal static unsafe void DeallocateUe24(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.Record24Part38* @_Ptr)
+    internal static unsafe void DeallocateUe24(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.ObstacleListNode* @_Ptr)
     {
        delete(@_Ptr, 24ul);
     }
@@ -187,16 +187,16 @@ internal partial class Module1
     /// Always releases exactly 40 bytes. The size must match the 40-byte elements that this storage
     /// holds.
     /// </summary>
-    internal static unsafe void DeallocateTk40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
+    internal static unsafe void DeallocateTk40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.ConnectionPinSetNode* @_Ptr)
     {
        delete(@_Ptr, 40ul);
     }
 
-    internal static unsafe void NoOpTnRange(StandardLib.NativeBlock8Slot107* @_First, StandardLib.NativeBlock8Slot107* @_Last)
+    internal static unsafe void NoOpTnRange(StandardLib.ConnectionPinSetIteratorBase* @_First, StandardLib.ConnectionPinSetIteratorBase* @_Last)
     {
     }
 
-    internal static unsafe void DeallocateAgx40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.NativeBlock40Slot035* @_Ptr)
+    internal static unsafe void DeallocateAgx40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.ConnectionPinSetNode* @_Ptr)
     {
        delete(@_Ptr, 40ul);
     }
@@ -207,7 +207,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DeallocateUe24Alt(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.Record24Part38* @_Ptr)
+    internal static unsafe void DeallocateUe24Alt(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.ObstacleListNode* @_Ptr)
     {
        delete(@_Ptr, 24ul);
     }
@@ -216,15 +216,15 @@ internal partial class Module1
 
     internal static unsafe Avoid.CmpConnPinPtr* IdentityCmpConnPinPtrArg(Avoid.CmpConnPinPtr* _) => _;
 
-    internal static unsafe void AssignTkPtr(StandardLib.NativeBlock40Slot035** @_Obj, StandardLib.NativeBlock40Slot035** @_0) => *((Avoid.PinT***)@_Obj) = *((Avoid.PinT***)@_0);
+    internal static unsafe void AssignTkPtr(StandardLib.ConnectionPinSetNode** @_Obj, StandardLib.ConnectionPinSetNode** @_0) => *((Avoid.PinT***)@_Obj) = *((Avoid.PinT***)@_0);
 
     /// <summary>
     /// Works like an exchange: *_Val takes the value at _New_val, and the value it held before is
     /// returned. The caller owns what comes back.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock40Slot035* SwapTkPtr(StandardLib.NativeBlock40Slot035** @_Val, StandardLib.NativeBlock40Slot035** @_New_val)
+    internal static unsafe StandardLib.ConnectionPinSetNode* SwapTkPtr(StandardLib.ConnectionPinSetNode** @_Val, StandardLib.ConnectionPinSetNode** @_New_val)
     {
-        StandardLib.NativeBlock40Slot035* @_Old = *@_Val;
+        StandardLib.ConnectionPinSetNode* @_Old = *@_Val;
         *@_Val = *@_New_val;
         return @_Old;
     }
@@ -249,23 +249,23 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong MaxSizeObstacleListNodeAllocator(StandardLib.ObstacleListNodeAllocator* _) => 768614336404564650ul;
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocatorAlt(StandardLib.Block16_011* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocatorAlt(StandardLib.ObstacleListNodeAllocatorHolder* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     internal static unsafe Avoid.ConnEnd** IdentityConnEndPtr(Avoid.ConnEnd** _) => _;
 
-    internal static unsafe void NoOpUePtr(StandardLib.Record24Part38** @_Obj)
+    internal static unsafe void NoOpUePtr(StandardLib.ObstacleListNode** @_Obj)
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot035** IdentityTkPtr2(StandardLib.NativeBlock40Slot035** _) => _;
+    internal static unsafe StandardLib.ConnectionPinSetNode** IdentityTkPtr2(StandardLib.ConnectionPinSetNode** _) => _;
 
-    internal static unsafe void AssignUePtr(StandardLib.Record24Part38** @_Obj, StandardLib.Record24Part38** @_0) => *@_Obj = *@_0;
+    internal static unsafe void AssignUePtr(StandardLib.ObstacleListNode** @_Obj, StandardLib.ObstacleListNode** @_0) => *@_Obj = *@_0;
 
     /// <summary>
-    /// Reserves room for _Count elements of 24 bytes each and returns the block as Record24Part38
+    /// Reserves room for _Count elements of 24 bytes each and returns the block as ObstacleListNode
     /// storage; nothing is constructed in it.
     /// </summary>
-    internal static unsafe StandardLib.Record24Part38* AllocateUeArray(StandardLib.ObstacleListNodeAllocator* a, ulong _Count)
+    internal static unsafe StandardLib.ObstacleListNode* AllocateUeArray(StandardLib.ObstacleListNodeAllocator* a, ulong _Count)
     {
         // 768614336404564650 is the largest count whose byte size fits in 64 bits:
         // 768614336404564650 × 24 = 18446744073709551600, and one more element would wrap. The
@@ -279,18 +279,18 @@ internal partial class Module1
         if (dtor_0 >= 4096ul) @return = Module1.AllocateLarge(dtor_0);
         else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
         else @return = null;
-        return (StandardLib.Record24Part38*)@return;
+        return (StandardLib.ObstacleListNode*)@return;
     }
 
     internal static unsafe void AssignConnEndPtr(StandardLib.ConnEndSetNodeAllocator* __unnamed000, Avoid.ConnEnd** @_Ptr, Avoid.ConnEnd** @_From) => *((Avoid.ConnEnd***)@_Ptr) = *((Avoid.ConnEnd***)@_From);
 
     internal static unsafe void AssignObstaclePtr(StandardLib.ObstacleListNodeAllocator* __unnamed000, Avoid.Obstacle** @_Ptr, Avoid.Obstacle** @_From) => *((Avoid.Obstacle***)@_Ptr) = *((Avoid.Obstacle***)@_From);
 
-    internal static unsafe StandardLib.Record24Part38** IdentityUePtr(StandardLib.Record24Part38** _) => _;
+    internal static unsafe StandardLib.ObstacleListNode** IdentityUePtr(StandardLib.ObstacleListNode** _) => _;
 
-    internal static unsafe void* UePtrToVoid(StandardLib.Record24Part38** @_It) => _It;
+    internal static unsafe void* UePtrToVoid(StandardLib.ObstacleListNode** @_It) => _It;
 
-    internal static unsafe StandardLib.Record24Part38** IdentityUePtrArg(StandardLib.Record24Part38** _) => _;
+    internal static unsafe StandardLib.ObstacleListNode** IdentityUePtrArg(StandardLib.ObstacleListNode** _) => _;
 
     internal static unsafe void* ObstaclePtrToVoid(Avoid.Obstacle** @_It) => _It;
 
@@ -318,9 +318,9 @@ internal partial class Module1
         return IsShiftSegmentHighCBend(a) ? 1 : 0;
     }
 
-    internal static unsafe void ResetAlz(StandardLib.Record16N36* a) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)a, (StandardLib.VertInfSetNodeAllocator*)a);
+    internal static unsafe void ResetAlz(StandardLib.Record16N36* a) => DestroyPointerSet((StandardLib.PointerSetData*)a, (StandardLib.VertInfSetNodeAllocator*)a);
 
-    internal static unsafe void ResetAma(StandardLib.Record16N33* a) => DestroyPosVertInfSet((StandardLib.NativeBlock16Slot129*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
+    internal static unsafe void ResetAma(StandardLib.Record16N33* a) => DestroyPosVertInfSet((StandardLib.PosVertInfSetData*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
 
     internal static unsafe StandardLib.PosVertInfSetIterator* ZeroAlr(StandardLib.PosVertInfSetIterator* a)
     {
@@ -328,19 +328,19 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.Size8C* CastSegmentListWrapper(Avoid.SegmentListWrapper* a) => (StandardLib.Size8C*)a;
+    internal static unsafe StandardLib.LineSegmentList* CastSegmentListWrapper(Avoid.SegmentListWrapper* a) => (StandardLib.LineSegmentList*)a;
 
-    internal static unsafe void ClearSegmentList(Avoid.SegmentListWrapper* a) => DestroyLineSegmentList((StandardLib.Size8C*)a);
+    internal static unsafe void ClearSegmentList(Avoid.SegmentListWrapper* a) => DestroyLineSegmentList((StandardLib.LineSegmentList*)a);
 
-    internal static unsafe void ResetAmc(StandardLib.Record16N31* a) => DestroyNodePointerSet((StandardLib.NativeBlock16Slot126*)a, (StandardLib.NodeSetNodeAllocator*)a);
+    internal static unsafe void ResetAmc(StandardLib.Record16N31* a) => DestroyNodePointerSet((StandardLib.NodeSetData*)a, (StandardLib.NodeSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.Record8Part12* ZeroAbv(StandardLib.Record8Part12* a)
+    internal static unsafe StandardLib.ShiftSegmentListIterator* ZeroAbv(StandardLib.ShiftSegmentListIterator* a)
     {
         *((Avoid.Node***)a) = null;
         return a;
     }
 
-    internal static unsafe StandardLib.Block8_015* ZeroAbu(StandardLib.Block8_015* a)
+    internal static unsafe StandardLib.ShiftSegmentListConstIterator* ZeroAbu(StandardLib.ShiftSegmentListConstIterator* a)
     {
         *((Avoid.Node***)a) = null;
         return a;
@@ -348,7 +348,7 @@ internal partial class Module1
 
     internal static unsafe void ResetPointKeyedMap(StandardLib.PointKeyedMap* a) => DestroyPointMap((StandardLib.PointKeyedMapData*)a, (StandardLib.Alloc192*)a);
 
-    internal static unsafe void ResetAme(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
+    internal static unsafe void ResetAme(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.UnsignedPairSetData*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
 
     /// <summary>
     /// DestroyConstraint always runs. The 48-byte block is released only when bit 0 of dtor_0 is
@@ -365,9 +365,9 @@ internal partial class Module1
     /// _Pos counts Polygon elements from the start pointer, not bytes, and is not checked against
     /// the length. Any index past the end gives an address outside the storage.
     /// </summary>
-    internal static unsafe Avoid.Polygon* ElementPolygonAt(StandardLib.Record24N11* a, ulong _Pos) => *((Avoid.Polygon**)a) + _Pos;
+    internal static unsafe Avoid.Polygon* ElementPolygonAt(StandardLib.PolygonVector* a, ulong _Pos) => *((Avoid.Polygon**)a) + _Pos;
 
-    internal static unsafe void ClearAmf(StandardLib.Record24N11* a) => DestroyPolygonVector(a);
+    internal static unsafe void ClearAmf(StandardLib.PolygonVector* a) => DestroyPolygonVector(a);
 
     internal static unsafe StandardLib.PolygonAlloc* IdentityAmg(StandardLib.PolygonAlloc* a) => a;
 
@@ -375,9 +375,9 @@ internal partial class Module1
     /// Same unchecked indexing, counted in ConnRef pointers: _Pos 2 is 16 bytes past the start on a
     /// 64-bit process.
     /// </summary>
-    internal static unsafe Avoid.ConnRef** ConnRefAt(StandardLib.Record24N05* a, ulong _Pos) => *((Avoid.ConnRef***)a) + _Pos;
+    internal static unsafe Avoid.ConnRef** ConnRefAt(StandardLib.ConnRefVector* a, ulong _Pos) => *((Avoid.ConnRef***)a) + _Pos;
 
-    internal static unsafe void ClearAmh(StandardLib.Record24N05* a) => DestroyConnRefPtrVector(a);
+    internal static unsafe void ClearAmh(StandardLib.ConnRefVector* a) => DestroyConnRefPtrVector(a);
 
     /// <summary>
     /// Steps the stored Constraint pointer forward one element and returns the same iterator, so
@@ -401,49 +401,49 @@ internal partial class Module1
     /// bytes past the node's start. This offset must match the node layout that the list code
     /// builds.
     /// </summary>
-    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAt(StandardLib.Record8Part11* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAt(StandardLib.PotentialSegmentConstraintListIterator* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
 
-    internal static unsafe bool NotEqualAmk(StandardLib.Block8_014* a, StandardLib.Block8_014* _Right) => !(*((Avoid.PotentialSegmentConstraint**)a) == *((Avoid.PotentialSegmentConstraint***)_Right));
+    internal static unsafe bool NotEqualAmk(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListConstIterator* _Right) => !(*((Avoid.PotentialSegmentConstraint**)a) == *((Avoid.PotentialSegmentConstraint***)_Right));
 
     /// <summary>
     /// Gives the ulong payload 16 bytes past the start of the node referenced by a.
     /// </summary>
-    internal static unsafe ulong* OffsetSixteenAml(StandardLib.Record8Part25* a) => (ulong*)(*((byte**)a) + 16);
+    internal static unsafe ulong* OffsetSixteenAml(StandardLib.ULongListIterator* a) => (ulong*)(*((byte**)a) + 16);
 
-    internal static unsafe bool NotEqualAmm(StandardLib.Block8_028* a, StandardLib.Block8_028* _Right) => !(*((ulong**)a) == *((ulong***)_Right));
+    internal static unsafe bool NotEqualAmm(StandardLib.ULongListConstIterator* a, StandardLib.ULongListConstIterator* _Right) => !(*((ulong**)a) == *((ulong***)_Right));
 
-    internal static unsafe bool EqualsAmm(StandardLib.Block8_028* a, StandardLib.Block8_028* _Right) => *((ulong**)a) == *((ulong***)_Right);
+    internal static unsafe bool EqualsAmm(StandardLib.ULongListConstIterator* a, StandardLib.ULongListConstIterator* _Right) => *((ulong**)a) == *((ulong***)_Right);
 
-    internal static unsafe StandardLib.Record8Part11* CopyAmnToAmj(StandardLib.Size8* a, StandardLib.Record8Part11* @_0)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListIterator* CopyAmnToAmj(StandardLib.PotentialSegmentConstraintList* a, StandardLib.PotentialSegmentConstraintListIterator* @_0)
     {
         *((Avoid.PotentialSegmentConstraint***)@_0) = *((Avoid.PotentialSegmentConstraint***)a);
         return @_0;
     }
 
-    internal static unsafe void ClearAmn(StandardLib.Size8* a) => ClearAmnAndFree(a);
+    internal static unsafe void ClearAmn(StandardLib.PotentialSegmentConstraintList* a) => ClearAmnAndFree(a);
 
     /// <summary>
     /// The head pointer read from a is passed to InsertPotentialConstraintNode as the insert
     /// position, so the value goes at the end of the list, before the head.
     /// </summary>
-    internal static unsafe void PushBackAmn(StandardLib.Size8* a, Avoid.PotentialSegmentConstraint* @_Val) => InsertPotentialConstraintNode(a, *((Avoid.PotentialSegmentConstraint**)a), _Val);
+    internal static unsafe void PushBackAmn(StandardLib.PotentialSegmentConstraintList* a, Avoid.PotentialSegmentConstraint* @_Val) => InsertPotentialConstraintNode(a, *((Avoid.PotentialSegmentConstraint**)a), _Val);
 
-    internal static unsafe void PushBackAmo(StandardLib.Size8B* a, ulong* @_Val) => InsertULongListNode(a, *((ulong**)a), _Val);
+    internal static unsafe void PushBackAmo(StandardLib.ULongList* a, ulong* @_Val) => InsertULongListNode(a, *((ulong**)a), _Val);
 
-    internal static unsafe StandardLib.Record8Part25* CopyAmoToAml(StandardLib.Size8B* a, StandardLib.Record8Part25* @_0)
+    internal static unsafe StandardLib.ULongListIterator* CopyAmoToAml(StandardLib.ULongList* a, StandardLib.ULongListIterator* @_0)
     {
         *((Avoid.PotentialSegmentConstraint***)@_0) = *((Avoid.PotentialSegmentConstraint***)a);
         return @_0;
     }
 
-    internal static unsafe void ClearAmo(StandardLib.Size8B* a) => ClearAmoAndFree(a);
+    internal static unsafe void ClearAmo(StandardLib.ULongList* a) => ClearAmoAndFree(a);
 
-    internal static unsafe void ResetAmp(StandardLib.UnsignedPairSetTree* a) => DestroyUnsignedPairSet((StandardLib.NativeBlock16Slot131*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
+    internal static unsafe void ResetAmp(StandardLib.UnsignedPairSetTree* a) => DestroyUnsignedPairSet((StandardLib.UnsignedPairSetData*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
 
     /// <summary>
     /// Writes zero as a 64-bit integer into the first word rather than as a typed null pointer.
     /// </summary>
-    internal static unsafe StandardLib.Record8Part101* ZeroAdl(StandardLib.Record8Part101* a)
+    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* ZeroAdl(StandardLib.ShiftSegmentListIteratorBase* a)
     {
         *((ulong*)a) = 0;
         return a;
@@ -451,36 +451,36 @@ internal partial class Module1
 
     internal static unsafe void ResetRe(StandardLib.PointKeyedMapTree* a) => DestroyPointMap((StandardLib.PointKeyedMapData*)a, (StandardLib.Alloc192*)a);
 
-    internal static unsafe StandardLib.Vector48Element* UyAt(StandardLib.Record24N21* a, ulong _Pos) => *((StandardLib.Vector48Element**)a) + _Pos;
+    internal static unsafe StandardLib.Vector48Element* UyAt(StandardLib.Vector48* a, ulong _Pos) => *((StandardLib.Vector48Element**)a) + _Pos;
 
-    internal static unsafe void ClearAmq(StandardLib.Record24N21* a) => DestroyNode48Vector(a);
+    internal static unsafe void ClearAmq(StandardLib.Vector48* a) => DestroyNode48Vector(a);
 
     internal static unsafe StandardLib.Alloc48* IdentityAmr(StandardLib.Alloc48* a) => a;
 
-    internal static unsafe Avoid.LineSegment* LineSegmentAtAms(StandardLib.Record8Part09* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.LineSegment* LineSegmentAtAms(StandardLib.LineSegmentListIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
 
-    internal static unsafe Avoid.LineSegment* LineSegmentAtAmsAlt(StandardLib.Record8Part09* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.LineSegment* LineSegmentAtAmsAlt(StandardLib.LineSegmentListIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
 
-    internal static unsafe bool NotEqualAlm(StandardLib.Block8_012* a, StandardLib.Block8_012* _Right) => !(*((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right));
+    internal static unsafe bool NotEqualAlm(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListConstIterator* _Right) => !(*((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right));
 
-    internal static unsafe bool EqualsAlm(StandardLib.Block8_012* a, StandardLib.Block8_012* _Right) => *((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right);
+    internal static unsafe bool EqualsAlm(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListConstIterator* _Right) => *((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right);
 
     /// <summary>
     /// Same pattern as PushBackAmn: the head pointer stored in a is the insert position.
     /// </summary>
-    internal static unsafe void PushBackAmb(StandardLib.Size8C* a, Avoid.LineSegment* @_Val) => InsertLineSegmentNode(a, *((Avoid.LineSegment**)a), _Val);
+    internal static unsafe void PushBackAmb(StandardLib.LineSegmentList* a, Avoid.LineSegment* @_Val) => InsertLineSegmentNode(a, *((Avoid.LineSegment**)a), _Val);
 
-    internal static unsafe StandardLib.Record8Part09* CopyAmbToAms(StandardLib.Size8C* a, StandardLib.Record8Part09* @_0)
+    internal static unsafe StandardLib.LineSegmentListIterator* CopyAmbToAms(StandardLib.LineSegmentList* a, StandardLib.LineSegmentListIterator* @_0)
     {
         *((Avoid.LineSegment***)@_0) = *((Avoid.LineSegment***)a);
         return @_0;
     }
 
-    internal static unsafe void ClearAmb(StandardLib.Size8C* a) => DestroyLineSegmentList(a);
+    internal static unsafe void ClearAmb(StandardLib.LineSegmentList* a) => DestroyLineSegmentList(a);
 
     internal static unsafe StandardLib.Record8N06* IncrementAmtIterator(StandardLib.Record8N06* a)
     {
-        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
     }
 
@@ -490,13 +490,13 @@ internal partial class Module1
 
     internal static unsafe StandardLib.PosVertInfSetIterator* IncrementAlrIterator(StandardLib.PosVertInfSetIterator* a)
     {
-        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
     }
 
     internal static unsafe StandardLib.PosVertInfSetIterator* DecrementAlrIterator(StandardLib.PosVertInfSetIterator* a)
     {
-        StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
     }
 
@@ -506,7 +506,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.PosVertInf* PosVertInfAtAlr(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.NativeBlock8Slot106* ZeroAmu(StandardLib.NativeBlock8Slot106* a)
+    internal static unsafe StandardLib.PosVertInfSetIteratorBase* ZeroAmu(StandardLib.PosVertInfSetIteratorBase* a)
     {
         *((StandardLib.NativeBlock48Slot047***)a) = null;
         return a;
@@ -518,7 +518,7 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void ResetAlu(StandardLib.PosVertInfSetTree* a) => DestroyPosVertInfSet((StandardLib.NativeBlock16Slot129*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
+    internal static unsafe void ResetAlu(StandardLib.PosVertInfSetTree* a) => DestroyPosVertInfSet((StandardLib.PosVertInfSetData*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
 
     internal static unsafe StandardLib.PointerSetIterator* CopyAlvToAaa(StandardLib.PointerSetTree* a, StandardLib.PointerSetIterator* @_0)
     {
@@ -532,41 +532,41 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void ResetAlv(StandardLib.PointerSetTree* a) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)a, (StandardLib.VertInfSetNodeAllocator*)a);
+    internal static unsafe void ResetAlv(StandardLib.PointerSetTree* a) => DestroyPointerSet((StandardLib.PointerSetData*)a, (StandardLib.VertInfSetNodeAllocator*)a);
 
-    internal static unsafe ulong* BeginAmw(StandardLib.Record24N27* a) => *((ulong**)a);
+    internal static unsafe ulong* BeginAmw(StandardLib.ULongVector* a) => *((ulong**)a);
 
-    internal static unsafe ulong* BeginAmwAlt(StandardLib.Record24N27* a) => *((ulong**)a);
+    internal static unsafe ulong* BeginAmwAlt(StandardLib.ULongVector* a) => *((ulong**)a);
 
-    internal static unsafe ulong* ElementAmwAt(StandardLib.Record24N27* a, ulong _Pos) => *((ulong**)a) + _Pos;
+    internal static unsafe ulong* ElementAmwAt(StandardLib.ULongVector* a, ulong _Pos) => *((ulong**)a) + _Pos;
 
-    internal static unsafe StandardLib.ULongVectorIterator* CopyAmwToAlk(StandardLib.Record24N27* a, StandardLib.ULongVectorIterator* @_0)
+    internal static unsafe StandardLib.ULongVectorIterator* CopyAmwToAlk(StandardLib.ULongVector* a, StandardLib.ULongVectorIterator* @_0)
     {
         *((ulong***)@_0) = *((ulong***)a);
         return @_0;
     }
 
-    internal static unsafe StandardLib.ULongVectorIteratorAlt* CopyAmwToAll(StandardLib.Record24N27* a, StandardLib.ULongVectorIteratorAlt* @_0)
+    internal static unsafe StandardLib.ULongVectorIteratorAlt* CopyAmwToAll(StandardLib.ULongVector* a, StandardLib.ULongVectorIteratorAlt* @_0)
     {
         *((ulong***)@_0) = *((ulong***)a);
         return @_0;
     }
 
-    internal static unsafe void PushBackAmwValue(StandardLib.Record24N27* a, ulong* @_Val) => PushBack8ByteElement(a, _Val);
+    internal static unsafe void PushBackAmwValue(StandardLib.ULongVector* a, ulong* @_Val) => PushBack8ByteElement(a, _Val);
 
-    internal static unsafe void ClearAmw(StandardLib.Record24N27* a) => DestroyULongVector(a);
+    internal static unsafe void ClearAmw(StandardLib.ULongVector* a) => DestroyULongVector(a);
 
     internal static unsafe bool NotEqualNodeSetIterator(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
 
     internal static unsafe StandardLib.NodeSetIterator* IncrementNodeSetIterator(StandardLib.NodeSetIterator* a)
     {
-        StepNodeSetIteratorNext((StandardLib.NativeBlock8Slot103*)a);
+        StepNodeSetIteratorNext((StandardLib.NodeSetIteratorBase*)a);
         return a;
     }
 
     internal static unsafe StandardLib.NodeSetIterator* DecrementNodeSetIterator(StandardLib.NodeSetIterator* a)
     {
-        StepNodeSetIteratorPrev((StandardLib.NativeBlock8Slot103*)a);
+        StepNodeSetIteratorPrev((StandardLib.NodeSetIteratorBase*)a);
         return a;
     }
 
@@ -581,19 +581,19 @@ internal partial class Module1
         return @_0;
     }
 
-    internal static unsafe void ResetAmx(StandardLib.NodeSetTree* a) => DestroyNodePointerSet((StandardLib.NativeBlock16Slot126*)a, (StandardLib.NodeSetNodeAllocator*)a);
+    internal static unsafe void ResetAmx(StandardLib.NodeSetTree* a) => DestroyNodePointerSet((StandardLib.NodeSetData*)a, (StandardLib.NodeSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.ConstraintVectorIterator* CopyAcwToAlp(StandardLib.Record24N06* a, StandardLib.ConstraintVectorIterator* @_0)
+    internal static unsafe StandardLib.ConstraintVectorIterator* CopyAcwToAlp(StandardLib.ConstraintVector* a, StandardLib.ConstraintVectorIterator* @_0)
     {
         *((Avoid.Constraint***)@_0) = *((Avoid.Constraint***)a);
         return @_0;
     }
 
-    internal static unsafe void PushBackAcwConstraint(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr(a, _Val);
+    internal static unsafe void PushBackAcwConstraint(StandardLib.ConstraintVector* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr(a, _Val);
 
-    internal static unsafe void PushBackAcwConstraintAlt(StandardLib.Record24N06* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt(a, _Val);
+    internal static unsafe void PushBackAcwConstraintAlt(StandardLib.ConstraintVector* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt(a, _Val);
 
-    internal static unsafe void ClearAcw(StandardLib.Record24N06* a) => DestroyConstraintPtrVector(a);
+    internal static unsafe void ClearAcw(StandardLib.ConstraintVector* a) => DestroyConstraintPtrVector(a);
 
     internal static unsafe Avoid.Variable** VariableAt(StandardLib.VariableVector* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
 
@@ -619,27 +619,27 @@ internal partial class Module1
     /// Only the node pointer is stored; the list argument is accepted and ignored. The same holds
     /// for the other Init functions with an unnamed second argument.
     /// </summary>
-    internal static unsafe StandardLib.Record8Part11* InitAmjFromAmz(StandardLib.Record8Part11* a, StandardLib.Record40Part39* __unnamed001, StandardLib.Record16Part132* __unnamed002)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListIterator* InitAmjFromAmz(StandardLib.PotentialSegmentConstraintListIterator* a, StandardLib.PotentialSegmentConstraintListNode* __unnamed001, StandardLib.PotentialSegmentConstraintListData* __unnamed002)
     {
-        *((StandardLib.Record40Part39**)a) = __unnamed001;
+        *((StandardLib.PotentialSegmentConstraintListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.Record8Part25* InitAmlFromAnb(StandardLib.Record8Part25* a, StandardLib.Record24Part54* __unnamed001, StandardLib.ULongListData* __unnamed002)
+    internal static unsafe StandardLib.ULongListIterator* InitAmlFromAnb(StandardLib.ULongListIterator* a, StandardLib.ULongListNode* __unnamed001, StandardLib.ULongListData* __unnamed002)
     {
-        *((StandardLib.Record24Part54**)a) = __unnamed001;
+        *((StandardLib.ULongListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.Record8Part09* InitAmsFromAne(StandardLib.Record8Part09* a, StandardLib.Record80Part37* __unnamed001, StandardLib.Record16Part130* __unnamed002)
+    internal static unsafe StandardLib.LineSegmentListIterator* InitAmsFromAne(StandardLib.LineSegmentListIterator* a, StandardLib.LineSegmentListNode* __unnamed001, StandardLib.LineSegmentListData* __unnamed002)
     {
-        *((StandardLib.Record80Part37**)a) = __unnamed001;
+        *((StandardLib.LineSegmentListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.PosVertInfSetIterator* InitAlrFromAng(StandardLib.PosVertInfSetIterator* a, StandardLib.NativeBlock56Slot034* __unnamed001, StandardLib.NativeBlock16Slot129* __unnamed002)
+    internal static unsafe StandardLib.PosVertInfSetIterator* InitAlrFromAng(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetNode* __unnamed001, StandardLib.PosVertInfSetData* __unnamed002)
     {
-        *((StandardLib.NativeBlock56Slot034**)a) = __unnamed001;
+        *((StandardLib.PosVertInfSetNode**)a) = __unnamed001;
         return a;
     }
 
@@ -649,9 +649,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.NodeSetIterator* InitNodeSetIteratorFromAni(StandardLib.NodeSetIterator* a, StandardLib.NativeBlock40Slot031* __unnamed001, StandardLib.NativeBlock16Slot126* __unnamed002)
+    internal static unsafe StandardLib.NodeSetIterator* InitNodeSetIteratorFromAni(StandardLib.NodeSetIterator* a, StandardLib.NodeSetNode* __unnamed001, StandardLib.NodeSetData* __unnamed002)
     {
-        *((StandardLib.NativeBlock40Slot031**)a) = __unnamed001;
+        *((StandardLib.NodeSetNode**)a) = __unnamed001;
         return a;
     }
 
@@ -667,21 +667,21 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.Block8_014* InitAmkFromAmz(StandardLib.Block8_014* a, StandardLib.Record40Part39* __unnamed001, StandardLib.Record16Part132* __unnamed002)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListConstIterator* InitAmkFromAmz(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListNode* __unnamed001, StandardLib.PotentialSegmentConstraintListData* __unnamed002)
     {
-        *((StandardLib.Record40Part39**)a) = __unnamed001;
+        *((StandardLib.PotentialSegmentConstraintListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.Block8_028* InitAmmFromAnb(StandardLib.Block8_028* a, StandardLib.Record24Part54* __unnamed001, StandardLib.ULongListData* __unnamed002)
+    internal static unsafe StandardLib.ULongListConstIterator* InitAmmFromAnb(StandardLib.ULongListConstIterator* a, StandardLib.ULongListNode* __unnamed001, StandardLib.ULongListData* __unnamed002)
     {
-        *((StandardLib.Record24Part54**)a) = __unnamed001;
+        *((StandardLib.ULongListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.Block8_012* InitAlmFromAne(StandardLib.Block8_012* a, StandardLib.Record80Part37* __unnamed001, StandardLib.Record16Part130* __unnamed002)
+    internal static unsafe StandardLib.LineSegmentListConstIterator* InitAlmFromAne(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListNode* __unnamed001, StandardLib.LineSegmentListData* __unnamed002)
     {
-        *((StandardLib.Record80Part37**)a) = __unnamed001;
+        *((StandardLib.LineSegmentListNode**)a) = __unnamed001;
         return a;
     }
 
@@ -713,21 +713,21 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtAmj(StandardLib.Record8Part11* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtAmj(StandardLib.PotentialSegmentConstraintListIterator* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
 
-    internal static unsafe bool EqualsAmk(StandardLib.Block8_014* a, StandardLib.Block8_014* _Right) => *((Avoid.PotentialSegmentConstraint***)a) == *((Avoid.PotentialSegmentConstraint****)_Right);
+    internal static unsafe bool EqualsAmk(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListConstIterator* _Right) => *((Avoid.PotentialSegmentConstraint***)a) == *((Avoid.PotentialSegmentConstraint****)_Right);
 
-    internal static unsafe StandardLib.Record8Part100* InitAnoFromAmz(StandardLib.Record8Part100* a, StandardLib.Record40Part39* _Pnode, StandardLib.Record16Part132* _Plist)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListIteratorBase* InitAnoFromAmz(StandardLib.PotentialSegmentConstraintListIteratorBase* a, StandardLib.PotentialSegmentConstraintListNode* _Pnode, StandardLib.PotentialSegmentConstraintListData* _Plist)
     {
-        *((StandardLib.Record40Part39**)a) = _Pnode;
+        *((StandardLib.PotentialSegmentConstraintListNode**)a) = _Pnode;
         return a;
     }
 
-    internal static unsafe ulong* OffsetSixteenAmm(StandardLib.Block8_028* a) => (ulong*)(*((byte**)a) + 16);
+    internal static unsafe ulong* OffsetSixteenAmm(StandardLib.ULongListConstIterator* a) => (ulong*)(*((byte**)a) + 16);
 
-    internal static unsafe StandardLib.Record8Part114* InitAnpFromAnb(StandardLib.Record8Part114* a, StandardLib.Record24Part54* _Pnode, StandardLib.ULongListData* _Plist)
+    internal static unsafe StandardLib.ULongListIteratorBase* InitAnpFromAnb(StandardLib.ULongListIteratorBase* a, StandardLib.ULongListNode* _Pnode, StandardLib.ULongListData* _Plist)
     {
-        *((StandardLib.Record24Part54**)a) = _Pnode;
+        *((StandardLib.ULongListNode**)a) = _Pnode;
         return a;
     }
 
@@ -736,69 +736,69 @@ internal partial class Module1
     /// block is released. Swapping the two calls would give FreePotentialConstraintNodes memory
     /// that has already been freed.
     /// </summary>
-    internal static unsafe void ClearAmnAndFree(StandardLib.Size8* a)
+    internal static unsafe void ClearAmnAndFree(StandardLib.PotentialSegmentConstraintList* a)
     {
         FreePotentialConstraintNodes((StandardLib.Alloc40*)a, *((Avoid.PotentialSegmentConstraint***)a));
-        Module1.delete(*((StandardLib.Record40Part39**)a), 40ul);
+        Module1.delete(*((StandardLib.PotentialSegmentConstraintListNode**)a), 40ul);
     }
 
     /// <summary>
     /// Same order as ClearAmnAndFree: FreeULongListNodes works from the head pointer, then the
     /// 24-byte head block is released.
     /// </summary>
-    internal static unsafe void ClearAmoAndFree(StandardLib.Size8B* a)
+    internal static unsafe void ClearAmoAndFree(StandardLib.ULongList* a)
     {
         FreeULongListNodes((StandardLib.Alloc24*)a, *((ulong***)a));
-        Module1.delete(*((StandardLib.Record24Part54**)a), 24ul);
+        Module1.delete(*((StandardLib.ULongListNode**)a), 24ul);
     }
 
-    internal static unsafe void NoOpAnqAnr(StandardLib.NativeBlock16Slot131* a, StandardLib.NativeBlock32Slot036* @_Ptr)
+    internal static unsafe void NoOpAnqAnr(StandardLib.UnsignedPairSetData* a, StandardLib.UnsignedPairSetNode* @_Ptr)
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnq(StandardLib.UnsignedPairSetTree* a) => (StandardLib.NativeBlock16Slot131*)a;
+    internal static unsafe StandardLib.UnsignedPairSetData* CastAmpToAnq(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetData*)a;
 
     internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastAmpToAns(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
 
-    internal static unsafe void NoOpRdRc(StandardLib.PointKeyedMapData* _, StandardLib.NativeBlock192Slot043* @_Ptr)
+    internal static unsafe void NoOpRdRc(StandardLib.PointKeyedMapData* _, StandardLib.PointKeyedMapNode* @_Ptr)
     {
     }
 
-    internal static unsafe Avoid.LineSegment* LineSegmentAtAlm(StandardLib.Block8_012* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.LineSegment* LineSegmentAtAlm(StandardLib.LineSegmentListConstIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
 
-    internal static unsafe StandardLib.Record8Part98* InitAnuFromAne(StandardLib.Record8Part98* a, StandardLib.Record80Part37* _Pnode, StandardLib.Record16Part130* _Plist)
+    internal static unsafe StandardLib.LineSegmentListIteratorBase* InitAnuFromAne(StandardLib.LineSegmentListIteratorBase* a, StandardLib.LineSegmentListNode* _Pnode, StandardLib.LineSegmentListData* _Plist)
     {
-        *((StandardLib.Record80Part37**)a) = _Pnode;
+        *((StandardLib.LineSegmentListNode**)a) = _Pnode;
         return a;
     }
 
-    internal static unsafe void NoOpAnf(StandardLib.Record16Part130* a)
+    internal static unsafe void NoOpAnf(StandardLib.LineSegmentListData* a)
     {
     }
 
-    internal static unsafe StandardLib.Alloc80* CastAmbToAnv(StandardLib.Size8C* a) => (StandardLib.Alloc80*)a;
+    internal static unsafe StandardLib.Alloc80* CastAmbToAnv(StandardLib.LineSegmentList* a) => (StandardLib.Alloc80*)a;
 
-    internal static unsafe StandardLib.Record8Part09* CopyAmbToAmsWhere(StandardLib.Size8C* a, StandardLib.Record8Part09* @_0, StandardLib.Record80Part37* @_Where)
+    internal static unsafe StandardLib.LineSegmentListIterator* CopyAmbToAmsWhere(StandardLib.LineSegmentList* a, StandardLib.LineSegmentListIterator* @_0, StandardLib.LineSegmentListNode* @_Where)
     {
-        *((StandardLib.Record80Part37**)@_0) = @_Where;
+        *((StandardLib.LineSegmentListNode**)@_0) = @_Where;
         return @_0;
     }
 
     internal static unsafe Avoid.PosVertInf* PosVertInfAtAlrAlt(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.NativeBlock8Slot106* InitAmuFromAng(StandardLib.NativeBlock8Slot106* a, StandardLib.NativeBlock56Slot034* _Pnode, StandardLib.NativeBlock16Slot129* _Plist)
+    internal static unsafe StandardLib.PosVertInfSetIteratorBase* InitAmuFromAng(StandardLib.PosVertInfSetIteratorBase* a, StandardLib.PosVertInfSetNode* _Pnode, StandardLib.PosVertInfSetData* _Plist)
     {
-        *((StandardLib.NativeBlock56Slot034**)a) = _Pnode;
+        *((StandardLib.PosVertInfSetNode**)a) = _Pnode;
         return a;
     }
 
     internal static unsafe StandardLib.PointerSetIterator* DecrementAaaIterator(StandardLib.PointerSetIterator* a)
     {
-        StepPointerSetIteratorPrev((StandardLib.NativeBlock8Slot109*)a);
+        StepPointerSetIteratorPrev((StandardLib.PointerSetIteratorBase*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot129* CastAluToAnh(StandardLib.PosVertInfSetTree* a) => (StandardLib.NativeBlock16Slot129*)a;
+    internal static unsafe StandardLib.PosVertInfSetData* CastAluToAnh(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetData*)a;
 
     internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastAluToAnw(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;
 
@@ -806,9 +806,9 @@ internal partial class Module1
 
     internal static unsafe StandardLib.PosVertInfSetNodeAllocator* IdentityAnw(StandardLib.PosVertInfSetNodeAllocator* _, StandardLib.PosVertInfSetNodeAllocator* __unnamed001) => _;
 
-    internal static unsafe StandardLib.NativeBlock16Slot132* CastAlvToPi(StandardLib.PointerSetTree* a) => (StandardLib.NativeBlock16Slot132*)a;
+    internal static unsafe StandardLib.PointerSetData* CastAlvToPi(StandardLib.PointerSetTree* a) => (StandardLib.PointerSetData*)a;
 
-    internal static unsafe StandardLib.NativeBlock16Slot132* CastAlvToPiAlt(StandardLib.PointerSetTree* a) => (StandardLib.NativeBlock16Slot132*)a;
+    internal static unsafe StandardLib.PointerSetData* CastAlvToPiAlt(StandardLib.PointerSetTree* a) => (StandardLib.PointerSetData*)a;
 
     internal static unsafe StandardLib.VertInfSetNodeAllocator* CastAlvToPj(StandardLib.PointerSetTree* a) => (StandardLib.VertInfSetNodeAllocator*)a;
 
@@ -820,13 +820,13 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.ULongVectorAllocator* CastAmwToPh(StandardLib.Record24N27* a) => (StandardLib.ULongVectorAllocator*)a;
+    internal static unsafe StandardLib.ULongVectorAllocator* CastAmwToPh(StandardLib.ULongVector* a) => (StandardLib.ULongVectorAllocator*)a;
 
-    internal static unsafe void NoOpAmwUlong(StandardLib.Record24N27* a, ulong* @_0, ulong* @_1)
+    internal static unsafe void NoOpAmwUlong(StandardLib.ULongVector* a, ulong* @_0, ulong* @_1)
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot103* CopyNodeSetIteratorToAls(StandardLib.NodeSetIterator* a, StandardLib.NativeBlock8Slot103* @_0)
+    internal static unsafe StandardLib.NodeSetIteratorBase* CopyNodeSetIteratorToAls(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIteratorBase* @_0)
     {
         *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
         return @_0;
@@ -834,19 +834,19 @@ internal partial class Module1
 
     internal static unsafe bool EqualsNodeSetIterator(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => *((Avoid.Node***)a) == *((Avoid.Node****)_Right);
 
-    internal static unsafe StandardLib.NativeBlock8Slot103* InitAlsFromAni(StandardLib.NativeBlock8Slot103* a, StandardLib.NativeBlock40Slot031* _Pnode, StandardLib.NativeBlock16Slot126* _Plist)
+    internal static unsafe StandardLib.NodeSetIteratorBase* InitAlsFromAni(StandardLib.NodeSetIteratorBase* a, StandardLib.NodeSetNode* _Pnode, StandardLib.NodeSetData* _Plist)
     {
-        *((StandardLib.NativeBlock40Slot031**)a) = _Pnode;
+        *((StandardLib.NodeSetNode**)a) = _Pnode;
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot126* CastAmxToAnj(StandardLib.NodeSetTree* a) => (StandardLib.NativeBlock16Slot126*)a;
+    internal static unsafe StandardLib.NodeSetData* CastAmxToAnj(StandardLib.NodeSetTree* a) => (StandardLib.NodeSetData*)a;
 
     internal static unsafe StandardLib.NodeSetNodeAllocator* CastAmxToAnz(StandardLib.NodeSetTree* a) => (StandardLib.NodeSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.ConstraintVectorAllocator* CastAcwToAdy(StandardLib.Record24N06* a) => (StandardLib.ConstraintVectorAllocator*)a;
+    internal static unsafe StandardLib.ConstraintVectorAllocator* CastAcwToAdy(StandardLib.ConstraintVector* a) => (StandardLib.ConstraintVectorAllocator*)a;
 
-    internal static unsafe void NoOpAcwConstraints(StandardLib.Record24N06* a, Avoid.Constraint** @_0, Avoid.Constraint** @_1)
+    internal static unsafe void NoOpAcwConstraints(StandardLib.ConstraintVector* a, Avoid.Constraint** @_0, Avoid.Constraint** @_1)
     {
     }
 
@@ -856,7 +856,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.Record8Part101* CopyAclToAdl(StandardLib.ShiftSegmentList* a, StandardLib.Record8Part101* @_0)
+    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* CopyAclToAdl(StandardLib.ShiftSegmentList* a, StandardLib.ShiftSegmentListIteratorBase* @_0)
     {
         *((StandardLib.ObstacleListNodeAllocator**)@_0) = *((StandardLib.ObstacleListNodeAllocator**)a);
         return @_0;
@@ -864,11 +864,11 @@ internal partial class Module1
 
     internal static unsafe StandardLib.ShiftSegmentListNodeAllocator* IdentityAdq(StandardLib.ShiftSegmentListNodeAllocator* a, StandardLib.ShiftSegmentListNodeAllocator* _Al) => a;
 
-    internal static unsafe StandardLib.PolygonAlloc* CastAmfToAmg(StandardLib.Record24N11* a) => (StandardLib.PolygonAlloc*)a;
+    internal static unsafe StandardLib.PolygonAlloc* CastAmfToAmg(StandardLib.PolygonVector* a) => (StandardLib.PolygonAlloc*)a;
 
-    internal static unsafe StandardLib.ConnRefVectorAllocator* CastAmhToAmy(StandardLib.Record24N05* a) => (StandardLib.ConnRefVectorAllocator*)a;
+    internal static unsafe StandardLib.ConnRefVectorAllocator* CastAmhToAmy(StandardLib.ConnRefVector* a) => (StandardLib.ConnRefVectorAllocator*)a;
 
-    internal static unsafe void NoOpAmhConnRefs(StandardLib.Record24N05* a, Avoid.ConnRef** @_First, Avoid.ConnRef** @_Last)
+    internal static unsafe void NoOpAmhConnRefs(StandardLib.ConnRefVector* a, Avoid.ConnRef** @_First, Avoid.ConnRef** @_Last)
     {
     }
 
@@ -876,20 +876,20 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtAmk(StandardLib.Block8_014* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtAmk(StandardLib.PotentialSegmentConstraintListConstIterator* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
 
-    internal static unsafe void NoOpAnaAnz(StandardLib.Record16Part132* __unnamed000, StandardLib.Record40Part39* @_Ptr)
+    internal static unsafe void NoOpAnaAnz(StandardLib.PotentialSegmentConstraintListData* __unnamed000, StandardLib.PotentialSegmentConstraintListNode* @_Ptr)
     {
     }
 
-    internal static unsafe StandardLib.Alloc40* CastAmnToAob(StandardLib.Size8* a) => (StandardLib.Alloc40*)a;
+    internal static unsafe StandardLib.Alloc40* CastAmnToAob(StandardLib.PotentialSegmentConstraintList* a) => (StandardLib.Alloc40*)a;
 
     /// <summary>
     /// Same scheme as AllocateUeArray with 40-byte elements: 461168601842738790 × 40 =
     /// 18446744073709551600 is the last size that fits in 64 bits. At 4096 bytes the path switches,
     /// so 102 elements (4080 bytes) use new and 103 (4120 bytes) use AllocateLarge.
     /// </summary>
-    internal static unsafe StandardLib.Record40Part39* AllocateAmz(StandardLib.Alloc40* a, ulong _Count)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListNode* AllocateAmz(StandardLib.Alloc40* a, ulong _Count)
     {
         if (_Count > 461168601842738790ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 40ul;
@@ -897,15 +897,15 @@ internal partial class Module1
         if (dtor_0 >= 4096ul) @return = Module1.AllocateLarge(dtor_0);
         else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
         else @return = null;
-        return (StandardLib.Record40Part39*)@return;
+        return (StandardLib.PotentialSegmentConstraintListNode*)@return;
     }
 
-    internal static unsafe StandardLib.Alloc24* CastAmoToAoc(StandardLib.Size8B* a) => (StandardLib.Alloc24*)a;
+    internal static unsafe StandardLib.Alloc24* CastAmoToAoc(StandardLib.ULongList* a) => (StandardLib.Alloc24*)a;
 
     /// <summary>
     /// Same limit and size split as AllocateUeArray, since the elements here are also 24 bytes.
     /// </summary>
-    internal static unsafe StandardLib.Record24Part54* AllocateAnb(StandardLib.Alloc24* a, ulong _Count)
+    internal static unsafe StandardLib.ULongListNode* AllocateAnb(StandardLib.Alloc24* a, ulong _Count)
     {
         if (_Count > 768614336404564650ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 24ul;
@@ -913,12 +913,12 @@ internal partial class Module1
         if (dtor_0 >= 4096ul) @return = Module1.AllocateLarge(dtor_0);
         else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
         else @return = null;
-        return (StandardLib.Record24Part54*)@return;
+        return (StandardLib.ULongListNode*)@return;
     }
 
-    internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastAodToAns(StandardLib.Block16_038* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
+    internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastAodToAns(StandardLib.UnsignedPairSetNodeAllocatorHolder* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.NativeBlock16Slot131* CastAmpToAnqAlt(StandardLib.UnsignedPairSetTree* a) => (StandardLib.NativeBlock16Slot131*)a;
+    internal static unsafe StandardLib.UnsignedPairSetData* CastAmpToAnqAlt(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetData*)a;
 
     /// <summary>
     /// Replaces the first word of a with the result of BuyUnsignedPairSetHead. Whatever pointer was
@@ -931,15 +931,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void InitReWithNewHead(StandardLib.PointKeyedMapTree* a) => *((void**)a) = BuyPointMapHead((StandardLib.Alloc192*)a);
 
-    internal static unsafe StandardLib.Alloc48* CastAmqToAmr(StandardLib.Record24N21* a) => (StandardLib.Alloc48*)a;
+    internal static unsafe StandardLib.Alloc48* CastAmqToAmr(StandardLib.Vector48* a) => (StandardLib.Alloc48*)a;
 
-    internal static unsafe void NoOpAmqUys(StandardLib.Record24N21* a, StandardLib.Vector48Element* @_First, StandardLib.Vector48Element* @_Last)
+    internal static unsafe void NoOpAmqUys(StandardLib.Vector48* a, StandardLib.Vector48Element* @_First, StandardLib.Vector48Element* @_Last)
     {
     }
 
     internal static unsafe StandardLib.Alloc80* CastAofToAnv(StandardLib.Block16_010* a) => (StandardLib.Alloc80*)a;
 
-    internal static unsafe void NoOpAnfAne(StandardLib.Record16Part130* __unnamed000, StandardLib.Record80Part37* @_Ptr)
+    internal static unsafe void NoOpAnfAne(StandardLib.LineSegmentListData* __unnamed000, StandardLib.LineSegmentListNode* @_Ptr)
     {
     }
 
@@ -947,7 +947,7 @@ internal partial class Module1
     /// Same scheme with 80-byte elements: 230584300921369395 × 80 = 18446744073709551600 fits in 64
     /// bits. 51 elements (4080 bytes) use new, 52 (4160 bytes) use AllocateLarge, and zero returns null.
     /// </summary>
-    internal static unsafe StandardLib.Record80Part37* AllocateAne(StandardLib.Alloc80* a, ulong _Count)
+    internal static unsafe StandardLib.LineSegmentListNode* AllocateAne(StandardLib.Alloc80* a, ulong _Count)
     {
         if (_Count > 230584300921369395ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 80ul;
@@ -955,7 +955,7 @@ internal partial class Module1
         if (dtor_0 >= 4096ul) @return = Module1.AllocateLarge(dtor_0);
         else if (dtor_0 != 0ul) @return = Module1.@new(dtor_0);
         else @return = null;
-        return (StandardLib.Record80Part37*)@return;
+        return (StandardLib.LineSegmentListNode*)@return;
     }
 
     internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastAogToAnw(StandardLib.Block16_036* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;

@@ -8,7 +8,7 @@ internal partial class Module1
     {
         *_Obj = *source;
     }
-    internal  static unsafe NativeBlock16Slot134* ReturnByteIterator(NativeBlock16Slot134* _Val)
+    internal  static unsafe BlockMapData* ReturnByteIterator(BlockMapData* _Val)
     {
         return _Val;
     }
@@ -34,7 +34,7 @@ internal partial class Module1
     /// The default tag carries no data and only selects the forward-iterator overload. _First and
     /// _Last must bound one contiguous range of Constraint pointers.
     /// </summary>
-    internal  static unsafe void AssignConstraintRange(Record24N06* vector, Constraint** _First, Constraint** _Last)
+    internal  static unsafe void AssignConstraintRange(ConstraintVector* vector, Constraint** _First, Constraint** _Last)
     {
         forward_iterator_tag tag = default;
         AssignConstraintRangeForward(vector, _First, _Last, tag);
@@ -46,7 +46,7 @@ internal partial class Module1
     internal  static unsafe void DestroyNodeRange(node** _First, node** _Last, NodePointerAllocator* _Al)
     {
     }
-    internal  static unsafe void DeallocateConnector(SolverNodeSetNodeAllocator* _Al, NativeBlock40Slot038* _Ptr)
+    internal  static unsafe void DeallocateConnector(SolverNodeSetNodeAllocator* _Al, SolverNodeSetNode* _Ptr)
     {
         delete(_Ptr, 40ul);
     }
@@ -71,9 +71,9 @@ internal partial class Module1
     {
         DestroyBlockSlotCore((VariableMapNodeGuard*)slot);
     }
-    internal  static unsafe NativeBlock8Slot121* IncrementShapeIterator(NativeBlock8Slot121* iterator)
+    internal  static unsafe VariableMapIterator* IncrementShapeIterator(VariableMapIterator* iterator)
     {
-        StepSetIteratorNext((NativeBlock8Slot113*)iterator);
+        StepSetIteratorNext((VariableMapIteratorBase*)iterator);
         return iterator;
     }
     /// <summary>
@@ -82,7 +82,7 @@ internal partial class Module1
     /// the value. If the node layout changes, this offset and ShapeValueAddressAlt must change
     /// together.
     /// </summary>
-    internal  static unsafe VariableMapEntry* ShapeValueAddress(NativeBlock8Slot121* iterator)
+    internal  static unsafe VariableMapEntry* ShapeValueAddress(VariableMapIterator* iterator)
     {
         return (VariableMapEntry*)(*(long*)iterator + 32L);
     }
@@ -90,12 +90,12 @@ internal partial class Module1
     /// Copies only the first 8 bytes, which is the node pointer. That is the whole of the
     /// iterator's state.
     /// </summary>
-    internal  static unsafe NativeBlock8Slot121* CopyShapeIterator(NativeBlock8Slot024* source, NativeBlock8Slot121* target)
+    internal  static unsafe VariableMapIterator* CopyShapeIterator(NativeBlock8Slot024* source, VariableMapIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
-    internal  static unsafe bool ConnectorIteratorEquals(NativeBlock8Slot113* left, NativeBlock8Slot113* _Right)
+    internal  static unsafe bool ConnectorIteratorEquals(VariableMapIteratorBase* left, VariableMapIteratorBase* _Right)
     {
         return *(long*)left == *(long*)_Right;
     }
@@ -113,7 +113,7 @@ internal partial class Module1
     /// 384307168202282325 is the largest count for which count * 48 still fits in 64 bits, so one
     /// more would wrap and produce a block that is too small.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot045* AllocateBlockSlots(VariableMapNodeAllocator* allocator, ulong _Count)
+    internal  static unsafe VariableMapNode* AllocateBlockSlots(VariableMapNodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325ul)
         {
@@ -138,7 +138,7 @@ internal partial class Module1
             // empty buffer and not as a failure.
             memory = null;
         }
-        return (NativeBlock48Slot045*)memory;
+        return (VariableMapNode*)memory;
     }
     internal  static unsafe ulong LinkBaseMaxCountAlt(VariableMapList* link)
     {
@@ -160,7 +160,7 @@ internal partial class Module1
     /// Follows the same rules as AllocateBlockSlots: the overflow bound, the 4096-byte split and
     /// null for a zero count, all for 48-byte slots.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot039* AllocateConstraintSlots(BlockMapNodeAllocator* allocator, ulong _Count)
+    internal  static unsafe BlockMapNode* AllocateConstraintSlots(BlockMapNodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325ul)
         {
@@ -180,27 +180,27 @@ internal partial class Module1
         {
             memory = null;
         }
-        return (NativeBlock48Slot039*)memory;
+        return (BlockMapNode*)memory;
     }
-    internal  static unsafe void MoveNodeRange(Record24N13* allocator, node** _First, node** _Last, node** _Dest)
+    internal  static unsafe void MoveNodeRange(SolverNodeVector* allocator, node** _First, node** _Last, node** _Dest)
     {
         UninitMoveNodes(_First, _Last, _Dest, (NodePointerAllocator*)allocator);
     }
-    internal  static unsafe node** MoveNodeRangeResult(Record24N13* allocator, node** _First, node** _Last, node** _Dest)
+    internal  static unsafe node** MoveNodeRangeResult(SolverNodeVector* allocator, node** _First, node** _Last, node** _Dest)
     {
         return UninitMoveNodes(_First, _Last, _Dest, (NodePointerAllocator*)allocator);
     }
     /// <summary>
     /// This matches the 2^61 - 1 bound used for 8-byte node pointers in AllocateNodePointers.
     /// </summary>
-    internal  static unsafe ulong NodeBaseMaxCount(Record24N13* allocator)
+    internal  static unsafe ulong NodeBaseMaxCount(SolverNodeVector* allocator)
     {
         return 2305843009213693951ul;
     }
     /// <summary>
     /// Follows the same rules as AllocateBlockSlots, also for 48-byte slots.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot044* AllocateVariableSlots(VariableMapAltNodeAllocator* allocator, ulong _Count)
+    internal  static unsafe VariableMapAltNode* AllocateVariableSlots(VariableMapAltNodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325ul)
         {
@@ -220,7 +220,7 @@ internal partial class Module1
         {
             memory = null;
         }
-        return (NativeBlock48Slot044*)memory;
+        return (VariableMapAltNode*)memory;
     }
     /// <summary>
     /// Orders by the addresses the two slots hold, not by anything the objects contain. The order
@@ -239,7 +239,7 @@ internal partial class Module1
     /// Connector slots are 40 bytes each. 461168601842738790 is the largest count whose product
     /// with 40 fits in 64 bits. For example, 103 slots come to 4120 bytes and take the large path.
     /// </summary>
-    internal  static unsafe NativeBlock40Slot038* AllocateConnectorSlots(SolverNodeSetNodeAllocator* allocator, ulong _Count)
+    internal  static unsafe SolverNodeSetNode* AllocateConnectorSlots(SolverNodeSetNodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 461168601842738790ul)
         {
@@ -259,7 +259,7 @@ internal partial class Module1
         {
             memory = null;
         }
-        return (NativeBlock40Slot038*)memory;
+        return (SolverNodeSetNode*)memory;
     }
     /// <summary>
     /// Each element is a single 8-byte pointer. 2305843009213693951 is 2^61 - 1, and multiplying it
@@ -295,19 +295,19 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal  static unsafe void MoveBlockRange(Record24N02* allocator, Block** _First, Block** _Last, Block** _Dest)
+    internal  static unsafe void MoveBlockRange(BlockVector* allocator, Block** _First, Block** _Last, Block** _Dest)
     {
         UninitMoveBlocks(_First, _Last, _Dest, (BlockAllocator*)allocator);
     }
-    internal  static unsafe Block** MoveBlockRangeResult(Record24N02* allocator, Block** _First, Block** _Last, Block** _Dest)
+    internal  static unsafe Block** MoveBlockRangeResult(BlockVector* allocator, Block** _First, Block** _Last, Block** _Dest)
     {
         return UninitMoveBlocks(_First, _Last, _Dest, (BlockAllocator*)allocator);
     }
-    internal  static unsafe Block** UninitFillBlocks(Record24N02* allocator, Block** _Dest, ulong _Count, _Value_init_tag tag)
+    internal  static unsafe Block** UninitFillBlocks(BlockVector* allocator, Block** _Dest, ulong _Count, _Value_init_tag tag)
     {
         return UninitValueFillBlocks(_Dest, _Count, (BlockAllocator*)allocator);
     }
-    internal  static unsafe ulong BlockAllocatorMaxCount(Record24N02* allocator)
+    internal  static unsafe ulong BlockAllocatorMaxCount(BlockVector* allocator)
     {
         return 2305843009213693951ul;
     }
@@ -346,7 +346,7 @@ internal partial class Module1
     /// 2^61 - 1 pointers throws before any reallocation, so the vector is left unchanged too; the
     /// rest go to ReallocateConstraints.
     /// </summary>
-    internal  static unsafe void ReserveConstraints(Record24N06* vector, ulong _Newcapacity)
+    internal  static unsafe void ReserveConstraints(ConstraintVector* vector, ulong _Newcapacity)
     {
         if (_Newcapacity <= (ulong)((*((long*)vector + 2) - *(long*)vector) / 8L))
         {
@@ -358,7 +358,7 @@ internal partial class Module1
         }
         ReallocateConstraints(vector, _Newcapacity);
     }
-    internal  static unsafe Constraint** UninitFillConstraints(Record24N06* vector, Constraint** _Dest, ulong _Count, _Value_init_tag tag)
+    internal  static unsafe Constraint** UninitFillConstraints(ConstraintVector* vector, Constraint** _Dest, ulong _Count, _Value_init_tag tag)
     {
         return UninitValueFillConstraints(_Dest, _Count, (ConstraintVectorAllocator*)vector);
     }
@@ -378,19 +378,19 @@ internal partial class Module1
     /// The iterator is exactly one pointer wide, and only the node address is stored in it. The
     /// owner argument is not recorded.
     /// </summary>
-    internal  static unsafe NativeBlock8Slot121* ConstructShapeIterator(NativeBlock8Slot121* iterator, NativeBlock48Slot045* nodePointer, VariableMapData* owner)
+    internal  static unsafe VariableMapIterator* ConstructShapeIterator(VariableMapIterator* iterator, VariableMapNode* nodePointer, VariableMapData* owner)
     {
         *(long*)iterator = (long)nodePointer;
         return iterator;
     }
-    internal  static unsafe bool CompareIteratorsEqual(NativeBlock8Slot113* left, NativeBlock8Slot113* _Right)
+    internal  static unsafe bool CompareIteratorsEqual(VariableMapIteratorBase* left, VariableMapIteratorBase* _Right)
     {
         return *(long*)left == *(long*)_Right;
     }
     /// <summary>
     /// Uses the same 32-byte value offset as ShapeValueAddress, applied to the other iterator type.
     /// </summary>
-    internal  static unsafe VariableMapEntry* ShapeValueAddressAlt(NativeBlock8Slot113* iterator)
+    internal  static unsafe VariableMapEntry* ShapeValueAddressAlt(VariableMapIteratorBase* iterator)
     {
         return (VariableMapEntry*)(*(long*)iterator + 32L);
     }
@@ -422,11 +422,11 @@ internal partial class Module1
     {
         return 384307168202282325ul;
     }
-    internal  static unsafe NodePointerAllocator* CastNodeBase(Record24N13* allocator)
+    internal  static unsafe NodePointerAllocator* CastNodeBase(SolverNodeVector* allocator)
     {
         return (NodePointerAllocator*)allocator;
     }
-    internal  static unsafe void MoveNodeRangeWithTag(Record24N13* allocator, node** _First, node** _Last, node** _Dest, TrueTypeTag tag)
+    internal  static unsafe void MoveNodeRangeWithTag(SolverNodeVector* allocator, node** _First, node** _Last, node** _Dest, TrueTypeTag tag)
     {
         UninitMoveNodes(_First, _Last, _Dest, (NodePointerAllocator*)allocator);
     }
@@ -442,11 +442,11 @@ internal partial class Module1
     {
         return 2305843009213693951ul;
     }
-    internal  static unsafe BlockAllocator* CastBlockAllocator(Record24N02* allocator)
+    internal  static unsafe BlockAllocator* CastBlockAllocator(BlockVector* allocator)
     {
         return (BlockAllocator*)allocator;
     }
-    internal  static unsafe void MoveBlockRangeWithTag(Record24N02* allocator, Block** _First, Block** _Last, Block** _Dest, TrueTypeTag tag)
+    internal  static unsafe void MoveBlockRangeWithTag(BlockVector* allocator, Block** _First, Block** _Last, Block** _Dest, TrueTypeTag tag)
     {
         UninitMoveBlocks(_First, _Last, _Dest, (BlockAllocator*)allocator);
     }
@@ -517,7 +517,7 @@ internal partial class Module1
     /// Stores the address of the caller's Variable pointer and not the pointer it holds, so
     /// VariableFromTuple later reads back that same address.
     /// </summary>
-    internal  static unsafe Record8N12* AssignVariableRef(Record8N12* reference, Variable** value)
+    internal  static unsafe VariablePtrRefTuple* AssignVariableRef(VariablePtrRefTuple* reference, Variable** value)
     {
         *(long*)reference = (long)value;
         return reference;
@@ -526,7 +526,7 @@ internal partial class Module1
     /// Frees one slot of 48 bytes, the same element size that AllocateBlockSlots multiplies by. The
     /// size passed here and the size used in the allocator must change together.
     /// </summary>
-    internal  static unsafe void DeallocateBlockSlot(VariableMapNodeAllocator* _Al, NativeBlock48Slot045* _Ptr)
+    internal  static unsafe void DeallocateBlockSlot(VariableMapNodeAllocator* _Al, VariableMapNode* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -546,12 +546,12 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal  static unsafe Record8N08* AssignBlockRef(Record8N08* reference, Block** value)
+    internal  static unsafe BlockPtrRefTuple* AssignBlockRef(BlockPtrRefTuple* reference, Block** value)
     {
         *(long*)reference = (long)value;
         return reference;
     }
-    internal  static unsafe void DeallocateConstraintSlot(BlockMapNodeAllocator* _Al, NativeBlock48Slot039* _Ptr)
+    internal  static unsafe void DeallocateConstraintSlot(BlockMapNodeAllocator* _Al, BlockMapNode* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -567,7 +567,7 @@ internal partial class Module1
     {
         return _It;
     }
-    internal  static unsafe void DeallocateVariableSlot(VariableMapAltNodeAllocator* _Al, NativeBlock48Slot044* _Ptr)
+    internal  static unsafe void DeallocateVariableSlot(VariableMapAltNodeAllocator* _Al, VariableMapAltNode* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -578,7 +578,7 @@ internal partial class Module1
     /// Connector slots are freed with a size of 40, which matches the multiplier in
     /// AllocateConnectorSlots.
     /// </summary>
-    internal  static unsafe void DeallocateConnectorSlot(SolverNodeSetNodeAllocator* _Al, NativeBlock40Slot038* _Ptr)
+    internal  static unsafe void DeallocateConnectorSlot(SolverNodeSetNodeAllocator* _Al, SolverNodeSetNode* _Ptr)
     {
         delete(_Ptr, 40ul);
     }
@@ -648,19 +648,19 @@ internal partial class Module1
     internal  static unsafe void NoOpRangeReleaseTwo(Constraint*** _First, Constraint*** _Last)
     {
     }
-    internal  static unsafe void AssignVariableSlot(NativeBlock48Slot045** _Obj, NativeBlock48Slot045** source)
+    internal  static unsafe void AssignVariableSlot(VariableMapNode** _Obj, VariableMapNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe void AssignConstraintSlot(NativeBlock48Slot039** _Obj, NativeBlock48Slot039** source)
+    internal  static unsafe void AssignConstraintSlot(BlockMapNode** _Obj, BlockMapNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe void AssignVariableSlotAlt(NativeBlock48Slot044** _Obj, NativeBlock48Slot044** source)
+    internal  static unsafe void AssignVariableSlotAlt(VariableMapAltNode** _Obj, VariableMapAltNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe void AssignConnectorSlot(NativeBlock40Slot038** _Obj, NativeBlock40Slot038** source)
+    internal  static unsafe void AssignConnectorSlot(SolverNodeSetNode** _Obj, SolverNodeSetNode** source)
     {
         *_Obj = *source;
     }
@@ -669,9 +669,9 @@ internal partial class Module1
     /// when both arguments point to the same slot the call leaves it unchanged and returns its
     /// value. _New_val itself is never modified.
     /// </summary>
-    internal  static unsafe NativeBlock40Slot038* ExchangeConnectorSlot(NativeBlock40Slot038** _Val, NativeBlock40Slot038** _New_val)
+    internal  static unsafe SolverNodeSetNode* ExchangeConnectorSlot(SolverNodeSetNode** _Val, SolverNodeSetNode** _New_val)
     {
-        NativeBlock40Slot038* previous;
+        SolverNodeSetNode* previous;
         previous = *_Val;
         *_Val = *_New_val;
         return previous;
@@ -687,7 +687,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe void NoOpReleaseVariableSlot(NativeBlock48Slot044** _Obj)
+    internal  static unsafe void NoOpReleaseVariableSlot(VariableMapAltNode** _Obj)
     {
     }
     internal  static unsafe VariableMapAltEntry* ReturnVariableArg(VariableMapAltEntry* _Val)
@@ -701,14 +701,14 @@ internal partial class Module1
     /// Works like ExchangeConnectorSlot, but the new value arrives untyped and is reinterpreted as
     /// a 48-byte slot pointer. Nothing checks that it really is one.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot044* ExchangeVariableSlot(NativeBlock48Slot044** _Val, void** _New_val)
+    internal  static unsafe VariableMapAltNode* ExchangeVariableSlot(VariableMapAltNode** _Val, void** _New_val)
     {
-        NativeBlock48Slot044* previous;
+        VariableMapAltNode* previous;
         previous = *_Val;
-        *_Val = (NativeBlock48Slot044*)*_New_val;
+        *_Val = (VariableMapAltNode*)*_New_val;
         return previous;
     }
-    internal  static unsafe void NoOpReleaseConstraintSlotAlt(NativeBlock48Slot039** _Obj)
+    internal  static unsafe void NoOpReleaseConstraintSlotAlt(BlockMapNode** _Obj)
     {
     }
     internal  static unsafe BlockMapEntry* ReturnShapeArg(BlockMapEntry* _Val)
@@ -718,11 +718,11 @@ internal partial class Module1
     internal  static unsafe void NoOpBlockValueRelease(BlockMapNodeAllocator* allocator, BlockMapEntry* _Ptr)
     {
     }
-    internal  static unsafe NativeBlock48Slot039* ExchangeConstraintSlot(NativeBlock48Slot039** _Val, void** _New_val)
+    internal  static unsafe BlockMapNode* ExchangeConstraintSlot(BlockMapNode** _Val, void** _New_val)
     {
-        NativeBlock48Slot039* previous;
+        BlockMapNode* previous;
         previous = *_Val;
-        *_Val = (NativeBlock48Slot039*)*_New_val;
+        *_Val = (BlockMapNode*)*_New_val;
         return previous;
     }
     internal  static unsafe void AssignPointerSlot(Record24Part41** _Obj, Record24Part41** source)
@@ -740,17 +740,17 @@ internal partial class Module1
     {
         *_Obj = *source;
     }
-    internal  static unsafe void NoOpReleaseBlockSlot(NativeBlock48Slot045** _Obj)
+    internal  static unsafe void NoOpReleaseBlockSlot(VariableMapNode** _Obj)
     {
     }
     internal  static unsafe void NoOpBlockAllocatorRelease(VariableMapNodeAllocator* allocator, VariableMapEntry* _Ptr)
     {
     }
-    internal  static unsafe NativeBlock48Slot045* ExchangeBlockSlot(NativeBlock48Slot045** _Val, void** _New_val)
+    internal  static unsafe VariableMapNode* ExchangeBlockSlot(VariableMapNode** _Val, void** _New_val)
     {
-        NativeBlock48Slot045* previous;
+        VariableMapNode* previous;
         previous = *_Val;
-        *_Val = (NativeBlock48Slot045*)*_New_val;
+        *_Val = (VariableMapNode*)*_New_val;
         return previous;
     }
     internal  static unsafe VariableMapData* ReturnBlockSlot(VariableMapData* _Val)
@@ -812,9 +812,9 @@ internal partial class Module1
     {
         return (ulong)*_Left < (ulong)*_Right;
     }
-    internal  static unsafe NativeBlock16Slot134* CastByteRange(BlockMapTree* sequence)
+    internal  static unsafe BlockMapData* CastByteRange(BlockMapTree* sequence)
     {
-        return (NativeBlock16Slot134*)sequence;
+        return (BlockMapData*)sequence;
     }
     internal  static unsafe BlockPtrLess* CastBlockIterator(BlockMapTree* sequence)
     {
@@ -883,7 +883,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe NativeBlock40Slot038** ReturnBazPointerArg(NativeBlock40Slot038** _Arg)
+    internal  static unsafe SolverNodeSetNode** ReturnBazPointerArg(SolverNodeSetNode** _Arg)
     {
         return _Arg;
     }
@@ -895,35 +895,35 @@ internal partial class Module1
     {
         return (Variable**)_Val;
     }
-    internal  static unsafe NativeBlock48Slot045** ReturnBavPointerArg(NativeBlock48Slot045** _Arg)
+    internal  static unsafe VariableMapNode** ReturnBavPointerArg(VariableMapNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe Record8N12* AssignVariableRefAlt(Record8N12* reference, Variable** _This_arg)
+    internal  static unsafe VariablePtrRefTuple* AssignVariableRefAlt(VariablePtrRefTuple* reference, Variable** _This_arg)
     {
         *(long*)reference = (long)_This_arg;
         return reference;
     }
-    internal  static unsafe Record8N12* ReturnBdmArg(Record8N12* _Arg)
+    internal  static unsafe VariablePtrRefTuple* ReturnBdmArg(VariablePtrRefTuple* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe void AssignBavSlot(NativeBlock48Slot045** _Obj, NativeBlock48Slot045** source)
+    internal  static unsafe void AssignBavSlot(VariableMapNode** _Obj, VariableMapNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe NativeBlock48Slot045** ReturnBavPointerArgAlt(NativeBlock48Slot045** _Arg)
+    internal  static unsafe VariableMapNode** ReturnBavPointerArgAlt(VariableMapNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe NativeBlock48Slot045* ExchangeBavSlot(NativeBlock48Slot045** _Val, NativeBlock48Slot045** _New_val)
+    internal  static unsafe VariableMapNode* ExchangeBavSlot(VariableMapNode** _Val, VariableMapNode** _New_val)
     {
-        NativeBlock48Slot045* previous;
+        VariableMapNode* previous;
         previous = *_Val;
         *_Val = *_New_val;
         return previous;
     }
-    internal  static unsafe void DeallocateBlockSlotAlt(VariableMapNodeAllocator* _Al, NativeBlock48Slot045* _Ptr)
+    internal  static unsafe void DeallocateBlockSlotAlt(VariableMapNodeAllocator* _Al, VariableMapNode* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -935,35 +935,35 @@ internal partial class Module1
     {
         return (Block**)_Val;
     }
-    internal  static unsafe NativeBlock48Slot039** ReturnBcoPointerArg(NativeBlock48Slot039** _Arg)
+    internal  static unsafe BlockMapNode** ReturnBcoPointerArg(BlockMapNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe Record8N08* AssignBlockRefAlt(Record8N08* reference, Block** _This_arg)
+    internal  static unsafe BlockPtrRefTuple* AssignBlockRefAlt(BlockPtrRefTuple* reference, Block** _This_arg)
     {
         *(long*)reference = (long)_This_arg;
         return reference;
     }
-    internal  static unsafe Record8N08* ReturnBdoArg(Record8N08* _Arg)
+    internal  static unsafe BlockPtrRefTuple* ReturnBdoArg(BlockPtrRefTuple* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe void AssignBcoSlot(NativeBlock48Slot039** _Obj, NativeBlock48Slot039** source)
+    internal  static unsafe void AssignBcoSlot(BlockMapNode** _Obj, BlockMapNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe NativeBlock48Slot039** ReturnBcoPointerArgAlt(NativeBlock48Slot039** _Arg)
+    internal  static unsafe BlockMapNode** ReturnBcoPointerArgAlt(BlockMapNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe NativeBlock48Slot039* ExchangeBcoSlot(NativeBlock48Slot039** _Val, NativeBlock48Slot039** _New_val)
+    internal  static unsafe BlockMapNode* ExchangeBcoSlot(BlockMapNode** _Val, BlockMapNode** _New_val)
     {
-        NativeBlock48Slot039* previous;
+        BlockMapNode* previous;
         previous = *_Val;
         *_Val = *_New_val;
         return previous;
     }
-    internal  static unsafe void DeallocateConstraintSlotAlt(BlockMapNodeAllocator* _Al, NativeBlock48Slot039* _Ptr)
+    internal  static unsafe void DeallocateConstraintSlotAlt(BlockMapNodeAllocator* _Al, BlockMapNode* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
@@ -971,69 +971,69 @@ internal partial class Module1
     {
         return (Variable**)_Val;
     }
-    internal  static unsafe NativeBlock48Slot044** ReturnBcpPointerArg(NativeBlock48Slot044** _Arg)
+    internal  static unsafe VariableMapAltNode** ReturnBcpPointerArg(VariableMapAltNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe void AssignBcpSlot(NativeBlock48Slot044** _Obj, NativeBlock48Slot044** source)
+    internal  static unsafe void AssignBcpSlot(VariableMapAltNode** _Obj, VariableMapAltNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe NativeBlock48Slot044** ReturnBcpPointerArgAlt(NativeBlock48Slot044** _Arg)
+    internal  static unsafe VariableMapAltNode** ReturnBcpPointerArgAlt(VariableMapAltNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe NativeBlock48Slot044* ExchangeBcpSlot(NativeBlock48Slot044** _Val, NativeBlock48Slot044** _New_val)
+    internal  static unsafe VariableMapAltNode* ExchangeBcpSlot(VariableMapAltNode** _Val, VariableMapAltNode** _New_val)
     {
-        NativeBlock48Slot044* previous;
+        VariableMapAltNode* previous;
         previous = *_Val;
         *_Val = *_New_val;
         return previous;
     }
-    internal  static unsafe void DeallocateVariableSlotAlt(VariableMapAltNodeAllocator* _Al, NativeBlock48Slot044* _Ptr)
+    internal  static unsafe void DeallocateVariableSlotAlt(VariableMapAltNodeAllocator* _Al, VariableMapAltNode* _Ptr)
     {
         delete(_Ptr, 48ul);
     }
-    internal  static unsafe void NoOpReleaseBazSlot(NativeBlock40Slot038** _Obj)
+    internal  static unsafe void NoOpReleaseBazSlot(SolverNodeSetNode** _Obj)
     {
     }
     internal  static unsafe Constraint** ReturnConstraintPointer(Constraint** _Ptr)
     {
         return _Ptr;
     }
-    internal  static unsafe NativeBlock48Slot045** ReturnBavSlot(NativeBlock48Slot045** _Val)
+    internal  static unsafe VariableMapNode** ReturnBavSlot(VariableMapNode** _Val)
     {
         return _Val;
     }
-    internal  static unsafe void* BavPointerAsVoid(NativeBlock48Slot045** _It)
+    internal  static unsafe void* BavPointerAsVoid(VariableMapNode** _It)
     {
         return _It;
     }
-    internal  static unsafe NativeBlock48Slot039** ReturnBcoSlot(NativeBlock48Slot039** _Val)
+    internal  static unsafe BlockMapNode** ReturnBcoSlot(BlockMapNode** _Val)
     {
         return _Val;
     }
-    internal  static unsafe void* BcoPointerAsVoid(NativeBlock48Slot039** _It)
+    internal  static unsafe void* BcoPointerAsVoid(BlockMapNode** _It)
     {
         return _It;
     }
-    internal  static unsafe NativeBlock48Slot044** ReturnBcpSlot(NativeBlock48Slot044** _Val)
+    internal  static unsafe VariableMapAltNode** ReturnBcpSlot(VariableMapAltNode** _Val)
     {
         return _Val;
     }
-    internal  static unsafe void* BcpPointerAsVoid(NativeBlock48Slot044** _It)
+    internal  static unsafe void* BcpPointerAsVoid(VariableMapAltNode** _It)
     {
         return _It;
     }
-    internal  static unsafe NativeBlock40Slot038** ReturnBazSlot(NativeBlock40Slot038** _Val)
+    internal  static unsafe SolverNodeSetNode** ReturnBazSlot(SolverNodeSetNode** _Val)
     {
         return _Val;
     }
-    internal  static unsafe void* BazPointerAsVoid(NativeBlock40Slot038** _It)
+    internal  static unsafe void* BazPointerAsVoid(SolverNodeSetNode** _It)
     {
         return _It;
     }
-    internal  static unsafe NativeBlock40Slot038** ReturnBazArg(NativeBlock40Slot038** _Arg)
+    internal  static unsafe SolverNodeSetNode** ReturnBazArg(SolverNodeSetNode** _Arg)
     {
         return _Arg;
     }
@@ -1049,14 +1049,14 @@ internal partial class Module1
     {
         return *_Val;
     }
-    internal  static unsafe NativeBlock40Slot038* ExchangeBazSlot(NativeBlock40Slot038** _Val, void** _New_val)
+    internal  static unsafe SolverNodeSetNode* ExchangeBazSlot(SolverNodeSetNode** _Val, void** _New_val)
     {
-        NativeBlock40Slot038* previous;
+        SolverNodeSetNode* previous;
         previous = *_Val;
-        *_Val = (NativeBlock40Slot038*)*_New_val;
+        *_Val = (SolverNodeSetNode*)*_New_val;
         return previous;
     }
-    internal  static unsafe NativeBlock16Slot134* ReturnBblArg(NativeBlock16Slot134* _Val)
+    internal  static unsafe BlockMapData* ReturnBblArg(BlockMapData* _Val)
     {
         return _Val;
     }
@@ -1072,15 +1072,15 @@ internal partial class Module1
     {
         *_Ptr = *source;
     }
-    internal  static unsafe void AssignBazSlot(NativeBlock40Slot038** _Obj, NativeBlock40Slot038** source)
+    internal  static unsafe void AssignBazSlot(SolverNodeSetNode** _Obj, SolverNodeSetNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe NativeBlock40Slot038** ReturnBazArgAlt(NativeBlock40Slot038** _Arg)
+    internal  static unsafe SolverNodeSetNode** ReturnBazArgAlt(SolverNodeSetNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe Record8N12* AssignVariableRefExact(Record8N12* reference, _Exact_args_t tag, Variable** _This_arg)
+    internal  static unsafe VariablePtrRefTuple* AssignVariableRefExact(VariablePtrRefTuple* reference, _Exact_args_t tag, Variable** _This_arg)
     {
         *(long*)reference = (long)_This_arg;
         return reference;
@@ -1089,7 +1089,7 @@ internal partial class Module1
     {
         return _It;
     }
-    internal  static unsafe NativeBlock48Slot045** ReturnBavPointerArgExact(NativeBlock48Slot045** _Arg)
+    internal  static unsafe VariableMapNode** ReturnBavPointerArgExact(VariableMapNode** _Arg)
     {
         return _Arg;
     }
@@ -1097,7 +1097,7 @@ internal partial class Module1
     {
         return _It;
     }
-    internal  static unsafe Record8N08* AssignBlockRefExact(Record8N08* reference, _Exact_args_t tag, Block** _This_arg)
+    internal  static unsafe BlockPtrRefTuple* AssignBlockRefExact(BlockPtrRefTuple* reference, _Exact_args_t tag, Block** _This_arg)
     {
         *(long*)reference = (long)_This_arg;
         return reference;
@@ -1106,7 +1106,7 @@ internal partial class Module1
     {
         return _It;
     }
-    internal  static unsafe NativeBlock48Slot039** ReturnBcoPointerArgExact(NativeBlock48Slot039** _Arg)
+    internal  static unsafe BlockMapNode** ReturnBcoPointerArgExact(BlockMapNode** _Arg)
     {
         return _Arg;
     }
@@ -1114,7 +1114,7 @@ internal partial class Module1
     {
         return _It;
     }
-    internal  static unsafe NativeBlock48Slot044** ReturnBcpPointerArgExact(NativeBlock48Slot044** _Arg)
+    internal  static unsafe VariableMapAltNode** ReturnBcpPointerArgExact(VariableMapAltNode** _Arg)
     {
         return _Arg;
     }
@@ -1170,7 +1170,7 @@ internal partial class Module1
     /// <summary>
     /// Reads back the 8-byte address written by AssignVariableRef or AssignVariableTuple.
     /// </summary>
-    internal  static unsafe Variable** VariableFromTuple(Record8N12* _Tuple)
+    internal  static unsafe Variable** VariableFromTuple(VariablePtrRefTuple* _Tuple)
     {
         return *(Variable***)_Tuple;
     }
@@ -1179,7 +1179,7 @@ internal partial class Module1
         *(long*)tuple = (long)_Arg;
         return tuple;
     }
-    internal  static unsafe Block** BlockFromTuple(Record8N08* _Tuple)
+    internal  static unsafe Block** BlockFromTuple(BlockPtrRefTuple* _Tuple)
     {
         return *(Block***)_Tuple;
     }
@@ -1187,11 +1187,11 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe Record8N12* ReturnBdmArgAlt(Record8N12* _Arg)
+    internal  static unsafe VariablePtrRefTuple* ReturnBdmArgAlt(VariablePtrRefTuple* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe Record8N08* ReturnBdoArgAlt(Record8N08* _Arg)
+    internal  static unsafe BlockPtrRefTuple* ReturnBdoArgAlt(BlockPtrRefTuple* _Arg)
     {
         return _Arg;
     }
@@ -1203,14 +1203,14 @@ internal partial class Module1
     /// The container's first 8 bytes are passed through as a raw value, and the copy tag and
     /// FalseTypeTag tag only choose this overload.
     /// </summary>
-    internal  static unsafe NativeBlock48Slot045* MakeValueBlockAllocation(VariableMapTree* container, VariableMapEntry* _Val, VariableMapTree._Copy_tag copyTag, FalseTypeTagAlt dxTag)
+    internal  static unsafe VariableMapNode* MakeValueBlockAllocation(VariableMapTree* container, VariableMapEntry* _Val, VariableMapTree._Copy_tag copyTag, FalseTypeTagAlt dxTag)
     {
         return BuildValueNode((VariableMapNodeAllocator*)container, *(long*)container, _Val);
     }
-    internal  static unsafe void NoOpReleaseBavPtr(VariableMapData* owner, NativeBlock48Slot045* _Ptr)
+    internal  static unsafe void NoOpReleaseBavPtr(VariableMapData* owner, VariableMapNode* _Ptr)
     {
     }
-    internal  static unsafe NativeBlock48Slot045* AllocateValueBlock(VariableMapTree* container, VariableMapEntry* value)
+    internal  static unsafe VariableMapNode* AllocateValueBlock(VariableMapTree* container, VariableMapEntry* value)
     {
         return BuildValueNode((VariableMapNodeAllocator*)container, *(long*)container, value);
     }

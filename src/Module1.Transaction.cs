@@ -1,6 +1,6 @@
 internal unsafe partial class Module1
 {
-  internal static void ReserveChecked(StandardLib.Record24N05* self, ulong _Newcapacity)
+  internal static void ReserveChecked(StandardLib.ConnRefVector* self, ulong _Newcapacity)
   {
     // 2305843009213693951 is 2^61 - 1, the largest count of 8-byte elements whose byte size fits in
     // 64 bits (18446744073709551615 / 8, rounded down). The check runs before
@@ -54,7 +54,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Same bound that ReserveChecked enforces, so the two must change together.
   /// </summary>
-  internal static ulong MaxSizeAmh(StandardLib.Record24N05* self)
+  internal static ulong MaxSizeAmh(StandardLib.ConnRefVector* self)
   {
     return 2305843009213693951UL;
   }
@@ -98,7 +98,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Reinterprets self in place; no data is copied or converted.
   /// </summary>
-  internal static StandardLib.ConnRefVectorAllocator* CastAmhToAmy2(StandardLib.Record24N05* self)
+  internal static StandardLib.ConnRefVectorAllocator* CastAmhToAmy2(StandardLib.ConnRefVector* self)
   {
     return (StandardLib.ConnRefVectorAllocator*)self;
   }
@@ -152,7 +152,7 @@ internal unsafe partial class Module1
     return (StandardLib.ConnRefVectorAllocator*)self;
   }
 
-  internal static StandardLib.UnsignedPairSetNodeAllocator* CastAodToAns2(StandardLib.Block16_038* self)
+  internal static StandardLib.UnsignedPairSetNodeAllocator* CastAodToAns2(StandardLib.UnsignedPairSetNodeAllocatorHolder* self)
   {
     return (StandardLib.UnsignedPairSetNodeAllocator*)self;
   }
@@ -162,12 +162,12 @@ internal unsafe partial class Module1
     return (StandardLib.NodeSetNodeAllocator*)self;
   }
 
-  internal static StandardLib.Record24Part40** ToAdfPointerPointer(StandardLib.Record24Part40** _Arg)
+  internal static StandardLib.ShiftSegmentListNode** ToAdfPointerPointer(StandardLib.ShiftSegmentListNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static ulong* CopyUlongRange(StandardLib.Record24N27* self, ulong* _First, ulong* _Last, ulong* _Dest)
+  internal static ulong* CopyUlongRange(StandardLib.ULongVector* self, ulong* _First, ulong* _Last, ulong* _Dest)
   {
     // self is passed to UninitCopyPlainRange viewed as a ULongVectorAllocator, so its layout must
     // start like one.
@@ -201,7 +201,7 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.NativeBlock40Slot031** ToAniPointerPointer(StandardLib.NativeBlock40Slot031** _Arg)
+  internal static StandardLib.NodeSetNode** ToAniPointerPointer(StandardLib.NodeSetNode** _Arg)
   {
     return _Arg;
   }
@@ -211,12 +211,12 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.Record8Part117* ToAggPointer(StandardLib.Record8Part117* _It)
+  internal static StandardLib.ConnRefListIteratorAlt* ToAggPointer(StandardLib.ConnRefListIteratorAlt* _It)
   {
     return _It;
   }
 
-  internal static Avoid.ConnRef** CopyConnRefRange(StandardLib.Record24N05* self, StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest)
+  internal static Avoid.ConnRef** CopyConnRefRange(StandardLib.ConnRefVector* self, StandardLib.ConnRefListIteratorAlt _First, StandardLib.ConnRefListIteratorAlt _Last, Avoid.ConnRef** _Dest)
   {
     // _First and _Last are passed by value, and self is reinterpreted as a ConnRefVectorAllocator for
     // CopyConnRefListToArray.
@@ -253,7 +253,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Has no effect on *_Obj or the block it points to.
   /// </summary>
-  internal static void NoOpAnrPointerDestroy(StandardLib.NativeBlock32Slot036** _Obj)
+  internal static void NoOpAnrPointerDestroy(StandardLib.UnsignedPairSetNode** _Obj)
   {
   }
 
@@ -267,26 +267,26 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.NativeBlock56Slot034* ExchangeAngPointer(StandardLib.NativeBlock56Slot034** _Val, StandardLib.NativeBlock56Slot034** _New_val)
+  internal static StandardLib.PosVertInfSetNode* ExchangeAngPointer(StandardLib.PosVertInfSetNode** _Val, StandardLib.PosVertInfSetNode** _New_val)
   {
     // Swaps in the new pointer and returns the previous one. The caller becomes responsible for
     // whatever the old pointer addressed.
-    StandardLib.NativeBlock56Slot034* nodeBuyPtr = *_Val;
+    StandardLib.PosVertInfSetNode* nodeBuyPtr = *_Val;
     *_Val = *_New_val;
     return nodeBuyPtr;
   }
 
-  internal static void FreeAngBlock(StandardLib.PosVertInfSetNodeAllocator* _Al, StandardLib.NativeBlock56Slot034* _Ptr)
+  internal static void FreeAngBlock(StandardLib.PosVertInfSetNodeAllocator* _Al, StandardLib.PosVertInfSetNode* _Ptr)
   {
     // The size 56 must equal the block size these nodes were allocated with. _Al is not consulted.
     delete(_Ptr, 56UL);
   }
 
-  internal static void NoOpAngPointerDestroy(StandardLib.NativeBlock56Slot034** _Obj)
+  internal static void NoOpAngPointerDestroy(StandardLib.PosVertInfSetNode** _Obj)
   {
   }
 
-  internal static void NoOpAniPointerDestroy(StandardLib.NativeBlock40Slot031** _Obj)
+  internal static void NoOpAniPointerDestroy(StandardLib.NodeSetNode** _Obj)
   {
   }
 
@@ -295,62 +295,62 @@ internal unsafe partial class Module1
     *_Ptr = *value;
   }
 
-  internal static StandardLib.NativeBlock32Slot036** ToAnrPointerPointer(StandardLib.NativeBlock32Slot036** _Val)
+  internal static StandardLib.UnsignedPairSetNode** ToAnrPointerPointer(StandardLib.UnsignedPairSetNode** _Val)
   {
     return _Val;
   }
 
-  internal static void* AddressOfAnr(StandardLib.NativeBlock32Slot036** _It)
+  internal static void* AddressOfAnr(StandardLib.UnsignedPairSetNode** _It)
   {
     return _It;
   }
 
-  internal static StandardLib.NativeBlock32Slot036** PassAnrPointerPointer(StandardLib.NativeBlock32Slot036** _Arg)
+  internal static StandardLib.UnsignedPairSetNode** PassAnrPointerPointer(StandardLib.UnsignedPairSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.NativeBlock56Slot034** ToAngPointerPointer(StandardLib.NativeBlock56Slot034** _Val)
+  internal static StandardLib.PosVertInfSetNode** ToAngPointerPointer(StandardLib.PosVertInfSetNode** _Val)
   {
     return _Val;
   }
 
-  internal static void* AddressOfAng(StandardLib.NativeBlock56Slot034** _It)
+  internal static void* AddressOfAng(StandardLib.PosVertInfSetNode** _It)
   {
     return _It;
   }
 
-  internal static StandardLib.NativeBlock56Slot034** PassAngPointerPointer(StandardLib.NativeBlock56Slot034** _Arg)
+  internal static StandardLib.PosVertInfSetNode** PassAngPointerPointer(StandardLib.PosVertInfSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.NativeBlock40Slot031** ReturnAniPointerPointer(StandardLib.NativeBlock40Slot031** _Val)
+  internal static StandardLib.NodeSetNode** ReturnAniPointerPointer(StandardLib.NodeSetNode** _Val)
   {
     return _Val;
   }
 
-  internal static void* AddressOfAni(StandardLib.NativeBlock40Slot031** _It)
+  internal static void* AddressOfAni(StandardLib.NodeSetNode** _It)
   {
     return _It;
   }
 
-  internal static StandardLib.NativeBlock40Slot031** PassAniPointerPointer(StandardLib.NativeBlock40Slot031** _Arg)
+  internal static StandardLib.NodeSetNode** PassAniPointerPointer(StandardLib.NodeSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.Record80Part37** PassAnePointerPointer(StandardLib.Record80Part37** _Arg)
+  internal static StandardLib.LineSegmentListNode** PassAnePointerPointer(StandardLib.LineSegmentListNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.Record24Part54** PassAnbPointerPointer(StandardLib.Record24Part54** _Arg)
+  internal static StandardLib.ULongListNode** PassAnbPointerPointer(StandardLib.ULongListNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.Record40Part39** PassAmzPointerPointer(StandardLib.Record40Part39** _Arg)
+  internal static StandardLib.PotentialSegmentConstraintListNode** PassAmzPointerPointer(StandardLib.PotentialSegmentConstraintListNode** _Arg)
   {
     return _Arg;
   }
@@ -370,19 +370,19 @@ internal unsafe partial class Module1
     return *_Val;
   }
 
-  internal static StandardLib.NativeBlock32Slot036* ExchangeAnrPointer(StandardLib.NativeBlock32Slot036** _Val, void** _New_val)
+  internal static StandardLib.UnsignedPairSetNode* ExchangeAnrPointer(StandardLib.UnsignedPairSetNode** _Val, void** _New_val)
   {
     // Returns the old pointer after overwriting it with the void* value, which is reinterpreted
     // without any type check.
-    StandardLib.NativeBlock32Slot036* nodeBuyPtr = *_Val;
-    *_Val = (StandardLib.NativeBlock32Slot036*)*_New_val;
+    StandardLib.UnsignedPairSetNode* nodeBuyPtr = *_Val;
+    *_Val = (StandardLib.UnsignedPairSetNode*)*_New_val;
     return nodeBuyPtr;
   }
 
-  internal static StandardLib.NativeBlock40Slot031* ExchangeAniPointer(StandardLib.NativeBlock40Slot031** _Val, void** _New_val)
+  internal static StandardLib.NodeSetNode* ExchangeAniPointer(StandardLib.NodeSetNode** _Val, void** _New_val)
   {
-    StandardLib.NativeBlock40Slot031* connRefVectorPtr = *_Val;
-    *_Val = (StandardLib.NativeBlock40Slot031*)*_New_val;
+    StandardLib.NodeSetNode* connRefVectorPtr = *_Val;
+    *_Val = (StandardLib.NodeSetNode*)*_New_val;
     return connRefVectorPtr;
   }
 
@@ -395,17 +395,17 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static StandardLib.NativeBlock56Slot034* ExchangeAngPointerValue(StandardLib.NativeBlock56Slot034** _Val, void** _New_val)
+  internal static StandardLib.PosVertInfSetNode* ExchangeAngPointerValue(StandardLib.PosVertInfSetNode** _Val, void** _New_val)
   {
-    StandardLib.NativeBlock56Slot034* nodeBuyPtr = *_Val;
-    *_Val = (StandardLib.NativeBlock56Slot034*)*_New_val;
+    StandardLib.PosVertInfSetNode* nodeBuyPtr = *_Val;
+    *_Val = (StandardLib.PosVertInfSetNode*)*_New_val;
     return nodeBuyPtr;
   }
 
-  internal static StandardLib.Record24Part40* ExchangeAdfPointer(StandardLib.Record24Part40** _Val, void** _New_val)
+  internal static StandardLib.ShiftSegmentListNode* ExchangeAdfPointer(StandardLib.ShiftSegmentListNode** _Val, void** _New_val)
   {
-    StandardLib.Record24Part40* pointVectorPtr = *_Val;
-    *_Val = (StandardLib.Record24Part40*)*_New_val;
+    StandardLib.ShiftSegmentListNode* pointVectorPtr = *_Val;
+    *_Val = (StandardLib.ShiftSegmentListNode*)*_New_val;
     return pointVectorPtr;
   }
 
@@ -441,17 +441,17 @@ internal unsafe partial class Module1
     *_Ptr = *value;
   }
 
-  internal static StandardLib.NativeBlock56Slot034** ReturnAngPointerArg(StandardLib.NativeBlock56Slot034** _Arg)
+  internal static StandardLib.PosVertInfSetNode** ReturnAngPointerArg(StandardLib.PosVertInfSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static void CopyAngPointer(StandardLib.NativeBlock56Slot034** _Obj, StandardLib.NativeBlock56Slot034** value)
+  internal static void CopyAngPointer(StandardLib.PosVertInfSetNode** _Obj, StandardLib.PosVertInfSetNode** value)
   {
     *_Obj = *value;
   }
 
-  internal static StandardLib.NativeBlock56Slot034** ReturnAngPointerRef(StandardLib.NativeBlock56Slot034** _Arg)
+  internal static StandardLib.PosVertInfSetNode** ReturnAngPointerRef(StandardLib.PosVertInfSetNode** _Arg)
   {
     return _Arg;
   }
@@ -461,12 +461,12 @@ internal unsafe partial class Module1
     *_Ptr = *value;
   }
 
-  internal static void CopyAniPointer(StandardLib.NativeBlock40Slot031** _Obj, StandardLib.NativeBlock40Slot031** value)
+  internal static void CopyAniPointer(StandardLib.NodeSetNode** _Obj, StandardLib.NodeSetNode** value)
   {
     *_Obj = *value;
   }
 
-  internal static StandardLib.NativeBlock40Slot031** ReturnAniPointerRef(StandardLib.NativeBlock40Slot031** _Arg)
+  internal static StandardLib.NodeSetNode** ReturnAniPointerRef(StandardLib.NodeSetNode** _Arg)
   {
     return _Arg;
   }
@@ -474,26 +474,26 @@ internal unsafe partial class Module1
   /// <summary>
   /// Has no effect on the range.
   /// </summary>
-  internal static void NoOpAggRangeDestroy(StandardLib.Record8Part117* _First, StandardLib.Record8Part117* _Last)
+  internal static void NoOpAggRangeDestroy(StandardLib.ConnRefListIteratorAlt* _First, StandardLib.ConnRefListIteratorAlt* _Last)
   {
   }
 
-  internal static StandardLib.Record8Part117* ReturnAggIterator(StandardLib.Record8Part117* _It)
+  internal static StandardLib.ConnRefListIteratorAlt* ReturnAggIterator(StandardLib.ConnRefListIteratorAlt* _It)
   {
     return _It;
   }
 
-  internal static StandardLib.NativeBlock32Slot036** ReturnAnrPointerRef(StandardLib.NativeBlock32Slot036** _Arg)
+  internal static StandardLib.UnsignedPairSetNode** ReturnAnrPointerRef(StandardLib.UnsignedPairSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static void CopyAnrPointer(StandardLib.NativeBlock32Slot036** _Obj, StandardLib.NativeBlock32Slot036** value)
+  internal static void CopyAnrPointer(StandardLib.UnsignedPairSetNode** _Obj, StandardLib.UnsignedPairSetNode** value)
   {
     *_Obj = *value;
   }
 
-  internal static StandardLib.NativeBlock32Slot036** ReturnAnrPointerAlt(StandardLib.NativeBlock32Slot036** _Arg)
+  internal static StandardLib.UnsignedPairSetNode** ReturnAnrPointerAlt(StandardLib.UnsignedPairSetNode** _Arg)
   {
     return _Arg;
   }
@@ -513,14 +513,14 @@ internal unsafe partial class Module1
     return _It;
   }
 
-  internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfCopy(StandardLib.PosVertInfSetTree* self, Avoid.PosVertInf* _Val, StandardLib.PosVertInfSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag genericTag)
+  internal static StandardLib.PosVertInfSetNode* ConstructPosVertInfCopy(StandardLib.PosVertInfSetTree* self, Avoid.PosVertInf* _Val, StandardLib.PosVertInfSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag genericTag)
   {
     // Both tag parameters are unused. The first 8 bytes of self, read as a head pointer, and the
     // value go to BuyPosVertInfTreeNode.
     return BuyPosVertInfTreeNode((StandardLib.PosVertInfSetNodeAllocator*)self, *(long*) self, _Val);
   }
 
-  internal static StandardLib.NativeBlock40Slot037* ConstructVertInfCopy(StandardLib.PointerSetTree* self, Avoid.VertInf** _Val, StandardLib.PointerSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag genericTag)
+  internal static StandardLib.VertInfSetNode* ConstructVertInfCopy(StandardLib.PointerSetTree* self, Avoid.VertInf** _Val, StandardLib.PointerSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag genericTag)
   {
     // Both tag parameters are unused. The first 8 bytes of self are passed to BuyVertInfTreeNode as
     // the head pointer.
@@ -549,7 +549,7 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static void NoOpAngSlotDestroy(StandardLib.NativeBlock16Slot129* self, StandardLib.NativeBlock56Slot034* _Ptr)
+  internal static void NoOpAngSlotDestroy(StandardLib.PosVertInfSetData* self, StandardLib.PosVertInfSetNode* _Ptr)
   {
   }
 
@@ -576,12 +576,12 @@ internal unsafe partial class Module1
   /// <summary>
   /// Performs the same call as ConstructPosVertInfCopy, without the tag arguments.
   /// </summary>
-  internal static StandardLib.NativeBlock56Slot034* ConstructPosVertInfAt(StandardLib.PosVertInfSetTree* self, Avoid.PosVertInf* _Val)
+  internal static StandardLib.PosVertInfSetNode* ConstructPosVertInfAt(StandardLib.PosVertInfSetTree* self, Avoid.PosVertInf* _Val)
   {
     return BuyPosVertInfTreeNode((StandardLib.PosVertInfSetNodeAllocator*)self, *(long*) self, _Val);
   }
 
-  internal static StandardLib.NativeBlock40Slot037* ConstructVertInfAt(StandardLib.PointerSetTree* self, Avoid.VertInf** _Val)
+  internal static StandardLib.VertInfSetNode* ConstructVertInfAt(StandardLib.PointerSetTree* self, Avoid.VertInf** _Val)
   {
     return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, *(long*) self, _Val);
   }
@@ -642,13 +642,13 @@ internal unsafe partial class Module1
   /// <summary>
   /// Stores a zero node pointer; every other byte of the object is left as it was.
   /// </summary>
-  internal static StandardLib.Block8_031* ZeroArb(StandardLib.Block8_031* self)
+  internal static StandardLib.ActionInfoListIterator* ZeroArb(StandardLib.ActionInfoListIterator* self)
   {
     *(long*)self = 0L;
     return self;
   }
 
-  internal static StandardLib.Block8_003* ZeroArc(StandardLib.Block8_003* self)
+  internal static StandardLib.ActionInfoListConstIterator* ZeroArc(StandardLib.ActionInfoListConstIterator* self)
   {
     *(long*)self = 0L;
     return self;
@@ -683,7 +683,7 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static void ReleaseAslNodes(StandardLib.Record16N38* self)
+  internal static void ReleaseAslNodes(StandardLib.ConnCostRefSet* self)
   {
     // The same object is passed to FreeConnCostRefSetNodesAndHead as both its ConnCostRefSetData
     // and its ConnCostRefSetNodeAllocator view, so the layouts must agree at offset zero.
@@ -739,44 +739,44 @@ internal unsafe partial class Module1
     TidyConnRerouteFlagList((StandardLib.ConnRerouteFlagList*)self);
   }
 
-  internal static StandardLib.Record8Part18* ZeroAso(StandardLib.Record8Part18* self)
+  internal static StandardLib.ConnRerouteFlagListIterator* ZeroAso(StandardLib.ConnRerouteFlagListIterator* self)
   {
     *(long*)self = 0L;
     return self;
   }
 
-  internal static StandardLib.Block8_021* ZeroAsp(StandardLib.Block8_021* self)
+  internal static StandardLib.ConnRerouteFlagListConstIterator* ZeroAsp(StandardLib.ConnRerouteFlagListConstIterator* self)
   {
     *(long*)self = 0L;
     return self;
   }
 
-  internal static StandardLib.ConnRerouteFlagPair* DerefAsoIterator(StandardLib.Record8Part18* self)
+  internal static StandardLib.ConnRerouteFlagPair* DerefAsoIterator(StandardLib.ConnRerouteFlagListIterator* self)
   {
     // The first 8 bytes of self hold a node address, and the value is taken 16 bytes past it. A
     // null node gives address 16, not null.
     return (StandardLib.ConnRerouteFlagPair*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAspNotEqual(StandardLib.Block8_021* self, StandardLib.Block8_021* _Right)
+  internal static bool IsAspNotEqual(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListConstIterator* _Right)
   {
     // Returns true when the two stored node pointers differ. The Direct and Simple variants below
     // return true when they match.
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part107* ZeroAsr(StandardLib.Record8Part107* self)
+  internal static StandardLib.ConnRerouteFlagListIteratorBase* ZeroAsr(StandardLib.ConnRerouteFlagListIteratorBase* self)
   {
     *(long*)self = 0L;
     return self;
   }
 
-  internal static Avoid.LineRep* DerefAssIterator(StandardLib.Record8Part08* self)
+  internal static Avoid.LineRep* DerefAssIterator(StandardLib.LineRepListIterator* self)
   {
     return (Avoid.LineRep*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAstNotEqual(StandardLib.Block8_011* self, StandardLib.Block8_011* _Right)
+  internal static bool IsAstNotEqual(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -784,19 +784,19 @@ internal unsafe partial class Module1
   /// <summary>
   /// Copies only the first 8 bytes, the node pointer, into result and returns result for chaining.
   /// </summary>
-  internal static StandardLib.Record8Part08* CopyLineRepListToAss(StandardLib.LineRepList* self, StandardLib.Record8Part08* result)
+  internal static StandardLib.LineRepListIterator* CopyLineRepListToAss(StandardLib.LineRepList* self, StandardLib.LineRepListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static StandardLib.NativeBlock8Slot025* IncrementAsxIterator(StandardLib.NativeBlock8Slot025* self)
+  internal static StandardLib.Tree56IteratorAlt* IncrementAsxIterator(StandardLib.Tree56IteratorAlt* self)
   {
-    StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
+    StepTree56IteratorNext((StandardLib.Tree56IteratorBase*)self);
     return self;
   }
 
-  internal static StandardLib.Tree56Element* DerefAsxIterator(StandardLib.NativeBlock8Slot025* self)
+  internal static StandardLib.Tree56Element* DerefAsxIterator(StandardLib.Tree56IteratorAlt* self)
   {
     // The element is taken 32 bytes past the stored node address, not 16 as in the header
     // accessors.
@@ -808,17 +808,17 @@ internal unsafe partial class Module1
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ConnCostRefPair* DerefAszIterator(StandardLib.Record8Part20* self)
+  internal static StandardLib.ConnCostRefPair* DerefAszIterator(StandardLib.ConnCostRefListIterator* self)
   {
     return (StandardLib.ConnCostRefPair*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtaNotEqual(StandardLib.Block8_023* self, StandardLib.Block8_023* _Right)
+  internal static bool IsAtaNotEqual(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part20* CopyConnCostRefListToAsz(StandardLib.ConnCostRefList* self, StandardLib.Record8Part20* result)
+  internal static StandardLib.ConnCostRefListIterator* CopyConnCostRefListToAsz(StandardLib.ConnCostRefList* self, StandardLib.ConnCostRefListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -829,12 +829,12 @@ internal unsafe partial class Module1
     TidyConnCostRefList(self);
   }
 
-  internal static StandardLib.Record16N38* DerefAtcIterator(StandardLib.Record8Part24* self)
+  internal static StandardLib.ConnCostRefSet* DerefAtcIterator(StandardLib.ConnCostRefSetListIterator* self)
   {
-    return (StandardLib.Record16N38*)(*(long*)self + 16L);
+    return (StandardLib.ConnCostRefSet*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtdNotEqual(StandardLib.Block8_027* self, StandardLib.Block8_027* _Right)
+  internal static bool IsAtdNotEqual(StandardLib.ConnCostRefSetListConstIterator* self, StandardLib.ConnCostRefSetListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -846,7 +846,7 @@ internal unsafe partial class Module1
 
   internal static StandardLib.ConnRefSetMapIterator* IncrementConnRefSetMapIterator(StandardLib.ConnRefSetMapIterator* self)
   {
-    StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
+    StepConnRefSetMapIteratorNext((StandardLib.ConnRefSetMapIteratorBase*)self);
     return self;
   }
 
@@ -872,14 +872,14 @@ internal unsafe partial class Module1
     FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)self, (StandardLib.ConnCostRefSetNodeAllocator*)self);
   }
 
-  internal static void InsertIntoConnCostRefSetList(StandardLib.ConnCostRefSetList* self, StandardLib.Record16N38* _Val)
+  internal static void InsertIntoConnCostRefSetList(StandardLib.ConnCostRefSetList* self, StandardLib.ConnCostRefSet* _Val)
   {
     // The head node pointer is read from the first 8 bytes of self and passed to
     // InsertConnCostRefSetListNode alongside the container itself.
     InsertConnCostRefSetListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.Record8Part24* CopyConnCostRefSetListToAtc(StandardLib.ConnCostRefSetList* self, StandardLib.Record8Part24* result)
+  internal static StandardLib.ConnCostRefSetListIterator* CopyConnCostRefSetListToAtc(StandardLib.ConnCostRefSetList* self, StandardLib.ConnCostRefSetListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -890,7 +890,7 @@ internal unsafe partial class Module1
     TidyConnCostRefSetList(self);
   }
 
-  internal static StandardLib.NativeBlock8Slot022* CopyConnRefSetMapTreeToAre(StandardLib.ConnRefSetMapTree* self, StandardLib.NativeBlock8Slot022* result)
+  internal static StandardLib.ConnRefSetMapIteratorAlt* CopyConnRefSetMapTreeToAre(StandardLib.ConnRefSetMapTree* self, StandardLib.ConnRefSetMapIteratorAlt* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -901,7 +901,7 @@ internal unsafe partial class Module1
     FreeConnRefSetMapNodesAndHead((StandardLib.ConnRefSetMapData*)self, (StandardLib.ConnRefSetMapNodeAllocator*)self);
   }
 
-  internal static StandardLib.ConnRefSetMap* DerefAskIterator(StandardLib.Record8Part16* self)
+  internal static StandardLib.ConnRefSetMap* DerefAskIterator(StandardLib.ConnRefSetMapListIterator* self)
   {
     return (StandardLib.ConnRefSetMap*)(*(long*)self + 16L);
   }
@@ -909,12 +909,12 @@ internal unsafe partial class Module1
   /// <summary>
   /// Computes exactly the same address as DerefAskIterator.
   /// </summary>
-  internal static StandardLib.ConnRefSetMap* GetAskConnRefSetMap(StandardLib.Record8Part16* self)
+  internal static StandardLib.ConnRefSetMap* GetAskConnRefSetMap(StandardLib.ConnRefSetMapListIterator* self)
   {
     return (StandardLib.ConnRefSetMap*)(*(long*)self + 16L);
   }
 
-  internal static bool IsArdNotEqual(StandardLib.Block8_019* self, StandardLib.Block8_019* _Right)
+  internal static bool IsArdNotEqual(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -922,12 +922,12 @@ internal unsafe partial class Module1
   /// <summary>
   /// Returns true when both stored node pointers are identical, the opposite of IsArdNotEqual.
   /// </summary>
-  internal static bool IsArdEqualDirect(StandardLib.Block8_019* self, StandardLib.Block8_019* _Right)
+  internal static bool IsArdEqualDirect(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part16* CopyConnRefSetMapListToAsk(StandardLib.ConnRefSetMapList* self, StandardLib.Record8Part16* result)
+  internal static StandardLib.ConnRefSetMapListIterator* CopyConnRefSetMapListToAsk(StandardLib.ConnRefSetMapList* self, StandardLib.ConnRefSetMapListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -945,7 +945,7 @@ internal unsafe partial class Module1
 
   internal static StandardLib.ConnRefSetIterator* IncrementConnRefSetIterator(StandardLib.ConnRefSetIterator* self)
   {
-    StepConnRefSetIteratorNext((StandardLib.NativeBlock8Slot100*)self);
+    StepConnRefSetIteratorNext((StandardLib.ConnRefSetIteratorBase*)self);
     return self;
   }
 
@@ -967,17 +967,17 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static uint* DerefAtiIterator(StandardLib.Record8Part26* self)
+  internal static uint* DerefAtiIterator(StandardLib.UnsignedListIterator* self)
   {
     return (uint*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtjNotEqual(StandardLib.Block8_029* self, StandardLib.Block8_029* _Right)
+  internal static bool IsAtjNotEqual(StandardLib.UnsignedListConstIterator* self, StandardLib.UnsignedListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part26* CopyUnsignedListToAti(StandardLib.UnsignedList* self, StandardLib.Record8Part26* result)
+  internal static StandardLib.UnsignedListIterator* CopyUnsignedListToAti(StandardLib.UnsignedList* self, StandardLib.UnsignedListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -994,18 +994,18 @@ internal unsafe partial class Module1
     InsertUnsignedListNode(self, *(long*)self, _Val);
   }
 
-  internal static Avoid.ActionInfo* GetArbActionInfo(StandardLib.Block8_031* self)
+  internal static Avoid.ActionInfo* GetArbActionInfo(StandardLib.ActionInfoListIterator* self)
   {
     return (Avoid.ActionInfo*)(*(long*)self + 16L);
   }
 
-  internal static Avoid.ActionInfo* DerefArbIterator(StandardLib.Block8_031* self)
+  internal static Avoid.ActionInfo* DerefArbIterator(StandardLib.ActionInfoListIterator* self)
   {
     // Computes exactly the same address as GetArbActionInfo.
     return (Avoid.ActionInfo*)(*(long*)self + 16L);
   }
 
-  internal static bool IsArcNotEqual(StandardLib.Block8_003* self, StandardLib.Block8_003* _Right)
+  internal static bool IsArcNotEqual(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -1013,12 +1013,12 @@ internal unsafe partial class Module1
   /// <summary>
   /// Returns true when both stored node pointers are identical, the opposite of IsArcNotEqual.
   /// </summary>
-  internal static bool IsArcEqualDirect(StandardLib.Block8_003* self, StandardLib.Block8_003* _Right)
+  internal static bool IsArcEqualDirect(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part89* ZeroAsb(StandardLib.Record8Part89* self)
+  internal static StandardLib.ActionInfoListIteratorBase* ZeroAsb(StandardLib.ActionInfoListIteratorBase* self)
   {
     *(long*)self = 0L;
     return self;
@@ -1031,7 +1031,7 @@ internal unsafe partial class Module1
     InsertActionInfoListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.Block8_031* CopyActionInfoListToArb(StandardLib.ActionInfoList* self, StandardLib.Block8_031* result)
+  internal static StandardLib.ActionInfoListIterator* CopyActionInfoListToArb(StandardLib.ActionInfoList* self, StandardLib.ActionInfoListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -1042,7 +1042,7 @@ internal unsafe partial class Module1
     TidyActionInfoList(self);
   }
 
-  internal static StandardLib.NativeBlock8Slot025* CopyTree56ToAsx(StandardLib.Tree56* self, StandardLib.NativeBlock8Slot025* result)
+  internal static StandardLib.Tree56IteratorAlt* CopyTree56ToAsx(StandardLib.Tree56* self, StandardLib.Tree56IteratorAlt* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -1053,7 +1053,7 @@ internal unsafe partial class Module1
     FreeTree56NodesAndHead((StandardLib.Tree56Data*)self, (StandardLib.Tree56NodeAllocator*)self);
   }
 
-  internal static StandardLib.Block8_004* CopyAhkToAhj(StandardLib.ClusterRefList* self, StandardLib.Block8_004* result)
+  internal static StandardLib.ClusterRefListConstIterator* CopyAhkToAhj(StandardLib.ClusterRefList* self, StandardLib.ClusterRefListConstIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -1064,7 +1064,7 @@ internal unsafe partial class Module1
     TidyClusterRefList(self);
   }
 
-  internal static StandardLib.Record8Part18* CopyConnRerouteFlagListToAso(StandardLib.ConnRerouteFlagList* self, StandardLib.Record8Part18* result)
+  internal static StandardLib.ConnRerouteFlagListIterator* CopyConnRerouteFlagListToAso(StandardLib.ConnRerouteFlagList* self, StandardLib.ConnRerouteFlagListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -1082,7 +1082,7 @@ internal unsafe partial class Module1
     InsertConnRerouteFlagListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.Block8_006* CopyOtToNb(StandardLib.ConnRefList* self, StandardLib.Block8_006* result)
+  internal static StandardLib.ConnRefListIterator* CopyOtToNb(StandardLib.ConnRefList* self, StandardLib.ConnRefListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -1093,7 +1093,7 @@ internal unsafe partial class Module1
     TidyObstacleList(self);
   }
 
-  internal static sbyte* GetFgBytePointer(StandardLib.Record24N14* self, ulong _Pos)
+  internal static sbyte* GetFgBytePointer(StandardLib.SbyteVector* self, ulong _Pos)
   {
     // Returns the byte at offset _Pos from the buffer start held in the first 8 bytes of self.
     // _Pos is not compared with any length here, so callers must keep it in range.
@@ -1104,115 +1104,115 @@ internal unsafe partial class Module1
   /// Only the node pointer is stored. owner is ignored, so the iterator keeps no link to its
   /// container.
   /// </summary>
-  internal static StandardLib.Record8Part08* AssignAssFromAtm(StandardLib.Record8Part08* self, StandardLib.Record64Part36* node, StandardLib.Record16Part129* owner)
+  internal static StandardLib.LineRepListIterator* AssignAssFromAtm(StandardLib.LineRepListIterator* self, StandardLib.LineRepListNode* node, StandardLib.LineRepListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part20* AssignAszFromAto(StandardLib.Record8Part20* self, StandardLib.Record32Part49* node, StandardLib.ConnCostRefListData* owner)
+  internal static StandardLib.ConnCostRefListIterator* AssignAszFromAto(StandardLib.ConnCostRefListIterator* self, StandardLib.ConnCostRefListNode* node, StandardLib.ConnCostRefListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnCostRefSetIterator* AssignConnCostRefSetIteratorFromAtq(StandardLib.ConnCostRefSetIterator* self, StandardLib.NativeBlock48Slot048* node, StandardLib.ConnCostRefSetData* owner)
+  internal static StandardLib.ConnCostRefSetIterator* AssignConnCostRefSetIteratorFromAtq(StandardLib.ConnCostRefSetIterator* self, StandardLib.ConnCostRefSetNode* node, StandardLib.ConnCostRefSetData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part24* AssignAtcFromAts(StandardLib.Record8Part24* self, StandardLib.Record32Part53* node, StandardLib.ConnCostRefSetListData* owner)
+  internal static StandardLib.ConnCostRefSetListIterator* AssignAtcFromAts(StandardLib.ConnCostRefSetListIterator* self, StandardLib.ConnCostRefSetListNode* node, StandardLib.ConnCostRefSetListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.NativeBlock8Slot022* AssignAreFromAtu(StandardLib.NativeBlock8Slot022* self, StandardLib.NativeBlock56Slot040* node, StandardLib.ConnRefSetMapData* owner)
+  internal static StandardLib.ConnRefSetMapIteratorAlt* AssignAreFromAtu(StandardLib.ConnRefSetMapIteratorAlt* self, StandardLib.ConnRefSetMapNode* node, StandardLib.ConnRefSetMapData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part16* AssignAskFromAtw(StandardLib.Record8Part16* self, StandardLib.Record32Part45* node, StandardLib.ConnRefSetMapListData* owner)
+  internal static StandardLib.ConnRefSetMapListIterator* AssignAskFromAtw(StandardLib.ConnRefSetMapListIterator* self, StandardLib.ConnRefSetMapListNode* node, StandardLib.ConnRefSetMapListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part26* AssignAtiFromAty(StandardLib.Record8Part26* self, StandardLib.Record24Part55* node, StandardLib.UnsignedListData* owner)
+  internal static StandardLib.UnsignedListIterator* AssignAtiFromAty(StandardLib.UnsignedListIterator* self, StandardLib.UnsignedListNode* node, StandardLib.UnsignedListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_031* AssignArbFromAua(StandardLib.Block8_031* self, StandardLib.Record168Part28* node, StandardLib.Record16Part121* owner)
+  internal static StandardLib.ActionInfoListIterator* AssignArbFromAua(StandardLib.ActionInfoListIterator* self, StandardLib.ActionInfoListNode* node, StandardLib.ActionInfoListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.NativeBlock8Slot025* AssignAsxFromWf(StandardLib.NativeBlock8Slot025* self, StandardLib.NativeBlock56Slot046* node, StandardLib.Tree56Data* owner)
+  internal static StandardLib.Tree56IteratorAlt* AssignAsxFromWf(StandardLib.Tree56IteratorAlt* self, StandardLib.Tree56Node* node, StandardLib.Tree56Data* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Record8Part18* AssignAsoFromAuc(StandardLib.Record8Part18* self, StandardLib.Record32Part47* node, StandardLib.ConnRerouteFlagListData* owner)
+  internal static StandardLib.ConnRerouteFlagListIterator* AssignAsoFromAuc(StandardLib.ConnRerouteFlagListIterator* self, StandardLib.ConnRerouteFlagListNode* node, StandardLib.ConnRerouteFlagListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_011* AssignAstFromAtm(StandardLib.Block8_011* self, StandardLib.Record64Part36* node, StandardLib.Record16Part129* owner)
+  internal static StandardLib.LineRepListConstIterator* AssignAstFromAtm(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListNode* node, StandardLib.LineRepListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_023* AssignAtaFromAto(StandardLib.Block8_023* self, StandardLib.Record32Part49* node, StandardLib.ConnCostRefListData* owner)
+  internal static StandardLib.ConnCostRefListConstIterator* AssignAtaFromAto(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListNode* node, StandardLib.ConnCostRefListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_027* AssignAtdFromAts(StandardLib.Block8_027* self, StandardLib.Record32Part53* node, StandardLib.ConnCostRefSetListData* owner)
+  internal static StandardLib.ConnCostRefSetListConstIterator* AssignAtdFromAts(StandardLib.ConnCostRefSetListConstIterator* self, StandardLib.ConnCostRefSetListNode* node, StandardLib.ConnCostRefSetListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnRefSetMapIterator* AssignConnRefSetMapIteratorFromAtu(StandardLib.ConnRefSetMapIterator* self, StandardLib.NativeBlock56Slot040* node, StandardLib.ConnRefSetMapData* owner)
+  internal static StandardLib.ConnRefSetMapIterator* AssignConnRefSetMapIteratorFromAtu(StandardLib.ConnRefSetMapIterator* self, StandardLib.ConnRefSetMapNode* node, StandardLib.ConnRefSetMapData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_019* AssignArdFromAtw(StandardLib.Block8_019* self, StandardLib.Record32Part45* node, StandardLib.ConnRefSetMapListData* owner)
+  internal static StandardLib.ConnRefSetMapListConstIterator* AssignArdFromAtw(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListNode* node, StandardLib.ConnRefSetMapListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_029* AssignAtjFromAty(StandardLib.Block8_029* self, StandardLib.Record24Part55* node, StandardLib.UnsignedListData* owner)
+  internal static StandardLib.UnsignedListConstIterator* AssignAtjFromAty(StandardLib.UnsignedListConstIterator* self, StandardLib.UnsignedListNode* node, StandardLib.UnsignedListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_003* AssignArcFromAua(StandardLib.Block8_003* self, StandardLib.Record168Part28* node, StandardLib.Record16Part121* owner)
+  internal static StandardLib.ActionInfoListConstIterator* AssignArcFromAua(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListNode* node, StandardLib.ActionInfoListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Tree56Iterator* AssignTree56IteratorFromWf(StandardLib.Tree56Iterator* self, StandardLib.NativeBlock56Slot046* node, StandardLib.Tree56Data* owner)
+  internal static StandardLib.Tree56Iterator* AssignTree56IteratorFromWf(StandardLib.Tree56Iterator* self, StandardLib.Tree56Node* node, StandardLib.Tree56Data* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Block8_021* AssignAspFromAuc(StandardLib.Block8_021* self, StandardLib.Record32Part47* node, StandardLib.ConnRerouteFlagListData* owner)
+  internal static StandardLib.ConnRerouteFlagListConstIterator* AssignAspFromAuc(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListNode* node, StandardLib.ConnRerouteFlagListData* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1233,7 +1233,7 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.Record16N38* ReturnAsl(StandardLib.Record16N38* _Val)
+  internal static StandardLib.ConnCostRefSet* ReturnAsl(StandardLib.ConnCostRefSet* _Val)
   {
     return _Val;
   }
@@ -1253,7 +1253,7 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.ConnRerouteFlagPair* GetAsoConnRerouteFlagPair(StandardLib.Record8Part18* self)
+  internal static StandardLib.ConnRerouteFlagPair* GetAsoConnRerouteFlagPair(StandardLib.ConnRerouteFlagListIterator* self)
   {
     return (StandardLib.ConnRerouteFlagPair*)(*(long*)self + 16L);
   }
@@ -1261,7 +1261,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Returns true when both stored node pointers are identical, the opposite of IsAspNotEqual.
   /// </summary>
-  internal static bool IsAspEqualSimple(StandardLib.Block8_021* self, StandardLib.Block8_021* _Right)
+  internal static bool IsAspEqualSimple(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
@@ -1269,13 +1269,13 @@ internal unsafe partial class Module1
   /// <summary>
   /// Only _Pnode is stored; _Plist is ignored.
   /// </summary>
-  internal static StandardLib.Record8Part107* InitAsrFromAuc(StandardLib.Record8Part107* self, StandardLib.Record32Part47* _Pnode, StandardLib.ConnRerouteFlagListData* _Plist)
+  internal static StandardLib.ConnRerouteFlagListIteratorBase* InitAsrFromAuc(StandardLib.ConnRerouteFlagListIteratorBase* self, StandardLib.ConnRerouteFlagListNode* _Pnode, StandardLib.ConnRerouteFlagListData* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;
   }
 
-  internal static Avoid.LineRep* GetAssLineRep(StandardLib.Record8Part08* self)
+  internal static Avoid.LineRep* GetAssLineRep(StandardLib.LineRepListIterator* self)
   {
     return (Avoid.LineRep*)(*(long*)self + 16L);
   }
@@ -1283,12 +1283,12 @@ internal unsafe partial class Module1
   /// <summary>
   /// Returns true when both stored node pointers are identical, the opposite of IsAstNotEqual.
   /// </summary>
-  internal static bool IsAstEqualSimple(StandardLib.Block8_011* self, StandardLib.Block8_011* _Right)
+  internal static bool IsAstEqualSimple(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part97* InitAulFromAtm(StandardLib.Record8Part97* self, StandardLib.Record64Part36* _Pnode, StandardLib.Record16Part129* _Plist)
+  internal static StandardLib.LineRepListIteratorBase* InitAulFromAtm(StandardLib.LineRepListIteratorBase* self, StandardLib.LineRepListNode* _Pnode, StandardLib.LineRepListData* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;
@@ -1304,7 +1304,7 @@ internal unsafe partial class Module1
 
   internal static StandardLib.Tree56Iterator* IncrementTree56Iterator(StandardLib.Tree56Iterator* self)
   {
-    StepTree56IteratorNext((StandardLib.NativeBlock8Slot114*)self);
+    StepTree56IteratorNext((StandardLib.Tree56IteratorBase*)self);
     return self;
   }
 
@@ -1314,13 +1314,13 @@ internal unsafe partial class Module1
     return (StandardLib.Tree56Element*)(*(long*)self + 32L);
   }
 
-  internal static StandardLib.NativeBlock8Slot114* InitAumFromWf(StandardLib.NativeBlock8Slot114* self, StandardLib.NativeBlock56Slot046* _Pnode, StandardLib.Tree56Data* _Plist)
+  internal static StandardLib.Tree56IteratorBase* InitAumFromWf(StandardLib.Tree56IteratorBase* self, StandardLib.Tree56Node* _Pnode, StandardLib.Tree56Data* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;
   }
 
-  internal static StandardLib.ConnCostRefPair* GetAszConnCostRefPair(StandardLib.Record8Part20* self)
+  internal static StandardLib.ConnCostRefPair* GetAszConnCostRefPair(StandardLib.ConnCostRefListIterator* self)
   {
     return (StandardLib.ConnCostRefPair*)(*(long*)self + 16L);
   }
@@ -1328,12 +1328,12 @@ internal unsafe partial class Module1
   /// <summary>
   /// Returns true when both stored node pointers are identical, the opposite of IsAtaNotEqual.
   /// </summary>
-  internal static bool IsAtaEqualSimple(StandardLib.Block8_023* self, StandardLib.Block8_023* _Right)
+  internal static bool IsAtaEqualSimple(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.Record8Part109* InitAunFromAto(StandardLib.Record8Part109* self, StandardLib.Record32Part49* _Pnode, StandardLib.ConnCostRefListData* _Plist)
+  internal static StandardLib.ConnCostRefListIteratorBase* InitAunFromAto(StandardLib.ConnCostRefListIteratorBase* self, StandardLib.ConnCostRefListNode* _Pnode, StandardLib.ConnCostRefListData* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;

@@ -23,7 +23,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Record16N27* ForwardOe(StandardLib.Record16N27* _Arg) {
+         StandardLib.Node32Element* ForwardOe(StandardLib.Node32Element* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -77,7 +77,7 @@ internal partial class Module1
       /// The size handed to delete is always 24 bytes, whatever allocator is passed.
       /// </summary>
       internal static unsafe 
-         void DeallocateNode(StandardLib.ConnRefListNodeAllocator* _Al, StandardLib.Record24Part31* _Ptr) {
+         void DeallocateNode(StandardLib.ConnRefListNodeAllocator* _Al, StandardLib.ConnRefListNode* _Ptr) {
                   delete(_Ptr, 24UL);
       }
       internal static unsafe 
@@ -114,39 +114,39 @@ internal partial class Module1
          void NoOpNkRange(StandardLib.IteratorHolder *_First, StandardLib.IteratorHolder *_Last) {
       }
       internal static unsafe 
-         StandardLib.Record32Part50 **ForwardOuSlot(StandardLib.Record32Part50 **_Val) {
+         StandardLib.Node32 **ForwardOuSlot(StandardLib.Node32 **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         void *OuSlotToVoid(StandardLib.Record32Part50 **_It) {
+         void *OuSlotToVoid(StandardLib.Node32 **_It) {
                   return _It;
       }
       internal static unsafe 
-         StandardLib.Record32Part50 **ForwardOuSlotCopy(StandardLib.Record32Part50 **_Arg) {
+         StandardLib.Node32 **ForwardOuSlotCopy(StandardLib.Node32 **_Arg) {
                   return (_Arg);
       }
       /// <summary>
       /// The size handed to delete is always 32 bytes, whatever allocator is passed.
       /// </summary>
       internal static unsafe 
-         void DeallocateOu(StandardLib.Node32Allocator* _Al, StandardLib.Record32Part50* _Ptr) {
+         void DeallocateOu(StandardLib.Node32Allocator* _Al, StandardLib.Node32* _Ptr) {
                   delete(_Ptr, 32UL);
       }
       internal static unsafe 
-         void NoOpOuSlot(StandardLib.Record32Part50 **_Obj) {
+         void NoOpOuSlot(StandardLib.Node32 **_Obj) {
       }
       internal static unsafe 
          void NoOpCheckpointRange(Avoid.Checkpoint **_First, Avoid.Checkpoint **_Last) {
       }
       internal static unsafe 
-         void NoOpHiRange(StandardLib.Record32N01 **_First, StandardLib.Record32N01 **_Last) {
+         void NoOpHiRange(StandardLib.Vector32Element **_First, StandardLib.Vector32Element **_Last) {
       }
       internal static unsafe 
          StandardLib.Vector32Allocator* ForwardGv(StandardLib.Vector32Allocator* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Record32N03 *ForwardOj(StandardLib.Record32N03 *_Ptr) {
+         StandardLib.VectorHolder32 *ForwardOj(StandardLib.VectorHolder32 *_Ptr) {
                   return (_Ptr);
       }
       /// <summary>
@@ -154,21 +154,21 @@ internal partial class Module1
       /// vector's buffer, but not the 32-byte object itself.
       /// </summary>
       internal static unsafe 
-         void ReleaseOj(StandardLib.VectorHolder32Allocator* allocator, StandardLib.Record32N03* _Ptr) {
-                  DestroyPlainVector((StandardLib.Record24N28*) _Ptr);
+         void ReleaseOj(StandardLib.VectorHolder32Allocator* allocator, StandardLib.VectorHolder32* _Ptr) {
+                  DestroyPlainVector((StandardLib.UnsignedVector*) _Ptr);
       }
       internal static unsafe 
          void NoOpPmVertexInfo(StandardLib.VertInfPtrAllocatorAlt* allocator, Avoid.VertInf **_Ptr) {
       }
       internal static unsafe 
-         void CopyOuSlot(StandardLib.Record32Part50 **_Obj, StandardLib.Record32Part50 **value) {
+         void CopyOuSlot(StandardLib.Node32 **_Obj, StandardLib.Node32 **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         void NoOpPxOe(StandardLib.Node32Allocator* allocator, StandardLib.Record16N27* _Ptr) {
+         void NoOpPxOe(StandardLib.Node32Allocator* allocator, StandardLib.Node32Element* _Ptr) {
       }
       internal static unsafe 
-         void NoOpRcSlot(StandardLib.NativeBlock192Slot043 **_Obj) {
+         void NoOpRcSlot(StandardLib.PointKeyedMapNode **_Obj) {
       }
       internal static unsafe 
          StandardLib.RxValue* ForwardRx(StandardLib.RxValue* _Val) {
@@ -179,10 +179,10 @@ internal partial class Module1
       /// is then the caller's only handle to it.
       /// </summary>
       internal static unsafe 
-         StandardLib.NativeBlock192Slot043* ExchangeRc(StandardLib.NativeBlock192Slot043 **_Val, void **_New_val) {
-                  StandardLib.NativeBlock192Slot043* old;
+         StandardLib.PointKeyedMapNode* ExchangeRc(StandardLib.PointKeyedMapNode **_Val, void **_New_val) {
+                  StandardLib.PointKeyedMapNode* old;
                   old = *_Val;
-                  *_Val = (StandardLib.NativeBlock192Slot043*) *_New_val;
+                  *_Val = (StandardLib.PointKeyedMapNode*) *_New_val;
                   return (old);
       }
       internal static unsafe 
@@ -190,11 +190,11 @@ internal partial class Module1
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.NativeBlock16Slot127* ForwardQt(StandardLib.NativeBlock16Slot127* _Val) {
+         StandardLib.PointSetData* ForwardQt(StandardLib.PointSetData* _Val) {
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.Record24N10* DerefFh(StandardLib.Record24N10 **_It) {
+         StandardLib.PointVector* DerefFh(StandardLib.PointVector **_It) {
                   return (*_It);
       }
 
@@ -238,8 +238,8 @@ internal partial class Module1
       /// is returned either way and must not be used after a release.
       /// </summary>
       internal static unsafe 
-         void *FreeOj(StandardLib.Record32N03 * self, uint flags) {
-                  DestroyPlainVector((StandardLib.Record24N28*) self);
+         void *FreeOj(StandardLib.VectorHolder32 * self, uint flags) {
+                  DestroyPlainVector((StandardLib.UnsignedVector*) self);
                   if (((flags & 1U) != 0))
                       delete(self, 32UL);
                   return self;
@@ -289,11 +289,11 @@ internal partial class Module1
       /// Runs DestroyPlainVector only. The 32-byte block itself is not released.
       /// </summary>
       internal static unsafe 
-         void ReleaseOjOnly(StandardLib.Record32N03 *self) {
-                  DestroyPlainVector((StandardLib.Record24N28*) self);
+         void ReleaseOjOnly(StandardLib.VectorHolder32 *self) {
+                  DestroyPlainVector((StandardLib.UnsignedVector*) self);
       }
       internal static unsafe 
-         void CopyUintRange(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest) {
+         void CopyUintRange(StandardLib.UnsignedVector *self, uint *_First, uint *_Last, uint *_Dest) {
                   UninitMoveUints(_First, _Last, _Dest, (StandardLib.UnsignedVectorAllocator*) self);
       }
       internal static unsafe 
@@ -330,7 +330,7 @@ internal partial class Module1
                   return ((StandardLib.PointValueLess*) self);
       }
       internal static unsafe 
-         StandardLib.PointSetNodeAllocator* CastSpToSk(StandardLib.Block16_034 *self) {
+         StandardLib.PointSetNodeAllocator* CastSpToSk(StandardLib.PointSetNodeAllocatorHolder *self) {
                   return ((StandardLib.PointSetNodeAllocator*) self);
       }
       /// <summary>
@@ -341,12 +341,12 @@ internal partial class Module1
                   return (329406144173384850UL);
       }
       internal static unsafe 
-         void CopyUintRangeTagged(StandardLib.Record24N28 *self, uint *_First, uint *_Last, uint *_Dest, StandardLib.TrueTypeTag tag) {
+         void CopyUintRangeTagged(StandardLib.UnsignedVector *self, uint *_First, uint *_Last, uint *_Dest, StandardLib.TrueTypeTag tag) {
                   UninitMoveUints(_First, _Last, _Dest, (StandardLib.UnsignedVectorAllocator*) self);
       }
       internal static unsafe 
          void ReleaseQd(StandardLib.QdBlock *self) {
-                  DestroyPlainVector((StandardLib.Record24N28*) self);
+                  DestroyPlainVector((StandardLib.UnsignedVector*) self);
       }
       internal static unsafe 
          StandardLib.ConnRefListNodeAllocator* CastOtToPo(StandardLib.ConnRefList *self) {
@@ -360,11 +360,11 @@ internal partial class Module1
                   return (768614336404564650UL);
       }
       internal static unsafe 
-         ulong MaxCountFf(StandardLib.Record24N23 *self) {
+         ulong MaxCountFf(StandardLib.Vector32 *self) {
                   return (576460752303423487UL);
       }
       internal static unsafe 
-         ulong MaxCountFg(StandardLib.Record24N14 *self) {
+         ulong MaxCountFg(StandardLib.SbyteVector *self) {
                   return (9223372036854775807UL);
       }
       /// <summary>
@@ -372,7 +372,7 @@ internal partial class Module1
       /// split as AllocateUints.
       /// </summary>
       internal static unsafe 
-         StandardLib.NativeBlock192Slot043 *AllocateRc(StandardLib.Alloc192 *self, ulong _Count) {
+         StandardLib.PointKeyedMapNode *AllocateRc(StandardLib.Alloc192 *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // 96076792050570581 * 192 is just below 2^64, so one more element would wrap the
@@ -386,7 +386,7 @@ internal partial class Module1
                       block = null;
                   else
                       block = @new(size);
-                  return ((StandardLib.NativeBlock192Slot043*) block);
+                  return ((StandardLib.PointKeyedMapNode*) block);
                   
       }
       internal static unsafe 
@@ -401,7 +401,7 @@ internal partial class Module1
                   return (329406144173384850UL);
       }
       internal static unsafe 
-         void ReleasePu(StandardLib.Record24N28 *self) {
+         void ReleasePu(StandardLib.UnsignedVector *self) {
                   DestroyPlainVector(self);
       }
       internal static unsafe 
@@ -413,7 +413,7 @@ internal partial class Module1
                   return (576460752303423487UL);
       }
       internal static unsafe 
-         StandardLib.PointSetNodeAllocator* CastSpToSkAlt(StandardLib.Block16_034 *self) {
+         StandardLib.PointSetNodeAllocator* CastSpToSkAlt(StandardLib.PointSetNodeAllocatorHolder *self) {
                   return ((StandardLib.PointSetNodeAllocator*) self);
       }
       internal static unsafe 
@@ -429,7 +429,7 @@ internal partial class Module1
                   return ((Avoid.Point*) _Val);
       }
       internal static unsafe 
-         StandardLib.NativeBlock192Slot043 **ForwardRcSlot(StandardLib.NativeBlock192Slot043 **_Arg) {
+         StandardLib.PointKeyedMapNode **ForwardRcSlot(StandardLib.PointKeyedMapNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -437,7 +437,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Record8N11 *ConstructTuplePoint(StandardLib.Record8N11 *self, Avoid.Point* _This_arg) {
+         StandardLib.PointRefTuple *ConstructTuplePoint(StandardLib.PointRefTuple *self, Avoid.Point* _This_arg) {
                   *(Avoid.Point**) self = _This_arg;
                   return (self);
       }
@@ -446,7 +446,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Record8N11 *ForwardRt(StandardLib.Record8N11 *_Arg) {
+         StandardLib.PointRefTuple *ForwardRt(StandardLib.PointRefTuple *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -454,11 +454,11 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyRcSlot(StandardLib.NativeBlock192Slot043 **_Obj, StandardLib.NativeBlock192Slot043 **value) {
+         void CopyRcSlot(StandardLib.PointKeyedMapNode **_Obj, StandardLib.PointKeyedMapNode **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         StandardLib.NativeBlock192Slot043 **ForwardRcSlotCopy(StandardLib.NativeBlock192Slot043 **_Arg) {
+         StandardLib.PointKeyedMapNode **ForwardRcSlotCopy(StandardLib.PointKeyedMapNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -478,7 +478,7 @@ internal partial class Module1
                   return (*_Val);
       }
       internal static unsafe 
-         void NoOpOwSlot(StandardLib.Record24Part31 **_Obj) {
+         void NoOpOwSlot(StandardLib.ConnRefListNode **_Obj) {
       }
       internal static unsafe 
          Avoid.Point* ForwardPointArg(Avoid.Point* _Arg) {
@@ -509,15 +509,15 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Record32Part50 **ForwardOuSlotArg(StandardLib.Record32Part50 **_Arg) {
+         StandardLib.Node32 **ForwardOuSlotArg(StandardLib.Node32 **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void DestroyFh(StandardLib.PointVectorElementAllocator* allocator, StandardLib.Record24N10* _Ptr) {
+         void DestroyFh(StandardLib.PointVectorElementAllocator* allocator, StandardLib.PointVector* _Ptr) {
                   DestroyPointVector(_Ptr);
       }
       internal static unsafe 
-         StandardLib.Record24N10* ForwardFh(StandardLib.Record24N10* _Arg) {
+         StandardLib.PointVector* ForwardFh(StandardLib.PointVector* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -552,11 +552,11 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyOwSlot(StandardLib.Record24Part31 **_Obj, StandardLib.Record24Part31 **value) {
+         void CopyOwSlot(StandardLib.ConnRefListNode **_Obj, StandardLib.ConnRefListNode **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         void NoOpQsSlot(StandardLib.NativeBlock56Slot032 **_Obj) {
+         void NoOpQsSlot(StandardLib.PointSetNode **_Obj) {
       }
       internal static unsafe 
          void NoOpSkPoint(StandardLib.PointSetNodeAllocator* allocator, Avoid.Point* _Ptr) {
@@ -565,10 +565,10 @@ internal partial class Module1
       /// Stores the pointer read from _New_val into the slot and returns the previous value.
       /// </summary>
       internal static unsafe 
-         StandardLib.NativeBlock56Slot032 *ExchangeQs(StandardLib.NativeBlock56Slot032 **_Val, void **_New_val) {
-                  StandardLib.NativeBlock56Slot032 *old;
+         StandardLib.PointSetNode *ExchangeQs(StandardLib.PointSetNode **_Val, void **_New_val) {
+                  StandardLib.PointSetNode *old;
                   old = *_Val;
-                  *_Val = (StandardLib.NativeBlock56Slot032*) *_New_val;
+                  *_Val = (StandardLib.PointSetNode*) *_New_val;
                   return (old);
       }
       internal static unsafe 
@@ -596,7 +596,7 @@ internal partial class Module1
       /// release.
       /// </summary>
       internal static unsafe 
-         void *FreeFh(StandardLib.Record24N10 *self, uint flags) {
+         void *FreeFh(StandardLib.PointVector *self, uint flags) {
                   DestroyPointVector(self);
                   if (((flags & 1U) != 0))
                       delete(self, 24UL);
@@ -606,8 +606,8 @@ internal partial class Module1
          void NoOpSu(StandardLib.SuValue *self) {
       }
       internal static unsafe 
-         StandardLib.NativeBlock16Slot127* CastQkToQt(StandardLib.PointSetTree *self) {
-                  return ((StandardLib.NativeBlock16Slot127*) self);
+         StandardLib.PointSetData* CastQkToQt(StandardLib.PointSetTree *self) {
+                  return ((StandardLib.PointSetData*) self);
       }
       internal static unsafe 
          StandardLib.PointValueLess* CastQkToSj(StandardLib.PointSetTree *self) {
@@ -626,7 +626,7 @@ internal partial class Module1
       /// split as AllocateUints.
       /// </summary>
       internal static unsafe 
-         StandardLib.Record24Part31 *AllocateOws(StandardLib.ConnRefListNodeAllocator *self, ulong _Count) {
+         StandardLib.ConnRefListNode *AllocateOws(StandardLib.ConnRefListNodeAllocator *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // 768614336404564650 * 24 is just below 2^64, so this count keeps the byte size
@@ -640,7 +640,7 @@ internal partial class Module1
                       block = null;
                   else
                       block = @new(size);
-                  return ((StandardLib.Record24Part31*) block);
+                  return ((StandardLib.ConnRefListNode*) block);
                   
       }
       /// <summary>
@@ -648,7 +648,7 @@ internal partial class Module1
       /// split as AllocateUints.
       /// </summary>
       internal static unsafe 
-         StandardLib.NativeBlock56Slot032 *AllocateQs(StandardLib.PointSetNodeAllocator *self, ulong _Count) {
+         StandardLib.PointSetNode *AllocateQs(StandardLib.PointSetNodeAllocator *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // 329406144173384850 * 56 is just below 2^64, so this count keeps the byte size
@@ -662,23 +662,23 @@ internal partial class Module1
                       block = null;
                   else
                       block = @new(size);
-                  return ((StandardLib.NativeBlock56Slot032*) block);
+                  return ((StandardLib.PointSetNode*) block);
                   
       }
       internal static unsafe 
-         StandardLib.NativeBlock56Slot032 **ForwardQsSlot(StandardLib.NativeBlock56Slot032 **_Arg) {
+         StandardLib.PointSetNode **ForwardQsSlot(StandardLib.PointSetNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyQsSlot(StandardLib.NativeBlock56Slot032 **_Obj, StandardLib.NativeBlock56Slot032 **value) {
+         void CopyQsSlot(StandardLib.PointSetNode **_Obj, StandardLib.PointSetNode **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         StandardLib.NativeBlock56Slot032 **ForwardQsSlotCopy(StandardLib.NativeBlock56Slot032 **_Arg) {
+         StandardLib.PointSetNode **ForwardQsSlotCopy(StandardLib.PointSetNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Record8N11* ConstructTuplePointExact(StandardLib.Record8N11* self, StandardLib._Exact_args_t tag, Avoid.Point* _This_arg) {
+         StandardLib.PointRefTuple* ConstructTuplePointExact(StandardLib.PointRefTuple* self, StandardLib._Exact_args_t tag, Avoid.Point* _This_arg) {
                   *(Avoid.Point**) self = _This_arg;
                   return (self);
       }
@@ -687,19 +687,19 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         StandardLib.NativeBlock192Slot043 **ForwardRcSlotArg(StandardLib.NativeBlock192Slot043 **_Val) {
+         StandardLib.PointKeyedMapNode **ForwardRcSlotArg(StandardLib.PointKeyedMapNode **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         void *RcSlotToVoid(StandardLib.NativeBlock192Slot043 **_It) {
+         void *RcSlotToVoid(StandardLib.PointKeyedMapNode **_It) {
                   return _It;
       }
       internal static unsafe 
-         StandardLib.NativeBlock192Slot043 **ForwardRcSlotAlt(StandardLib.NativeBlock192Slot043 **_Arg) {
+         StandardLib.PointKeyedMapNode **ForwardRcSlotAlt(StandardLib.PointKeyedMapNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void *OeToVoid(StandardLib.Record16N27 *_It) {
+         void *OeToVoid(StandardLib.Node32Element *_It) {
                   return _It;
       }
       internal static unsafe 
@@ -731,7 +731,7 @@ internal partial class Module1
                   *_Where += _Off;
       }
       internal static unsafe 
-         void AdvanceHi(StandardLib.Record32N01 **_Where, long _Off) {
+         void AdvanceHi(StandardLib.Vector32Element **_Where, long _Off) {
                   *_Where += _Off;
       }
       internal static unsafe 
@@ -743,7 +743,7 @@ internal partial class Module1
                   *_Where += _Off;
       }
       internal static unsafe 
-         StandardLib.Record24N10* ForwardFhCopy(StandardLib.Record24N10* _Arg) {
+         StandardLib.PointVector* ForwardFhCopy(StandardLib.PointVector* _Arg) {
                   return (_Arg);
       }
       /// <summary>
@@ -751,7 +751,7 @@ internal partial class Module1
       /// argument is not used.
       /// </summary>
       internal static unsafe 
-         void ConstructFh(StandardLib.PointVectorElementAllocator* allocator, StandardLib.Record24N10* _Ptr, StandardLib.Record24N10* value) {
+         void ConstructFh(StandardLib.PointVectorElementAllocator* allocator, StandardLib.PointVector* _Ptr, StandardLib.PointVector* value) {
                   CopyConstructPointVector(_Ptr, value);
       }
       internal static unsafe 
@@ -771,15 +771,15 @@ internal partial class Module1
                   NoOpDestroyPoint(_Ptr);
       }
       internal static unsafe 
-         StandardLib.Record24Part31 **ForwardOwSlotArg(StandardLib.Record24Part31 **_Val) {
+         StandardLib.ConnRefListNode **ForwardOwSlotArg(StandardLib.ConnRefListNode **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         void *OwSlotToVoid(StandardLib.Record24Part31 **_It) {
+         void *OwSlotToVoid(StandardLib.ConnRefListNode **_It) {
                   return _It;
       }
       internal static unsafe 
-         StandardLib.Record24Part31 **ForwardOwSlotCopy(StandardLib.Record24Part31 **_Arg) {
+         StandardLib.ConnRefListNode **ForwardOwSlotCopy(StandardLib.ConnRefListNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -787,7 +787,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.NativeBlock16Slot127* ForwardQtCopy(StandardLib.NativeBlock16Slot127* _Val) {
+         StandardLib.PointSetData* ForwardQtCopy(StandardLib.PointSetData* _Val) {
                   return (_Val);
       }
 
@@ -802,11 +802,11 @@ internal partial class Module1
                   
       }
       internal static unsafe 
-         StandardLib.NativeBlock56Slot032 **ForwardQsSlotArg(StandardLib.NativeBlock56Slot032 **_Val) {
+         StandardLib.PointSetNode **ForwardQsSlotArg(StandardLib.PointSetNode **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         void *QsSlotToVoid(StandardLib.NativeBlock56Slot032 **_It) {
+         void *QsSlotToVoid(StandardLib.PointSetNode **_It) {
                   return _It;
       }
       internal static unsafe 
@@ -819,7 +819,7 @@ internal partial class Module1
                   return (self);
       }
       internal static unsafe 
-         Avoid.Point* TupleFirstPoint(StandardLib.Record8N11 *_Tuple) {
+         Avoid.Point* TupleFirstPoint(StandardLib.PointRefTuple *_Tuple) {
                   return (*(Avoid.Point**) _Tuple);
       }
       internal static unsafe 
@@ -843,7 +843,7 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         void *OjToVoid(StandardLib.Record32N03 *_It) {
+         void *OjToVoid(StandardLib.VectorHolder32 *_It) {
                   return _It;
       }
       internal static unsafe 
@@ -855,7 +855,7 @@ internal partial class Module1
                   return (self);
       }
       internal static unsafe 
-         StandardLib.Record8N11 *ForwardRtCopy(StandardLib.Record8N11 *_Arg) {
+         StandardLib.PointRefTuple *ForwardRtCopy(StandardLib.PointRefTuple *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -904,7 +904,7 @@ internal partial class Module1
       }
       internal static unsafe 
          StandardLib.ConnectionPinSetIterator *IncrementTiIterator(StandardLib.ConnectionPinSetIterator *self) {
-                  StepPinSetIteratorNext((StandardLib.NativeBlock8Slot107*) self);
+                  StepPinSetIteratorNext((StandardLib.ConnectionPinSetIteratorBase*) self);
                   return (self);
       }
       internal static unsafe 
@@ -917,8 +917,8 @@ internal partial class Module1
                   return (result);
       }
       internal static unsafe 
-         StandardLib.ConnectionPinSetIterator* ConstructTi(StandardLib.ConnectionPinSetIterator *self, StandardLib.NativeBlock40Slot035 *_Pnode, StandardLib.NativeBlock16Slot130 *_Plist) {
-                  *(StandardLib.NativeBlock40Slot035**) self = _Pnode;
+         StandardLib.ConnectionPinSetIterator* ConstructTi(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetNode *_Pnode, StandardLib.ConnectionPinSetData *_Plist) {
+                  *(StandardLib.ConnectionPinSetNode**) self = _Pnode;
                   return (self);
       }
       [return: MarshalAs(UnmanagedType.U1)]
@@ -927,26 +927,26 @@ internal partial class Module1
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) != 0);
       }
       internal static unsafe 
-         StandardLib.NativeBlock8Slot107 *ConstructTn(StandardLib.NativeBlock8Slot107 *self, StandardLib.NativeBlock40Slot035 *_Pnode, StandardLib.NativeBlock16Slot130 *_Plist) {
-                  *(StandardLib.NativeBlock40Slot035**) self = _Pnode;
+         StandardLib.ConnectionPinSetIteratorBase *ConstructTn(StandardLib.ConnectionPinSetIteratorBase *self, StandardLib.ConnectionPinSetNode *_Pnode, StandardLib.ConnectionPinSetData *_Plist) {
+                  *(StandardLib.ConnectionPinSetNode**) self = _Pnode;
                   return (self);
       }
       internal static unsafe 
-         StandardLib.NativeBlock16Slot130 *CastTjToTl(StandardLib.ConnectionPinSet *self) {
-                  return ((StandardLib.NativeBlock16Slot130*) self);
+         StandardLib.ConnectionPinSetData *CastTjToTl(StandardLib.ConnectionPinSet *self) {
+                  return ((StandardLib.ConnectionPinSetData*) self);
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool NotEqualMj(StandardLib.NativeBlock8Slot099 *self, StandardLib.NativeBlock8Slot099 *_Right) {
+         bool NotEqualMj(StandardLib.ConnEndSetIteratorBase *self, StandardLib.ConnEndSetIteratorBase *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool EqualMj(StandardLib.NativeBlock8Slot099 *self, StandardLib.NativeBlock8Slot099 *_Right) {
+         bool EqualMj(StandardLib.ConnEndSetIteratorBase *self, StandardLib.ConnEndSetIteratorBase *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) != 0);
       }
       internal static unsafe 
-         void NoOpMiMh(StandardLib.NativeBlock16Slot122 *self, StandardLib.NativeBlock40Slot027 *_Ptr) {
+         void NoOpMiMh(StandardLib.NativeBlock16Slot122 *self, StandardLib.ConnEndSetNode *_Ptr) {
       }
       /// <summary>
       /// Returns a pointer to the larger value, not a copy of it. Ties return _Left, and because
@@ -963,11 +963,11 @@ internal partial class Module1
                   
       }
       internal static unsafe 
-         StandardLib.NativeBlock8Slot099 *ForwardMj(StandardLib.NativeBlock8Slot099 *_It) {
+         StandardLib.ConnEndSetIteratorBase *ForwardMj(StandardLib.ConnEndSetIteratorBase *_It) {
                   return (_It);
       }
       internal static unsafe 
-         StandardLib.NativeBlock16Slot130 *ForwardTl(StandardLib.NativeBlock16Slot130 *_Val) {
+         StandardLib.ConnectionPinSetData *ForwardTl(StandardLib.ConnectionPinSetData *_Val) {
                   return (_Val);
       }
       /// <summary>
@@ -1003,7 +1003,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         void NoOpMjRange(StandardLib.NativeBlock8Slot099 *_First, StandardLib.NativeBlock8Slot099 *_Last) {
+         void NoOpMjRange(StandardLib.ConnEndSetIteratorBase *_First, StandardLib.ConnEndSetIteratorBase *_Last) {
       }
       internal static unsafe 
          sbyte *ForwardSbyte(sbyte *_Arg) {
@@ -1046,17 +1046,17 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.NativeBlock40Slot027 **ForwardMhSlot(StandardLib.NativeBlock40Slot027 **_Arg) {
+         StandardLib.ConnEndSetNode **ForwardMhSlot(StandardLib.ConnEndSetNode **_Arg) {
                   return (_Arg);
       }
       /// <summary>
       /// Stores the pointer read from _New_val into the slot and returns the previous value.
       /// </summary>
       internal static unsafe 
-         StandardLib.NativeBlock40Slot027 *ExchangeMh(StandardLib.NativeBlock40Slot027 **_Val, void **_New_val) {
-                  StandardLib.NativeBlock40Slot027 *old;
+         StandardLib.ConnEndSetNode *ExchangeMh(StandardLib.ConnEndSetNode **_Val, void **_New_val) {
+                  StandardLib.ConnEndSetNode *old;
                   old = *_Val;
-                  *_Val = (StandardLib.NativeBlock40Slot027*) *_New_val;
+                  *_Val = (StandardLib.ConnEndSetNode*) *_New_val;
                   return (old);
       }
       internal static unsafe 
@@ -1064,11 +1064,11 @@ internal partial class Module1
                   *_Ptr = *value;
       }
       internal static unsafe 
-         void CopyMhSlot(StandardLib.NativeBlock40Slot027 **_Obj, StandardLib.NativeBlock40Slot027 **value) {
+         void CopyMhSlot(StandardLib.ConnEndSetNode **_Obj, StandardLib.ConnEndSetNode **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         StandardLib.NativeBlock40Slot027 **ForwardMhSlotCopy(StandardLib.NativeBlock40Slot027 **_Arg) {
+         StandardLib.ConnEndSetNode **ForwardMhSlotCopy(StandardLib.ConnEndSetNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -1214,28 +1214,28 @@ internal partial class Module1
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool NotEqualTy(StandardLib.Block8_013 *self, StandardLib.Block8_013 *_Right) {
+         bool NotEqualTy(StandardLib.ObstacleListConstIterator *self, StandardLib.ObstacleListConstIterator *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
       }
       internal static unsafe 
-         Avoid.Obstacle **ObstacleSlot(StandardLib.Block8_013 *self) {
+         Avoid.Obstacle **ObstacleSlot(StandardLib.ObstacleListConstIterator *self) {
                   return ((Avoid.Obstacle**) (*(byte**) self + 16));
       }
       internal static unsafe 
-         StandardLib.Block8_013 *CopyTyFromTz(StandardLib.ObstacleList *self, StandardLib.Block8_013 *result) {
+         StandardLib.ObstacleListConstIterator *CopyTyFromTz(StandardLib.ObstacleList *self, StandardLib.ObstacleListConstIterator *result) {
                   *(void**) result = *(void**) self;
                   return (result);
       }
       internal static unsafe 
-         StandardLib.Vector16Element* OffsetUb(StandardLib.Record24N22 *self, ulong _Pos) {
+         StandardLib.Vector16Element* OffsetUb(StandardLib.Vector16 *self, ulong _Pos) {
                   return ((StandardLib.Vector16Element*) (*(byte**) self + _Pos * 16));
       }
       internal static unsafe 
-         StandardLib.Vector16Element* OffsetUbAlt(StandardLib.Record24N22 *self, ulong _Pos) {
+         StandardLib.Vector16Element* OffsetUbAlt(StandardLib.Vector16 *self, ulong _Pos) {
                   return ((StandardLib.Vector16Element*) (*(byte**) self + _Pos * 16));
       }
       internal static unsafe 
-         void ReleaseUa(StandardLib.Record24N22 *self) {
+         void ReleaseUa(StandardLib.Vector16 *self) {
                   Destroy16ByteElementVector(self);
       }
       internal static unsafe 
@@ -1243,24 +1243,24 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Record32N01* OffsetHi(StandardLib.Record24N23 *self, ulong _Pos) {
-                  return ((StandardLib.Record32N01*) (*(byte**) self + _Pos * 32));
+         StandardLib.Vector32Element* OffsetHi(StandardLib.Vector32 *self, ulong _Pos) {
+                  return ((StandardLib.Vector32Element*) (*(byte**) self + _Pos * 32));
       }
       internal static unsafe 
-         StandardLib.Record32N01* OffsetHiAlt(StandardLib.Record24N23 *self, ulong _Pos) {
-                  return ((StandardLib.Record32N01*) (*(byte**) self + _Pos * 32));
+         StandardLib.Vector32Element* OffsetHiAlt(StandardLib.Vector32 *self, ulong _Pos) {
+                  return ((StandardLib.Vector32Element*) (*(byte**) self + _Pos * 32));
       }
       internal static unsafe 
-         void PushBackSbyteFg(StandardLib.Record24N14 *self, sbyte *_Val) {
+         void PushBackSbyteFg(StandardLib.SbyteVector *self, sbyte *_Val) {
                   PushBackSbyte(self, _Val);
       }
       internal static unsafe 
-         void PushBackPointFh(StandardLib.Record24N10 *self, Avoid.Point *_Val) {
+         void PushBackPointFh(StandardLib.PointVector *self, Avoid.Point *_Val) {
                   PushBackPoint(self, _Val);
       }
       internal static unsafe 
-         StandardLib.Block8_013* ConstructTy(StandardLib.Block8_013 *self, StandardLib.Record24Part38 *_Pnode, StandardLib.Record16Part131 *_Plist) {
-                  *(StandardLib.Record24Part38**) self = _Pnode;
+         StandardLib.ObstacleListConstIterator* ConstructTy(StandardLib.ObstacleListConstIterator *self, StandardLib.ObstacleListNode *_Pnode, StandardLib.ObstacleListData *_Plist) {
+                  *(StandardLib.ObstacleListNode**) self = _Pnode;
                   return (self);
       }
 

@@ -20,7 +20,7 @@ internal partial class Module1
     internal static unsafe void* ReleaseBlock16(StandardLib.VertInfSet* block, uint flags)
     {
         // DestroyPointerSet receives one address viewed as two different types.
-        DestroyPointerSet((StandardLib.NativeBlock16Slot132*)block, (StandardLib.VertInfSetNodeAllocator*)block);
+        DestroyPointerSet((StandardLib.PointerSetData*)block, (StandardLib.VertInfSetNodeAllocator*)block);
         if ((flags & 1u) != 0)
         {
             delete(block, 16uL);
@@ -99,14 +99,14 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameXl(StandardLib.Record8Part96* self, StandardLib.Record8Part96* _Right)
+    internal static unsafe bool IsSameXl(StandardLib.JunctionRefListConstIterator* self, StandardLib.JunctionRefListConstIterator* _Right)
     {
         // True only when both handles hold the same node address. The nodes' contents are never
         // compared.
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.JunctionRef** GetJunctionRefSlot(StandardLib.Record8Part96* self)
+    internal static unsafe Avoid.JunctionRef** GetJunctionRefSlot(StandardLib.JunctionRefListConstIterator* self)
     {
         // The junction pointer sits 16 bytes past the node start, so self must hold a real node
         // address. A null handle does not fail here; it yields address 16.
@@ -124,19 +124,19 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameOq(StandardLib.Record8Part92* self, StandardLib.Record8Part92* _Right)
+    internal static unsafe bool IsSameOq(StandardLib.ConnRefListConstIterator* self, StandardLib.ConnRefListConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.ConnRef** GetOqSlot(StandardLib.Record8Part92* self)
+    internal static unsafe Avoid.ConnRef** GetOqSlot(StandardLib.ConnRefListConstIterator* self)
     {
         // The stored connector pointer is 16 bytes into the node, so the node address in self must
         // be valid.
         return (Avoid.ConnRef**)(*(long*)self + 16L);
     }
 
-    internal static unsafe void CopyVertInfSetRange(StandardLib.Record24N24* self, StandardLib.VertInfSet* _First, StandardLib.VertInfSet* _Last, StandardLib.VertInfSet* _Dest)
+    internal static unsafe void CopyVertInfSetRange(StandardLib.VertInfSetVector* self, StandardLib.VertInfSet* _First, StandardLib.VertInfSet* _Last, StandardLib.VertInfSet* _Dest)
     {
         // The same address is passed as self and, cast, as the allocator, so the range copy uses
         // self's storage for both.
@@ -147,7 +147,7 @@ internal partial class Module1
     /// The limit does not depend on self. It is the same bound that AllocateVertInfSets enforces before
     /// multiplying by 16, so the two values must change together.
     /// </summary>
-    internal static unsafe ulong MaxSizeYc(StandardLib.Record24N24* self)
+    internal static unsafe ulong MaxSizeYc(StandardLib.VertInfSetVector* self)
     {
         return 1152921504606846975uL;
     }
@@ -172,12 +172,12 @@ internal partial class Module1
         return (StandardLib.VertInfSet*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
-    internal static unsafe void CopyConnRefListRange(StandardLib.Record24N18* self, StandardLib.ConnRefList* _First, StandardLib.ConnRefList* _Last, StandardLib.ConnRefList* _Dest)
+    internal static unsafe void CopyConnRefListRange(StandardLib.ConnRefListVector* self, StandardLib.ConnRefList* _First, StandardLib.ConnRefList* _Last, StandardLib.ConnRefList* _Dest)
     {
         UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.ConnRefListVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeYd(StandardLib.Record24N18* self)
+    internal static unsafe ulong MaxSizeYd(StandardLib.ConnRefListVector* self)
     {
         return 1152921504606846975uL;
     }
@@ -195,12 +195,12 @@ internal partial class Module1
         return (StandardLib.ConnRefList*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
-    internal static unsafe void CopyJunctionRefListRange(StandardLib.Record24N19* self, StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest)
+    internal static unsafe void CopyJunctionRefListRange(StandardLib.JunctionRefListVector* self, StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest)
     {
         UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.JunctionRefListVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeYe(StandardLib.Record24N19* self)
+    internal static unsafe ulong MaxSizeYe(StandardLib.JunctionRefListVector* self)
     {
         return 1152921504606846975uL;
     }
@@ -246,7 +246,7 @@ internal partial class Module1
     /// Reinterprets the same address without any offset. This relies on the target layout starting
     /// at the beginning of self.
     /// </summary>
-    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastYcToVertInfSetVectorAllocator(StandardLib.Record24N24* self)
+    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastYcToVertInfSetVectorAllocator(StandardLib.VertInfSetVector* self)
     {
         return (StandardLib.VertInfSetVectorAllocator*)self;
     }
@@ -254,7 +254,7 @@ internal partial class Module1
     /// <summary>
     /// The tag only selects this overload; the copy is identical to CopyVertInfSetRange.
     /// </summary>
-    internal static unsafe void CopyVertInfSetRangeTagged(StandardLib.Record24N24* self, StandardLib.VertInfSet* _First, StandardLib.VertInfSet* _Last, StandardLib.VertInfSet* _Dest, StandardLib.FalseTypeTag tag)
+    internal static unsafe void CopyVertInfSetRangeTagged(StandardLib.VertInfSetVector* self, StandardLib.VertInfSet* _First, StandardLib.VertInfSet* _Last, StandardLib.VertInfSet* _Dest, StandardLib.FalseTypeTag tag)
     {
         UninitCopyVertInfSets(_First, _Last, _Dest, (StandardLib.VertInfSetVectorAllocator*)self);
     }
@@ -264,7 +264,7 @@ internal partial class Module1
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastYdToConnRefListVectorAllocator(StandardLib.Record24N18* self)
+    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastYdToConnRefListVectorAllocator(StandardLib.ConnRefListVector* self)
     {
         return (StandardLib.ConnRefListVectorAllocator*)self;
     }
@@ -272,7 +272,7 @@ internal partial class Module1
     /// <summary>
     /// The tag only selects this overload; the copy is identical to CopyConnRefListRange.
     /// </summary>
-    internal static unsafe void CopyConnRefListRangeTagged(StandardLib.Record24N18* self, StandardLib.ConnRefList* _First, StandardLib.ConnRefList* _Last, StandardLib.ConnRefList* _Dest, StandardLib.FalseTypeTag tag)
+    internal static unsafe void CopyConnRefListRangeTagged(StandardLib.ConnRefListVector* self, StandardLib.ConnRefList* _First, StandardLib.ConnRefList* _Last, StandardLib.ConnRefList* _Dest, StandardLib.FalseTypeTag tag)
     {
         UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.ConnRefListVectorAllocator*)self);
     }
@@ -282,7 +282,7 @@ internal partial class Module1
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastYeToJunctionRefListVectorAllocator(StandardLib.Record24N19* self)
+    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastYeToJunctionRefListVectorAllocator(StandardLib.JunctionRefListVector* self)
     {
         return (StandardLib.JunctionRefListVectorAllocator*)self;
     }
@@ -290,7 +290,7 @@ internal partial class Module1
     /// <summary>
     /// The tag only selects this overload; the copy is identical to CopyJunctionRefListRange.
     /// </summary>
-    internal static unsafe void CopyJunctionRefListRangeTagged(StandardLib.Record24N19* self, StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest, StandardLib.FalseTypeTag tag)
+    internal static unsafe void CopyJunctionRefListRangeTagged(StandardLib.JunctionRefListVector* self, StandardLib.JunctionRefList* _First, StandardLib.JunctionRefList* _Last, StandardLib.JunctionRefList* _Dest, StandardLib.FalseTypeTag tag)
     {
         UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.JunctionRefListVectorAllocator*)self);
     }
@@ -348,22 +348,22 @@ internal partial class Module1
         *(long*)_Right = (long)saved;
     }
 
-    internal static unsafe StandardLib.Record24Part31** IdentityOwPointer(StandardLib.Record24Part31** _Arg)
+    internal static unsafe StandardLib.ConnRefListNode** IdentityOwPointer(StandardLib.ConnRefListNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.Record24Part35** IdentityYmPointer(StandardLib.Record24Part35** _Arg)
+    internal static unsafe StandardLib.JunctionRefListNode** IdentityYmPointer(StandardLib.JunctionRefListNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxPointer(StandardLib.NativeBlock40Slot028** _Arg)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxPointer(StandardLib.ConnRefSetNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuPointer(StandardLib.NativeBlock40Slot037** _Arg)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityRuPointer(StandardLib.VertInfSetNode** _Arg)
     {
         return _Arg;
     }
@@ -382,9 +382,9 @@ internal partial class Module1
     /// The old value is read before the store and returned, so the caller still holds it after the
     /// slot changes. If both arguments are the same slot, the value stays and is also returned.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock40Slot028* ExchangeZxPointer(StandardLib.NativeBlock40Slot028** _Val, StandardLib.NativeBlock40Slot028** _New_val)
+    internal static unsafe StandardLib.ConnRefSetNode* ExchangeZxPointer(StandardLib.ConnRefSetNode** _Val, StandardLib.ConnRefSetNode** _New_val)
     {
-        StandardLib.NativeBlock40Slot028* previous = (StandardLib.NativeBlock40Slot028*)(*(long*)_Val);
+        StandardLib.ConnRefSetNode* previous = (StandardLib.ConnRefSetNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
@@ -392,13 +392,13 @@ internal partial class Module1
     /// <summary>
     /// Frees exactly 40 bytes whatever _Al holds, so _Ptr must point at a block of that size.
     /// </summary>
-    internal static unsafe void DeallocateZx(StandardLib.ConnRefSetNodeAllocator* _Al, StandardLib.NativeBlock40Slot028* _Ptr)
+    internal static unsafe void DeallocateZx(StandardLib.ConnRefSetNodeAllocator* _Al, StandardLib.ConnRefSetNode* _Ptr)
     {
         void* block = _Ptr;
         delete(block, 40uL);
     }
 
-    internal static unsafe void NoOpZxDestroy(StandardLib.NativeBlock40Slot028** _Obj)
+    internal static unsafe void NoOpZxDestroy(StandardLib.ConnRefSetNode** _Obj)
     {
     }
 
@@ -415,9 +415,9 @@ internal partial class Module1
     /// <summary>
     /// Same read-before-write exchange as ExchangeZxPointer.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock48Slot041* ExchangeZyPointer(StandardLib.NativeBlock48Slot041** _Val, StandardLib.NativeBlock48Slot041** _New_val)
+    internal static unsafe StandardLib.JunctionNodeMapNode* ExchangeZyPointer(StandardLib.JunctionNodeMapNode** _Val, StandardLib.JunctionNodeMapNode** _New_val)
     {
-        StandardLib.NativeBlock48Slot041* previous = (StandardLib.NativeBlock48Slot041*)(*(long*)_Val);
+        StandardLib.JunctionNodeMapNode* previous = (StandardLib.JunctionNodeMapNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
@@ -425,13 +425,13 @@ internal partial class Module1
     /// <summary>
     /// Frees exactly 48 bytes whatever _Al holds, so _Ptr must point at a block of that size.
     /// </summary>
-    internal static unsafe void DeallocateZy(StandardLib.JunctionNodeMapNodeAllocator* _Al, StandardLib.NativeBlock48Slot041* _Ptr)
+    internal static unsafe void DeallocateZy(StandardLib.JunctionNodeMapNodeAllocator* _Al, StandardLib.JunctionNodeMapNode* _Ptr)
     {
         void* block = _Ptr;
         delete(block, 48uL);
     }
 
-    internal static unsafe void NoOpZyDestroy(StandardLib.NativeBlock48Slot041** _Obj)
+    internal static unsafe void NoOpZyDestroy(StandardLib.JunctionNodeMapNode** _Obj)
     {
     }
 
@@ -442,7 +442,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void NoOpRuDestroy(StandardLib.NativeBlock40Slot037** _Obj)
+    internal static unsafe void NoOpRuDestroy(StandardLib.VertInfSetNode** _Obj)
     {
     }
 
@@ -464,66 +464,66 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe void AttachGuardNodesAtConnRefListEnd(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data)
+    internal static unsafe void AttachGuardNodesAtConnRefListEnd(StandardLib.ConnRefListInsertGuard* self, StandardLib.ConnRefListData* _List_data)
     {
         // AttachGuardNodesToConnRefList receives both the list data and the first pointer stored in
         // it, so that field must be valid before the call.
-        AttachGuardNodesToConnRefList(self, _List_data, (StandardLib.Record16Part124*)(*(long*)_List_data));
+        AttachGuardNodesToConnRefList(self, _List_data, (StandardLib.ConnRefListData*)(*(long*)_List_data));
     }
 
-    internal static unsafe void AttachGuardNodesAtJunctionRefListEnd(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data)
+    internal static unsafe void AttachGuardNodesAtJunctionRefListEnd(StandardLib.JunctionRefListInsertGuard* self, StandardLib.JunctionRefListData* _List_data)
     {
         // Same as AttachGuardNodesAtConnRefListEnd for the other list type, using
         // AttachGuardNodesToJunctionRefList.
-        AttachGuardNodesToJunctionRefList(self, _List_data, (StandardLib.Record16Part128*)(*(long*)_List_data));
+        AttachGuardNodesToJunctionRefList(self, _List_data, (StandardLib.JunctionRefListData*)(*(long*)_List_data));
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxSlot(StandardLib.NativeBlock40Slot028** _Val)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxSlot(StandardLib.ConnRefSetNode** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* ZxIteratorToPointer(StandardLib.NativeBlock40Slot028** _It)
+    internal static unsafe void* ZxIteratorToPointer(StandardLib.ConnRefSetNode** _It)
     {
         return _It;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxArg(StandardLib.NativeBlock40Slot028** _Arg)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxArg(StandardLib.ConnRefSetNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.NativeBlock48Slot041** IdentityZyPointer(StandardLib.NativeBlock48Slot041** _Val)
+    internal static unsafe StandardLib.JunctionNodeMapNode** IdentityZyPointer(StandardLib.JunctionNodeMapNode** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* ZyIteratorToPointer(StandardLib.NativeBlock48Slot041** _It)
+    internal static unsafe void* ZyIteratorToPointer(StandardLib.JunctionNodeMapNode** _It)
     {
         return _It;
     }
 
-    internal static unsafe StandardLib.NativeBlock48Slot041** IdentityZyArg(StandardLib.NativeBlock48Slot041** _Arg)
+    internal static unsafe StandardLib.JunctionNodeMapNode** IdentityZyArg(StandardLib.JunctionNodeMapNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuPointerVal(StandardLib.NativeBlock40Slot037** _Val)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityRuPointerVal(StandardLib.VertInfSetNode** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* RuIteratorToPointer(StandardLib.NativeBlock40Slot037** _It)
+    internal static unsafe void* RuIteratorToPointer(StandardLib.VertInfSetNode** _It)
     {
         return _It;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuArg(StandardLib.NativeBlock40Slot037** _Arg)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityRuArg(StandardLib.VertInfSetNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.Record24Part35** IdentityYmArg(StandardLib.Record24Part35** _Arg)
+    internal static unsafe StandardLib.JunctionRefListNode** IdentityYmArg(StandardLib.JunctionRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -558,26 +558,26 @@ internal partial class Module1
         return previous;
     }
 
-    internal static unsafe void AssignYmPointer(StandardLib.Record24Part35** _Obj, StandardLib.Record24Part35** value)
+    internal static unsafe void AssignYmPointer(StandardLib.JunctionRefListNode** _Obj, StandardLib.JunctionRefListNode** value)
     {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.Record24Part35* ExchangeYmPointer(StandardLib.Record24Part35** _Val, StandardLib.Record24Part35** _New_val)
+    internal static unsafe StandardLib.JunctionRefListNode* ExchangeYmPointer(StandardLib.JunctionRefListNode** _Val, StandardLib.JunctionRefListNode** _New_val)
     {
-        StandardLib.Record24Part35* previous = (StandardLib.Record24Part35*)(*(long*)_Val);
+        StandardLib.JunctionRefListNode* previous = (StandardLib.JunctionRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
 
-    internal static unsafe void AssignOwPointer(StandardLib.Record24Part31** _Obj, StandardLib.Record24Part31** value)
+    internal static unsafe void AssignOwPointer(StandardLib.ConnRefListNode** _Obj, StandardLib.ConnRefListNode** value)
     {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.Record24Part31* ExchangeOwPointer(StandardLib.Record24Part31** _Val, StandardLib.Record24Part31** _New_val)
+    internal static unsafe StandardLib.ConnRefListNode* ExchangeOwPointer(StandardLib.ConnRefListNode** _Val, StandardLib.ConnRefListNode** _New_val)
     {
-        StandardLib.Record24Part31* previous = (StandardLib.Record24Part31*)(*(long*)_Val);
+        StandardLib.ConnRefListNode* previous = (StandardLib.ConnRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
@@ -586,9 +586,9 @@ internal partial class Module1
     /// Same exchange, but the new value is read through an untyped slot and stored without a type
     /// check.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock40Slot037* ExchangeRuPointer(StandardLib.NativeBlock40Slot037** _Val, void** _New_val)
+    internal static unsafe StandardLib.VertInfSetNode* ExchangeRuPointer(StandardLib.VertInfSetNode** _Val, void** _New_val)
     {
-        StandardLib.NativeBlock40Slot037* previous = (StandardLib.NativeBlock40Slot037*)(*(long*)_Val);
+        StandardLib.VertInfSetNode* previous = (StandardLib.VertInfSetNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
@@ -597,9 +597,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot028* ExchangeZxVoid(StandardLib.NativeBlock40Slot028** _Val, void** _New_val)
+    internal static unsafe StandardLib.ConnRefSetNode* ExchangeZxVoid(StandardLib.ConnRefSetNode** _Val, void** _New_val)
     {
-        StandardLib.NativeBlock40Slot028* previous = (StandardLib.NativeBlock40Slot028*)(*(long*)_Val);
+        StandardLib.ConnRefSetNode* previous = (StandardLib.ConnRefSetNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
@@ -620,7 +620,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameXl(StandardLib.Record8Part96* self, StandardLib.Record8Part96* _Right)
+    internal static unsafe bool IsNotSameXl(StandardLib.JunctionRefListConstIterator* self, StandardLib.JunctionRefListConstIterator* _Right)
     {
         // Negation of IsSameXl, true exactly when the stored addresses differ.
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
@@ -635,9 +635,9 @@ internal partial class Module1
         return (byte)(((ulong)(*(long*)_Left) < (ulong)(*(long*)_Right)) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot123* CastConnRefSetTreeToYq(StandardLib.ConnRefSetTree* self)
+    internal static unsafe StandardLib.ConnRefSetData* CastConnRefSetTreeToYq(StandardLib.ConnRefSetTree* self)
     {
-        return (StandardLib.NativeBlock16Slot123*)self;
+        return (StandardLib.ConnRefSetData*)self;
     }
 
     internal static unsafe Avoid.ConnRef** IdentityConnRefArg(Avoid.ConnRef** _Val)
@@ -646,18 +646,18 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameXm(StandardLib.Record8Part91* self, StandardLib.Record8Part91* _Right)
+    internal static unsafe bool IsNotSameXm(StandardLib.ConnEndListConstIterator* self, StandardLib.ConnEndListConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameXm(StandardLib.Record8Part91* self, StandardLib.Record8Part91* _Right)
+    internal static unsafe bool IsSameXm(StandardLib.ConnEndListConstIterator* self, StandardLib.ConnEndListConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.ConnEnd* GetXmEndPointer(StandardLib.Record8Part91* self)
+    internal static unsafe Avoid.ConnEnd* GetXmEndPointer(StandardLib.ConnEndListConstIterator* self)
     {
         // The connector end is read at 16 bytes into the node. A null handle gives address 16
         // rather than an error.
@@ -665,7 +665,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameOq(StandardLib.Record8Part92* self, StandardLib.Record8Part92* _Right)
+    internal static unsafe bool IsNotSameOq(StandardLib.ConnRefListConstIterator* self, StandardLib.ConnRefListConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
@@ -688,7 +688,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxSlotArg(StandardLib.NativeBlock40Slot028** _Arg)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxSlotArg(StandardLib.ConnRefSetNode** _Arg)
     {
         return _Arg;
     }
@@ -698,17 +698,17 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe void AssignZxPointer(StandardLib.NativeBlock40Slot028** _Obj, StandardLib.NativeBlock40Slot028** value)
+    internal static unsafe void AssignZxPointer(StandardLib.ConnRefSetNode** _Obj, StandardLib.ConnRefSetNode** value)
     {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot028** IdentityZxArg2(StandardLib.NativeBlock40Slot028** _Arg)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxArg2(StandardLib.ConnRefSetNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuArg2(StandardLib.NativeBlock40Slot037** _Arg)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityRuArg2(StandardLib.VertInfSetNode** _Arg)
     {
         return _Arg;
     }
@@ -718,12 +718,12 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe void AssignRuPointer(StandardLib.NativeBlock40Slot037** _Obj, StandardLib.NativeBlock40Slot037** value)
+    internal static unsafe void AssignRuPointer(StandardLib.VertInfSetNode** _Obj, StandardLib.VertInfSetNode** value)
     {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037** IdentityRuArg3(StandardLib.NativeBlock40Slot037** _Arg)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityRuArg3(StandardLib.VertInfSetNode** _Arg)
     {
         return _Arg;
     }
@@ -737,23 +737,23 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromVertInfSetTree(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag tag)
+    internal static unsafe StandardLib.VertInfSetNode* CreateRuFromVertInfSetTree(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag tag)
     {
         // The head pointer stored in self's first field is passed to BuyVertInfTreeNode as the
         // position. copyTag and tag carry no data and are ignored.
-        return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), _Val);
+        return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, (StandardLib.VertInfSetNode*)(*(long*)self), _Val);
     }
 
-    internal static unsafe StandardLib.Record24Part31* ExchangeOwPointerAlt(StandardLib.Record24Part31** _Val, StandardLib.Record24Part31** _New_val)
+    internal static unsafe StandardLib.ConnRefListNode* ExchangeOwPointerAlt(StandardLib.ConnRefListNode** _Val, StandardLib.ConnRefListNode** _New_val)
     {
-        StandardLib.Record24Part31* previous = (StandardLib.Record24Part31*)(*(long*)_Val);
+        StandardLib.ConnRefListNode* previous = (StandardLib.ConnRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
 
-    internal static unsafe StandardLib.Record24Part35* ExchangeYmPointerAlt(StandardLib.Record24Part35** _Val, StandardLib.Record24Part35** _New_val)
+    internal static unsafe StandardLib.JunctionRefListNode* ExchangeYmPointerAlt(StandardLib.JunctionRefListNode** _Val, StandardLib.JunctionRefListNode** _New_val)
     {
-        StandardLib.Record24Part35* previous = (StandardLib.Record24Part35*)(*(long*)_Val);
+        StandardLib.JunctionRefListNode* previous = (StandardLib.JunctionRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
@@ -799,12 +799,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.Record24Part35** IdentityYmSlot(StandardLib.Record24Part35** _Arg)
+    internal static unsafe StandardLib.JunctionRefListNode** IdentityYmSlot(StandardLib.JunctionRefListNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.Record24Part31** IdentityOwSlot(StandardLib.Record24Part31** _Arg)
+    internal static unsafe StandardLib.ConnRefListNode** IdentityOwSlot(StandardLib.ConnRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -816,15 +816,15 @@ internal partial class Module1
         return previous;
     }
 
-    internal static unsafe StandardLib.NativeBlock16Slot123* IdentityYq(StandardLib.NativeBlock16Slot123* _Val)
+    internal static unsafe StandardLib.ConnRefSetData* IdentityYq(StandardLib.ConnRefSetData* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe StandardLib.NativeBlock40Slot037* CreateRuFromVertInfSetTreeAlt(StandardLib.VertInfSetTree* self, Avoid.VertInf** value)
+    internal static unsafe StandardLib.VertInfSetNode* CreateRuFromVertInfSetTreeAlt(StandardLib.VertInfSetTree* self, Avoid.VertInf** value)
     {
         // Same call as CreateRuFromVertInfSetTree, without the tag arguments.
-        return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, (StandardLib.NativeBlock40Slot037*)(*(long*)self), value);
+        return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, (StandardLib.VertInfSetNode*)(*(long*)self), value);
     }
 
     internal static unsafe void* VoidConnEndIterator(Avoid.ConnEnd* _It)
@@ -904,16 +904,16 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe StandardLib.Record24Part35* ExchangeYmVoid(StandardLib.Record24Part35** _Val, void** _New_val)
+    internal static unsafe StandardLib.JunctionRefListNode* ExchangeYmVoid(StandardLib.JunctionRefListNode** _Val, void** _New_val)
     {
-        StandardLib.Record24Part35* previous = (StandardLib.Record24Part35*)(*(long*)_Val);
+        StandardLib.JunctionRefListNode* previous = (StandardLib.JunctionRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
 
-    internal static unsafe StandardLib.Record24Part31* ExchangeOwVoid(StandardLib.Record24Part31** _Val, void** _New_val)
+    internal static unsafe StandardLib.ConnRefListNode* ExchangeOwVoid(StandardLib.ConnRefListNode** _Val, void** _New_val)
     {
-        StandardLib.Record24Part31* previous = (StandardLib.Record24Part31*)(*(long*)_Val);
+        StandardLib.ConnRefListNode* previous = (StandardLib.ConnRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
@@ -929,7 +929,7 @@ internal partial class Module1
     internal static unsafe void DestroyAcjJunctionRefSet(StandardLib.Record16N30* self)
     {
         // FreeJunctionRefSetNodesAndHead receives one address viewed as two types.
-        FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.JunctionRefSetNodeAllocator*)self);
+        FreeJunctionRefSetNodesAndHead((StandardLib.JunctionRefSetData*)self, (StandardLib.JunctionRefSetNodeAllocator*)self);
     }
 
     internal static unsafe void DestroyAckPointerSet(StandardLib.ack* self)
@@ -967,19 +967,19 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe Avoid.HyperedgeTreeEdge** GetHyperedgeEdgeSlot(StandardLib.Record24N08* self, ulong _Pos)
+    internal static unsafe Avoid.HyperedgeTreeEdge** GetHyperedgeEdgeSlot(StandardLib.HyperedgeTreeEdgeVector* self, ulong _Pos)
     {
         // Returns element _Pos of the buffer whose start is stored in self's first field. There is
         // no bounds check. Example: _Pos 3 gives the start address plus 24.
         return (Avoid.HyperedgeTreeEdge**)((long)(_Pos * 8uL) + *(long*)self);
     }
 
-    internal static unsafe void AppendHyperedgeTreeEdge(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val)
+    internal static unsafe void AppendHyperedgeTreeEdge(StandardLib.HyperedgeTreeEdgeVector* self, Avoid.HyperedgeTreeEdge** _Val)
     {
         PushBackHyperedgeTreeEdge(self, _Val);
     }
 
-    internal static unsafe void ClearAcm(StandardLib.Record24N08* self)
+    internal static unsafe void ClearAcm(StandardLib.HyperedgeTreeEdgeVector* self)
     {
         DestroyHyperedgeEdgeVector(self);
     }
@@ -995,17 +995,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe StandardLib.ConnEndSetIterator* IncrementMfIterator(StandardLib.ConnEndSetIterator* self)
     {
-        StepConnEndSetIteratorNext((StandardLib.NativeBlock8Slot099*)self);
+        StepConnEndSetIteratorNext((StandardLib.ConnEndSetIteratorBase*)self);
         return self;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot023* IncrementAcnIterator(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.JunctionNodeMapIterator* IncrementAcnIterator(StandardLib.JunctionNodeMapIterator* self)
     {
-        StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
+        StepJunctionNodeMapIteratorNext((StandardLib.JunctionNodeMapIteratorBase*)self);
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapEntry* GetAcnMapEntrySlot(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* GetAcnMapEntrySlot(StandardLib.JunctionNodeMapIterator* self)
     {
         // This slot is 32 bytes into the node rather than 16, so the node type behind self has a
         // larger header than the 16-byte cases.
@@ -1026,7 +1026,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.JunctionRefSetIterator* IncrementJunctionRefSetIterator(StandardLib.JunctionRefSetIterator* self)
     {
-        StepJunctionRefSetIteratorNext((StandardLib.NativeBlock8Slot102*)self);
+        StepJunctionRefSetIteratorNext((StandardLib.JunctionRefSetIteratorBase*)self);
         return self;
     }
 
@@ -1036,41 +1036,41 @@ internal partial class Module1
         return (Avoid.JunctionRef**)(*(long*)self + 32L);
     }
 
-    internal static unsafe Avoid.ShiftSegment** GetAbvShiftSlot(StandardLib.Record8Part12* self)
+    internal static unsafe Avoid.ShiftSegment** GetAbvShiftSlot(StandardLib.ShiftSegmentListIterator* self)
     {
         return (Avoid.ShiftSegment**)(*(long*)self + 16L);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAbu(StandardLib.Block8_015* self, StandardLib.Block8_015* _Right)
+    internal static unsafe bool IsNotSameAbu(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAbu(StandardLib.Block8_015* self, StandardLib.Block8_015* _Right)
+    internal static unsafe bool IsSameAbu(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.HyperedgeTreeEdge** GetAcqEdgeSlot(StandardLib.Record8Part06* self)
+    internal static unsafe Avoid.HyperedgeTreeEdge** GetAcqEdgeSlot(StandardLib.HyperedgeTreeEdgeListIterator* self)
     {
         return (Avoid.HyperedgeTreeEdge**)(*(long*)self + 16L);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAcr(StandardLib.Block8_009* self, StandardLib.Block8_009* _Right)
+    internal static unsafe bool IsNotSameAcr(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAcr(StandardLib.Block8_009* self, StandardLib.Block8_009* _Right)
+    internal static unsafe bool IsSameAcr(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.HyperedgeTreeEdge** GetAcrEdgeSlot(StandardLib.Block8_009* self)
+    internal static unsafe Avoid.HyperedgeTreeEdge** GetAcrEdgeSlot(StandardLib.HyperedgeTreeEdgeListConstIterator* self)
     {
         return (Avoid.HyperedgeTreeEdge**)(*(long*)self + 16L);
     }
@@ -1083,7 +1083,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* IncrementHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self)
     {
-        StepHyperedgeNodeSetIteratorNext((StandardLib.NativeBlock8Slot101*)self);
+        StepHyperedgeNodeSetIteratorNext((StandardLib.HyperedgeTreeNodeSetIteratorBase*)self);
         return self;
     }
 
@@ -1097,13 +1097,13 @@ internal partial class Module1
     /// Copies the 8-byte node pointer, so the new handle refers to the same node as source. Target
     /// is returned for chaining.
     /// </summary>
-    internal static unsafe StandardLib.Record8Part06* CopyAcuToAcq(StandardLib.HyperedgeTreeEdgeList* source, StandardLib.Record8Part06* target)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeListIterator* CopyAcuToAcq(StandardLib.HyperedgeTreeEdgeList* source, StandardLib.HyperedgeTreeEdgeListIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe Avoid.Obstacle** GetAcxObstacleSlot(StandardLib.Record8Part10* self)
+    internal static unsafe Avoid.Obstacle** GetAcxObstacleSlot(StandardLib.ObstacleListIterator* self)
     {
         return (Avoid.Obstacle**)(*(long*)self + 16L);
     }
@@ -1117,13 +1117,13 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe StandardLib.Record8Part10* CopyTzToAcx(StandardLib.ObstacleList* source, StandardLib.Record8Part10* target)
+    internal static unsafe StandardLib.ObstacleListIterator* CopyTzToAcx(StandardLib.ObstacleList* source, StandardLib.ObstacleListIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe StandardLib.Record8Part12* CopyAclToAbv(StandardLib.ShiftSegmentList* source, StandardLib.Record8Part12* target)
+    internal static unsafe StandardLib.ShiftSegmentListIterator* CopyAclToAbv(StandardLib.ShiftSegmentList* source, StandardLib.ShiftSegmentListIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
@@ -1155,20 +1155,20 @@ internal partial class Module1
 
     internal static unsafe void DestroyJunctionRefSetTree(StandardLib.JunctionRefSetTree* self)
     {
-        FreeJunctionRefSetNodesAndHead((StandardLib.NativeBlock16Slot125*)self, (StandardLib.JunctionRefSetNodeAllocator*)self);
+        FreeJunctionRefSetNodesAndHead((StandardLib.JunctionRefSetData*)self, (StandardLib.JunctionRefSetNodeAllocator*)self);
     }
 
     /// <summary>
     /// Stores the node pointer that FindJunctionInNodeMap returns for the key into target. Target
     /// is returned so the call can be chained.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock8Slot023* FindAcnByJunctionKey(StandardLib.JunctionNodeMap* self, StandardLib.NativeBlock8Slot023* target, Avoid.JunctionRef** _Keyval)
+    internal static unsafe StandardLib.JunctionNodeMapIterator* FindAcnByJunctionKey(StandardLib.JunctionNodeMap* self, StandardLib.JunctionNodeMapIterator* target, Avoid.JunctionRef** _Keyval)
     {
         *(long*)target = (long)FindJunctionInNodeMap(self, _Keyval);
         return target;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot023* CopyJunctionNodeMapToAcn(StandardLib.JunctionNodeMap* source, StandardLib.NativeBlock8Slot023* target)
+    internal static unsafe StandardLib.JunctionNodeMapIterator* CopyJunctionNodeMapToAcn(StandardLib.JunctionNodeMap* source, StandardLib.JunctionNodeMapIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
@@ -1178,55 +1178,55 @@ internal partial class Module1
     /// Only the node pointer is stored, and the list argument is accepted but never kept. The
     /// resulting handle therefore carries no link back to its list.
     /// </summary>
-    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* InitHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.NativeBlock40Slot029* node, StandardLib.NativeBlock16Slot124* list)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* InitHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self, StandardLib.HyperedgeTreeNodeSetNode* node, StandardLib.HyperedgeTreeNodeSetData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.Record8Part06* InitAcq(StandardLib.Record8Part06* self, StandardLib.Record24Part34* node, StandardLib.Record16Part127* list)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeListIterator* InitAcq(StandardLib.HyperedgeTreeEdgeListIterator* self, StandardLib.HyperedgeTreeEdgeListNode* node, StandardLib.HyperedgeTreeEdgeListData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.Record8Part10* InitAcx(StandardLib.Record8Part10* self, StandardLib.Record24Part38* node, StandardLib.Record16Part131* list)
+    internal static unsafe StandardLib.ObstacleListIterator* InitAcx(StandardLib.ObstacleListIterator* self, StandardLib.ObstacleListNode* node, StandardLib.ObstacleListData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.Record8Part12* InitAbv(StandardLib.Record8Part12* self, StandardLib.Record24Part40* node, StandardLib.Record16Part133* list)
+    internal static unsafe StandardLib.ShiftSegmentListIterator* InitAbv(StandardLib.ShiftSegmentListIterator* self, StandardLib.ShiftSegmentListNode* node, StandardLib.ShiftSegmentListData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionRefSetIterator* InitJunctionRefSetIterator(StandardLib.JunctionRefSetIterator* self, StandardLib.NativeBlock40Slot030* node, StandardLib.NativeBlock16Slot125* list)
+    internal static unsafe StandardLib.JunctionRefSetIterator* InitJunctionRefSetIterator(StandardLib.JunctionRefSetIterator* self, StandardLib.JunctionRefSetNode* node, StandardLib.JunctionRefSetData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot023* InitAcn(StandardLib.NativeBlock8Slot023* self, StandardLib.NativeBlock48Slot041* node, StandardLib.JunctionNodeMapData* list)
+    internal static unsafe StandardLib.JunctionNodeMapIterator* InitAcn(StandardLib.JunctionNodeMapIterator* self, StandardLib.JunctionNodeMapNode* node, StandardLib.JunctionNodeMapData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.Block8_009* InitAcr(StandardLib.Block8_009* self, StandardLib.Record24Part34* node, StandardLib.Record16Part127* list)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeListConstIterator* InitAcr(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListNode* node, StandardLib.HyperedgeTreeEdgeListData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.Block8_015* InitAbu(StandardLib.Block8_015* self, StandardLib.Record24Part40* node, StandardLib.Record16Part133* list)
+    internal static unsafe StandardLib.ShiftSegmentListConstIterator* InitAbu(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListNode* node, StandardLib.ShiftSegmentListData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapConstIterator* InitJunctionNodeMapConstIterator(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.NativeBlock48Slot041* node, StandardLib.JunctionNodeMapData* list)
+    internal static unsafe StandardLib.JunctionNodeMapConstIterator* InitJunctionNodeMapConstIterator(StandardLib.JunctionNodeMapConstIterator* self, StandardLib.JunctionNodeMapNode* node, StandardLib.JunctionNodeMapData* list)
     {
         *(long*)self = (long)node;
         return self;
@@ -1237,16 +1237,16 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe StandardLib.HyperedgeTreeEdgeVectorAllocator* CastAcmToHyperedgeTreeEdgeVectorAllocator(StandardLib.Record24N08* self)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeVectorAllocator* CastAcmToHyperedgeTreeEdgeVectorAllocator(StandardLib.HyperedgeTreeEdgeVector* self)
     {
         return (StandardLib.HyperedgeTreeEdgeVectorAllocator*)self;
     }
 
-    internal static unsafe void NoOpAcmRangeA(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** first, Avoid.HyperedgeTreeEdge** last)
+    internal static unsafe void NoOpAcmRangeA(StandardLib.HyperedgeTreeEdgeVector* self, Avoid.HyperedgeTreeEdge** first, Avoid.HyperedgeTreeEdge** last)
     {
     }
 
-    internal static unsafe void NoOpAcmRangeB(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _First, Avoid.HyperedgeTreeEdge** _Last)
+    internal static unsafe void NoOpAcmRangeB(StandardLib.HyperedgeTreeEdgeVector* self, Avoid.HyperedgeTreeEdge** _First, Avoid.HyperedgeTreeEdge** _Last)
     {
     }
 
@@ -1256,7 +1256,7 @@ internal partial class Module1
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapEntry* GetAcnMapEntrySlotAlt(StandardLib.NativeBlock8Slot023* self)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* GetAcnMapEntrySlotAlt(StandardLib.JunctionNodeMapIterator* self)
     {
         return (StandardLib.JunctionNodeMapEntry*)(*(long*)self + 32L);
     }
@@ -1269,14 +1269,14 @@ internal partial class Module1
 
     internal static unsafe StandardLib.JunctionNodeMapConstIterator* IncrementJunctionNodeMapConstIterator(StandardLib.JunctionNodeMapConstIterator* self)
     {
-        StepJunctionNodeMapIteratorNext((StandardLib.NativeBlock8Slot112*)self);
+        StepJunctionNodeMapIteratorNext((StandardLib.JunctionNodeMapIteratorBase*)self);
         return self;
     }
 
     /// <summary>
     /// Same as InitHyperedgeTreeNodeSetIterator: _Plist is ignored and only the node address is stored.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock8Slot112* InitAcc(StandardLib.NativeBlock8Slot112* self, StandardLib.NativeBlock48Slot041* _Pnode, StandardLib.JunctionNodeMapData* _Plist)
+    internal static unsafe StandardLib.JunctionNodeMapIteratorBase* InitAcc(StandardLib.JunctionNodeMapIteratorBase* self, StandardLib.JunctionNodeMapNode* _Pnode, StandardLib.JunctionNodeMapData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
@@ -1288,24 +1288,24 @@ internal partial class Module1
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot102* InitAcb(StandardLib.NativeBlock8Slot102* self, StandardLib.NativeBlock40Slot030* _Pnode, StandardLib.NativeBlock16Slot125* _Plist)
+    internal static unsafe StandardLib.JunctionRefSetIteratorBase* InitAcb(StandardLib.JunctionRefSetIteratorBase* self, StandardLib.JunctionRefSetNode* _Pnode, StandardLib.JunctionRefSetData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe Avoid.ShiftSegment** GetAbuShiftSlot(StandardLib.Block8_015* self)
+    internal static unsafe Avoid.ShiftSegment** GetAbuShiftSlot(StandardLib.ShiftSegmentListConstIterator* self)
     {
         return (Avoid.ShiftSegment**)(*(long*)self + 16L);
     }
 
-    internal static unsafe StandardLib.Record8Part101* InitAdl(StandardLib.Record8Part101* self, StandardLib.Record24Part40* _Pnode, StandardLib.Record16Part133* _Plist)
+    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* InitAdl(StandardLib.ShiftSegmentListIteratorBase* self, StandardLib.ShiftSegmentListNode* _Pnode, StandardLib.ShiftSegmentListData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe StandardLib.Record8Part95* InitAdm(StandardLib.Record8Part95* self, StandardLib.Record24Part34* _Pnode, StandardLib.Record16Part127* _Plist)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeListIteratorBase* InitAdm(StandardLib.HyperedgeTreeEdgeListIteratorBase* self, StandardLib.HyperedgeTreeEdgeListNode* _Pnode, StandardLib.HyperedgeTreeEdgeListData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
@@ -1324,21 +1324,21 @@ internal partial class Module1
     /// </summary>
     internal static unsafe StandardLib.HyperedgeTreeNodeSetIterator* DecrementHyperedgeTreeNodeSetIterator(StandardLib.HyperedgeTreeNodeSetIterator* self)
     {
-        StepHyperedgeNodeSetIteratorPrev((StandardLib.NativeBlock8Slot101*)self);
+        StepHyperedgeNodeSetIteratorPrev((StandardLib.HyperedgeTreeNodeSetIteratorBase*)self);
         return self;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot101* InitAdn(StandardLib.NativeBlock8Slot101* self, StandardLib.NativeBlock40Slot029* _Pnode, StandardLib.NativeBlock16Slot124* _Plist)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIteratorBase* InitAdn(StandardLib.HyperedgeTreeNodeSetIteratorBase* self, StandardLib.HyperedgeTreeNodeSetNode* _Pnode, StandardLib.HyperedgeTreeNodeSetData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe void NoOpAdbDestroy(StandardLib.NativeBlock16Slot124* self, StandardLib.NativeBlock40Slot029* _Ptr)
+    internal static unsafe void NoOpAdbDestroy(StandardLib.HyperedgeTreeNodeSetData* self, StandardLib.HyperedgeTreeNodeSetNode* _Ptr)
     {
     }
 
-    internal static unsafe void NoOpAdgDestroy(StandardLib.Record16Part133* self)
+    internal static unsafe void NoOpAdgDestroy(StandardLib.ShiftSegmentListData* self)
     {
     }
 }

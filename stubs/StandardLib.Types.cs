@@ -17,7 +17,7 @@ namespace StandardLib
     internal struct ConnRefListNodeAllocator { }
     internal struct UnsignedVectorAllocator { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_001 { }
+    internal struct ANodeListNodeAllocatorHolder { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Block16_003 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -27,7 +27,7 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Block16_010 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_011 { }
+    internal struct ObstacleListNodeAllocatorHolder { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Block16_014 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -39,13 +39,13 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Block16_033 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_034 { }
+    internal struct PointSetNodeAllocatorHolder { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Block16_036 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_037 { }
+    internal struct ConnectionPinSetNodeAllocatorHolder { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Block16_038 { }
+    internal struct UnsignedPairSetNodeAllocatorHolder { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Block16_040 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -75,7 +75,7 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct Block24_01 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Block24_03 { }
+    internal struct DoubleVectorAllocatorHolder { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct Block24_06 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
@@ -83,51 +83,51 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct Block24_12 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_002 { }
+    internal struct ANodeListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_003 { }
+    internal struct ActionInfoListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_004 { }
+    internal struct ClusterRefListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_006 { }
+    internal struct ConnRefListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_007 { }
+    internal struct List24Iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_008 { }
+    internal struct EdgePairListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_009 { }
+    internal struct HyperedgeTreeEdgeListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_011 { }
+    internal struct LineRepListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_012 { }
+    internal struct LineSegmentListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_013 { }
+    internal struct ObstacleListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_014 { }
+    internal struct PotentialSegmentConstraintListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_015 { }
+    internal struct ShiftSegmentListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct Block8_016 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_019 { }
+    internal struct ConnRefSetMapListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_021 { }
+    internal struct ConnRerouteFlagListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_022 { }
+    internal struct List32ConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_023 { }
+    internal struct ConnCostRefListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct Block8_026 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_027 { }
+    internal struct ConnCostRefSetListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_028 { }
+    internal struct ULongListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_029 { }
+    internal struct UnsignedListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_030 { }
+    internal struct ANodeListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Block8_031 { }
+    internal struct ActionInfoListIterator { }
     internal struct BlockAllocator { }
     internal struct BlockAllocatorBase { }
     internal struct Node32Allocator { }
@@ -238,117 +238,117 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct NativeBlock16Slot122 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot123 { }
+    internal struct ConnRefSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot124 { }
+    internal struct HyperedgeTreeNodeSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot125 { }
+    internal struct JunctionRefSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot126 { }
+    internal struct NodeSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot127 { }
+    internal struct PointSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot128 { }
+    internal struct PointPairSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot129 { }
+    internal struct PosVertInfSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot130 { }
+    internal struct ConnectionPinSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot131 { }
+    internal struct UnsignedPairSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot132 { }
+    internal struct PointerSetData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct NativeBlock16Slot133 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct NativeBlock16Slot134 { }
+    internal struct BlockMapData { }
     [StructLayout(LayoutKind.Sequential, Size = 192)]
-    internal struct NativeBlock192Slot043 { }
+    internal struct PointKeyedMapNode { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct NativeBlock32Slot036 { }
+    internal struct UnsignedPairSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
     internal struct NativeBlock32Slot050 { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot027 { }
+    internal struct ConnEndSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot028 { }
+    internal struct ConnRefSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot029 { }
+    internal struct HyperedgeTreeNodeSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot030 { }
+    internal struct JunctionRefSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot031 { }
+    internal struct NodeSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot035 { }
+    internal struct ConnectionPinSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot037 { }
+    internal struct VertInfSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot038 { }
+    internal struct SolverNodeSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct NativeBlock40Slot049 { }
+    internal struct MappedConnRefSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 48)]
-    internal struct NativeBlock48Slot039 { }
+    internal struct BlockMapNode { }
     [StructLayout(LayoutKind.Sequential, Size = 48)]
-    internal struct NativeBlock48Slot041 { }
+    internal struct JunctionNodeMapNode { }
     [StructLayout(LayoutKind.Sequential, Size = 48)]
-    internal struct NativeBlock48Slot044 { }
+    internal struct VariableMapAltNode { }
     [StructLayout(LayoutKind.Sequential, Size = 48)]
-    internal struct NativeBlock48Slot045 { }
+    internal struct VariableMapNode { }
     [StructLayout(LayoutKind.Sequential, Size = 48)]
     internal struct NativeBlock48Slot047 { }
     [StructLayout(LayoutKind.Sequential, Size = 48)]
-    internal struct NativeBlock48Slot048 { }
+    internal struct ConnCostRefSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 56)]
-    internal struct NativeBlock56Slot032 { }
+    internal struct PointSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 56)]
-    internal struct NativeBlock56Slot034 { }
+    internal struct PosVertInfSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 56)]
-    internal struct NativeBlock56Slot040 { }
+    internal struct ConnRefSetMapNode { }
     [StructLayout(LayoutKind.Sequential, Size = 56)]
-    internal struct NativeBlock56Slot046 { }
+    internal struct Tree56Node { }
     [StructLayout(LayoutKind.Sequential, Size = 80)]
-    internal struct NativeBlock80Slot033 { }
+    internal struct PointPairSetNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot022 { }
+    internal struct ConnRefSetMapIteratorAlt { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot023 { }
+    internal struct JunctionNodeMapIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct NativeBlock8Slot024 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot025 { }
+    internal struct Tree56IteratorAlt { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct NativeBlock8Slot026 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot099 { }
+    internal struct ConnEndSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot100 { }
+    internal struct ConnRefSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot101 { }
+    internal struct HyperedgeTreeNodeSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot102 { }
+    internal struct JunctionRefSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot103 { }
+    internal struct NodeSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot105 { }
+    internal struct PointPairSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot106 { }
+    internal struct PosVertInfSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot107 { }
+    internal struct ConnectionPinSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot109 { }
+    internal struct PointerSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct NativeBlock8Slot110 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot111 { }
+    internal struct ConnRefSetMapIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot112 { }
+    internal struct JunctionNodeMapIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot113 { }
+    internal struct VariableMapIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot114 { }
+    internal struct Tree56IteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot116 { }
+    internal struct ConnCostRefSetIteratorAlt { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct NativeBlock8Slot121 { }
+    internal struct VariableMapIterator { }
     internal struct ConnRefVectorAlt { }
     [StructLayout(LayoutKind.Sequential, Size = 48)]
     internal struct Vector48Element { }
@@ -370,9 +370,9 @@ namespace StandardLib
     internal struct PointKeyedMapTree { }
     internal struct PointKeyedMapData { }
     [StructLayout(LayoutKind.Sequential, Size = 168)]
-    internal struct Record168Part28 { }
+    internal struct ActionInfoListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16N27 { }
+    internal struct Node32Element { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Record16N30 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -388,35 +388,35 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Record16N36 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16N38 { }
+    internal struct ConnCostRefSet { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Record16N39 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Record16N40 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part120 { }
+    internal struct ANodeListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part121 { }
+    internal struct ActionInfoListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part122 { }
+    internal struct ClusterRefListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part124 { }
+    internal struct ConnRefListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part126 { }
+    internal struct EdgePairListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part127 { }
+    internal struct HyperedgeTreeEdgeListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part128 { }
+    internal struct JunctionRefListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part129 { }
+    internal struct LineRepListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part130 { }
+    internal struct LineSegmentListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part131 { }
+    internal struct ObstacleListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part132 { }
+    internal struct PotentialSegmentConstraintListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct Record16Part133 { }
+    internal struct ShiftSegmentListData { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Record16Part56 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -428,61 +428,61 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct Record16Part68 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N02 { }
+    internal struct BlockVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N05 { }
+    internal struct ConnRefVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N06 { }
+    internal struct ConstraintVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N07 { }
+    internal struct EdgeInfVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N08 { }
+    internal struct HyperedgeTreeEdgeVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N10 { }
+    internal struct PointVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N11 { }
+    internal struct PolygonVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct Record24N12 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N13 { }
+    internal struct SolverNodeVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N14 { }
+    internal struct SbyteVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N15 { }
+    internal struct DoubleVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N18 { }
+    internal struct ConnRefListVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N19 { }
+    internal struct JunctionRefListVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N21 { }
+    internal struct Vector48 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N22 { }
+    internal struct Vector16 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N23 { }
+    internal struct Vector32 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N24 { }
+    internal struct VertInfSetVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N27 { }
+    internal struct ULongVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N28 { }
+    internal struct UnsignedVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24N29 { }
+    internal struct ANodeVector { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part27 { }
+    internal struct ANodeListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part29 { }
+    internal struct ClusterRefListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part31 { }
+    internal struct ConnRefListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct Record24Part32 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part34 { }
+    internal struct HyperedgeTreeEdgeListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part35 { }
+    internal struct JunctionRefListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part38 { }
+    internal struct ObstacleListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part40 { }
+    internal struct ShiftSegmentListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct Record24Part41 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
@@ -490,133 +490,133 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct Record24Part43 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part54 { }
+    internal struct ULongListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct Record24Part55 { }
+    internal struct UnsignedListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32N01 { }
+    internal struct Vector32Element { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32N03 { }
+    internal struct VectorHolder32 { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32Part45 { }
+    internal struct ConnRefSetMapListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
     internal struct Record32Part46 { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32Part47 { }
+    internal struct ConnRerouteFlagListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
     internal struct Record32Part48 { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32Part49 { }
+    internal struct ConnCostRefListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32Part50 { }
+    internal struct Node32 { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
     internal struct Record32Part52 { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32Part53 { }
+    internal struct ConnCostRefSetListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32Part83 { }
+    internal struct ConnRefListInsertGuard { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct Record32Part84 { }
+    internal struct JunctionRefListInsertGuard { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct Record40Part39 { }
+    internal struct PotentialSegmentConstraintListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 64)]
-    internal struct Record64Part36 { }
+    internal struct LineRepListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 80)]
-    internal struct Record80N01 { }
+    internal struct List96Element { }
     [StructLayout(LayoutKind.Sequential, Size = 80)]
-    internal struct Record80Part37 { }
+    internal struct LineSegmentListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 88)]
     internal struct Record88Part30 { }
     [StructLayout(LayoutKind.Sequential, Size = 88)]
-    internal struct Record88Part33 { }
+    internal struct EdgePairListNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8N01 { }
+    internal struct MappedConnRefSetElement { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct Record8N06 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8N08 { }
+    internal struct BlockPtrRefTuple { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8N09 { }
+    internal struct ConnRefPtrRefTupleAlt { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8N11 { }
+    internal struct PointRefTuple { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8N12 { }
+    internal struct VariablePtrRefTuple { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8N14 { }
+    internal struct VertInfPtrRefTuple { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part01 { }
+    internal struct ClusterRefListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct Record8Part03 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part05 { }
+    internal struct EdgePairListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part06 { }
+    internal struct HyperedgeTreeEdgeListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part08 { }
+    internal struct LineRepListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part09 { }
+    internal struct LineSegmentListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part10 { }
+    internal struct ObstacleListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part100 { }
+    internal struct PotentialSegmentConstraintListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part101 { }
+    internal struct ShiftSegmentListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part107 { }
+    internal struct ConnRerouteFlagListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part109 { }
+    internal struct ConnCostRefListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part11 { }
+    internal struct PotentialSegmentConstraintListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part111 { }
+    internal struct List96ConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part114 { }
+    internal struct ULongListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part116 { }
+    internal struct ActionInfoListIteratorAlt { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part117 { }
+    internal struct ConnRefListIteratorAlt { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part12 { }
+    internal struct ShiftSegmentListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct Record8Part13 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part16 { }
+    internal struct ConnRefSetMapListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part18 { }
+    internal struct ConnRerouteFlagListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part19 { }
+    internal struct List32Iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part20 { }
+    internal struct ConnCostRefListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part23 { }
+    internal struct VertInfSetListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part24 { }
+    internal struct ConnCostRefSetListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part25 { }
+    internal struct ULongListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part26 { }
+    internal struct UnsignedListIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part88 { }
+    internal struct ANodeListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part89 { }
+    internal struct ActionInfoListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part90 { }
+    internal struct ClusterRefListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part91 { }
+    internal struct ConnEndListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part92 { }
+    internal struct ConnRefListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part95 { }
+    internal struct HyperedgeTreeEdgeListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part96 { }
+    internal struct JunctionRefListConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part97 { }
+    internal struct LineRepListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct Record8Part98 { }
+    internal struct LineSegmentListIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct Record8Part99 { }
     [StructLayout(LayoutKind.Sequential, Size = 96)]
-    internal struct Record96Part51 { }
+    internal struct List96Node { }
     internal struct UnsignedPairSetTree { }
     internal struct ReleaseTarget { }
     internal struct ReleaseTargetAlt { }
@@ -630,9 +630,9 @@ namespace StandardLib
     internal struct BlockMapTree { }
     internal struct PointSetNodeGuard { }
     internal struct VariableMap { }
-    internal struct Size8 { }
-    internal struct Size8B { }
-    internal struct Size8C { }
+    internal struct PotentialSegmentConstraintList { }
+    internal struct ULongList { }
+    internal struct LineSegmentList { }
     internal struct PointSetNodeAllocator { }
     internal struct PosVertInfSetTree
     {
@@ -807,7 +807,7 @@ namespace StandardLib
     namespace Internal.Detail
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)]
-        internal struct Record8N16 { }
+        internal struct BoundEdgePairLess { }
     }
 }
 

@@ -14,25 +14,25 @@ internal unsafe partial class Module1
 
     // push_back (copy or move alike) of one plain element: the bodies are PushBack8ByteElement and
     // PushBackRaw.
-    internal static void PushBackDouble(StandardLib.Record24N15* self, double* _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static void PushBackDouble(StandardLib.DoubleVector* self, double* _Val) => PushBack8ByteElement((StandardLib.ULongVector*)self, (ulong*)_Val);
 
-    internal static void PushBackDoubleAlt(StandardLib.Record24N15* self, double* _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static void PushBackDoubleAlt(StandardLib.DoubleVector* self, double* _Val) => PushBack8ByteElement((StandardLib.ULongVector*)self, (ulong*)_Val);
 
-    internal static void PushBackANodePtr(StandardLib.Record24N29* self, Avoid.ANode** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static void PushBackANodePtr(StandardLib.ANodeVector* self, Avoid.ANode** _Val) => PushBack8ByteElement((StandardLib.ULongVector*)self, (ulong*)_Val);
 
-    internal static void PushBackANodePtrAlt(StandardLib.Record24N29* self, Avoid.ANode** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static void PushBackANodePtrAlt(StandardLib.ANodeVector* self, Avoid.ANode** _Val) => PushBack8ByteElement((StandardLib.ULongVector*)self, (ulong*)_Val);
 
-    internal static void PushBackUint(StandardLib.Record24N28* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
+    internal static void PushBackUint(StandardLib.UnsignedVector* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
 
-    internal static void PushBackUintAlt(StandardLib.Record24N28* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
+    internal static void PushBackUintAlt(StandardLib.UnsignedVector* self, uint* _Val) => PushBackRaw(self, _Val, 4ul);
 
     // 32-byte elements.
-    internal static void PushBack32ByteElement(StandardLib.Record24N23* this_, StandardLib.Record32N01* _Val) => PushBackRaw(this_, _Val, 32ul);
+    internal static void PushBack32ByteElement(StandardLib.Vector32* this_, StandardLib.Vector32Element* _Val) => PushBackRaw(this_, _Val, 32ul);
 
     // ~vector of plain elements: frees the buffer, nulls the pointers (DestroyPlainVector).
-    internal static void DestroyDoubleVector(StandardLib.Record24N15* self) => DestroyPlainVector((StandardLib.Record24N28*)self);
+    internal static void DestroyDoubleVector(StandardLib.DoubleVector* self) => DestroyPlainVector((StandardLib.UnsignedVector*)self);
 
-    internal static void DestroyANodePtrVector(StandardLib.Record24N29* self) => DestroyPlainVector((StandardLib.Record24N28*)self);
+    internal static void DestroyANodePtrVector(StandardLib.ANodeVector* self) => DestroyPlainVector((StandardLib.UnsignedVector*)self);
 
     // Copies plain elements [_First, _Last) into raw storage at _Dest; returns the end
     // (UninitCopyPlainRange).
@@ -42,8 +42,8 @@ internal unsafe partial class Module1
     internal static Avoid.ANode** UninitMoveANodePtrs(Avoid.ANode** _First, Avoid.ANode** _Last, Avoid.ANode** _Dest, StandardLib.ANodeVectorAllocator* _Al)
         => (Avoid.ANode**)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.ULongVectorAllocator*)_Al);
 
-    internal static StandardLib.Record32N01* UninitMove32ByteElements(StandardLib.Record32N01* _First, StandardLib.Record32N01* _Last, StandardLib.Record32N01* _Dest, StandardLib.Vector32Allocator* _Al)
-        => (StandardLib.Record32N01*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.ULongVectorAllocator*)_Al);
+    internal static StandardLib.Vector32Element* UninitMove32ByteElements(StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest, StandardLib.Vector32Allocator* _Al)
+        => (StandardLib.Vector32Element*)UninitCopyPlainRange((ulong*)_First, (ulong*)_Last, (ulong*)_Dest, (StandardLib.ULongVectorAllocator*)_Al);
 
     // ---- lists ----
 
@@ -89,7 +89,7 @@ internal unsafe partial class Module1
     // list<ANode*> (and list<ClusterRef*>), 24-byte list nodes.
     internal static void ReleaseANodeListNodeGuard(StandardLib.ANodeListNodeGuard* self)
     {
-        StandardLib.Record24Part27* node = *(StandardLib.Record24Part27**)((byte*)self + 8);
+        StandardLib.ANodeListNode* node = *(StandardLib.ANodeListNode**)((byte*)self + 8);
         if (node != null) FreeAhpArray(*(StandardLib.ANodeListNodeAllocator**)self, node);
     }
 
@@ -98,14 +98,14 @@ internal unsafe partial class Module1
     // Tree of 8-byte values, 40-byte nodes.
     internal static void ReleaseConnRefSetNodeGuard(StandardLib.MappedConnRefSetNodeGuard* self)
     {
-        StandardLib.NativeBlock40Slot049* node = *(StandardLib.NativeBlock40Slot049**)((byte*)self + 8);
+        StandardLib.MappedConnRefSetNode* node = *(StandardLib.MappedConnRefSetNode**)((byte*)self + 8);
         if (node != null) FreeAvxNode(*(StandardLib.MappedConnRefSetNodeAllocator**)self, node);
     }
 
     // ConnCostRef set, 48-byte nodes.
     internal static void ReleaseConnCostRefSetNodeGuard(StandardLib.ConnCostRefSetNodeGuard* self)
     {
-        StandardLib.NativeBlock48Slot048* node = *(StandardLib.NativeBlock48Slot048**)((byte*)self + 8);
+        StandardLib.ConnCostRefSetNode* node = *(StandardLib.ConnCostRefSetNode**)((byte*)self + 8);
         if (node != null) FreeAtqNode(*(StandardLib.ConnCostRefSetNodeAllocator**)self, node);
     }
 
@@ -116,41 +116,41 @@ internal unsafe partial class Module1
     internal static void DestroyVertInfMap(StandardLib.VertInfMapData* self, StandardLib.VertInfMapNodeAllocator* _Al) => FreeTreeNodesAndHead(self, 48ul);
 
     // set<PointPair>, 80-byte nodes.
-    internal static void DestroyPointPairSet(StandardLib.NativeBlock16Slot128* self, StandardLib.PointPairSetNodeAllocator* _Al) => FreeTreeNodesAndHead(self, 80ul);
+    internal static void DestroyPointPairSet(StandardLib.PointPairSetData* self, StandardLib.PointPairSetNodeAllocator* _Al) => FreeTreeNodesAndHead(self, 80ul);
 
     // Iterator ++: the in-order successor (StepTreeIteratorNext).
-    internal static StandardLib.NativeBlock8Slot109* StepPointerSetIteratorNext(StandardLib.NativeBlock8Slot109* self)
+    internal static StandardLib.PointerSetIteratorBase* StepPointerSetIteratorNext(StandardLib.PointerSetIteratorBase* self)
     {
-        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
+        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
         return self;
     }
 
-    internal static StandardLib.NativeBlock8Slot105* StepPointPairSetIteratorNext(StandardLib.NativeBlock8Slot105* self)
+    internal static StandardLib.PointPairSetIteratorBase* StepPointPairSetIteratorNext(StandardLib.PointPairSetIteratorBase* self)
     {
-        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
+        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
         return self;
     }
 
     // New red nodes whose links point at the head, holding a copy of the value.
 
     // ConnCostRef set: 16-byte value.
-    internal static StandardLib.NativeBlock48Slot048* BuyConnCostRefSetNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, long _Myhead, StandardLib.ConnCostRefPair* _Val)
-        => (StandardLib.NativeBlock48Slot048*)BuildValueNode((StandardLib.VariableMapNodeAllocator*)_Al, _Myhead, (StandardLib.VariableMapEntry*)_Val);
+    internal static StandardLib.ConnCostRefSetNode* BuyConnCostRefSetNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, long _Myhead, StandardLib.ConnCostRefPair* _Val)
+        => (StandardLib.ConnCostRefSetNode*)BuildValueNode((StandardLib.VariableMapNodeAllocator*)_Al, _Myhead, (StandardLib.VariableMapEntry*)_Val);
 
     // set<ConnRef*>: 8-byte value.
-    internal static StandardLib.NativeBlock40Slot028* BuyConnRefSetNode(StandardLib.ConnRefSetNodeAllocator* _Al, long _Myhead, Avoid.ConnRef** _Val)
-        => (StandardLib.NativeBlock40Slot028*)BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)_Al, _Myhead, (Avoid.VertInf**)_Val);
+    internal static StandardLib.ConnRefSetNode* BuyConnRefSetNode(StandardLib.ConnRefSetNodeAllocator* _Al, long _Myhead, Avoid.ConnRef** _Val)
+        => (StandardLib.ConnRefSetNode*)BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)_Al, _Myhead, (Avoid.VertInf**)_Val);
 
     /// <summary>
     /// map&lt;ConnRef*, set&lt;ConnRef*&gt;&gt;: the key at +32 and, at +40, a copy of the set
     /// (CopyVertexSetInto: a new head and a node-for-node copy of the source tree, same shape and
     /// colours).
     /// </summary>
-    internal static StandardLib.NativeBlock56Slot040* BuyConnRefSetMapNode(StandardLib.ConnRefSetMapNodeAllocator* _Al, long _Myhead, StandardLib.ConnRefSetMapEntry* _Val)
+    internal static StandardLib.ConnRefSetMapNode* BuyConnRefSetMapNode(StandardLib.ConnRefSetMapNodeAllocator* _Al, long _Myhead, StandardLib.ConnRefSetMapEntry* _Val)
     {
         byte* node = StdNodes.BuyTreeNode((byte*)_Myhead, 56ul);
         *(long*)(node + 32) = *(long*)_Val;
         CopyVertexSetInto((StandardLib.VertInfSet*)(node + 40), (StandardLib.VertInfSet*)((byte*)_Val + 8));
-        return (StandardLib.NativeBlock56Slot040*)node;
+        return (StandardLib.ConnRefSetMapNode*)node;
     }
 }

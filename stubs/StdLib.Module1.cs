@@ -42,7 +42,7 @@ internal partial class Module1
         Buffer.MemoryCopy(value, block + size * elemSize, elemSize, elemSize);
         if (size != 0)
             Buffer.MemoryCopy(v[0], block, size * elemSize, size * elemSize);
-        DestroyPlainVector((StandardLib.Record24N28*)vector);
+        DestroyPlainVector((StandardLib.UnsignedVector*)vector);
         v[0] = block;
         v[1] = block + (size + 1) * elemSize;
         v[2] = block + newCap * elemSize;
@@ -54,7 +54,7 @@ internal partial class Module1
     /// ~vector for trivially destructible elements: frees the buffer (end - first bytes) and
     /// leaves the vector empty.
     /// </summary>
-    internal static unsafe void DestroyPlainVector(StandardLib.Record24N28* self)
+    internal static unsafe void DestroyPlainVector(StandardLib.UnsignedVector* self)
     {
         byte** v = (byte**)self;
         if (v[0] != null)
@@ -63,15 +63,15 @@ internal partial class Module1
     }
 
     /// <summary>~vector of 16-byte elements.</summary>
-    internal static unsafe void Destroy16ByteElementVector(StandardLib.Record24N22* self) => DestroyPlainVector((StandardLib.Record24N28*)self);
+    internal static unsafe void Destroy16ByteElementVector(StandardLib.Vector16* self) => DestroyPlainVector((StandardLib.UnsignedVector*)self);
 
     /// <summary>~vector of 24-byte Points.</summary>
-    internal static unsafe void DestroyPointVector(StandardLib.Record24N10* self) => DestroyPlainVector((StandardLib.Record24N28*)self);
+    internal static unsafe void DestroyPointVector(StandardLib.PointVector* self) => DestroyPlainVector((StandardLib.UnsignedVector*)self);
 
     /// <summary>
     /// Copy-constructs the Point vector at self from value: a buffer of exactly value's size.
     /// </summary>
-    internal static unsafe void CopyConstructPointVector(StandardLib.Record24N10* self, StandardLib.Record24N10* value)
+    internal static unsafe void CopyConstructPointVector(StandardLib.PointVector* self, StandardLib.PointVector* value)
     {
         byte** src = (byte**)value;
         byte** dst = (byte**)self;
@@ -84,21 +84,21 @@ internal partial class Module1
     }
 
     /// <summary>push_back of one Point (x @0, y @8), the element size AdvancePoint steps by.</summary>
-    internal static unsafe void PushBackPoint(StandardLib.Record24N10* self, Avoid.Point* _Val) => PushBackRaw(self, _Val, (ulong)sizeof(Avoid.Point));
+    internal static unsafe void PushBackPoint(StandardLib.PointVector* self, Avoid.Point* _Val) => PushBackRaw(self, _Val, (ulong)sizeof(Avoid.Point));
 
     /// <summary>push_back of one byte.</summary>
-    internal static unsafe void PushBackSbyte(StandardLib.Record24N14* self, sbyte* _Val) => PushBackRaw(self, _Val, 1UL);
+    internal static unsafe void PushBackSbyte(StandardLib.SbyteVector* self, sbyte* _Val) => PushBackRaw(self, _Val, 1UL);
 
     /// <summary>
     /// Moves the vector of Constraint pointers into a new buffer of exactly _Newcapacity slots.
     /// </summary>
-    internal static unsafe void ReallocateConstraints(StandardLib.Record24N06* vector, ulong _Newcapacity)
+    internal static unsafe void ReallocateConstraints(StandardLib.ConstraintVector* vector, ulong _Newcapacity)
     {
         Avoid.Constraint*** v = (Avoid.Constraint***)vector;
         long size = v[1] - v[0];
         Avoid.Constraint** block = (Avoid.Constraint**)AllocateNodePointers((StandardLib.NodePointerAllocator*)vector, _Newcapacity);
         UninitMoveNodes((StandardLib.node**)v[0], (StandardLib.node**)v[1], (StandardLib.node**)block, null);
-        DestroyPlainVector((StandardLib.Record24N28*)vector);
+        DestroyPlainVector((StandardLib.UnsignedVector*)vector);
         v[0] = block;
         v[1] = block + size;
         v[2] = block + _Newcapacity;
@@ -108,7 +108,7 @@ internal partial class Module1
     /// vector::assign(_First, _Last) for Constraint pointers. A range larger than the capacity
     /// drops the old contents and reserves max(size, capacity * 1.5) first.
     /// </summary>
-    internal static unsafe void AssignConstraintRangeForward(StandardLib.Record24N06* vector, Avoid.Constraint** _First, Avoid.Constraint** _Last, StandardLib.forward_iterator_tag tag)
+    internal static unsafe void AssignConstraintRangeForward(StandardLib.ConstraintVector* vector, Avoid.Constraint** _First, Avoid.Constraint** _Last, StandardLib.forward_iterator_tag tag)
     {
         Avoid.Constraint*** v = (Avoid.Constraint***)vector;
         ulong count = (ulong)(_Last - _First);
@@ -162,9 +162,9 @@ internal partial class Module1
     /// Builds a 48-byte tree node whose links all point at the head, red and not nil, holding a
     /// copy of the 16-byte value at +32.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock48Slot045* BuildValueNode(StandardLib.VariableMapNodeAllocator* al, long head, StandardLib.VariableMapEntry* value)
+    internal static unsafe StandardLib.VariableMapNode* BuildValueNode(StandardLib.VariableMapNodeAllocator* al, long head, StandardLib.VariableMapEntry* value)
     {
-        StandardLib.NativeBlock48Slot045* node = AllocateBlockSlots(al, 1);
+        StandardLib.VariableMapNode* node = AllocateBlockSlots(al, 1);
         byte* n = (byte*)node;
         *(long*)n = head;
         *(long*)(n + 8) = head;
@@ -185,9 +185,9 @@ internal partial class Module1
     /// ++ on a tree iterator (one node pointer): the in-order successor. Past the last node it
     /// climbs to the head, which is end().
     /// </summary>
-    internal static unsafe void StepSetIteratorNext(StandardLib.NativeBlock8Slot113* iterator) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)iterator);
+    internal static unsafe void StepSetIteratorNext(StandardLib.VariableMapIteratorBase* iterator) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)iterator);
 
-    internal static unsafe void StepPinSetIteratorNext(StandardLib.NativeBlock8Slot107* self) => StepSetIteratorNext((StandardLib.NativeBlock8Slot113*)self);
+    internal static unsafe void StepPinSetIteratorNext(StandardLib.ConnectionPinSetIteratorBase* self) => StepSetIteratorNext((StandardLib.VariableMapIteratorBase*)self);
 
     /// <summary>Point order: by x, then by y.</summary>
     internal static unsafe bool ComparePointsXThenY(Avoid.Point* _Left, Avoid.Point* _Right)
@@ -205,28 +205,28 @@ internal partial class Module1
 
     internal static unsafe void DestroyBlockSlotCore(StandardLib.VariableMapNodeGuard* holder)
     {
-        var node = *(StandardLib.NativeBlock48Slot045**)((byte*)holder + 8);
+        var node = *(StandardLib.VariableMapNode**)((byte*)holder + 8);
         if (node != null)
             DeallocateBlockSlot(*(StandardLib.VariableMapNodeAllocator**)holder, node);
     }
 
     internal static unsafe void DestroyConstraintSlotCore(StandardLib.BlockMapNodeGuard* holder)
     {
-        var node = *(StandardLib.NativeBlock48Slot039**)((byte*)holder + 8);
+        var node = *(StandardLib.BlockMapNode**)((byte*)holder + 8);
         if (node != null)
             DeallocateConstraintSlot(*(StandardLib.BlockMapNodeAllocator**)holder, node);
     }
 
     internal static unsafe void DestroyVariableSlotCore(StandardLib.VariableMapAltNodeGuard* holder)
     {
-        var node = *(StandardLib.NativeBlock48Slot044**)((byte*)holder + 8);
+        var node = *(StandardLib.VariableMapAltNode**)((byte*)holder + 8);
         if (node != null)
             DeallocateVariableSlot(*(StandardLib.VariableMapAltNodeAllocator**)holder, node);
     }
 
     internal static unsafe void DestroyConnectorSlotCore(StandardLib.SolverNodeSetNodeGuard* holder)
     {
-        var node = *(StandardLib.NativeBlock40Slot038**)((byte*)holder + 8);
+        var node = *(StandardLib.SolverNodeSetNode**)((byte*)holder + 8);
         if (node != null)
             DeallocateConnectorSlot(*(StandardLib.SolverNodeSetNodeAllocator**)holder, node);
     }
@@ -238,7 +238,7 @@ internal partial class Module1
     /// <summary>Holder of a 40-byte pin-set node.</summary>
     internal static unsafe void FreePinSetNodeGuard(StandardLib.ConnectionPinSetNodeGuard* holder)
     {
-        var node = *(StandardLib.NativeBlock40Slot035**)((byte*)holder + 8);
+        var node = *(StandardLib.ConnectionPinSetNode**)((byte*)holder + 8);
         if (node != null)
             DeallocateTk40(*(StandardLib.ConnectionPinSetNodeAllocator**)holder, node);
     }

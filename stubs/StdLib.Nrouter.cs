@@ -66,7 +66,7 @@ internal partial class Module1
     private static unsafe byte* CopyVertexSubtree(StandardLib.VertInfSetNodeAllocator* al, byte* node, byte* parent, byte* head)
     {
         if (node[25] != 0) return head;
-        byte* copy = (byte*)BuyVertInfTreeNode(al, (StandardLib.NativeBlock40Slot037*)head, (Avoid.VertInf**)(node + 32));
+        byte* copy = (byte*)BuyVertInfTreeNode(al, (StandardLib.VertInfSetNode*)head, (Avoid.VertInf**)(node + 32));
         copy[24] = node[24];
         *(byte**)(copy + 8) = parent;
         *(byte**)copy = CopyVertexSubtree(al, *(byte**)node, copy, head);
@@ -102,42 +102,42 @@ internal partial class Module1
 
     /// <summary>list&lt;ConnEnd&gt;: 80-byte nodes, like the LineSegment list
     /// DestroyLineSegmentList destroys.</summary>
-    internal static unsafe void DestroyConnEndList(StandardLib.ConnEndList* self) => DestroyLineSegmentList((StandardLib.Size8C*)self);
+    internal static unsafe void DestroyConnEndList(StandardLib.ConnEndList* self) => DestroyLineSegmentList((StandardLib.LineSegmentList*)self);
 
     // ---- tree destructors: every 40-byte node, then the head ----
 
-    internal static unsafe void DestroyVertInfSet(StandardLib.VertInfSetTreeAlt* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.VertInfSetNodeAllocator*)self);
+    internal static unsafe void DestroyVertInfSet(StandardLib.VertInfSetTreeAlt* self) => DestroyPointerSet((StandardLib.PointerSetData*)self, (StandardLib.VertInfSetNodeAllocator*)self);
 
-    internal static unsafe void DestroyConnRefSet(StandardLib.ConnRefSetTreeAlt* self) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.VertInfSetNodeAllocator*)self);
+    internal static unsafe void DestroyConnRefSet(StandardLib.ConnRefSetTreeAlt* self) => DestroyPointerSet((StandardLib.PointerSetData*)self, (StandardLib.VertInfSetNodeAllocator*)self);
 
     /// <summary>set&lt;JunctionRef*&gt;.</summary>
-    internal static unsafe void FreeJunctionRefSetNodesAndHead(StandardLib.NativeBlock16Slot125* self, StandardLib.JunctionRefSetNodeAllocator* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.VertInfSetNodeAllocator*)_Al);
+    internal static unsafe void FreeJunctionRefSetNodesAndHead(StandardLib.JunctionRefSetData* self, StandardLib.JunctionRefSetNodeAllocator* _Al) => DestroyPointerSet((StandardLib.PointerSetData*)self, (StandardLib.VertInfSetNodeAllocator*)_Al);
 
-    internal static unsafe void FreeAdrSetNodesAndHead(StandardLib.adr* self, StandardLib.adt* _Al) => DestroyPointerSet((StandardLib.NativeBlock16Slot132*)self, (StandardLib.VertInfSetNodeAllocator*)_Al);
+    internal static unsafe void FreeAdrSetNodesAndHead(StandardLib.adr* self, StandardLib.adt* _Al) => DestroyPointerSet((StandardLib.PointerSetData*)self, (StandardLib.VertInfSetNodeAllocator*)_Al);
 
     // ---- tree iterators ----
 
     /// <summary>set&lt;ConnEnd*&gt; iterator ++: the in-order successor.</summary>
-    internal static unsafe void StepConnEndSetIteratorNext(StandardLib.NativeBlock8Slot099* self) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepConnEndSetIteratorNext(StandardLib.ConnEndSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
 
     /// <summary>set&lt;JunctionRef*&gt; iterator ++.</summary>
-    internal static unsafe void StepJunctionRefSetIteratorNext(StandardLib.NativeBlock8Slot102* self) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepJunctionRefSetIteratorNext(StandardLib.JunctionRefSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
 
     /// <summary>set&lt;HyperedgeTreeNode*&gt; iterator ++.</summary>
-    internal static unsafe void StepHyperedgeNodeSetIteratorNext(StandardLib.NativeBlock8Slot101* self) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepHyperedgeNodeSetIteratorNext(StandardLib.HyperedgeTreeNodeSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
 
     /// <summary>set&lt;HyperedgeTreeNode*&gt; iterator --: the in-order predecessor.</summary>
-    internal static unsafe void StepHyperedgeNodeSetIteratorPrev(StandardLib.NativeBlock8Slot101* self) => StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepHyperedgeNodeSetIteratorPrev(StandardLib.HyperedgeTreeNodeSetIteratorBase* self) => StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)self);
 
     /// <summary>map&lt;JunctionRef*, HyperedgeTreeNode*&gt; iterator ++.</summary>
-    internal static unsafe void StepJunctionNodeMapIteratorNext(StandardLib.NativeBlock8Slot112* self) => StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
+    internal static unsafe void StepJunctionNodeMapIteratorNext(StandardLib.JunctionNodeMapIteratorBase* self) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
 
     /// <summary>
     /// map&lt;JunctionRef*, HyperedgeTreeNode*&gt; find: the node whose key (at +32, ordered by address)
     /// equals the key, else the head; the same search as FindConnRefInSet's.
     /// </summary>
-    internal static unsafe StandardLib.NativeBlock48Slot041* FindJunctionInNodeMap(StandardLib.JunctionNodeMap* self, Avoid.JunctionRef** _Keyval)
-        => (StandardLib.NativeBlock48Slot041*)FindConnRefInSet((StandardLib.ConnRefSetTree*)self, (Avoid.ConnRef**)_Keyval);
+    internal static unsafe StandardLib.JunctionNodeMapNode* FindJunctionInNodeMap(StandardLib.JunctionNodeMap* self, Avoid.JunctionRef** _Keyval)
+        => (StandardLib.JunctionNodeMapNode*)FindConnRefInSet((StandardLib.ConnRefSetTree*)self, (Avoid.ConnRef**)_Keyval);
 
     // ---- lists: insertion ----
 
@@ -145,7 +145,7 @@ internal partial class Module1
     /// Links the chain of nodes the insert guard built in before _Insert_before, adds their count to
     /// the list's size and clears the guard's count, so it frees nothing.
     /// </summary>
-    internal static unsafe void AttachGuardNodesToConnRefList(StandardLib.Record32Part83* self, StandardLib.Record16Part124* _List_data, StandardLib.Record16Part124* _Insert_before)
+    internal static unsafe void AttachGuardNodesToConnRefList(StandardLib.ConnRefListInsertGuard* self, StandardLib.ConnRefListData* _List_data, StandardLib.ConnRefListData* _Insert_before)
     {
         byte* guard = (byte*)self;
         ulong added = *(ulong*)(guard + 8);
@@ -162,17 +162,17 @@ internal partial class Module1
         *(ulong*)(guard + 8) = 0;
     }
 
-    internal static unsafe void AttachGuardNodesToJunctionRefList(StandardLib.Record32Part84* self, StandardLib.Record16Part128* _List_data, StandardLib.Record16Part128* _Insert_before)
-        => AttachGuardNodesToConnRefList((StandardLib.Record32Part83*)self, (StandardLib.Record16Part124*)_List_data, (StandardLib.Record16Part124*)_Insert_before);
+    internal static unsafe void AttachGuardNodesToJunctionRefList(StandardLib.JunctionRefListInsertGuard* self, StandardLib.JunctionRefListData* _List_data, StandardLib.JunctionRefListData* _Insert_before)
+        => AttachGuardNodesToConnRefList((StandardLib.ConnRefListInsertGuard*)self, (StandardLib.ConnRefListData*)_List_data, (StandardLib.ConnRefListData*)_Insert_before);
 
     /// <summary>list&lt;ShiftSegment*&gt;: a new node holding *_Val, linked in before _Where.</summary>
-    internal static unsafe StandardLib.Record24Part40* EmplaceShiftSegmentInList(StandardLib.ShiftSegmentList* self, Avoid.ShiftSegment** _Where, Avoid.ShiftSegment** _Val)
+    internal static unsafe StandardLib.ShiftSegmentListNode* EmplaceShiftSegmentInList(StandardLib.ShiftSegmentList* self, Avoid.ShiftSegment** _Where, Avoid.ShiftSegment** _Val)
         => InsertShiftSegmentNode(self, (Avoid.ShiftSegment*)_Where, _Val);
 
     // ---- vector<HyperedgeTreeEdge*> ----
 
-    internal static unsafe void PushBackHyperedgeTreeEdge(StandardLib.Record24N08* self, Avoid.HyperedgeTreeEdge** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)self, (ulong*)_Val);
+    internal static unsafe void PushBackHyperedgeTreeEdge(StandardLib.HyperedgeTreeEdgeVector* self, Avoid.HyperedgeTreeEdge** _Val) => PushBack8ByteElement((StandardLib.ULongVector*)self, (ulong*)_Val);
 
     /// <summary>Frees the buffer and leaves the vector empty (the elements are plain pointers).</summary>
-    internal static unsafe void DestroyHyperedgeEdgeVector(StandardLib.Record24N08* self) => DestroyULongVector((StandardLib.Record24N27*)self);
+    internal static unsafe void DestroyHyperedgeEdgeVector(StandardLib.HyperedgeTreeEdgeVector* self) => DestroyULongVector((StandardLib.ULongVector*)self);
 }

@@ -47,15 +47,15 @@ internal partial class Module1
     }
 
     // Destroying a set: the values are pointers or plain values, so only the nodes are freed.
-    internal static unsafe void DestroyPointerSet(StandardLib.NativeBlock16Slot132* a, StandardLib.VertInfSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyPointerSet(StandardLib.PointerSetData* a, StandardLib.VertInfSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void DestroyConnectionPinSet(StandardLib.NativeBlock16Slot130* a, StandardLib.ConnectionPinSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyConnectionPinSet(StandardLib.ConnectionPinSetData* a, StandardLib.ConnectionPinSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void DestroyNodePointerSet(StandardLib.NativeBlock16Slot126* a, StandardLib.NodeSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
+    internal static unsafe void DestroyNodePointerSet(StandardLib.NodeSetData* a, StandardLib.NodeSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 40ul);
 
-    internal static unsafe void DestroyUnsignedPairSet(StandardLib.NativeBlock16Slot131* a, StandardLib.UnsignedPairSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 32ul);
+    internal static unsafe void DestroyUnsignedPairSet(StandardLib.UnsignedPairSetData* a, StandardLib.UnsignedPairSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 32ul);
 
-    internal static unsafe void DestroyPosVertInfSet(StandardLib.NativeBlock16Slot129* a, StandardLib.PosVertInfSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 56ul);
+    internal static unsafe void DestroyPosVertInfSet(StandardLib.PosVertInfSetData* a, StandardLib.PosVertInfSetNodeAllocator* _Al) => FreeTreeNodesAndHead(a, 56ul);
 
     /// <summary>The Point-keyed map of 192-byte nodes; the mapped values are not destroyed.</summary>
     internal static unsafe void DestroyPointMap(StandardLib.PointKeyedMapData* a, StandardLib.Alloc192* _Al) => FreeTreeNodesAndHead(a, 192ul);
@@ -63,13 +63,13 @@ internal partial class Module1
     // Head nodes for a new, empty tree.
     internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* BuyPinSetHead(StandardLib.ConnectionPinSetNodeAllocator* _Al) => (StandardLib.ConnectionPinSetNodeAllocator*)InitTreeHead((byte*)AllocateTkArray(_Al, 1ul));
 
-    internal static unsafe StandardLib.NativeBlock32Slot036* BuyUnsignedPairSetHead(StandardLib.UnsignedPairSetNodeAllocator* _Al) => (StandardLib.NativeBlock32Slot036*)InitTreeHead((byte*)Module1.@new(32ul));
+    internal static unsafe StandardLib.UnsignedPairSetNode* BuyUnsignedPairSetHead(StandardLib.UnsignedPairSetNodeAllocator* _Al) => (StandardLib.UnsignedPairSetNode*)InitTreeHead((byte*)Module1.@new(32ul));
 
-    internal static unsafe StandardLib.NativeBlock192Slot043* BuyPointMapHead(StandardLib.Alloc192* _Al) => (StandardLib.NativeBlock192Slot043*)InitTreeHead((byte*)AllocateRc(_Al, 1ul));
+    internal static unsafe StandardLib.PointKeyedMapNode* BuyPointMapHead(StandardLib.Alloc192* _Al) => (StandardLib.PointKeyedMapNode*)InitTreeHead((byte*)AllocateRc(_Al, 1ul));
 
     /// <summary>In-order step forward: leftmost of the right subtree, else up while coming from the
     /// right.</summary>
-    internal static unsafe StandardLib.NativeBlock8Slot106* StepTreeIteratorNext(StandardLib.NativeBlock8Slot106* a)
+    internal static unsafe StandardLib.PosVertInfSetIteratorBase* StepTreeIteratorNext(StandardLib.PosVertInfSetIteratorBase* a)
     {
         byte* p = *(byte**)a;
         byte* r = *(byte**)(p + 16);
@@ -89,7 +89,7 @@ internal partial class Module1
     }
 
     /// <summary>In-order step back; from the head (end) it goes to the rightmost node.</summary>
-    internal static unsafe StandardLib.NativeBlock8Slot106* StepTreeIteratorPrev(StandardLib.NativeBlock8Slot106* a)
+    internal static unsafe StandardLib.PosVertInfSetIteratorBase* StepTreeIteratorPrev(StandardLib.PosVertInfSetIteratorBase* a)
     {
         byte* p = *(byte**)a;
         if (p[25] != 0)
@@ -111,21 +111,21 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot103* StepNodeSetIteratorNext(StandardLib.NativeBlock8Slot103* a)
+    internal static unsafe StandardLib.NodeSetIteratorBase* StepNodeSetIteratorNext(StandardLib.NodeSetIteratorBase* a)
     {
-        StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot103* StepNodeSetIteratorPrev(StandardLib.NativeBlock8Slot103* a)
+    internal static unsafe StandardLib.NodeSetIteratorBase* StepNodeSetIteratorPrev(StandardLib.NodeSetIteratorBase* a)
     {
-        StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.NativeBlock8Slot109* StepPointerSetIteratorPrev(StandardLib.NativeBlock8Slot109* a)
+    internal static unsafe StandardLib.PointerSetIteratorBase* StepPointerSetIteratorPrev(StandardLib.PointerSetIteratorBase* a)
     {
-        StepTreeIteratorPrev((StandardLib.NativeBlock8Slot106*)a);
+        StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
     }
 
@@ -155,32 +155,32 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe StandardLib.Record40Part39* InsertPotentialConstraintNode(StandardLib.Size8* a, Avoid.PotentialSegmentConstraint* _Where, Avoid.PotentialSegmentConstraint* _Val)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListNode* InsertPotentialConstraintNode(StandardLib.PotentialSegmentConstraintList* a, Avoid.PotentialSegmentConstraint* _Where, Avoid.PotentialSegmentConstraint* _Val)
     {
         byte* node = (byte*)AllocateAmz((StandardLib.Alloc40*)a, 1ul);
         Buffer.MemoryCopy(_Val, node + 16, 24, 24);
-        return (StandardLib.Record40Part39*)LinkListNodeBefore(a, (byte*)_Where, node);
+        return (StandardLib.PotentialSegmentConstraintListNode*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
-    internal static unsafe StandardLib.Record24Part54* InsertULongListNode(StandardLib.Size8B* a, ulong* _Where, ulong* _Val)
+    internal static unsafe StandardLib.ULongListNode* InsertULongListNode(StandardLib.ULongList* a, ulong* _Where, ulong* _Val)
     {
         byte* node = (byte*)AllocateAnb((StandardLib.Alloc24*)a, 1ul);
         CopyULongValue((StandardLib.Alloc24*)a, (ulong*)(node + 16), _Val);
-        return (StandardLib.Record24Part54*)LinkListNodeBefore(a, (byte*)_Where, node);
+        return (StandardLib.ULongListNode*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
-    internal static unsafe StandardLib.Record80Part37* InsertLineSegmentNode(StandardLib.Size8C* a, Avoid.LineSegment* _Where, Avoid.LineSegment* _Val)
+    internal static unsafe StandardLib.LineSegmentListNode* InsertLineSegmentNode(StandardLib.LineSegmentList* a, Avoid.LineSegment* _Where, Avoid.LineSegment* _Val)
     {
         byte* node = (byte*)AllocateAne((StandardLib.Alloc80*)a, 1ul);
         CopyLineSegment((StandardLib.Alloc80*)a, (Avoid.LineSegment*)(node + 16), _Val);
-        return (StandardLib.Record80Part37*)LinkListNodeBefore(a, (byte*)_Where, node);
+        return (StandardLib.LineSegmentListNode*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
-    internal static unsafe StandardLib.Record24Part40* InsertShiftSegmentNode(StandardLib.ShiftSegmentList* a, Avoid.ShiftSegment* _Where, Avoid.ShiftSegment** _Val)
+    internal static unsafe StandardLib.ShiftSegmentListNode* InsertShiftSegmentNode(StandardLib.ShiftSegmentList* a, Avoid.ShiftSegment* _Where, Avoid.ShiftSegment** _Val)
     {
         byte* node = (byte*)AllocateAnb((StandardLib.Alloc24*)a, 1ul);
         CopyShiftSegmentPointer((StandardLib.ShiftSegmentListNodeAllocator*)a, (Avoid.ShiftSegment**)(node + 16), _Val);
-        return (StandardLib.Record24Part40*)LinkListNodeBefore(a, (byte*)_Where, node);
+        return (StandardLib.ShiftSegmentListNode*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
     internal static unsafe void FreePotentialConstraintNodes(StandardLib.Alloc40* _Al, Avoid.PotentialSegmentConstraint** _Head) => FreeListNodes((byte*)_Head, 40ul);
@@ -188,7 +188,7 @@ internal partial class Module1
     internal static unsafe void FreeULongListNodes(StandardLib.Alloc24* _Al, ulong** _Head) => FreeListNodes((byte*)_Head, 24ul);
 
     /// <summary>Destroys the list of LineSegments: its 80-byte nodes, then the head.</summary>
-    internal static unsafe void DestroyLineSegmentList(StandardLib.Size8C* a) => StdNodes.TidyList(a, 80ul);
+    internal static unsafe void DestroyLineSegmentList(StandardLib.LineSegmentList* a) => StdNodes.TidyList(a, 80ul);
 
     /// <summary>
     /// Guard around a list node being built (allocator at 0, node at 8): the 24-byte node is
@@ -196,40 +196,40 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DestroyPointerListNodeGuard(StandardLib.ObstacleListNodeGuard* a)
     {
-        StandardLib.Record24Part38* node = *(StandardLib.Record24Part38**)((byte*)a + 8);
+        StandardLib.ObstacleListNode* node = *(StandardLib.ObstacleListNode**)((byte*)a + 8);
         if (node != null) DeallocateUe24(*(StandardLib.ObstacleListNodeAllocator**)a, node);
     }
 
     // ---- vectors (the shared bodies are PushBackRaw and DestroyPlainVector, in StdLib.Module1.cs) ----
 
     /// <summary>push_back of one 8-byte element.</summary>
-    internal static unsafe void PushBack8ByteElement(StandardLib.Record24N27* a, ulong* _Val) => PushBackRaw(a, _Val, 8ul);
+    internal static unsafe void PushBack8ByteElement(StandardLib.ULongVector* a, ulong* _Val) => PushBackRaw(a, _Val, 8ul);
 
-    internal static unsafe void PushBackConstraintPtr(StandardLib.Record24N06* a, Avoid.Constraint** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackConstraintPtr(StandardLib.ConstraintVector* a, Avoid.Constraint** _Val) => PushBack8ByteElement((StandardLib.ULongVector*)a, (ulong*)_Val);
 
-    internal static unsafe void PushBackConstraintPtrAlt(StandardLib.Record24N06* a, Avoid.Constraint** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackConstraintPtrAlt(StandardLib.ConstraintVector* a, Avoid.Constraint** _Val) => PushBack8ByteElement((StandardLib.ULongVector*)a, (ulong*)_Val);
 
-    internal static unsafe void PushBackVariablePtr(StandardLib.VariableVector* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackVariablePtr(StandardLib.VariableVector* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.ULongVector*)a, (ulong*)_Val);
 
-    internal static unsafe void PushBackVariablePtrAlt(StandardLib.VariableVector* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.Record24N27*)a, (ulong*)_Val);
+    internal static unsafe void PushBackVariablePtrAlt(StandardLib.VariableVector* a, Avoid.Variable** _Val) => PushBack8ByteElement((StandardLib.ULongVector*)a, (ulong*)_Val);
 
     /// <summary>Destroys a vector whose elements need no destruction.</summary>
-    internal static unsafe void DestroyULongVector(StandardLib.Record24N27* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyULongVector(StandardLib.ULongVector* a) => DestroyPlainVector((StandardLib.UnsignedVector*)a);
 
-    internal static unsafe void DestroyConnRefPtrVector(StandardLib.Record24N05* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyConnRefPtrVector(StandardLib.ConnRefVector* a) => DestroyPlainVector((StandardLib.UnsignedVector*)a);
 
-    internal static unsafe void DestroyNode48Vector(StandardLib.Record24N21* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyNode48Vector(StandardLib.Vector48* a) => DestroyPlainVector((StandardLib.UnsignedVector*)a);
 
-    internal static unsafe void DestroyConstraintPtrVector(StandardLib.Record24N06* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyConstraintPtrVector(StandardLib.ConstraintVector* a) => DestroyPlainVector((StandardLib.UnsignedVector*)a);
 
-    internal static unsafe void DestroyVariablePtrVector(StandardLib.VariableVector* a) => DestroyPlainVector((StandardLib.Record24N28*)a);
+    internal static unsafe void DestroyVariablePtrVector(StandardLib.VariableVector* a) => DestroyPlainVector((StandardLib.UnsignedVector*)a);
 
     /// <summary>Destroys the vector of Polygons: each element, then the buffer.</summary>
-    internal static unsafe void DestroyPolygonVector(StandardLib.Record24N11* a)
+    internal static unsafe void DestroyPolygonVector(StandardLib.PolygonVector* a)
     {
         Avoid.Polygon* last = *(Avoid.Polygon**)((byte*)a + 8);
         for (Avoid.Polygon* p = *(Avoid.Polygon**)a; p < last; p++) DestroyPolygon((StandardLib.PolygonAlloc*)a, p);
-        DestroyPlainVector((StandardLib.Record24N28*)a);
+        DestroyPlainVector((StandardLib.UnsignedVector*)a);
     }
 
     /// <summary>Copies the EdgeInf pointers of [_First, _Last) to _Dest; returns the end of the

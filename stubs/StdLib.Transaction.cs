@@ -11,10 +11,10 @@ internal unsafe partial class Module1
     internal static void ThrowConnRefVectorTooLong() => ThrowLengthError();
 
     // Moves the elements into a new block of exactly _Newcapacity elements and frees the old one.
-    internal static void ReallocateConnRefVector(StandardLib.Record24N05* self, ulong _Newcapacity) => ReallocateConstraints((StandardLib.Record24N06*)self, _Newcapacity);
+    internal static void ReallocateConnRefVector(StandardLib.ConnRefVector* self, ulong _Newcapacity) => ReallocateConstraints((StandardLib.ConstraintVector*)self, _Newcapacity);
 
     // Copies the ConnRef pointers held by the list nodes [_First, _Last) to _Dest; returns the end.
-    internal static Avoid.ConnRef** CopyConnRefListToArray(StandardLib.Record8Part117 _First, StandardLib.Record8Part117 _Last, Avoid.ConnRef** _Dest, StandardLib.ConnRefVectorAllocator* _Al)
+    internal static Avoid.ConnRef** CopyConnRefListToArray(StandardLib.ConnRefListIteratorAlt _First, StandardLib.ConnRefListIteratorAlt _Last, Avoid.ConnRef** _Dest, StandardLib.ConnRefVectorAllocator* _Al)
     {
         byte* last = *(byte**)&_Last;
         for (byte* n = *(byte**)&_First; n != last; n = *(byte**)n) *_Dest++ = *(Avoid.ConnRef**)(n + 16);
@@ -48,7 +48,7 @@ internal unsafe partial class Module1
 
     internal static void FreeGuardedPosVertInfNode(StandardLib.PosVertInfSetNodeGuard* self)
     {
-        var node = *(StandardLib.NativeBlock56Slot034**)((byte*)self + 8);
+        var node = *(StandardLib.PosVertInfSetNode**)((byte*)self + 8);
         if (node != null) FreeAngBlock(*(StandardLib.PosVertInfSetNodeAllocator**)self, node);
     }
 
@@ -60,37 +60,37 @@ internal unsafe partial class Module1
 
     // Tree nodes: a new red node whose links all point at the head, holding a copy of the value.
 
-    internal static StandardLib.NativeBlock40Slot037* BuyVertInfTreeNode(StandardLib.VertInfSetNodeAllocator* _Al, StandardLib.NativeBlock40Slot037* _Myhead, Avoid.VertInf** _Val)
+    internal static StandardLib.VertInfSetNode* BuyVertInfTreeNode(StandardLib.VertInfSetNodeAllocator* _Al, StandardLib.VertInfSetNode* _Myhead, Avoid.VertInf** _Val)
     {
         byte* n = StdNodes.BuyTreeNode((byte*)_Myhead, 40UL);
         CopyVertInfPointer(_Al, (Avoid.VertInf**)(n + 32), _Val);
-        return (StandardLib.NativeBlock40Slot037*)n;
+        return (StandardLib.VertInfSetNode*)n;
     }
 
-    internal static StandardLib.NativeBlock40Slot037* BuyVertInfTreeNode(StandardLib.VertInfSetNodeAllocator* _Al, long _Myhead, Avoid.VertInf** _Val)
-        => BuyVertInfTreeNode(_Al, (StandardLib.NativeBlock40Slot037*)_Myhead, _Val);
+    internal static StandardLib.VertInfSetNode* BuyVertInfTreeNode(StandardLib.VertInfSetNodeAllocator* _Al, long _Myhead, Avoid.VertInf** _Val)
+        => BuyVertInfTreeNode(_Al, (StandardLib.VertInfSetNode*)_Myhead, _Val);
 
     // PosVertInf values are 24 bytes (56-byte nodes).
-    internal static StandardLib.NativeBlock56Slot034* BuyPosVertInfTreeNode(StandardLib.PosVertInfSetNodeAllocator* _Al, long _Myhead, Avoid.PosVertInf* _Val)
+    internal static StandardLib.PosVertInfSetNode* BuyPosVertInfTreeNode(StandardLib.PosVertInfSetNodeAllocator* _Al, long _Myhead, Avoid.PosVertInf* _Val)
     {
         byte* n = StdNodes.BuyTreeNode((byte*)_Myhead, 56UL);
         System.Buffer.MemoryCopy(_Val, n + 32, 24, 24);
-        return (StandardLib.NativeBlock56Slot034*)n;
+        return (StandardLib.PosVertInfSetNode*)n;
     }
 
     // Tree iterators: step to the in-order successor.
 
-    internal static StandardLib.NativeBlock8Slot111* StepConnRefSetMapIteratorNext(StandardLib.NativeBlock8Slot111* self)
-        => (StandardLib.NativeBlock8Slot111*)StepTreeIteratorNext((StandardLib.NativeBlock8Slot106*)self);
+    internal static StandardLib.ConnRefSetMapIteratorBase* StepConnRefSetMapIteratorNext(StandardLib.ConnRefSetMapIteratorBase* self)
+        => (StandardLib.ConnRefSetMapIteratorBase*)StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
 
-    internal static StandardLib.NativeBlock8Slot100* StepConnRefSetIteratorNext(StandardLib.NativeBlock8Slot100* self)
-        => (StandardLib.NativeBlock8Slot100*)StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
+    internal static StandardLib.ConnRefSetIteratorBase* StepConnRefSetIteratorNext(StandardLib.ConnRefSetIteratorBase* self)
+        => (StandardLib.ConnRefSetIteratorBase*)StepConnRefSetMapIteratorNext((StandardLib.ConnRefSetMapIteratorBase*)self);
 
-    internal static StandardLib.NativeBlock8Slot114* StepTree56IteratorNext(StandardLib.NativeBlock8Slot114* self)
-        => (StandardLib.NativeBlock8Slot114*)StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)self);
+    internal static StandardLib.Tree56IteratorBase* StepTree56IteratorNext(StandardLib.Tree56IteratorBase* self)
+        => (StandardLib.Tree56IteratorBase*)StepConnRefSetMapIteratorNext((StandardLib.ConnRefSetMapIteratorBase*)self);
 
     // set<ConnRef*> find (40-byte nodes, key at +32, ordered by address): the node, or the head.
-    internal static StandardLib.NativeBlock40Slot028* FindConnRefInSet(StandardLib.ConnRefSetTree* self, Avoid.ConnRef** _Keyval)
+    internal static StandardLib.ConnRefSetNode* FindConnRefInSet(StandardLib.ConnRefSetTree* self, Avoid.ConnRef** _Keyval)
     {
         byte* head = *(byte**)self;
         byte* where = head;
@@ -101,7 +101,7 @@ internal unsafe partial class Module1
             else { where = n; n = *(byte**)n; }
         }
         if (where[25] != 0 || key < *(Avoid.ConnRef**)(where + 32)) where = head;
-        return (StandardLib.NativeBlock40Slot028*)where;
+        return (StandardLib.ConnRefSetNode*)where;
     }
 
     // Tree destructors: free every node and the head.
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
     {
         byte* head = *(byte**)self;
         if (head == null) return;
-        for (byte* n = *(byte**)head; n[25] == 0; StepConnRefSetMapIteratorNext((StandardLib.NativeBlock8Slot111*)&n))
+        for (byte* n = *(byte**)head; n[25] == 0; StepConnRefSetMapIteratorNext((StandardLib.ConnRefSetMapIteratorBase*)&n))
             FreeConnRefSetNodesAndHead((StandardLib.MappedConnRefSetData*)(n + 40), (StandardLib.MappedConnRefSetNodeAllocator*)(n + 40));
         FreeTreeNodesAndHead(self, 56UL);
     }
@@ -147,7 +147,7 @@ internal unsafe partial class Module1
     {
         byte* head = *(byte**)self;
         if (head == null) return;
-        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAslNodes((StandardLib.Record16N38*)(n + 16));
+        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAslNodes((StandardLib.ConnCostRefSet*)(n + 16));
         StdNodes.TidyList(self, 32UL);
     }
 
@@ -193,7 +193,7 @@ internal unsafe partial class Module1
     }
 
     // The value is a ConnCostRef set (48-byte nodes): the new node gets a copy of its tree.
-    internal static void InsertConnCostRefSetListNode(StandardLib.ConnCostRefSetList* self, long _Where, StandardLib.Record16N38* _Val)
+    internal static void InsertConnCostRefSetListNode(StandardLib.ConnCostRefSetList* self, long _Where, StandardLib.ConnCostRefSet* _Val)
     {
         byte* head = (byte*)@new(48UL);
         *(byte**)head = *(byte**)(head + 8) = *(byte**)(head + 16) = head;

@@ -53,7 +53,7 @@ namespace Avoid
     [StructLayout(LayoutKind.Sequential, Size = 72)]
     internal unsafe struct HyperedgeTreeNode
     {
-        public StandardLib.Record24N08 edges;
+        public StandardLib.HyperedgeTreeEdgeVector edges;
     }
     internal unsafe struct JunctionRef { }
     internal unsafe struct LineRep { }
