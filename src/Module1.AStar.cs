@@ -12,20 +12,21 @@ internal static unsafe StandardLib.ConnRefListIteratorAlt* StoreLongAndReturn(St
 return self;
 }
 
-internal static unsafe StandardLib.HyperedgeTreeEdgeListNodeAllocator* CastToAgh(StandardLib.HyperedgeTreeEdgeList* self)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNodeAllocator* CastToHyperedgeEdgeListNodeAllocator(StandardLib.HyperedgeTreeEdgeList* self)
 {
 return (StandardLib.HyperedgeTreeEdgeListNodeAllocator*)self;
 }
 
 /// <summary>
-/// Same limit as AllocateAhpArray and MaxSizeAhw. The allocator argument is ignored.
+/// Same limit as AllocateANodeListNodeArray and MaxSizeANodeListNodeAllocator. The allocator
+/// argument is ignored.
 /// </summary>
-internal static unsafe ulong MaxSizeAgh(StandardLib.HyperedgeTreeEdgeListNodeAllocator* allocator)
+internal static unsafe ulong MaxSizeHyperedgeEdgeListNodeAllocator(StandardLib.HyperedgeTreeEdgeListNodeAllocator* allocator)
 {
 return 768614336404564650UL;
 }
 
-internal static unsafe StandardLib.HyperedgeTreeEdgeListNodeAllocator* CastAgiToAgh(StandardLib.Block16_008* self)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNodeAllocator* CastBlock16ToHyperedgeEdgeListNodeAllocator(StandardLib.Block16_008* self)
 {
 return (StandardLib.HyperedgeTreeEdgeListNodeAllocator*)self;
 }
@@ -52,7 +53,7 @@ internal static unsafe Avoid.HyperedgeTreeNode** IdentityHyperedgeNodePtrA(Avoid
 return _Arg;
 }
 
-internal static unsafe void NoOpRangeAdn(StandardLib.HyperedgeTreeNodeSetIteratorBase* _First, StandardLib.HyperedgeTreeNodeSetIteratorBase* _Last)
+internal static unsafe void NoOpHyperedgeNodeSetIteratorRange(StandardLib.HyperedgeTreeNodeSetIteratorBase* _First, StandardLib.HyperedgeTreeNodeSetIteratorBase* _Last)
 {
 }
 
@@ -65,31 +66,31 @@ internal static unsafe void NoOpHyperedgeEdgeSlot(StandardLib.HyperedgeTreeEdgeL
 {
 }
 
-internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityAdcPtr(StandardLib.HyperedgeTreeEdgeListNode** _Val)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityHyperedgeEdgeListNodePtr(StandardLib.HyperedgeTreeEdgeListNode** _Val)
 {
 return _Val;
 }
 
-internal static unsafe void* AdcPtrToVoid(StandardLib.HyperedgeTreeEdgeListNode** _It)
+internal static unsafe void* HyperedgeEdgeListNodePtrToVoid(StandardLib.HyperedgeTreeEdgeListNode** _It)
 {
 return _It;
 }
 
-internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityAdcPtrH(StandardLib.HyperedgeTreeEdgeListNode** _Arg)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityHyperedgeEdgeListNodePtrH(StandardLib.HyperedgeTreeEdgeListNode** _Arg)
 {
 return _Arg;
 }
 
-internal static unsafe void NoOpAdcPtr(StandardLib.HyperedgeTreeEdgeListNode** _Obj)
+internal static unsafe void NoOpHyperedgeEdgeListNodePtr(StandardLib.HyperedgeTreeEdgeListNode** _Obj)
 {
 }
 
-internal static unsafe void CopyAdcPtr(StandardLib.HyperedgeTreeEdgeListNode** _Obj, StandardLib.HyperedgeTreeEdgeListNode** source)
+internal static unsafe void CopyHyperedgeEdgeListNodePtr(StandardLib.HyperedgeTreeEdgeListNode** _Obj, StandardLib.HyperedgeTreeEdgeListNode** source)
 {
 *(long*)_Obj = *(long*)source;
 }
 
-internal static unsafe StandardLib.ConnRefListIteratorAlt* IdentityAgg(StandardLib.ConnRefListIteratorAlt* _Arg)
+internal static unsafe StandardLib.ConnRefListIteratorAlt* IdentityConnRefListIteratorAlt(StandardLib.ConnRefListIteratorAlt* _Arg)
 {
 return _Arg;
 }
@@ -99,7 +100,7 @@ internal static unsafe void CopyHyperedgeEdgePtr(StandardLib.HyperedgeTreeEdgeLi
 *(long*)_Ptr = *(long*)source;
 }
 
-internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityAdcPtrR(StandardLib.HyperedgeTreeEdgeListNode** _Arg)
+internal static unsafe StandardLib.HyperedgeTreeEdgeListNode** IdentityHyperedgeEdgeListNodePtrR(StandardLib.HyperedgeTreeEdgeListNode** _Arg)
 {
 return _Arg;
 }
@@ -126,27 +127,27 @@ internal static unsafe bool ComparePinsByShapeClassOffset(Avoid.CmpConnPinPtr* s
 return IsConnectionPinBefore(lhs, rhs);
 }
 
-internal static unsafe StandardLib.ConnectionPinSetIterator* CopyTjToTi(StandardLib.ConnectionPinSet* self, StandardLib.ConnectionPinSetIterator* result)
+internal static unsafe StandardLib.ConnectionPinSetIterator* CopyPinSetToIterator(StandardLib.ConnectionPinSet* self, StandardLib.ConnectionPinSetIterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetData* CastToTl(StandardLib.ConnectionPinSet* self)
+internal static unsafe StandardLib.ConnectionPinSetData* CastToPinSetData(StandardLib.ConnectionPinSet* self)
 {
 return (StandardLib.ConnectionPinSetData*)self;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetData* IdentityTl(StandardLib.ConnectionPinSetData* _Val)
+internal static unsafe StandardLib.ConnectionPinSetData* IdentityPinSetData(StandardLib.ConnectionPinSetData* _Val)
 {
 return _Val;
 }
 
 /// <summary>
-/// ReleaseAguNodeGuard and ReleaseAgyNodeGuard both hand their object to ReleasePinSetNodeGuard
-/// viewed as the same type.
+/// ReleasePinSetNodeGuardSecond and ReleasePinSetNodeGuardThird both hand their object to
+/// ReleasePinSetNodeGuard viewed as the same type.
 /// </summary>
-internal static unsafe void ReleaseAguNodeGuard(StandardLib.NativeBlock16Slot059* self)
+internal static unsafe void ReleasePinSetNodeGuardSecond(StandardLib.NativeBlock16Slot059* self)
 {
 ReleasePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuardAlt*)self);
 }
@@ -156,40 +157,41 @@ internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtr(Avoid.ShapeConn
 return _Val;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastToAgx(StandardLib.ConnectionPinSet* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastToPinSetNodeAllocator(StandardLib.ConnectionPinSet* self)
 {
 return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
 
-internal static unsafe void ReleaseAgyNodeGuard(StandardLib.NativeBlock16Slot083* self)
+internal static unsafe void ReleasePinSetNodeGuardThird(StandardLib.NativeBlock16Slot083* self)
 {
 ReleasePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuardAlt*)self);
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastAgzToAgx(StandardLib.ConnectionPinSetNodeAllocatorHolder* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastPinSetHolderToNodeAllocator(StandardLib.ConnectionPinSetNodeAllocatorHolder* self)
 {
 return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
 
 /// <summary>
-/// Same limit as AllocateTkArray (40-byte elements). MaxSizeAgx must keep the same value.
+/// Same limit as AllocatePinSetNodeArray (40-byte elements). MaxSizePinSetNodeAllocator must keep
+/// the same value.
 /// </summary>
-internal static unsafe ulong MaxSizeTj(StandardLib.ConnectionPinSet* self)
+internal static unsafe ulong MaxSizePinSet(StandardLib.ConnectionPinSet* self)
 {
 return 461168601842738790UL;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastTjToAgx(StandardLib.ConnectionPinSet* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastPinSetToNodeAllocator(StandardLib.ConnectionPinSet* self)
 {
 return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
 
-internal static unsafe ulong MaxSizeAgx(StandardLib.ConnectionPinSetNodeAllocator* allocator)
+internal static unsafe ulong MaxSizePinSetNodeAllocator(StandardLib.ConnectionPinSetNodeAllocator* allocator)
 {
 return 461168601842738790UL;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastAgzToAgxZ(StandardLib.ConnectionPinSetNodeAllocatorHolder* self)
+internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* CastPinSetHolderToNodeAllocatorZ(StandardLib.ConnectionPinSetNodeAllocatorHolder* self)
 {
 return (StandardLib.ConnectionPinSetNodeAllocator*)self;
 }
@@ -199,12 +201,12 @@ internal static unsafe Avoid.ShapeConnectionPin** IdentityPinPtrG(Avoid.ShapeCon
 return _Arg;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetIterator* IdentityTi(StandardLib.ConnectionPinSetIterator* _Arg)
+internal static unsafe StandardLib.ConnectionPinSetIterator* IdentityPinSetIterator(StandardLib.ConnectionPinSetIterator* _Arg)
 {
 return _Arg;
 }
 
-internal static unsafe void NoOpTkPtr(StandardLib.ConnectionPinSetNode** _Obj)
+internal static unsafe void NoOpPinSetNodePtr(StandardLib.ConnectionPinSetNode** _Obj)
 {
 }
 
@@ -221,7 +223,7 @@ internal static unsafe void NoOpPinSlot(StandardLib.ConnectionPinSetNodeAllocato
 /// The old pointer is read before it is overwritten. The caller gets back the previous value and
 /// takes over responsibility for it.
 /// </summary>
-internal static unsafe StandardLib.ConnectionPinSetNode* ExchangeTkPointer(StandardLib.ConnectionPinSetNode** _Val, void** _New_val)
+internal static unsafe StandardLib.ConnectionPinSetNode* ExchangePinSetNodePointer(StandardLib.ConnectionPinSetNode** _Val, void** _New_val)
 {
 long _Ptr_container = *(long*)_Val;
 *(long*)_Val = *(long*)_New_val;
@@ -247,7 +249,7 @@ return (Avoid.CmpConnPinPtr*)self;
 /// The count limit is the largest count whose byte size fits in 64 bits: 461168601842738790 * 40 =
 /// 18446744073709551600. Testing before the multiply keeps _Bytes from wrapping to a small value.
 /// </summary>
-internal static unsafe StandardLib.ConnectionPinSetNode* AllocateTkArray(StandardLib.ConnectionPinSetNodeAllocator* self, ulong _Count)
+internal static unsafe StandardLib.ConnectionPinSetNode* AllocatePinSetNodeArray(StandardLib.ConnectionPinSetNodeAllocator* self, ulong _Count)
 {
 if (_Count > 461168601842738790UL)
 {
@@ -260,7 +262,7 @@ void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_B
 return (StandardLib.ConnectionPinSetNode*)_Ptr;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNode** IdentityTkPtr(StandardLib.ConnectionPinSetNode** _Arg)
+internal static unsafe StandardLib.ConnectionPinSetNode** IdentityPinSetNodePtr(StandardLib.ConnectionPinSetNode** _Arg)
 {
 return _Arg;
 }
@@ -270,12 +272,12 @@ internal static unsafe void CopyPinSlot(StandardLib.ConnectionPinSetNodeAllocato
 *(long*)_Ptr = *(long*)source;
 }
 
-internal static unsafe void CopyTkPtr(StandardLib.ConnectionPinSetNode** _Obj, StandardLib.ConnectionPinSetNode** source)
+internal static unsafe void CopyPinSetNodePtr(StandardLib.ConnectionPinSetNode** _Obj, StandardLib.ConnectionPinSetNode** source)
 {
 *(long*)_Obj = *(long*)source;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNode** IdentityTkPtrY(StandardLib.ConnectionPinSetNode** _Arg)
+internal static unsafe StandardLib.ConnectionPinSetNode** IdentityPinSetNodePtrY(StandardLib.ConnectionPinSetNode** _Arg)
 {
 return _Arg;
 }
@@ -285,12 +287,12 @@ internal static unsafe void* PinPtrToVoid(Avoid.ShapeConnectionPin** _It)
 return _It;
 }
 
-internal static unsafe StandardLib.ConnectionPinSetNode** IdentityTkPtrA(StandardLib.ConnectionPinSetNode** _Val)
+internal static unsafe StandardLib.ConnectionPinSetNode** IdentityPinSetNodePtrA(StandardLib.ConnectionPinSetNode** _Val)
 {
 return _Val;
 }
 
-internal static unsafe void* TkPtrToVoid(StandardLib.ConnectionPinSetNode** _It)
+internal static unsafe void* PinSetNodePtrToVoid(StandardLib.ConnectionPinSetNode** _It)
 {
 return _It;
 }
@@ -519,7 +521,7 @@ return (Avoid.ANode**)(*(long*)self + 16L);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool NotEqualsAhf(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListConstIterator* _Right)
+internal static unsafe bool NotEqualsANodeListConstIterator(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListConstIterator* _Right)
 {
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
@@ -606,7 +608,7 @@ DestroyANodePtrVector(self);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool NotEqualsAhj(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListConstIterator* _Right)
+internal static unsafe bool NotEqualsClusterRefListConstIterator(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListConstIterator* _Right)
 {
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
@@ -616,7 +618,7 @@ internal static unsafe Avoid.ClusterRef** GetClusterRefArray(StandardLib.Cluster
 return (Avoid.ClusterRef**)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.ClusterRefListIterator* CopyAhkIterator(StandardLib.ClusterRefList* self, StandardLib.ClusterRefListIterator* result)
+internal static unsafe StandardLib.ClusterRefListIterator* CopyClusterRefListIterator(StandardLib.ClusterRefList* self, StandardLib.ClusterRefListIterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
@@ -632,7 +634,7 @@ internal static unsafe void InsertANodeSlot(StandardLib.ANodeList* self, Avoid.A
 InsertANodeIntoList(self, *(long*)self, _Val);
 }
 
-internal static unsafe StandardLib.ANodeListIterator* CopyAhmIterator(StandardLib.ANodeList* self, StandardLib.ANodeListIterator* result)
+internal static unsafe StandardLib.ANodeListIterator* CopyANodeListIterator(StandardLib.ANodeList* self, StandardLib.ANodeListIterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
@@ -650,49 +652,49 @@ return self;
 /// <summary>
 /// Only the node address is stored. The list argument is not recorded.
 /// </summary>
-internal static unsafe StandardLib.ClusterRefListIterator* InitAhlIterator(StandardLib.ClusterRefListIterator* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
+internal static unsafe StandardLib.ClusterRefListIterator* InitClusterRefListIterator(StandardLib.ClusterRefListIterator* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe StandardLib.ANodeListIterator* InitAhgIterator(StandardLib.ANodeListIterator* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
+internal static unsafe StandardLib.ANodeListIterator* InitANodeListIterator(StandardLib.ANodeListIterator* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe StandardLib.ClusterRefListConstIterator* InitAhjIterator(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
+internal static unsafe StandardLib.ClusterRefListConstIterator* InitClusterRefListConstIterator(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe StandardLib.ANodeListConstIterator* InitAhfIterator(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
+internal static unsafe StandardLib.ANodeListConstIterator* InitANodeListConstIterator(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool EqualsAhf(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListConstIterator* _Right)
+internal static unsafe bool EqualsANodeListConstIterator(StandardLib.ANodeListConstIterator* self, StandardLib.ANodeListConstIterator* _Right)
 {
 return (*(long*)self == *(long*)_Right ? true : false);
 }
 
-internal static unsafe StandardLib.ANodeListIteratorBase* InitAhrIterator(StandardLib.ANodeListIteratorBase* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
+internal static unsafe StandardLib.ANodeListIteratorBase* InitANodeListIteratorBase(StandardLib.ANodeListIteratorBase* self, StandardLib.ANodeListNode* _Pnode, StandardLib.ANodeListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe StandardLib.ANodeVectorIteratorAlt* InitAhsIterator(StandardLib.ANodeVectorIteratorAlt* self, Avoid.ANode** _Parg, StandardLib._Container_base0* _Pvector)
+internal static unsafe StandardLib.ANodeVectorIteratorAlt* InitANodeVectorIteratorAlt(StandardLib.ANodeVectorIteratorAlt* self, Avoid.ANode** _Parg, StandardLib._Container_base0* _Pvector)
 {
 *(long*)self = (long)_Parg;
 return self;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* CastToAht(StandardLib.DoubleVector* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastToDoubleVectorAllocator(StandardLib.DoubleVector* self)
 {
 return (StandardLib.DoubleVectorAllocator*)self;
 }
@@ -701,7 +703,7 @@ internal static unsafe void NoOpDoubleRange(StandardLib.DoubleVector* self, doub
 {
 }
 
-internal static unsafe StandardLib.ANodeVectorAllocator* CastToAhu(StandardLib.ANodeVector* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastToANodeVectorAllocator(StandardLib.ANodeVector* self)
 {
 return (StandardLib.ANodeVectorAllocator*)self;
 }
@@ -710,39 +712,39 @@ internal static unsafe void NoOpANodeRange(StandardLib.ANodeVector* self, Avoid.
 {
 }
 
-internal static unsafe ulong MaxSizeAhi(StandardLib.ANodeVector* self)
+internal static unsafe ulong MaxSizeANodeVector(StandardLib.ANodeVector* self)
 {
 return 2305843009213693951UL;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool EqualsAhj(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListConstIterator* _Right)
+internal static unsafe bool EqualsClusterRefListConstIterator(StandardLib.ClusterRefListConstIterator* self, StandardLib.ClusterRefListConstIterator* _Right)
 {
 return (*(long*)self == *(long*)_Right ? true : false);
 }
 
-internal static unsafe StandardLib.ClusterRefListIteratorBase* InitAhvIterator(StandardLib.ClusterRefListIteratorBase* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
+internal static unsafe StandardLib.ClusterRefListIteratorBase* InitClusterRefListIteratorBase(StandardLib.ClusterRefListIteratorBase* self, StandardLib.ClusterRefListNode* _Pnode, StandardLib.ClusterRefListData* _Plist)
 {
 *(long*)self = (long)_Pnode;
 return self;
 }
 
-internal static unsafe void NoOpAhq(StandardLib.ANodeListData* self)
+internal static unsafe void NoOpANodeListData(StandardLib.ANodeListData* self)
 {
 }
 
-internal static unsafe StandardLib.ANodeListNodeAllocator* CastToAhw(StandardLib.ANodeList* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastToANodeListNodeAllocator(StandardLib.ANodeList* self)
 {
 return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe StandardLib.ANodeListIterator* InitAhmIterator(StandardLib.ANodeList* self, StandardLib.ANodeListIterator* result, StandardLib.ANodeListNode* _Where)
+internal static unsafe StandardLib.ANodeListIterator* InitANodeListIteratorAt(StandardLib.ANodeList* self, StandardLib.ANodeListIterator* result, StandardLib.ANodeListNode* _Where)
 {
 *(long*)result = (long)_Where;
 return result;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* CastAhxToAht(StandardLib.DoubleVectorAllocatorHolder* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastDoubleVectorHolderToAllocator(StandardLib.DoubleVectorAllocatorHolder* self)
 {
 return (StandardLib.DoubleVectorAllocator*)self;
 }
@@ -751,12 +753,12 @@ internal static unsafe void NoOpDoubleRangeD(StandardLib.DoubleVector* self, dou
 {
 }
 
-internal static unsafe StandardLib.ANodeVectorAllocator* CastAhyToAhu(StandardLib.StdAhyAllocator* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastANodeVectorHolderToAllocator(StandardLib.StdAhyAllocator* self)
 {
 return (StandardLib.ANodeVectorAllocator*)self;
 }
 
-internal static unsafe StandardLib.ANodeVectorAllocator* CastAhiToAhu(StandardLib.ANodeVector* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastANodeVectorToAllocator(StandardLib.ANodeVector* self)
 {
 return (StandardLib.ANodeVectorAllocator*)self;
 }
@@ -774,23 +776,24 @@ internal static unsafe void MoveANodeRange(StandardLib.ANodeVector* self, Avoid.
 UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.ANodeVectorAllocator*)self);
 }
 
-internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhzToAhw(StandardLib.ANodeListNodeAllocatorHolder* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastANodeListHolderToNodeAllocator(StandardLib.ANodeListNodeAllocatorHolder* self)
 {
 return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe void NoOpAhqPtr(StandardLib.ANodeListData* self, StandardLib.ANodeListNode* _Ptr)
+internal static unsafe void NoOpANodeListDataPtr(StandardLib.ANodeListData* self, StandardLib.ANodeListNode* _Ptr)
 {
 }
 
-internal static unsafe ulong MaxSizeAhu(StandardLib.ANodeVectorAllocator* allocator)
+internal static unsafe ulong MaxSizeANodeVectorAllocator(StandardLib.ANodeVectorAllocator* allocator)
 {
 return 2305843009213693951UL;
 }
 
 /// <summary>
-/// The limit is floor(2^64 / 8) - 1 = 2305843009213693951. It must stay equal to MaxSizeAhu and
-/// MaxSizeAhi, or size checks made elsewhere will disagree with this one.
+/// The limit is floor(2^64 / 8) - 1 = 2305843009213693951. It must stay equal to
+/// MaxSizeANodeVectorAllocator and MaxSizeANodeVector, or size checks made elsewhere will disagree
+/// with this one.
 /// </summary>
 internal static unsafe Avoid.ANode** AllocateANodeArray(StandardLib.ANodeVectorAllocator* self, ulong _Count)
 {
@@ -803,7 +806,7 @@ void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_B
 return (Avoid.ANode**)_Ptr;
 }
 
-internal static unsafe StandardLib.ANodeVectorAllocator* CastAhyToAhuZ(StandardLib.StdAhyAllocator* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* CastANodeVectorHolderToAllocatorZ(StandardLib.StdAhyAllocator* self)
 {
 return (StandardLib.ANodeVectorAllocator*)self;
 }
@@ -900,25 +903,26 @@ internal static unsafe void CopyANodePtrO(StandardLib.ANodeVectorAllocator* allo
 *(long*)_Ptr = *(long*)source;
 }
 
-internal static unsafe StandardLib.ClusterRefListData* IdentityAho(StandardLib.ClusterRefListData* _Val)
+internal static unsafe StandardLib.ClusterRefListData* IdentityClusterRefListData(StandardLib.ClusterRefListData* _Val)
 {
 return _Val;
 }
 
 /// <summary>
-/// Frees one 24-byte block, which is the size of a single element allocated by AllocateAhpArray.
+/// Frees one 24-byte block, which is the size of a single element allocated by
+/// AllocateANodeListNodeArray.
 /// </summary>
-internal static unsafe void FreeAhpArray(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.ANodeListNode* _Ptr)
+internal static unsafe void FreeANodeListNodeArray(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.ANodeListNode* _Ptr)
 {
 delete(_Ptr, 24UL);
 }
 
-internal static unsafe StandardLib.ANodeListData* IdentityAhq(StandardLib.ANodeListData* _Val)
+internal static unsafe StandardLib.ANodeListData* IdentityANodeListData(StandardLib.ANodeListData* _Val)
 {
 return _Val;
 }
 
-internal static unsafe StandardLib.ANodeListData* IdentityAhqW(StandardLib.ANodeListData* _Val)
+internal static unsafe StandardLib.ANodeListData* IdentityANodeListDataW(StandardLib.ANodeListData* _Val)
 {
 return _Val;
 }
@@ -940,12 +944,12 @@ internal static unsafe void NoOpAid(StandardLib.StdAidPointer* self)
 {
 }
 
-internal static unsafe void ReleaseAieNodeGuard(StandardLib.Record16Part56* self)
+internal static unsafe void ReleaseANodeListNodeGuardSecond(StandardLib.Record16Part56* self)
 {
 ReleaseANodeListNodeGuard((StandardLib.ANodeListNodeGuard*)self);
 }
 
-internal static unsafe Avoid.ANode** DerefAheIterator(StandardLib.ANodeVectorIterator* self)
+internal static unsafe Avoid.ANode** DerefANodeVectorIterator(StandardLib.ANodeVectorIterator* self)
 {
 return (Avoid.ANode**)*(long*)self;
 }
@@ -960,14 +964,14 @@ internal static unsafe double* MoveDoubleRangeReturn(StandardLib.DoubleVector* s
 return UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.DoubleVectorAllocator*)self);
 }
 
-internal static unsafe ulong MaxSizeAhh(StandardLib.DoubleVector* self)
+internal static unsafe ulong MaxSizeDoubleVector(StandardLib.DoubleVector* self)
 {
 return 2305843009213693951UL;
 }
 
 /// <summary>
-/// This uses the same 8-byte-element limit as AllocateANodeArray, and must match MaxSizeAht and
-/// MaxSizeAhh.
+/// This uses the same 8-byte-element limit as AllocateANodeArray, and must match
+/// MaxSizeDoubleVectorAllocator and MaxSizeDoubleVector.
 /// </summary>
 internal static unsafe double* AllocateDoubleArray(StandardLib.DoubleVectorAllocator* self, ulong _Count)
 {
@@ -980,7 +984,7 @@ void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_B
 return (double*)_Ptr;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* IdentityAhtSbp(StandardLib.DoubleVectorAllocator* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* IdentityDoubleVectorAllocator(StandardLib.DoubleVectorAllocator* self)
 {
 return self;
 }
@@ -995,17 +999,17 @@ internal static unsafe Avoid.ANode** MoveANodeRangeReturn(StandardLib.ANodeVecto
 return UninitMoveANodePtrs(_First, _Last, _Dest, (StandardLib.ANodeVectorAllocator*)self);
 }
 
-internal static unsafe ulong MaxSizeAhm(StandardLib.ANodeList* self)
+internal static unsafe ulong MaxSizeANodeList(StandardLib.ANodeList* self)
 {
 return 768614336404564650UL;
 }
 
-internal static unsafe StandardLib.ANodeVectorAllocator* IdentityAhuSbv(StandardLib.ANodeVectorAllocator* self)
+internal static unsafe StandardLib.ANodeVectorAllocator* IdentityANodeVectorAllocator(StandardLib.ANodeVectorAllocator* self)
 {
 return self;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* CastAhhToAht(StandardLib.DoubleVector* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastDoubleVectorToAllocator(StandardLib.DoubleVector* self)
 {
 return (StandardLib.DoubleVectorAllocator*)self;
 }
@@ -1015,32 +1019,32 @@ internal static unsafe void MoveDoubleRangeTagged(StandardLib.DoubleVector* self
 UninitMoveDoubles(_First, _Last, _Dest, (StandardLib.DoubleVectorAllocator*)self);
 }
 
-internal static unsafe ulong MaxSizeAht(StandardLib.DoubleVectorAllocator* allocator)
+internal static unsafe ulong MaxSizeDoubleVectorAllocator(StandardLib.DoubleVectorAllocator* allocator)
 {
 return 2305843009213693951UL;
 }
 
-internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhmToAhw(StandardLib.ANodeList* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastANodeListToNodeAllocator(StandardLib.ANodeList* self)
 {
 return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe ulong MaxSizeAhw(StandardLib.ANodeListNodeAllocator* allocator)
+internal static unsafe ulong MaxSizeANodeListNodeAllocator(StandardLib.ANodeListNodeAllocator* allocator)
 {
 return 768614336404564650UL;
 }
 
-internal static unsafe StandardLib.DoubleVectorAllocator* CastAhxToAhtZ(StandardLib.DoubleVectorAllocatorHolder* self)
+internal static unsafe StandardLib.DoubleVectorAllocator* CastDoubleVectorHolderToAllocatorZ(StandardLib.DoubleVectorAllocatorHolder* self)
 {
 return (StandardLib.DoubleVectorAllocator*)self;
 }
 
-internal static unsafe StandardLib.ANodeListNodeAllocator* CastAhzToAhwZ(StandardLib.ANodeListNodeAllocatorHolder* self)
+internal static unsafe StandardLib.ANodeListNodeAllocator* CastANodeListHolderToNodeAllocatorZ(StandardLib.ANodeListNodeAllocatorHolder* self)
 {
 return (StandardLib.ANodeListNodeAllocator*)self;
 }
 
-internal static unsafe void NoOpAheRange(StandardLib.ANodeVectorIterator* _First, StandardLib.ANodeVectorIterator* _Last)
+internal static unsafe void NoOpANodeVectorIteratorRange(StandardLib.ANodeVectorIterator* _First, StandardLib.ANodeVectorIterator* _Last)
 {
 }
 
@@ -1068,7 +1072,7 @@ internal static unsafe void NoOpANodeSlot(StandardLib.ANodeListNodeAllocator* al
 {
 }
 
-internal static unsafe void FreeAhpBlock(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.ANodeListNode* _Ptr)
+internal static unsafe void FreeANodeListNodeBlock(StandardLib.ANodeListNodeAllocator* _Al, StandardLib.ANodeListNode* _Ptr)
 {
 delete(_Ptr, 24UL);
 }
@@ -1078,7 +1082,7 @@ internal static unsafe Avoid.ANode** DerefANodePtrPtrQ(Avoid.ANode*** _Val)
 return (Avoid.ANode**)*(long*)_Val;
 }
 
-internal static unsafe void CopyAhpPtr(StandardLib.ANodeListNode** _Obj, StandardLib.ANodeListNode** source)
+internal static unsafe void CopyANodeListNodePtr(StandardLib.ANodeListNode** _Obj, StandardLib.ANodeListNode** source)
 {
 *(long*)_Obj = *(long*)source;
 }
@@ -1094,9 +1098,9 @@ internal static unsafe void NoOpAii(StandardLib.StdAiiPointer* self)
 
 /// <summary>
 /// The limit is for 24-byte elements: 768614336404564650 * 24 = 18446744073709551600. It must match
-/// MaxSizeAhw and MaxSizeAhm.
+/// MaxSizeANodeListNodeAllocator and MaxSizeANodeList.
 /// </summary>
-internal static unsafe StandardLib.ANodeListNode* AllocateAhpArray(StandardLib.ANodeListNodeAllocator* self, ulong _Count)
+internal static unsafe StandardLib.ANodeListNode* AllocateANodeListNodeArray(StandardLib.ANodeListNodeAllocator* self, ulong _Count)
 {
 if (_Count > 768614336404564650UL)
 {
@@ -1107,7 +1111,7 @@ void* _Ptr = _Bytes >= 4096UL ? AllocateLarge(_Bytes) : (_Bytes != 0UL ? @new(_B
 return (StandardLib.ANodeListNode*)_Ptr;
 }
 
-internal static unsafe void NoOpAhpPtr(StandardLib.ANodeListNode** _Obj)
+internal static unsafe void NoOpANodeListNodePtr(StandardLib.ANodeListNode** _Obj)
 {
 }
 
@@ -1116,17 +1120,17 @@ internal static unsafe void CopyANodeSlot(StandardLib.ANodeListNodeAllocator* al
 *(long*)_Ptr = *(long*)source;
 }
 
-internal static unsafe StandardLib.ANodeListNode** IdentityAhpPtr(StandardLib.ANodeListNode** _Val)
+internal static unsafe StandardLib.ANodeListNode** IdentityANodeListNodePtr(StandardLib.ANodeListNode** _Val)
 {
 return _Val;
 }
 
-internal static unsafe void* AhpPtrToVoid(StandardLib.ANodeListNode** _It)
+internal static unsafe void* ANodeListNodePtrToVoid(StandardLib.ANodeListNode** _It)
 {
 return _It;
 }
 
-internal static unsafe StandardLib.ANodeListNode** IdentityAhpPtrJ(StandardLib.ANodeListNode** _Arg)
+internal static unsafe StandardLib.ANodeListNode** IdentityANodeListNodePtrJ(StandardLib.ANodeListNode** _Arg)
 {
 return _Arg;
 }
@@ -1165,7 +1169,7 @@ delete(ptr, 224UL);
 }
 }
 
-internal static unsafe void DestroyAinVertInfMap(StandardLib.VertInfMap* self)
+internal static unsafe void DestroyVertInfMapContainer(StandardLib.VertInfMap* self)
 {
 DestroyVertInfMap((StandardLib.VertInfMapData*)self, (StandardLib.VertInfMapNodeAllocator*)self);
 }
@@ -1186,28 +1190,28 @@ return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool NotEqualsAis(StandardLib.List32ConstIterator* self, StandardLib.List32ConstIterator* _Right)
+internal static unsafe bool NotEqualsList32ConstIterator(StandardLib.List32ConstIterator* self, StandardLib.List32ConstIterator* _Right)
 {
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe StandardLib.List32Element* GetAitArray(StandardLib.List32ConstIterator* self)
+internal static unsafe StandardLib.List32Element* GetList32ElementArray(StandardLib.List32ConstIterator* self)
 {
 return (StandardLib.List32Element*)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.List32Iterator* CopyAioIterator(StandardLib.List32* self, StandardLib.List32Iterator* result)
+internal static unsafe StandardLib.List32Iterator* CopyList32Iterator(StandardLib.List32* self, StandardLib.List32Iterator* result)
 {
 *(long*)result = *(long*)self;
 return result;
 }
 
-internal static unsafe void DestroyAioPairList(StandardLib.List32* self)
+internal static unsafe void DestroyList32(StandardLib.List32* self)
 {
 DestroyPairList(self);
 }
 
-internal static unsafe void PushAitSlot(StandardLib.List32* self, StandardLib.List32Element* _Val)
+internal static unsafe void PushList32Element(StandardLib.List32* self, StandardLib.List32Element* _Val)
 {
 // The position passed to InsertPairIntoList is the iterator's own stored value.
 InsertPairIntoList(self, *(long*)self, _Val);
@@ -1236,12 +1240,12 @@ internal static unsafe bool EqualsAiy(StandardLib.StdAiyIterator* self, Standard
 return *(long*)self == *(long*)_Right ? true : false;
 }
 
-internal static unsafe StandardLib.VertInfSet* GetNqArray(StandardLib.VertInfSetListIterator* self)
+internal static unsafe StandardLib.VertInfSet* GetVertInfSetArray(StandardLib.VertInfSetListIterator* self)
 {
 return (StandardLib.VertInfSet*)(*(long*)self + 16L);
 }
 
-internal static unsafe StandardLib.VertInfSet* GetNqArrayF(StandardLib.VertInfSetListIterator* self)
+internal static unsafe StandardLib.VertInfSet* GetVertInfSetArrayF(StandardLib.VertInfSetListIterator* self)
 {
 return (StandardLib.VertInfSet*)(*(long*)self + 16L);
 }
@@ -1259,12 +1263,12 @@ return *(long*)self == *(long*)_Right ? true : false;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool NotEqualsAaa(StandardLib.PointerSetIterator* self, StandardLib.PointerSetIterator* _Right)
+internal static unsafe bool NotEqualsPointerSetIterator(StandardLib.PointerSetIterator* self, StandardLib.PointerSetIterator* _Right)
 {
 return ((*(long*)self == *(long*)_Right ? true : false) != true ? true : false);
 }
 
-internal static unsafe StandardLib.PointerSetIterator* IncrementAaaIterator(StandardLib.PointerSetIterator* self)
+internal static unsafe StandardLib.PointerSetIterator* IncrementPointerSetIterator(StandardLib.PointerSetIterator* self)
 {
 StepPointerSetIteratorNext((StandardLib.PointerSetIteratorBase*)self);
 return self;

@@ -3,47 +3,47 @@ using System.Runtime.CompilerServices;
 
 internal unsafe partial class Module1
 {
-    internal static void NoOpAucSlot(StandardLib.ConnRerouteFlagListNode** _Obj)
+    internal static void NoOpConnRerouteFlagListNodeSlot(StandardLib.ConnRerouteFlagListNode** _Obj)
     {
         return;
     }
     
     
-    internal static StandardLib.ObstacleListNode** ForwardUeSlot(StandardLib.ObstacleListNode** _Arg)
+    internal static StandardLib.ObstacleListNode** ForwardObstacleListNodeSlot(StandardLib.ObstacleListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void CopyAvxPointer(StandardLib.MappedConnRefSetNode** _Obj, StandardLib.MappedConnRefSetNode** a)
+    internal static void CopyMappedConnRefSetNodePointer(StandardLib.MappedConnRefSetNode** _Obj, StandardLib.MappedConnRefSetNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyAtqPointer(StandardLib.ConnCostRefSetNode** _Obj, StandardLib.ConnCostRefSetNode** a)
+    internal static void CopyConnCostRefSetNodePointer(StandardLib.ConnCostRefSetNode** _Obj, StandardLib.ConnCostRefSetNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyAtuPointer(StandardLib.ConnRefSetMapNode** _Obj, StandardLib.ConnRefSetMapNode** a)
+    internal static void CopyConnRefSetMapNodePointer(StandardLib.ConnRefSetMapNode** _Obj, StandardLib.ConnRefSetMapNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyWfPointer(StandardLib.Tree56Node** _Obj, StandardLib.Tree56Node** a)
+    internal static void CopyTree56NodePointer(StandardLib.Tree56Node** _Obj, StandardLib.Tree56Node** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyAucPointer(StandardLib.ConnRerouteFlagListNode** _Obj, StandardLib.ConnRerouteFlagListNode** a)
+    internal static void CopyConnRerouteFlagListNodePointer(StandardLib.ConnRerouteFlagListNode** _Obj, StandardLib.ConnRerouteFlagListNode** a)
     {
         *_Obj = *a;
         return;
@@ -56,14 +56,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAuaPointer(StandardLib.ActionInfoListNode** _Obj, StandardLib.ActionInfoListNode** a)
+    internal static void CopyActionInfoListNodePointer(StandardLib.ActionInfoListNode** _Obj, StandardLib.ActionInfoListNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void CopyAtyPointer(StandardLib.UnsignedListNode** _Obj, StandardLib.UnsignedListNode** a)
+    internal static void CopyUnsignedListNodePointer(StandardLib.UnsignedListNode** _Obj, StandardLib.UnsignedListNode** a)
     {
         *_Obj = *a;
         return;
@@ -76,14 +76,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAtwPointer(StandardLib.ConnRefSetMapListNode** _Obj, StandardLib.ConnRefSetMapListNode** a)
+    internal static void CopyConnRefSetMapListNodePointer(StandardLib.ConnRefSetMapListNode** _Obj, StandardLib.ConnRefSetMapListNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void NoOpAtuPointer(StandardLib.ConnRefSetMapNode** _Obj)
+    internal static void NoOpConnRefSetMapNodePointer(StandardLib.ConnRefSetMapNode** _Obj)
     {
         return;
     }
@@ -100,7 +100,7 @@ internal unsafe partial class Module1
     /// arguments name the same slot, the slot is unchanged and its value is returned. _New_val is
     /// untyped and read as a slot of the same pointer type, so it must hold one.
     /// </summary>
-    internal static StandardLib.ConnRefSetMapNode* ExchangeAtuPointer(StandardLib.ConnRefSetMapNode** _Val, void** _New_val)
+    internal static StandardLib.ConnRefSetMapNode* ExchangeConnRefSetMapNodePointer(StandardLib.ConnRefSetMapNode** _Val, void** _New_val)
     {
         StandardLib.ConnRefSetMapNode* _V0;
         _V0 = *_Val;
@@ -109,7 +109,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAtsPointer(StandardLib.ConnCostRefSetListNode** _Obj, StandardLib.ConnCostRefSetListNode** a)
+    internal static void CopyConnCostRefSetListNodePointer(StandardLib.ConnCostRefSetListNode** _Obj, StandardLib.ConnCostRefSetListNode** a)
     {
         *_Obj = *a;
         return;
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
     /// The first argument is not read. FreeConnCostRefSetNodesAndHead receives the same address
     /// under two different views.
     /// </summary>
-    internal static void DestroyAsl(StandardLib.ConnCostRefSetListAllocator* _, StandardLib.ConnCostRefSet* _Ptr)
+    internal static void DestroyConnCostRefSet(StandardLib.ConnCostRefSetListAllocator* _, StandardLib.ConnCostRefSet* _Ptr)
     {
         FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)_Ptr, ((StandardLib.ConnCostRefSetNodeAllocator*)_Ptr));
         return;
@@ -174,10 +174,10 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Same pattern, with FreeConnCostRefSetNodesAndHead called exactly as in DestroyAsl and
+    /// Same pattern, with FreeConnCostRefSetNodesAndHead called exactly as in DestroyConnCostRefSet and
     /// bit 0 releasing 16 bytes.
     /// </summary>
-    internal static void* DestroyAslAndFree(StandardLib.ConnCostRefSet* _Ptr, uint A_0)
+    internal static void* DestroyConnCostRefSetAndFree(StandardLib.ConnCostRefSet* _Ptr, uint A_0)
     {
         FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)_Ptr, ((StandardLib.ConnCostRefSetNodeAllocator*)_Ptr));
         if ((A_0 & 1u) != 0u)
@@ -196,16 +196,16 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// ReleaseConnRefSetNodeGuard receives the block viewed as MappedConnRefSetNodeGuard.
-    /// ReleaseAxqNodeGuard makes the same call for another block type.
+    /// ReleaseMappedConnRefSetNodeGuardBlockSecond makes the same call for another block type.
     /// </summary>
-    internal static void ReleaseAxiNodeGuard(StandardLib.NativeBlock16Slot073* _Ptr)
+    internal static void ReleaseMappedConnRefSetNodeGuardBlock(StandardLib.NativeBlock16Slot073* _Ptr)
     {
         ReleaseConnRefSetNodeGuard(((StandardLib.MappedConnRefSetNodeGuard*)_Ptr));
         return;
     }
     
     
-    internal static StandardLib.MappedConnRefSetElement* IdentityMe(StandardLib.MappedConnRefSetElement* _Val)
+    internal static StandardLib.MappedConnRefSetElement* IdentityMappedConnRefSetElement(StandardLib.MappedConnRefSetElement* _Val)
     {
         return _Val;
     }
@@ -213,9 +213,9 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// ReleaseConnCostRefSetNodeGuard receives the block viewed as ConnCostRefSetNodeGuard.
-    /// ReleaseAxrNodeGuard makes the same call.
+    /// ReleaseConnCostRefSetNodeGuardBlockSecond makes the same call.
     /// </summary>
-    internal static void ReleaseAxlNodeGuard(StandardLib.NativeBlock16Slot072* _Ptr)
+    internal static void ReleaseConnCostRefSetNodeGuardBlock(StandardLib.NativeBlock16Slot072* _Ptr)
     {
         ReleaseConnCostRefSetNodeGuard(((StandardLib.ConnCostRefSetNodeGuard*)_Ptr));
         return;
@@ -258,14 +258,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void ReleaseAxqNodeGuard(StandardLib.NativeBlock16Slot097* _Ptr)
+    internal static void ReleaseMappedConnRefSetNodeGuardBlockSecond(StandardLib.NativeBlock16Slot097* _Ptr)
     {
         ReleaseConnRefSetNodeGuard(((StandardLib.MappedConnRefSetNodeGuard*)_Ptr));
         return;
     }
     
     
-    internal static void ReleaseAxrNodeGuard(StandardLib.NativeBlock16Slot096* _Ptr)
+    internal static void ReleaseConnCostRefSetNodeGuardBlockSecond(StandardLib.NativeBlock16Slot096* _Ptr)
     {
         ReleaseConnCostRefSetNodeGuard(((StandardLib.ConnCostRefSetNodeGuard*)_Ptr));
         return;
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// Reinterprets the pointer with no offset adjustment. Of the arguments, BuyConnCostRefSetNode
-    /// in BuyConnCostRefSetTreeAtqNodeTagged relies on the same view.
+    /// in BuyConnCostRefSetTreeNodeTagged relies on the same view.
     /// </summary>
     internal static StandardLib.ConnCostRefSetNodeAllocator* CastConnCostRefSetTreeToConnCostRefSetNodeAllocator(StandardLib.ConnCostRefSetTree* _Ptr)
     {
@@ -335,13 +335,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnCostRefSetListNode** IdentityAtsSlot(StandardLib.ConnCostRefSetListNode** _Arg)
+    internal static StandardLib.ConnCostRefSetListNode** IdentityConnCostRefSetListNodeSlot(StandardLib.ConnCostRefSetListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ActionInfoListIteratorAlt* IdentityAry(StandardLib.ActionInfoListIteratorAlt* _Arg)
+    internal static StandardLib.ActionInfoListIteratorAlt* IdentityActionInfoListIteratorAlt(StandardLib.ActionInfoListIteratorAlt* _Arg)
     {
         return _Arg;
     }
@@ -359,7 +359,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.MappedConnRefSetElement* IdentityMeArg(StandardLib.MappedConnRefSetElement* _Arg)
+    internal static StandardLib.MappedConnRefSetElement* IdentityMappedConnRefSetElementArg(StandardLib.MappedConnRefSetElement* _Arg)
     {
         return _Arg;
     }
@@ -390,9 +390,9 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Same swap as ExchangeAtuPointer, but with a typed source slot.
+    /// Same swap as ExchangeConnRefSetMapNodePointer, but with a typed source slot.
     /// </summary>
-    internal static StandardLib.MappedConnRefSetNode* ExchangeAvxPointer(StandardLib.MappedConnRefSetNode** _Val, StandardLib.MappedConnRefSetNode** _New_val)
+    internal static StandardLib.MappedConnRefSetNode* ExchangeMappedConnRefSetNodePointer(StandardLib.MappedConnRefSetNode** _Val, StandardLib.MappedConnRefSetNode** _New_val)
     {
         StandardLib.MappedConnRefSetNode* _V0;
         _V0 = *_Val;
@@ -405,20 +405,20 @@ internal unsafe partial class Module1
     /// The allocator argument is not read. The size given to delete must equal the 40-byte node
     /// size.
     /// </summary>
-    internal static void FreeAvxNode(StandardLib.MappedConnRefSetNodeAllocator* _Al, StandardLib.MappedConnRefSetNode* _Ptr)
+    internal static void FreeMappedConnRefSetNode(StandardLib.MappedConnRefSetNodeAllocator* _Al, StandardLib.MappedConnRefSetNode* _Ptr)
     {
         delete(_Ptr, 40);
         return;
     }
     
     
-    internal static void NoOpAvxPointer(StandardLib.MappedConnRefSetNode** _Obj)
+    internal static void NoOpMappedConnRefSetNodePointer(StandardLib.MappedConnRefSetNode** _Obj)
     {
         return;
     }
     
     
-    internal static StandardLib.ConnCostRefSetNode* ExchangeAtqPointer(StandardLib.ConnCostRefSetNode** _Val, StandardLib.ConnCostRefSetNode** _New_val)
+    internal static StandardLib.ConnCostRefSetNode* ExchangeConnCostRefSetNodePointer(StandardLib.ConnCostRefSetNode** _Val, StandardLib.ConnCostRefSetNode** _New_val)
     {
         StandardLib.ConnCostRefSetNode* _V0;
         _V0 = *_Val;
@@ -431,20 +431,20 @@ internal unsafe partial class Module1
     /// The allocator argument is not read. The size given to delete must equal the 48-byte node
     /// size.
     /// </summary>
-    internal static void FreeAtqNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, StandardLib.ConnCostRefSetNode* _Ptr)
+    internal static void FreeConnCostRefSetNode(StandardLib.ConnCostRefSetNodeAllocator* _Al, StandardLib.ConnCostRefSetNode* _Ptr)
     {
         delete(_Ptr, 48);
         return;
     }
     
     
-    internal static void NoOpAtqPointer(StandardLib.ConnCostRefSetNode** _Obj)
+    internal static void NoOpConnCostRefSetNodePointer(StandardLib.ConnCostRefSetNode** _Obj)
     {
         return;
     }
     
     
-    internal static StandardLib.ConnRefSetMapNode** IdentityAtuSlot(StandardLib.ConnRefSetMapNode** _Arg)
+    internal static StandardLib.ConnRefSetMapNode** IdentityConnRefSetMapNodeSlot(StandardLib.ConnRefSetMapNode** _Arg)
     {
         return _Arg;
     }
@@ -452,35 +452,35 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// Stores the address of the caller's ConnRef slot, not the ConnRef pointer itself. That slot
-    /// must therefore outlive this record. AxeFirstConnRef reads the address back.
+    /// must therefore outlive this record. ConnRefPtrRefTupleAltFirst reads the address back.
     /// </summary>
-    internal static StandardLib.ConnRefPtrRefTupleAlt* InitAxeFromConnRef(StandardLib.ConnRefPtrRefTupleAlt* _This, Avoid.ConnRef** _This_arg)
+    internal static StandardLib.ConnRefPtrRefTupleAlt* InitConnRefPtrRefTupleAltFromConnRef(StandardLib.ConnRefPtrRefTupleAlt* _This, Avoid.ConnRef** _This_arg)
     {
         *(Avoid.ConnRef***)_This = _This_arg;
         return _This;
     }
     
     
-    internal static StandardLib.ConnRefPtrRefTupleAlt* IdentityAxe(StandardLib.ConnRefPtrRefTupleAlt* _Arg)
+    internal static StandardLib.ConnRefPtrRefTupleAlt* IdentityConnRefPtrRefTupleAlt(StandardLib.ConnRefPtrRefTupleAlt* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void AssignAtuPointer(StandardLib.ConnRefSetMapNode** _Obj, StandardLib.ConnRefSetMapNode** a)
+    internal static void AssignConnRefSetMapNodePointer(StandardLib.ConnRefSetMapNode** _Obj, StandardLib.ConnRefSetMapNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.ConnRefSetMapNode** IdentityAtuArg(StandardLib.ConnRefSetMapNode** _Arg)
+    internal static StandardLib.ConnRefSetMapNode** IdentityConnRefSetMapNodePtrArg(StandardLib.ConnRefSetMapNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnRefSetMapNode* ExchangeAtuSlot(StandardLib.ConnRefSetMapNode** _Val, StandardLib.ConnRefSetMapNode** _New_val)
+    internal static StandardLib.ConnRefSetMapNode* ExchangeConnRefSetMapNodeSlot(StandardLib.ConnRefSetMapNode** _Val, StandardLib.ConnRefSetMapNode** _New_val)
     {
         StandardLib.ConnRefSetMapNode* _V0;
         _V0 = *_Val;
@@ -511,7 +511,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Tree56Node* ExchangeWfPointer(StandardLib.Tree56Node** _Val, StandardLib.Tree56Node** _New_val)
+    internal static StandardLib.Tree56Node* ExchangeTree56NodePointer(StandardLib.Tree56Node** _Val, StandardLib.Tree56Node** _New_val)
     {
         StandardLib.Tree56Node* _V0;
         _V0 = *_Val;
@@ -550,92 +550,92 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.MappedConnRefSetNode** IdentityAvxSlot(StandardLib.MappedConnRefSetNode** _Val)
+    internal static StandardLib.MappedConnRefSetNode** IdentityMappedConnRefSetNodeSlot(StandardLib.MappedConnRefSetNode** _Val)
     {
         return _Val;
     }
     
     
-    internal static void* AvxIteratorToPointer(StandardLib.MappedConnRefSetNode** _It)
+    internal static void* MappedConnRefSetNodeIteratorToPointer(StandardLib.MappedConnRefSetNode** _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.MappedConnRefSetNode** IdentityAvxArg(StandardLib.MappedConnRefSetNode** _Arg)
+    internal static StandardLib.MappedConnRefSetNode** IdentityMappedConnRefSetNodePtrArg(StandardLib.MappedConnRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnCostRefSetNode** IdentityAtqSlot(StandardLib.ConnCostRefSetNode** _Val)
+    internal static StandardLib.ConnCostRefSetNode** IdentityConnCostRefSetNodeSlot(StandardLib.ConnCostRefSetNode** _Val)
     {
         return _Val;
     }
     
     
-    internal static void* AtqIteratorToPointer(StandardLib.ConnCostRefSetNode** _It)
+    internal static void* ConnCostRefSetNodeIteratorToPointer(StandardLib.ConnCostRefSetNode** _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.ConnCostRefSetNode** IdentityAtqArg(StandardLib.ConnCostRefSetNode** _Arg)
+    internal static StandardLib.ConnCostRefSetNode** IdentityConnCostRefSetNodePtrArg(StandardLib.ConnCostRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnRefSetMapNode** IdentityAtuSecond(StandardLib.ConnRefSetMapNode** _Val)
+    internal static StandardLib.ConnRefSetMapNode** IdentityConnRefSetMapNodePtrSecond(StandardLib.ConnRefSetMapNode** _Val)
     {
         return _Val;
     }
     
     
-    internal static void* AtuIteratorToPointer(StandardLib.ConnRefSetMapNode** _It)
+    internal static void* ConnRefSetMapNodeIteratorToPointer(StandardLib.ConnRefSetMapNode** _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.ConnRerouteFlagListNode** IdentityAucArg(StandardLib.ConnRerouteFlagListNode** _Arg)
+    internal static StandardLib.ConnRerouteFlagListNode** IdentityConnRerouteFlagListNodePtrArg(StandardLib.ConnRerouteFlagListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ActionInfoListNode** IdentityAuaArg(StandardLib.ActionInfoListNode** _Arg)
+    internal static StandardLib.ActionInfoListNode** IdentityActionInfoListNodePtrArg(StandardLib.ActionInfoListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.UnsignedListNode** IdentityAtyArg(StandardLib.UnsignedListNode** _Arg)
+    internal static StandardLib.UnsignedListNode** IdentityUnsignedListNodePtrArg(StandardLib.UnsignedListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnRefSetMapListNode** IdentityAtwArg(StandardLib.ConnRefSetMapListNode** _Arg)
+    internal static StandardLib.ConnRefSetMapListNode** IdentityConnRefSetMapListNodePtrArg(StandardLib.ConnRefSetMapListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnCostRefSetListNode** IdentityAtsArg(StandardLib.ConnCostRefSetListNode** _Arg)
+    internal static StandardLib.ConnCostRefSetListNode** IdentityConnCostRefSetListNodePtrArg(StandardLib.ConnCostRefSetListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void CopyAtoPointer(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
+    internal static void CopyConnCostRefListNodePointer(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.ConnCostRefListNode* ExchangeAtoPointer(StandardLib.ConnCostRefListNode** _Val, StandardLib.ConnCostRefListNode** _New_val)
+    internal static StandardLib.ConnCostRefListNode* ExchangeConnCostRefListNodePointer(StandardLib.ConnCostRefListNode** _Val, StandardLib.ConnCostRefListNode** _New_val)
     {
         StandardLib.ConnCostRefListNode* _V0;
         _V0 = *_Val;
@@ -644,13 +644,13 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.MappedConnRefSetElement* IdentityMeSecond(StandardLib.MappedConnRefSetElement* _Val)
+    internal static StandardLib.MappedConnRefSetElement* IdentityMappedConnRefSetElementSecond(StandardLib.MappedConnRefSetElement* _Val)
     {
         return _Val;
     }
     
     
-    internal static void NoOpMappedConnRefSetNodeAllocatorMe(StandardLib.MappedConnRefSetNodeAllocator* _, StandardLib.MappedConnRefSetElement* _Ptr)
+    internal static void NoOpMappedConnRefSetNodeAllocatorElement(StandardLib.MappedConnRefSetNodeAllocator* _, StandardLib.MappedConnRefSetElement* _Ptr)
     {
         return;
     }
@@ -660,7 +660,7 @@ internal unsafe partial class Module1
     /// Swap whose source is read through an untyped slot. That slot must actually hold a
     /// MappedConnRefSetNode pointer.
     /// </summary>
-    internal static StandardLib.MappedConnRefSetNode* ExchangeAvxWithVoid(StandardLib.MappedConnRefSetNode** _Val, void** _New_val)
+    internal static StandardLib.MappedConnRefSetNode* ExchangeMappedConnRefSetNodeWithVoid(StandardLib.MappedConnRefSetNode** _Val, void** _New_val)
     {
         StandardLib.MappedConnRefSetNode* _V0;
         _V0 = *_Val;
@@ -678,7 +678,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Untyped-source swap, so the source slot must hold a ConnCostRefSetNode pointer.
     /// </summary>
-    internal static StandardLib.ConnCostRefSetNode* ExchangeAtqWithVoid(StandardLib.ConnCostRefSetNode** _Val, void** _New_val)
+    internal static StandardLib.ConnCostRefSetNode* ExchangeConnCostRefSetNodeWithVoid(StandardLib.ConnCostRefSetNode** _Val, void** _New_val)
     {
         StandardLib.ConnCostRefSetNode* _V0;
         _V0 = *_Val;
@@ -691,7 +691,7 @@ internal unsafe partial class Module1
     /// Reads the node pointer held in the first word and steps 16 bytes in to reach the stored
     /// ActionInfo. The offset must match the node layout. A null node yields address 16, not null.
     /// </summary>
-    internal static Avoid.ActionInfo* AryPlus16(StandardLib.ActionInfoListIteratorAlt* _Pr)
+    internal static Avoid.ActionInfo* ActionInfoListIteratorAltPlus16(StandardLib.ActionInfoListIteratorAlt* _Pr)
     {
         return (Avoid.ActionInfo*)(*((byte**)_Pr) + 16);
     }
@@ -702,14 +702,14 @@ internal unsafe partial class Module1
     /// whether the values there are equal.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArzNotEqual(StandardLib.ConnCostRefSetIteratorAlt* this_, StandardLib.ConnCostRefSetIteratorAlt* _Right)
+    internal static bool IsConnCostRefSetIteratorAltNotEqual(StandardLib.ConnCostRefSetIteratorAlt* this_, StandardLib.ConnCostRefSetIteratorAlt* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArzEqual(StandardLib.ConnCostRefSetIteratorAlt* this_, StandardLib.ConnCostRefSetIteratorAlt* _Right)
+    internal static bool IsConnCostRefSetIteratorAltEqual(StandardLib.ConnCostRefSetIteratorAlt* this_, StandardLib.ConnCostRefSetIteratorAlt* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
@@ -718,7 +718,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same pattern, but the value sits 32 bytes into the node.
     /// </summary>
-    internal static StandardLib.ConnCostRefPair* ArzPlus32(StandardLib.ConnCostRefSetIteratorAlt* this_)
+    internal static StandardLib.ConnCostRefPair* ConnCostRefSetIteratorAltPlus32(StandardLib.ConnCostRefSetIteratorAlt* this_)
     {
         return (StandardLib.ConnCostRefPair*)(*((byte**)this_) + 32);
     }
@@ -740,7 +740,7 @@ internal unsafe partial class Module1
     /// Identity comparison on the stored node pointer, not on the element values.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAsbNotEqual(StandardLib.ActionInfoListIteratorBase* this_, StandardLib.ActionInfoListIteratorBase* _Right)
+    internal static bool IsActionInfoListIteratorBaseNotEqual(StandardLib.ActionInfoListIteratorBase* this_, StandardLib.ActionInfoListIteratorBase* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
@@ -749,7 +749,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Allocates room for _Count elements of 32 bytes each. The first argument is not read.
     /// </summary>
-    internal static StandardLib.ConnCostRefListNode* AllocAtoArray(StandardLib.ConnCostRefListNodeAllocator* _Na0, ulong _Count)
+    internal static StandardLib.ConnCostRefListNode* AllocConnCostRefListNodeArray(StandardLib.ConnCostRefListNodeAllocator* _Na0, ulong _Count)
     {
         ulong _V0;
         // Counts above this bound are those whose byte size, count times 32, would not fit in a
@@ -800,7 +800,7 @@ internal unsafe partial class Module1
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAsbEqual(StandardLib.ActionInfoListIteratorBase* this_, StandardLib.ActionInfoListIteratorBase* _Right)
+    internal static bool IsActionInfoListIteratorBaseEqual(StandardLib.ActionInfoListIteratorBase* this_, StandardLib.ActionInfoListIteratorBase* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
@@ -809,13 +809,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// The value sits 16 bytes into the node that the first word points to.
     /// </summary>
-    internal static Avoid.ActionInfo* AsbPlus16(StandardLib.ActionInfoListIteratorBase* _Pr)
+    internal static Avoid.ActionInfo* ActionInfoListIteratorBasePlus16(StandardLib.ActionInfoListIteratorBase* _Pr)
     {
         return (Avoid.ActionInfo*)(*((byte**)_Pr) + 16);
     }
     
     
-    internal static StandardLib.List96ConstIterator* CopyList96ToLr(StandardLib.List96* _Pr, StandardLib.List96ConstIterator* _Rv)
+    internal static StandardLib.List96ConstIterator* CopyList96ToConstIterator(StandardLib.List96* _Pr, StandardLib.List96ConstIterator* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
@@ -828,45 +828,45 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnCostRefSetNode** IdentityAtqThird(StandardLib.ConnCostRefSetNode** _Arg)
+    internal static StandardLib.ConnCostRefSetNode** IdentityConnCostRefSetNodePtrThird(StandardLib.ConnCostRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void AssignAtqPointer(StandardLib.ConnCostRefSetNode** _Obj, StandardLib.ConnCostRefSetNode** a)
+    internal static void AssignConnCostRefSetNodePointer(StandardLib.ConnCostRefSetNode** _Obj, StandardLib.ConnCostRefSetNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.ConnCostRefSetNode** IdentityAtqFourth(StandardLib.ConnCostRefSetNode** _Arg)
+    internal static StandardLib.ConnCostRefSetNode** IdentityConnCostRefSetNodePtrFourth(StandardLib.ConnCostRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.MappedConnRefSetNode** IdentityAvxThird(StandardLib.MappedConnRefSetNode** _Arg)
+    internal static StandardLib.MappedConnRefSetNode** IdentityMappedConnRefSetNodePtrThird(StandardLib.MappedConnRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void AssignAvxPointer(StandardLib.MappedConnRefSetNode** _Obj, StandardLib.MappedConnRefSetNode** a)
+    internal static void AssignMappedConnRefSetNodePointer(StandardLib.MappedConnRefSetNode** _Obj, StandardLib.MappedConnRefSetNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.MappedConnRefSetNode** IdentityAvxFourth(StandardLib.MappedConnRefSetNode** _Arg)
+    internal static StandardLib.MappedConnRefSetNode** IdentityMappedConnRefSetNodePtrFourth(StandardLib.MappedConnRefSetNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnCostRefListNode* ExchangeAtoSlot(StandardLib.ConnCostRefListNode** _Val, StandardLib.ConnCostRefListNode** _New_val)
+    internal static StandardLib.ConnCostRefListNode* ExchangeConnCostRefListNodeSlot(StandardLib.ConnCostRefListNode** _Val, StandardLib.ConnCostRefListNode** _New_val)
     {
         StandardLib.ConnCostRefListNode* _V0;
         _V0 = *_Val;
@@ -875,14 +875,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void AssignAtoPointerA(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
+    internal static void AssignConnCostRefListNodePointerA(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static void AssignAtoPointerB(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
+    internal static void AssignConnCostRefListNodePointerB(StandardLib.ConnCostRefListNode** _Obj, StandardLib.ConnCostRefListNode** a)
     {
         *_Obj = *a;
         return;
@@ -905,16 +905,16 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* AslIteratorToPointer(StandardLib.ConnCostRefSet* _It)
+    internal static void* ConnCostRefSetIteratorToPointer(StandardLib.ConnCostRefSet* _It)
     {
         return _It;
     }
     
     
     /// <summary>
-    /// Same store as InitAxeFromConnRef. The exact-args tag is not read.
+    /// Same store as InitConnRefPtrRefTupleAltFromConnRef. The exact-args tag is not read.
     /// </summary>
-    internal static StandardLib.ConnRefPtrRefTupleAlt* InitAxeExact(StandardLib.ConnRefPtrRefTupleAlt* _This, StandardLib._Exact_args_t _0, Avoid.ConnRef** _This_arg)
+    internal static StandardLib.ConnRefPtrRefTupleAlt* InitConnRefPtrRefTupleAltExact(StandardLib.ConnRefPtrRefTupleAlt* _This, StandardLib._Exact_args_t _0, Avoid.ConnRef** _This_arg)
     {
         *(Avoid.ConnRef***)_This = _This_arg;
         return _This;
@@ -927,7 +927,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnRefSetMapNode** IdentityAtuFourth(StandardLib.ConnRefSetMapNode** _Arg)
+    internal static StandardLib.ConnRefSetMapNode** IdentityConnRefSetMapNodePtrFourth(StandardLib.ConnRefSetMapNode** _Arg)
     {
         return _Arg;
     }
@@ -958,19 +958,19 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnCostRefListNode** IdentityAtoSlot(StandardLib.ConnCostRefListNode** _Val)
+    internal static StandardLib.ConnCostRefListNode** IdentityConnCostRefListNodeSlot(StandardLib.ConnCostRefListNode** _Val)
     {
         return _Val;
     }
     
     
-    internal static void* AtoIteratorToPointer(StandardLib.ConnCostRefListNode** _It)
+    internal static void* ConnCostRefListNodeIteratorToPointer(StandardLib.ConnCostRefListNode** _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.ConnCostRefListNode** IdentityAtoArg(StandardLib.ConnCostRefListNode** _Arg)
+    internal static StandardLib.ConnCostRefListNode** IdentityConnCostRefListNodePtrArg(StandardLib.ConnCostRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -979,7 +979,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Untyped-source swap, so the source slot must hold a ConnCostRefListNode pointer.
     /// </summary>
-    internal static StandardLib.ConnCostRefListNode* ExchangeAtoWithVoid(StandardLib.ConnCostRefListNode** _Val, void** _New_val)
+    internal static StandardLib.ConnCostRefListNode* ExchangeConnCostRefListNodeWithVoid(StandardLib.ConnCostRefListNode** _Val, void** _New_val)
     {
         StandardLib.ConnCostRefListNode* _V0;
         _V0 = *_Val;
@@ -1012,19 +1012,19 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void* MeIteratorToPointer(StandardLib.MappedConnRefSetElement* _It)
+    internal static void* MappedConnRefSetElementIteratorToPointer(StandardLib.MappedConnRefSetElement* _It)
     {
         return _It;
     }
     
     
-    internal static StandardLib.ConnCostRefListNode** IdentityAtoSecond(StandardLib.ConnCostRefListNode** _Arg)
+    internal static StandardLib.ConnCostRefListNode** IdentityConnCostRefListNodePtrSecond(StandardLib.ConnCostRefListNode** _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.ConnCostRefListNode** IdentityAtoThird(StandardLib.ConnCostRefListNode** _Arg)
+    internal static StandardLib.ConnCostRefListNode** IdentityConnCostRefListNodePtrThird(StandardLib.ConnCostRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -1041,7 +1041,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static Avoid.ConnRef** AxeFirstConnRef(StandardLib.ConnRefPtrRefTupleAlt* _Tuple)
+    internal static Avoid.ConnRef** ConnRefPtrRefTupleAltFirst(StandardLib.ConnRefPtrRefTupleAlt* _Tuple)
     {
         return *((Avoid.ConnRef***)_Tuple);
     }
@@ -1065,14 +1065,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyLoPointer(StandardLib.List96Node** _Obj, StandardLib.List96Node** a)
+    internal static void CopyList96NodePointer(StandardLib.List96Node** _Obj, StandardLib.List96Node** a)
     {
         *_Obj = *a;
         return;
     }
     
     
-    internal static StandardLib.List96Node* ExchangeLoPointer(StandardLib.List96Node** _Val, StandardLib.List96Node** _New_val)
+    internal static StandardLib.List96Node* ExchangeList96NodePointer(StandardLib.List96Node** _Val, StandardLib.List96Node** _New_val)
     {
         StandardLib.List96Node* _V0;
         _V0 = *_Val;
@@ -1085,14 +1085,14 @@ internal unsafe partial class Module1
     /// Identity comparison on the stored node pointer.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsLrNotEqual(StandardLib.List96ConstIterator* this_, StandardLib.List96ConstIterator* _Right)
+    internal static bool IsList96ConstIteratorNotEqual(StandardLib.List96ConstIterator* this_, StandardLib.List96ConstIterator* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsLrEqual(StandardLib.List96ConstIterator* this_, StandardLib.List96ConstIterator* _Right)
+    internal static bool IsList96ConstIteratorEqual(StandardLib.List96ConstIterator* this_, StandardLib.List96ConstIterator* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
@@ -1101,13 +1101,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// The value sits 16 bytes into the node that the first word points to.
     /// </summary>
-    internal static StandardLib.List96Element* LrPlus16(StandardLib.List96ConstIterator* _Pr)
+    internal static StandardLib.List96Element* List96ConstIteratorPlus16(StandardLib.List96ConstIterator* _Pr)
     {
         return (StandardLib.List96Element*)(*((byte**)_Pr) + 16);
     }
     
     
-    internal static StandardLib.ConnRefPtrRefTupleAlt* IdentityAxeArg(StandardLib.ConnRefPtrRefTupleAlt* _Arg)
+    internal static StandardLib.ConnRefPtrRefTupleAlt* IdentityConnRefPtrRefTupleAltArg(StandardLib.ConnRefPtrRefTupleAlt* _Arg)
     {
         return _Arg;
     }
@@ -1119,7 +1119,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.List96Node* ExchangeLoSlot(StandardLib.List96Node** _Val, StandardLib.List96Node** _New_val)
+    internal static StandardLib.List96Node* ExchangeList96NodeSlot(StandardLib.List96Node** _Val, StandardLib.List96Node** _New_val)
     {
         StandardLib.List96Node* _V0;
         _V0 = *_Val;
@@ -1128,7 +1128,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.List96Node** IdentityLoArg(StandardLib.List96Node** _Arg)
+    internal static StandardLib.List96Node** IdentityList96NodePtrArg(StandardLib.List96Node** _Arg)
     {
         return _Arg;
     }
@@ -1137,7 +1137,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Untyped-source swap, so the source slot must hold a List96Node pointer.
     /// </summary>
-    internal static StandardLib.List96Node* ExchangeLoWithVoid(StandardLib.List96Node** _Val, void** _New_val)
+    internal static StandardLib.List96Node* ExchangeList96NodeWithVoid(StandardLib.List96Node** _Val, void** _New_val)
     {
         StandardLib.List96Node* _V0;
         _V0 = *_Val;
@@ -1147,58 +1147,58 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// The copy tag and _Ne are not read, so this behaves exactly like BuyConnCostRefSetTreeAtqNode.
+    /// The copy tag and _Ne are not read, so this behaves exactly like BuyConnCostRefSetTreeNode.
     /// BuyConnCostRefSetNode receives the container's first word as its second argument.
     /// </summary>
-    internal static StandardLib.ConnCostRefSetNode* BuyConnCostRefSetTreeAtqNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
+    internal static StandardLib.ConnCostRefSetNode* BuyConnCostRefSetTreeNodeTagged(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val, StandardLib.ConnCostRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
     {
         return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
     /// <summary>
-    /// The tag and _Ne are not read, so this is identical to BuyConnRefSetMapTreeAtuNode.
+    /// The tag and _Ne are not read, so this is identical to BuyConnRefSetMapTreeNode.
     /// </summary>
-    internal static StandardLib.ConnRefSetMapNode* BuyConnRefSetMapTreeAtuNodeTagged(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val, StandardLib.ConnRefSetMapTree._Copy_tag _2, StandardLib.FalseTypeTag _Ne)
+    internal static StandardLib.ConnRefSetMapNode* BuyConnRefSetMapTreeNodeTagged(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val, StandardLib.ConnRefSetMapTree._Copy_tag _2, StandardLib.FalseTypeTag _Ne)
     {
         return BuyConnRefSetMapNode(((StandardLib.ConnRefSetMapNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.List96Element* IdentityLk(StandardLib.List96Element* _Arg)
+    internal static StandardLib.List96Element* IdentityList96Element(StandardLib.List96Element* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static void NoOpConnCostRefSetDataAtq(StandardLib.ConnCostRefSetData* _Ptr, StandardLib.ConnCostRefSetNode* _Val)
+    internal static void NoOpConnCostRefSetDataNode(StandardLib.ConnCostRefSetData* _Ptr, StandardLib.ConnCostRefSetNode* _Val)
     {
         return;
     }
     
     
-    internal static void NoOpConnRefSetMapDataAtu(StandardLib.ConnRefSetMapData* _Ptr, StandardLib.ConnRefSetMapNode* _Val)
+    internal static void NoOpConnRefSetMapDataNode(StandardLib.ConnRefSetMapData* _Ptr, StandardLib.ConnRefSetMapNode* _Val)
     {
         return;
     }
     
     
-    internal static StandardLib.ConnCostRefSetNode* BuyConnCostRefSetTreeAtqNode(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val)
+    internal static StandardLib.ConnCostRefSetNode* BuyConnCostRefSetTreeNode(StandardLib.ConnCostRefSetTree* this_, StandardLib.ConnCostRefPair* _Val)
     {
         return BuyConnCostRefSetNode(((StandardLib.ConnCostRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
-    internal static StandardLib.ConnRefSetMapNode* BuyConnRefSetMapTreeAtuNode(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val)
+    internal static StandardLib.ConnRefSetMapNode* BuyConnRefSetMapTreeNode(StandardLib.ConnRefSetMapTree* this_, StandardLib.ConnRefSetMapEntry* _Val)
     {
         return BuyConnRefSetMapNode(((StandardLib.ConnRefSetMapNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
     
     
     /// <summary>
-    /// The tag and _Ne are not read, so this is identical to BuyConnRefSetTreeZxNode.
+    /// The tag and _Ne are not read, so this is identical to BuyConnRefSetTreeNode.
     /// </summary>
-    internal static StandardLib.ConnRefSetNode* BuyConnRefSetTreeZxNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
+    internal static StandardLib.ConnRefSetNode* BuyConnRefSetTreeNodeTagged(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val, StandardLib.ConnRefSetTree._Copy_tag _2, StandardLib.TrueTypeTag _Ne)
     {
         return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1210,7 +1210,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ConnRefSetNode* BuyConnRefSetTreeZxNode(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val)
+    internal static StandardLib.ConnRefSetNode* BuyConnRefSetTreeNode(StandardLib.ConnRefSetTree* this_, Avoid.ConnRef** _Val)
     {
         return BuyConnRefSetNode(((StandardLib.ConnRefSetNodeAllocator*)this_), (*((long*)this_)), _Val);
     }
@@ -1243,32 +1243,32 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.NodeSetIteratorBase* ClearAlsPointer(StandardLib.NodeSetIteratorBase* _Val_0)
+    internal static StandardLib.NodeSetIteratorBase* ClearNodeSetIteratorBasePointer(StandardLib.NodeSetIteratorBase* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
     }
     
     
-    internal static void ForwardFfHi(StandardLib.Vector32* this_, StandardLib.Vector32Element* _Val)
+    internal static void ForwardVector32Element(StandardLib.Vector32* this_, StandardLib.Vector32Element* _Val)
     {
         PushBack32ByteElement(this_, _Val);
         return;
     }
     
     
-    internal static void NoOpFfHiRange(StandardLib.Vector32* this_, StandardLib.Vector32Element* A_0, StandardLib.Vector32Element* A_1)
+    internal static void NoOpVector32ElementRange(StandardLib.Vector32* this_, StandardLib.Vector32Element* A_0, StandardLib.Vector32Element* A_1)
     {
     }
     
     
-    internal static StandardLib.Vector32Element* IdentityHi(StandardLib.Vector32Element* _Arg)
+    internal static StandardLib.Vector32Element* IdentityVector32Element(StandardLib.Vector32Element* _Arg)
     {
         return _Arg;
     }
     
     
-    internal static StandardLib.Vector32Element* IdentityHiSecond(StandardLib.Vector32Element* _Arg)
+    internal static StandardLib.Vector32Element* IdentityVector32ElementSecond(StandardLib.Vector32Element* _Arg)
     {
         return _Arg;
     }
@@ -1276,22 +1276,22 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// All three range copies pass the same arguments to UninitMove32ByteElements. Only
-    /// CopyHiRangeResult returns its result, and the tagged variant ignores the tag.
+    /// CopyVector32ElementRangeResult returns its result, and the tagged variant ignores the tag.
     /// </summary>
-    internal static void CopyHiRange(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest)
+    internal static void CopyVector32ElementRange(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest)
     {
         UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
         return;
     }
     
     
-    internal static StandardLib.Vector32Element* CopyHiRangeResult(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest)
+    internal static StandardLib.Vector32Element* CopyVector32ElementRangeResult(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest)
     {
         return UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
     }
     
     
-    internal static void CopyHiRangeTagged(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest, StandardLib.TrueTypeTag _Sm)
+    internal static void CopyVector32ElementRangeTagged(StandardLib.Vector32* this_, StandardLib.Vector32Element* _First, StandardLib.Vector32Element* _Last, StandardLib.Vector32Element* _Dest, StandardLib.TrueTypeTag _Sm)
     {
         UninitMove32ByteElements(_First, _Last, _Dest, ((StandardLib.Vector32Allocator*)this_));
         return;
@@ -1375,17 +1375,17 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Forwards to DestroyAhmAndFree, so the 24-byte block behind the head pointer is released
+    /// Forwards to DestroyANodeListAndFree, so the 24-byte block behind the head pointer is released
     /// here.
     /// </summary>
-    internal static void DestroyAhm(StandardLib.ANodeList* _Pr)
+    internal static void DestroyANodeList(StandardLib.ANodeList* _Pr)
     {
-        DestroyAhmAndFree(_Pr);
+        DestroyANodeListAndFree(_Pr);
         return;
     }
     
     
-    internal static StandardLib.List24Iterator* CopyList24ToUp(StandardLib.List24* _Pr, StandardLib.List24Iterator* _Rv)
+    internal static StandardLib.List24Iterator* CopyList24ToIterator(StandardLib.List24* _Pr, StandardLib.List24Iterator* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
@@ -1404,7 +1404,7 @@ internal unsafe partial class Module1
     /// released. Swapping the two calls would hand FreeANodeListNodes a freed address. Only the
     /// pointed-to block is freed, not _Pr itself.
     /// </summary>
-    internal static void DestroyAhmAndFree(StandardLib.ANodeList* _Pr)
+    internal static void DestroyANodeListAndFree(StandardLib.ANodeList* _Pr)
     {
         FreeANodeListNodes(((StandardLib.ANodeListNodeAllocator*)_Pr), *(long*)_Pr);
         delete(*(void**)_Pr, 24);
@@ -1413,7 +1413,7 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// Same order rule as DestroyAhmAndFree, with Free24ByteListNodes running before the 24-byte
+    /// Same order rule as DestroyANodeListAndFree, with Free24ByteListNodes running before the 24-byte
     /// block is released.
     /// </summary>
     internal static void DestroyList24AndFree(StandardLib.List24* _Pr)
@@ -1436,7 +1436,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAhpPointer(StandardLib.ANodeListNode** _Obj, StandardLib.ANodeListNode** a)
+    internal static void CopyANodeListNodePointer(StandardLib.ANodeListNode** _Obj, StandardLib.ANodeListNode** a)
     {
         *_Obj = *a;
         return;
@@ -1450,7 +1450,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ANodeListNodeAllocator* IdentityAhw(StandardLib.ANodeListNodeAllocator* _Al)
+    internal static StandardLib.ANodeListNodeAllocator* IdentityANodeListNodeAllocator(StandardLib.ANodeListNodeAllocator* _Al)
     {
         return _Al;
     }
@@ -1462,7 +1462,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ANodeListNode** IdentityAhpArg(StandardLib.ANodeListNode** _Arg)
+    internal static StandardLib.ANodeListNode** IdentityANodeListNodePtrArg(StandardLib.ANodeListNode** _Arg)
     {
         return _Arg;
     }
@@ -1480,14 +1480,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ClusterRefListIterator* ClearAhlPointer(StandardLib.ClusterRefListIterator* _Val_0)
+    internal static StandardLib.ClusterRefListIterator* ClearClusterRefListIteratorPointer(StandardLib.ClusterRefListIterator* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
     }
     
     
-    internal static StandardLib.ClusterRefListConstIterator* ClearAhjPointer(StandardLib.ClusterRefListConstIterator* _Val_0)
+    internal static StandardLib.ClusterRefListConstIterator* ClearClusterRefListConstIteratorPointer(StandardLib.ClusterRefListConstIterator* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
@@ -1504,21 +1504,21 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ClusterRefListIteratorBase* ClearAhvPointer(StandardLib.ClusterRefListIteratorBase* _Val_0)
+    internal static StandardLib.ClusterRefListIteratorBase* ClearClusterRefListIteratorBasePointer(StandardLib.ClusterRefListIteratorBase* _Val_0)
     {
         *(long*)_Val_0 = 0L;
         return _Val_0;
     }
     
     
-    internal static StandardLib.ClusterRefListIterator* InitAhlFromAhn(StandardLib.ClusterRefList* this_, StandardLib.ClusterRefListIterator* _Rv, StandardLib.ClusterRefListNode* _Where)
+    internal static StandardLib.ClusterRefListIterator* InitClusterRefListIteratorFromNode(StandardLib.ClusterRefList* this_, StandardLib.ClusterRefListIterator* _Rv, StandardLib.ClusterRefListNode* _Where)
     {
         *(StandardLib.ClusterRefListNode**)_Rv = _Where;
         return _Rv;
     }
     
     
-    internal static void NoOpAhoAhn(StandardLib.ClusterRefListData* this_, StandardLib.ClusterRefListNode* _Ptr)
+    internal static void NoOpClusterRefListDataNode(StandardLib.ClusterRefListData* this_, StandardLib.ClusterRefListNode* _Ptr)
     {
         return;
     }
@@ -1530,7 +1530,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.Vector16* IdentityUa(StandardLib.Vector16* _Arg)
+    internal static StandardLib.Vector16* IdentityVector16(StandardLib.Vector16* _Arg)
     {
         return _Arg;
     }
@@ -1554,7 +1554,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void ReleaseAyh(StandardLib.Record16Part58* a)
+    internal static void ReleaseList24NodeGuardBlock(StandardLib.Record16Part58* a)
     {
         Release24ByteListNodeGuard(((StandardLib.List24NodeGuard*)a));
         return;
@@ -1564,13 +1564,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// Returns the same constant as MaxSizeClusterRefListNodeAllocator. this_ is not read.
     /// </summary>
-    internal static ulong MaxSizeAhk(StandardLib.ClusterRefList* this_)
+    internal static ulong MaxSizeClusterRefList(StandardLib.ClusterRefList* this_)
     {
         return 768614336404564650;
     }
     
     
-    internal static StandardLib.ClusterRefListNodeAllocator* CastAhkToClusterRefListNodeAllocator(StandardLib.ClusterRefList* _Ptr)
+    internal static StandardLib.ClusterRefListNodeAllocator* CastClusterRefListToNodeAllocator(StandardLib.ClusterRefList* _Ptr)
     {
         return ((StandardLib.ClusterRefListNodeAllocator*)_Ptr);
     }
@@ -1588,7 +1588,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static void CopyAhnPointer(StandardLib.ClusterRefListNode** _Obj, StandardLib.ClusterRefListNode** a)
+    internal static void CopyClusterRefListNodePointer(StandardLib.ClusterRefListNode** _Obj, StandardLib.ClusterRefListNode** a)
     {
         *_Obj = *a;
         return;
@@ -1602,7 +1602,7 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.ClusterRefListNode** IdentityAhnArg(StandardLib.ClusterRefListNode** _Arg)
+    internal static StandardLib.ClusterRefListNode** IdentityClusterRefListNodePtrArg(StandardLib.ClusterRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -1650,9 +1650,9 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// DestroyPointPairSet receives the same address under two different views.
-    /// DestroyAyqPointPairSet does likewise.
+    /// DestroyPointPairSetContainer does likewise.
     /// </summary>
-    internal static void DestroyAynPointPairSet(StandardLib.Record16N32* a)
+    internal static void DestroyPointPairSetBlock(StandardLib.Record16N32* a)
     {
         DestroyPointPairSet(((StandardLib.PointPairSetData*)a), ((StandardLib.PointPairSetNodeAllocator*)a));
         return;
@@ -1692,14 +1692,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.PointPairSetIterator* CopyAyqToPointPairSetIterator(StandardLib.PointPairSet* _Pr, StandardLib.PointPairSetIterator* _Rv)
+    internal static StandardLib.PointPairSetIterator* CopyPointPairSetToIterator(StandardLib.PointPairSet* _Pr, StandardLib.PointPairSetIterator* _Rv)
     {
         *(long*)_Rv = *(long*)_Pr;
         return _Rv;
     }
     
     
-    internal static void DestroyAyqPointPairSet(StandardLib.PointPairSet* a)
+    internal static void DestroyPointPairSetContainer(StandardLib.PointPairSet* a)
     {
         DestroyPointPairSet(((StandardLib.PointPairSetData*)a), ((StandardLib.PointPairSetNodeAllocator*)a));
         return;
@@ -1707,38 +1707,39 @@ internal unsafe partial class Module1
     
     
     /// <summary>
-    /// The EdgePair sits 16 bytes into the node. AysPlus16 and AysPlus16Second use the same offset.
+    /// The EdgePair sits 16 bytes into the node. EdgePairListConstIteratorPlus16 and
+    /// EdgePairListConstIteratorPlus16Second use the same offset.
     /// </summary>
-    internal static Avoid.EdgePair* AyrPlus16(StandardLib.EdgePairListIterator* this_)
+    internal static Avoid.EdgePair* EdgePairListIteratorPlus16(StandardLib.EdgePairListIterator* this_)
     {
         return (Avoid.EdgePair*)(*((byte**)this_) + 16);
     }
     
     
     /// <summary>
-    /// Identity comparison on the stored node pointer, as in IsAysEqual.
+    /// Identity comparison on the stored node pointer, as in IsEdgePairListConstIteratorEqual.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAysNotEqual(StandardLib.EdgePairListConstIterator* this_, StandardLib.EdgePairListConstIterator* _Right)
+    internal static bool IsEdgePairListConstIteratorNotEqual(StandardLib.EdgePairListConstIterator* this_, StandardLib.EdgePairListConstIterator* _Right)
     {
         return !(((*((long*)this_)) == (*((long*)_Right))));
     }
     
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsAysEqual(StandardLib.EdgePairListConstIterator* this_, StandardLib.EdgePairListConstIterator* _Right)
+    internal static bool IsEdgePairListConstIteratorEqual(StandardLib.EdgePairListConstIterator* this_, StandardLib.EdgePairListConstIterator* _Right)
     {
         return ((*((long*)this_)) == (*((long*)_Right)));
     }
     
     
-    internal static Avoid.EdgePair* AysPlus16(StandardLib.EdgePairListConstIterator* _Pr)
+    internal static Avoid.EdgePair* EdgePairListConstIteratorPlus16(StandardLib.EdgePairListConstIterator* _Pr)
     {
         return (Avoid.EdgePair*)(*((byte**)_Pr) + 16);
     }
     
     
-    internal static Avoid.EdgePair* AysPlus16Second(StandardLib.EdgePairListConstIterator* _Pr)
+    internal static Avoid.EdgePair* EdgePairListConstIteratorPlus16Second(StandardLib.EdgePairListConstIterator* _Pr)
     {
         return (Avoid.EdgePair*)(*((byte**)_Pr) + 16);
     }
@@ -1751,14 +1752,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.EdgePairListIterator* CopyAymToAyr(StandardLib.EdgePairList* this_, StandardLib.EdgePairListIterator* _Rv)
+    internal static StandardLib.EdgePairListIterator* CopyEdgePairListToIterator(StandardLib.EdgePairList* this_, StandardLib.EdgePairListIterator* _Rv)
     {
         *(long*)_Rv = *(long*)this_;
         return _Rv;
     }
     
     
-    internal static void DestroyAymEdgePairList(StandardLib.EdgePairList* this_)
+    internal static void DestroyEdgePairList(StandardLib.EdgePairList* this_)
     {
         FreeNodeBuffer(this_);
         return;
@@ -1776,14 +1777,14 @@ internal unsafe partial class Module1
     }
     
     
-    internal static StandardLib.EdgePairListIterator* InitAyrFromNode(StandardLib.EdgePairListIterator* _This, StandardLib.EdgePairListNode* A_0, StandardLib.EdgePairListData* A_1)
+    internal static StandardLib.EdgePairListIterator* InitEdgePairListIteratorFromNode(StandardLib.EdgePairListIterator* _This, StandardLib.EdgePairListNode* A_0, StandardLib.EdgePairListData* A_1)
     {
         *(long*)_This = (long)A_0;
         return _This;
     }
     
     
-    internal static StandardLib.EdgePairListConstIterator* InitAysFromNode(StandardLib.EdgePairListConstIterator* _This, StandardLib.EdgePairListNode* A_0, StandardLib.EdgePairListData* A_1)
+    internal static StandardLib.EdgePairListConstIterator* InitEdgePairListConstIteratorFromNode(StandardLib.EdgePairListConstIterator* _This, StandardLib.EdgePairListNode* A_0, StandardLib.EdgePairListData* A_1)
     {
         *(long*)_This = (long)A_0;
         return _This;
@@ -1813,7 +1814,7 @@ internal unsafe partial class Module1
     /// As in InitPointPairSetIteratorFromNode, only the node pointer is stored and the list
     /// argument is dropped.
     /// </summary>
-    internal static StandardLib.PointPairSetIteratorBase* InitAyyFromNode(StandardLib.PointPairSetIteratorBase* _This, StandardLib.PointPairSetNode* _Pnode, StandardLib.PointPairSetData* _Plist)
+    internal static StandardLib.PointPairSetIteratorBase* InitPointPairSetIteratorBaseFromNode(StandardLib.PointPairSetIteratorBase* _This, StandardLib.PointPairSetNode* _Pnode, StandardLib.PointPairSetData* _Plist)
     {
         *(long*)_This = (long)_Pnode;
         return _This;

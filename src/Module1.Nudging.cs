@@ -31,7 +31,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.Record32Part48** IdentityAjePtr(StandardLib.Record32Part48** @_Arg) => _Arg;
 
-    internal static unsafe void* AitPtrToVoid(StandardLib.List32Element* @_It) => _It;
+    internal static unsafe void* List32ElementPtrToVoid(StandardLib.List32Element* @_It) => _It;
 
     internal static unsafe void* VertInfPtrPtrToVoid(Avoid.VertInf*** @_It) => _It;
 
@@ -39,7 +39,7 @@ internal partial class Module1
     /// The _Exact_args_t argument only picks this overload and is never stored. Only the pointer
     /// lands in the first word.
     /// </summary>
-    internal static unsafe StandardLib.VertInfPtrRefTuple* InitAkxFromVertInfPtr(StandardLib.VertInfPtrRefTuple* a, StandardLib._Exact_args_t _, Avoid.VertInf** @_This_arg)
+    internal static unsafe StandardLib.VertInfPtrRefTuple* InitVertInfPtrRefTupleFromVertInfPtr(StandardLib.VertInfPtrRefTuple* a, StandardLib._Exact_args_t _, Avoid.VertInf** @_This_arg)
     {
         *((Avoid.VertInf***)a) = _This_arg;
         return a;
@@ -68,9 +68,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe Avoid.VertInf** DerefVertInfPtrFromAkx(StandardLib.VertInfPtrRefTuple* @_Tuple) => *((Avoid.VertInf***)_Tuple);
+    internal static unsafe Avoid.VertInf** DerefVertInfPtrFromRefTuple(StandardLib.VertInfPtrRefTuple* @_Tuple) => *((Avoid.VertInf***)_Tuple);
 
-    internal static unsafe StandardLib.VertInfPtrRefTuple* IdentityAkxPtr(StandardLib.VertInfPtrRefTuple* @_Arg) => _Arg;
+    internal static unsafe StandardLib.VertInfPtrRefTuple* IdentityVertInfPtrRefTuple(StandardLib.VertInfPtrRefTuple* @_Arg) => _Arg;
 
     internal static unsafe Avoid.EdgeInf** IdentityEdgeInfPtr(Avoid.EdgeInf** @_Arg) => _Arg;
 
@@ -88,13 +88,13 @@ internal partial class Module1
     /// Clears only the first pointer-sized word and returns the same address, so construction calls
     /// can be chained.
     /// </summary>
-    internal static unsafe StandardLib.ObstacleListIterator* ZeroAcx(StandardLib.ObstacleListIterator* a)
+    internal static unsafe StandardLib.ObstacleListIterator* ZeroObstacleListIterator(StandardLib.ObstacleListIterator* a)
     {
         *((Avoid.PinT***)a) = null;
         return a;
     }
 
-    internal static unsafe StandardLib.ObstacleListConstIterator* ZeroTy(StandardLib.ObstacleListConstIterator* a)
+    internal static unsafe StandardLib.ObstacleListConstIterator* ZeroObstacleListConstIterator(StandardLib.ObstacleListConstIterator* a)
     {
         *((StandardLib.PointerSetTree**)a) = null;
         return a;
@@ -104,7 +104,7 @@ internal partial class Module1
     /// The same address is passed to DestroyConnectionPinSet in both roles, as the container and as
     /// its allocator.
     /// </summary>
-    internal static unsafe void ResetAld(StandardLib.Record16N34* a) => DestroyConnectionPinSet((StandardLib.ConnectionPinSetData*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
+    internal static unsafe void ResetConnectionPinSetAlt(StandardLib.Record16N34* a) => DestroyConnectionPinSet((StandardLib.ConnectionPinSetData*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
 
     /// <summary>
     /// Runs DestroyShapeConnectionPin on the pin first. The 104 bytes are released only when bit 0
@@ -118,7 +118,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ResetTj(StandardLib.ConnectionPinSet* a) => DestroyConnectionPinSet((StandardLib.ConnectionPinSetData*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
+    internal static unsafe void ResetConnectionPinSet(StandardLib.ConnectionPinSet* a) => DestroyConnectionPinSet((StandardLib.ConnectionPinSetData*)a, (StandardLib.ConnectionPinSetNodeAllocator*)a);
 
     internal static unsafe StandardLib.Record8Part99* ZeroUi(StandardLib.Record8Part99* a)
     {
@@ -130,15 +130,15 @@ internal partial class Module1
     /// Copies from the first argument into the second: the ConnEnd pointer in _ is written into _0,
     /// and _0 is returned.
     /// </summary>
-    internal static unsafe StandardLib.ConnEndSetIterator* CopyMf(StandardLib.ConnEndSetTree* _, StandardLib.ConnEndSetIterator* @_0)
+    internal static unsafe StandardLib.ConnEndSetIterator* CopyConnEndSetTreeToIterator(StandardLib.ConnEndSetTree* _, StandardLib.ConnEndSetIterator* @_0)
     {
         *((Avoid.ConnEnd***)_0) = *((Avoid.ConnEnd***)_);
         return _0;
     }
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocator(StandardLib.ObstacleList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastObstacleListToNodeAllocator(StandardLib.ObstacleList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
-    internal static unsafe StandardLib.ObstacleListIterator* InitAcxFromUe(StandardLib.ObstacleList* _, StandardLib.ObstacleListIterator* @_0, StandardLib.ObstacleListNode* @_Where)
+    internal static unsafe StandardLib.ObstacleListIterator* InitObstacleListIteratorFromNode(StandardLib.ObstacleList* _, StandardLib.ObstacleListIterator* @_0, StandardLib.ObstacleListNode* @_Where)
     {
         *((StandardLib.ObstacleListNode**)_0) = _Where;
         return _0;
@@ -148,35 +148,36 @@ internal partial class Module1
     /// Compares the addresses stored in the first word of each argument, not the objects they point
     /// to. Two iterators at the same position are equal even when the pointed-to data differs.
     /// </summary>
-    internal static unsafe bool NotEqualTn(StandardLib.ConnectionPinSetIteratorBase* _, StandardLib.ConnectionPinSetIteratorBase* @_Right) => !(*((Avoid.PinT**)_) == *((Avoid.PinT***)_Right));
+    internal static unsafe bool NotEqualPinSetIteratorBase(StandardLib.ConnectionPinSetIteratorBase* _, StandardLib.ConnectionPinSetIteratorBase* @_Right) => !(*((Avoid.PinT**)_) == *((Avoid.PinT***)_Right));
 
     /// <summary>
-    /// Same address comparison as NotEqualTn; the two functions must stay exact opposites.
+    /// Same address comparison as NotEqualPinSetIteratorBase; the two functions must stay exact
+    /// opposites.
     /// </summary>
-    internal static unsafe bool EqualsTn(StandardLib.ConnectionPinSetIteratorBase* _, StandardLib.ConnectionPinSetIteratorBase* @_Right) => *((Avoid.PinT**)_) == *((Avoid.PinT***)_Right);
+    internal static unsafe bool EqualsPinSetIteratorBase(StandardLib.ConnectionPinSetIteratorBase* _, StandardLib.ConnectionPinSetIteratorBase* @_Right) => *((Avoid.PinT**)_) == *((Avoid.PinT***)_Right);
 
     /// <summary>
     /// The result of BuyPinSetHead overwrites the first word of a. a is used both as the source
     /// passed to BuyPinSetHead and as the destination.
     /// </summary>
-    internal static unsafe void AssignTjFromAgx(StandardLib.ConnectionPinSet* a) => *((StandardLib.ConnectionPinSetNodeAllocator**)a) = BuyPinSetHead((StandardLib.ConnectionPinSetNodeAllocator*)a);
+    internal static unsafe void AssignConnectionPinSetFromNodeAllocator(StandardLib.ConnectionPinSet* a) => *((StandardLib.ConnectionPinSetNodeAllocator**)a) = BuyPinSetHead((StandardLib.ConnectionPinSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocator(StandardLib.ObstacleListNodeAllocatorHolder* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastObstacleListAllocatorHolderToAllocator(StandardLib.ObstacleListNodeAllocatorHolder* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
-    internal static unsafe void NoOpUfWithUe(StandardLib.ObstacleListData* _, StandardLib.ObstacleListNode* @_Ptr)
+    internal static unsafe void NoOpObstacleListDataWithNode(StandardLib.ObstacleListData* _, StandardLib.ObstacleListNode* @_Ptr)
     {
     }
 
-    internal static unsafe void NoOpTlTk(StandardLib.ConnectionPinSetData* _, StandardLib.ConnectionPinSetNode* @_Ptr)
+    internal static unsafe void NoOpConnectionPinSetDataWithNode(StandardLib.ConnectionPinSetData* _, StandardLib.ConnectionPinSetNode* @_Ptr)
     {
     }
 
-    internal static unsafe StandardLib.ConnectionPinSetIteratorBase* IdentityTn(StandardLib.ConnectionPinSetIteratorBase* @_It) => @_It;
+    internal static unsafe StandardLib.ConnectionPinSetIteratorBase* IdentityPinSetIteratorBase(StandardLib.ConnectionPinSetIteratorBase* @_It) => @_It;
 
     /// <summary>
     /// Always releases exactly 24 bytes at _Ptr. The allocator argument is not used.
     /// </summary>
-    internal static unsafe void DeallocateUe24(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.ObstacleListNode* @_Ptr)
+    internal static unsafe void DeallocateObstacleListNode24(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.ObstacleListNode* @_Ptr)
     {
        delete(@_Ptr, 24ul);
     }
@@ -187,16 +188,16 @@ internal partial class Module1
     /// Always releases exactly 40 bytes. The size must match the 40-byte elements that this storage
     /// holds.
     /// </summary>
-    internal static unsafe void DeallocateTk40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.ConnectionPinSetNode* @_Ptr)
+    internal static unsafe void DeallocateConnectionPinSetNode40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.ConnectionPinSetNode* @_Ptr)
     {
        delete(@_Ptr, 40ul);
     }
 
-    internal static unsafe void NoOpTnRange(StandardLib.ConnectionPinSetIteratorBase* @_First, StandardLib.ConnectionPinSetIteratorBase* @_Last)
+    internal static unsafe void NoOpPinSetIteratorBaseRange(StandardLib.ConnectionPinSetIteratorBase* @_First, StandardLib.ConnectionPinSetIteratorBase* @_Last)
     {
     }
 
-    internal static unsafe void DeallocateAgx40(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.ConnectionPinSetNode* @_Ptr)
+    internal static unsafe void DeallocateConnectionPinSetNode40Alt(StandardLib.ConnectionPinSetNodeAllocator* @_Al, StandardLib.ConnectionPinSetNode* @_Ptr)
     {
        delete(@_Ptr, 40ul);
     }
@@ -207,7 +208,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DeallocateUe24Alt(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.ObstacleListNode* @_Ptr)
+    internal static unsafe void DeallocateObstacleListNode24Alt(StandardLib.ObstacleListNodeAllocator* @_Al, StandardLib.ObstacleListNode* @_Ptr)
     {
        delete(@_Ptr, 24ul);
     }
@@ -216,13 +217,13 @@ internal partial class Module1
 
     internal static unsafe Avoid.CmpConnPinPtr* IdentityCmpConnPinPtrArg(Avoid.CmpConnPinPtr* _) => _;
 
-    internal static unsafe void AssignTkPtr(StandardLib.ConnectionPinSetNode** @_Obj, StandardLib.ConnectionPinSetNode** @_0) => *((Avoid.PinT***)@_Obj) = *((Avoid.PinT***)@_0);
+    internal static unsafe void AssignConnectionPinSetNodePtr(StandardLib.ConnectionPinSetNode** @_Obj, StandardLib.ConnectionPinSetNode** @_0) => *((Avoid.PinT***)@_Obj) = *((Avoid.PinT***)@_0);
 
     /// <summary>
     /// Works like an exchange: *_Val takes the value at _New_val, and the value it held before is
     /// returned. The caller owns what comes back.
     /// </summary>
-    internal static unsafe StandardLib.ConnectionPinSetNode* SwapTkPtr(StandardLib.ConnectionPinSetNode** @_Val, StandardLib.ConnectionPinSetNode** @_New_val)
+    internal static unsafe StandardLib.ConnectionPinSetNode* SwapConnectionPinSetNodePtr(StandardLib.ConnectionPinSetNode** @_Val, StandardLib.ConnectionPinSetNode** @_New_val)
     {
         StandardLib.ConnectionPinSetNode* @_Old = *@_Val;
         *@_Val = *@_New_val;
@@ -232,40 +233,40 @@ internal partial class Module1
     /// <summary>
     /// Hands the whole record to DestroyPointerListNodeGuard, reinterpreted as ObstacleListNodeGuard.
     /// </summary>
-    internal static unsafe void ResetAli(StandardLib.Record16Part65* a) => DestroyPointerListNodeGuard((StandardLib.ObstacleListNodeGuard*)a);
+    internal static unsafe void ResetObstacleListNodeGuard(StandardLib.Record16Part65* a) => DestroyPointerListNodeGuard((StandardLib.ObstacleListNodeGuard*)a);
 
-    internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* IdentityAgxPtr(StandardLib.ConnectionPinSetNodeAllocator* _) => _;
+    internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* IdentityConnectionPinSetNodeAllocator(StandardLib.ConnectionPinSetNodeAllocator* _) => _;
 
     /// <summary>
-    /// Reports the same 24-byte-element limit that AllocateUeArray checks. If the two values
-    /// differ, a size reported as allowed could still fail the allocation check.
+    /// Reports the same 24-byte-element limit that AllocateObstacleListNodeArray checks. If the two
+    /// values differ, a size reported as allowed could still fail the allocation check.
     /// </summary>
-    internal static unsafe ulong MaxSizeTz(StandardLib.ObstacleList* _) => 768614336404564650ul;
+    internal static unsafe ulong MaxSizeObstacleList(StandardLib.ObstacleList* _) => 768614336404564650ul;
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastTzToObstacleListNodeAllocatorAlt(StandardLib.ObstacleList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastObstacleListToNodeAllocatorAlt(StandardLib.ObstacleList* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     /// <summary>
-    /// Same limit as MaxSizeTz and AllocateUeArray.
+    /// Same limit as MaxSizeObstacleList and AllocateObstacleListNodeArray.
     /// </summary>
     internal static unsafe ulong MaxSizeObstacleListNodeAllocator(StandardLib.ObstacleListNodeAllocator* _) => 768614336404564650ul;
 
-    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastAlfToObstacleListNodeAllocatorAlt(StandardLib.ObstacleListNodeAllocatorHolder* _) => (StandardLib.ObstacleListNodeAllocator*)_;
+    internal static unsafe StandardLib.ObstacleListNodeAllocator* CastObstacleListAllocatorHolderToAllocatorAlt(StandardLib.ObstacleListNodeAllocatorHolder* _) => (StandardLib.ObstacleListNodeAllocator*)_;
 
     internal static unsafe Avoid.ConnEnd** IdentityConnEndPtr(Avoid.ConnEnd** _) => _;
 
-    internal static unsafe void NoOpUePtr(StandardLib.ObstacleListNode** @_Obj)
+    internal static unsafe void NoOpObstacleListNodePtr(StandardLib.ObstacleListNode** @_Obj)
     {
     }
 
-    internal static unsafe StandardLib.ConnectionPinSetNode** IdentityTkPtr2(StandardLib.ConnectionPinSetNode** _) => _;
+    internal static unsafe StandardLib.ConnectionPinSetNode** IdentityConnectionPinSetNodePtr2(StandardLib.ConnectionPinSetNode** _) => _;
 
-    internal static unsafe void AssignUePtr(StandardLib.ObstacleListNode** @_Obj, StandardLib.ObstacleListNode** @_0) => *@_Obj = *@_0;
+    internal static unsafe void AssignObstacleListNodePtr(StandardLib.ObstacleListNode** @_Obj, StandardLib.ObstacleListNode** @_0) => *@_Obj = *@_0;
 
     /// <summary>
     /// Reserves room for _Count elements of 24 bytes each and returns the block as ObstacleListNode
     /// storage; nothing is constructed in it.
     /// </summary>
-    internal static unsafe StandardLib.ObstacleListNode* AllocateUeArray(StandardLib.ObstacleListNodeAllocator* a, ulong _Count)
+    internal static unsafe StandardLib.ObstacleListNode* AllocateObstacleListNodeArray(StandardLib.ObstacleListNodeAllocator* a, ulong _Count)
     {
         // 768614336404564650 is the largest count whose byte size fits in 64 bits:
         // 768614336404564650 × 24 = 18446744073709551600, and one more element would wrap. The
@@ -286,11 +287,11 @@ internal partial class Module1
 
     internal static unsafe void AssignObstaclePtr(StandardLib.ObstacleListNodeAllocator* __unnamed000, Avoid.Obstacle** @_Ptr, Avoid.Obstacle** @_From) => *((Avoid.Obstacle***)@_Ptr) = *((Avoid.Obstacle***)@_From);
 
-    internal static unsafe StandardLib.ObstacleListNode** IdentityUePtr(StandardLib.ObstacleListNode** _) => _;
+    internal static unsafe StandardLib.ObstacleListNode** IdentityObstacleListNodePtr(StandardLib.ObstacleListNode** _) => _;
 
-    internal static unsafe void* UePtrToVoid(StandardLib.ObstacleListNode** @_It) => _It;
+    internal static unsafe void* ObstacleListNodePtrToVoid(StandardLib.ObstacleListNode** @_It) => _It;
 
-    internal static unsafe StandardLib.ObstacleListNode** IdentityUePtrArg(StandardLib.ObstacleListNode** _) => _;
+    internal static unsafe StandardLib.ObstacleListNode** IdentityObstacleListNodePtrArg(StandardLib.ObstacleListNode** _) => _;
 
     internal static unsafe void* ObstaclePtrToVoid(Avoid.Obstacle** @_It) => _It;
 
@@ -318,11 +319,11 @@ internal partial class Module1
         return IsShiftSegmentHighCBend(a) ? 1 : 0;
     }
 
-    internal static unsafe void ResetAlz(StandardLib.Record16N36* a) => DestroyPointerSet((StandardLib.PointerSetData*)a, (StandardLib.VertInfSetNodeAllocator*)a);
+    internal static unsafe void ResetPointerSet(StandardLib.Record16N36* a) => DestroyPointerSet((StandardLib.PointerSetData*)a, (StandardLib.VertInfSetNodeAllocator*)a);
 
-    internal static unsafe void ResetAma(StandardLib.Record16N33* a) => DestroyPosVertInfSet((StandardLib.PosVertInfSetData*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
+    internal static unsafe void ResetPosVertInfSet(StandardLib.Record16N33* a) => DestroyPosVertInfSet((StandardLib.PosVertInfSetData*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.PosVertInfSetIterator* ZeroAlr(StandardLib.PosVertInfSetIterator* a)
+    internal static unsafe StandardLib.PosVertInfSetIterator* ZeroPosVertInfSetIterator(StandardLib.PosVertInfSetIterator* a)
     {
         *((Avoid.PosVertInf***)a) = null;
         return a;
@@ -332,15 +333,15 @@ internal partial class Module1
 
     internal static unsafe void ClearSegmentList(Avoid.SegmentListWrapper* a) => DestroyLineSegmentList((StandardLib.LineSegmentList*)a);
 
-    internal static unsafe void ResetAmc(StandardLib.Record16N31* a) => DestroyNodePointerSet((StandardLib.NodeSetData*)a, (StandardLib.NodeSetNodeAllocator*)a);
+    internal static unsafe void ResetNodeSet(StandardLib.Record16N31* a) => DestroyNodePointerSet((StandardLib.NodeSetData*)a, (StandardLib.NodeSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.ShiftSegmentListIterator* ZeroAbv(StandardLib.ShiftSegmentListIterator* a)
+    internal static unsafe StandardLib.ShiftSegmentListIterator* ZeroShiftSegmentListIterator(StandardLib.ShiftSegmentListIterator* a)
     {
         *((Avoid.Node***)a) = null;
         return a;
     }
 
-    internal static unsafe StandardLib.ShiftSegmentListConstIterator* ZeroAbu(StandardLib.ShiftSegmentListConstIterator* a)
+    internal static unsafe StandardLib.ShiftSegmentListConstIterator* ZeroShiftSegmentListConstIterator(StandardLib.ShiftSegmentListConstIterator* a)
     {
         *((Avoid.Node***)a) = null;
         return a;
@@ -348,7 +349,7 @@ internal partial class Module1
 
     internal static unsafe void ResetPointKeyedMap(StandardLib.PointKeyedMap* a) => DestroyPointMap((StandardLib.PointKeyedMapData*)a, (StandardLib.Alloc192*)a);
 
-    internal static unsafe void ResetAme(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.UnsignedPairSetData*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
+    internal static unsafe void ResetUnsignedPairSet(StandardLib.Record16N35* a) => DestroyUnsignedPairSet((StandardLib.UnsignedPairSetData*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
 
     /// <summary>
     /// DestroyConstraint always runs. The 48-byte block is released only when bit 0 of dtor_0 is
@@ -367,9 +368,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.Polygon* ElementPolygonAt(StandardLib.PolygonVector* a, ulong _Pos) => *((Avoid.Polygon**)a) + _Pos;
 
-    internal static unsafe void ClearAmf(StandardLib.PolygonVector* a) => DestroyPolygonVector(a);
+    internal static unsafe void ClearPolygonVector(StandardLib.PolygonVector* a) => DestroyPolygonVector(a);
 
-    internal static unsafe StandardLib.PolygonAlloc* IdentityAmg(StandardLib.PolygonAlloc* a) => a;
+    internal static unsafe StandardLib.PolygonAlloc* IdentityPolygonAlloc(StandardLib.PolygonAlloc* a) => a;
 
     /// <summary>
     /// Same unchecked indexing, counted in ConnRef pointers: _Pos 2 is 16 bytes past the start on a
@@ -377,13 +378,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.ConnRef** ConnRefAt(StandardLib.ConnRefVector* a, ulong _Pos) => *((Avoid.ConnRef***)a) + _Pos;
 
-    internal static unsafe void ClearAmh(StandardLib.ConnRefVector* a) => DestroyConnRefPtrVector(a);
+    internal static unsafe void ClearConnRefVector(StandardLib.ConnRefVector* a) => DestroyConnRefPtrVector(a);
 
     /// <summary>
     /// Steps the stored Constraint pointer forward one element and returns the same iterator, so
     /// calls can be chained.
     /// </summary>
-    internal static unsafe StandardLib.ConstraintVectorIterator* AdvanceAlp(StandardLib.ConstraintVectorIterator* a)
+    internal static unsafe StandardLib.ConstraintVectorIterator* AdvanceConstraintVectorIterator(StandardLib.ConstraintVectorIterator* a)
     {
         *((Avoid.Constraint****)a) += 1;
         return a;
@@ -403,98 +404,99 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAt(StandardLib.PotentialSegmentConstraintListIterator* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
 
-    internal static unsafe bool NotEqualAmk(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListConstIterator* _Right) => !(*((Avoid.PotentialSegmentConstraint**)a) == *((Avoid.PotentialSegmentConstraint***)_Right));
+    internal static unsafe bool NotEqualPotentialConstraintListConstIterator(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListConstIterator* _Right) => !(*((Avoid.PotentialSegmentConstraint**)a) == *((Avoid.PotentialSegmentConstraint***)_Right));
 
     /// <summary>
     /// Gives the ulong payload 16 bytes past the start of the node referenced by a.
     /// </summary>
-    internal static unsafe ulong* OffsetSixteenAml(StandardLib.ULongListIterator* a) => (ulong*)(*((byte**)a) + 16);
+    internal static unsafe ulong* OffsetSixteenULongListIterator(StandardLib.ULongListIterator* a) => (ulong*)(*((byte**)a) + 16);
 
-    internal static unsafe bool NotEqualAmm(StandardLib.ULongListConstIterator* a, StandardLib.ULongListConstIterator* _Right) => !(*((ulong**)a) == *((ulong***)_Right));
+    internal static unsafe bool NotEqualULongListConstIterator(StandardLib.ULongListConstIterator* a, StandardLib.ULongListConstIterator* _Right) => !(*((ulong**)a) == *((ulong***)_Right));
 
-    internal static unsafe bool EqualsAmm(StandardLib.ULongListConstIterator* a, StandardLib.ULongListConstIterator* _Right) => *((ulong**)a) == *((ulong***)_Right);
+    internal static unsafe bool EqualsULongListConstIterator(StandardLib.ULongListConstIterator* a, StandardLib.ULongListConstIterator* _Right) => *((ulong**)a) == *((ulong***)_Right);
 
-    internal static unsafe StandardLib.PotentialSegmentConstraintListIterator* CopyAmnToAmj(StandardLib.PotentialSegmentConstraintList* a, StandardLib.PotentialSegmentConstraintListIterator* @_0)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListIterator* CopyPotentialConstraintListToIterator(StandardLib.PotentialSegmentConstraintList* a, StandardLib.PotentialSegmentConstraintListIterator* @_0)
     {
         *((Avoid.PotentialSegmentConstraint***)@_0) = *((Avoid.PotentialSegmentConstraint***)a);
         return @_0;
     }
 
-    internal static unsafe void ClearAmn(StandardLib.PotentialSegmentConstraintList* a) => ClearAmnAndFree(a);
+    internal static unsafe void ClearPotentialConstraintList(StandardLib.PotentialSegmentConstraintList* a) => ClearPotentialConstraintListAndFree(a);
 
     /// <summary>
     /// The head pointer read from a is passed to InsertPotentialConstraintNode as the insert
     /// position, so the value goes at the end of the list, before the head.
     /// </summary>
-    internal static unsafe void PushBackAmn(StandardLib.PotentialSegmentConstraintList* a, Avoid.PotentialSegmentConstraint* @_Val) => InsertPotentialConstraintNode(a, *((Avoid.PotentialSegmentConstraint**)a), _Val);
+    internal static unsafe void PushBackPotentialConstraintList(StandardLib.PotentialSegmentConstraintList* a, Avoid.PotentialSegmentConstraint* @_Val) => InsertPotentialConstraintNode(a, *((Avoid.PotentialSegmentConstraint**)a), _Val);
 
-    internal static unsafe void PushBackAmo(StandardLib.ULongList* a, ulong* @_Val) => InsertULongListNode(a, *((ulong**)a), _Val);
+    internal static unsafe void PushBackULongList(StandardLib.ULongList* a, ulong* @_Val) => InsertULongListNode(a, *((ulong**)a), _Val);
 
-    internal static unsafe StandardLib.ULongListIterator* CopyAmoToAml(StandardLib.ULongList* a, StandardLib.ULongListIterator* @_0)
+    internal static unsafe StandardLib.ULongListIterator* CopyULongListToIterator(StandardLib.ULongList* a, StandardLib.ULongListIterator* @_0)
     {
         *((Avoid.PotentialSegmentConstraint***)@_0) = *((Avoid.PotentialSegmentConstraint***)a);
         return @_0;
     }
 
-    internal static unsafe void ClearAmo(StandardLib.ULongList* a) => ClearAmoAndFree(a);
+    internal static unsafe void ClearULongList(StandardLib.ULongList* a) => ClearULongListAndFree(a);
 
-    internal static unsafe void ResetAmp(StandardLib.UnsignedPairSetTree* a) => DestroyUnsignedPairSet((StandardLib.UnsignedPairSetData*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
+    internal static unsafe void ResetUnsignedPairSetTree(StandardLib.UnsignedPairSetTree* a) => DestroyUnsignedPairSet((StandardLib.UnsignedPairSetData*)a, (StandardLib.UnsignedPairSetNodeAllocator*)a);
 
     /// <summary>
     /// Writes zero as a 64-bit integer into the first word rather than as a typed null pointer.
     /// </summary>
-    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* ZeroAdl(StandardLib.ShiftSegmentListIteratorBase* a)
+    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* ZeroShiftSegmentListIteratorBase(StandardLib.ShiftSegmentListIteratorBase* a)
     {
         *((ulong*)a) = 0;
         return a;
     }
 
-    internal static unsafe void ResetRe(StandardLib.PointKeyedMapTree* a) => DestroyPointMap((StandardLib.PointKeyedMapData*)a, (StandardLib.Alloc192*)a);
+    internal static unsafe void ResetPointKeyedMapTree(StandardLib.PointKeyedMapTree* a) => DestroyPointMap((StandardLib.PointKeyedMapData*)a, (StandardLib.Alloc192*)a);
 
-    internal static unsafe StandardLib.Vector48Element* UyAt(StandardLib.Vector48* a, ulong _Pos) => *((StandardLib.Vector48Element**)a) + _Pos;
+    internal static unsafe StandardLib.Vector48Element* Vector48ElementAt(StandardLib.Vector48* a, ulong _Pos) => *((StandardLib.Vector48Element**)a) + _Pos;
 
-    internal static unsafe void ClearAmq(StandardLib.Vector48* a) => DestroyNode48Vector(a);
+    internal static unsafe void ClearVector48(StandardLib.Vector48* a) => DestroyNode48Vector(a);
 
-    internal static unsafe StandardLib.Alloc48* IdentityAmr(StandardLib.Alloc48* a) => a;
+    internal static unsafe StandardLib.Alloc48* IdentityAlloc48(StandardLib.Alloc48* a) => a;
 
-    internal static unsafe Avoid.LineSegment* LineSegmentAtAms(StandardLib.LineSegmentListIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.LineSegment* LineSegmentAtListIterator(StandardLib.LineSegmentListIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
 
-    internal static unsafe Avoid.LineSegment* LineSegmentAtAmsAlt(StandardLib.LineSegmentListIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.LineSegment* LineSegmentAtListIteratorAlt(StandardLib.LineSegmentListIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
 
-    internal static unsafe bool NotEqualAlm(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListConstIterator* _Right) => !(*((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right));
+    internal static unsafe bool NotEqualLineSegmentListConstIterator(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListConstIterator* _Right) => !(*((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right));
 
-    internal static unsafe bool EqualsAlm(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListConstIterator* _Right) => *((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right);
+    internal static unsafe bool EqualsLineSegmentListConstIterator(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListConstIterator* _Right) => *((Avoid.LineSegment**)a) == *((Avoid.LineSegment***)_Right);
 
     /// <summary>
-    /// Same pattern as PushBackAmn: the head pointer stored in a is the insert position.
+    /// Same pattern as PushBackPotentialConstraintList: the head pointer stored in a is the insert
+    /// position.
     /// </summary>
-    internal static unsafe void PushBackAmb(StandardLib.LineSegmentList* a, Avoid.LineSegment* @_Val) => InsertLineSegmentNode(a, *((Avoid.LineSegment**)a), _Val);
+    internal static unsafe void PushBackLineSegmentList(StandardLib.LineSegmentList* a, Avoid.LineSegment* @_Val) => InsertLineSegmentNode(a, *((Avoid.LineSegment**)a), _Val);
 
-    internal static unsafe StandardLib.LineSegmentListIterator* CopyAmbToAms(StandardLib.LineSegmentList* a, StandardLib.LineSegmentListIterator* @_0)
+    internal static unsafe StandardLib.LineSegmentListIterator* CopyLineSegmentListToIterator(StandardLib.LineSegmentList* a, StandardLib.LineSegmentListIterator* @_0)
     {
         *((Avoid.LineSegment***)@_0) = *((Avoid.LineSegment***)a);
         return @_0;
     }
 
-    internal static unsafe void ClearAmb(StandardLib.LineSegmentList* a) => DestroyLineSegmentList(a);
+    internal static unsafe void ClearLineSegmentList(StandardLib.LineSegmentList* a) => DestroyLineSegmentList(a);
 
-    internal static unsafe StandardLib.Record8N06* IncrementAmtIterator(StandardLib.Record8N06* a)
+    internal static unsafe StandardLib.Record8N06* IncrementPosVertInfSetIteratorAlt(StandardLib.Record8N06* a)
     {
         StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
     }
 
-    internal static unsafe bool NotEqualAlr(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetIterator* _Right) => !(*((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right));
+    internal static unsafe bool NotEqualPosVertInfSetIterator(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetIterator* _Right) => !(*((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right));
 
-    internal static unsafe bool EqualsAlr(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetIterator* _Right) => *((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right);
+    internal static unsafe bool EqualsPosVertInfSetIterator(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetIterator* _Right) => *((Avoid.PosVertInf***)a) == *((Avoid.PosVertInf****)_Right);
 
-    internal static unsafe StandardLib.PosVertInfSetIterator* IncrementAlrIterator(StandardLib.PosVertInfSetIterator* a)
+    internal static unsafe StandardLib.PosVertInfSetIterator* IncrementPosVertInfSetIterator(StandardLib.PosVertInfSetIterator* a)
     {
         StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.PosVertInfSetIterator* DecrementAlrIterator(StandardLib.PosVertInfSetIterator* a)
+    internal static unsafe StandardLib.PosVertInfSetIterator* DecrementPosVertInfSetIterator(StandardLib.PosVertInfSetIterator* a)
     {
         StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)a);
         return a;
@@ -504,57 +506,57 @@ internal partial class Module1
     /// Here the PosVertInf value starts 32 bytes into the node, not 16 as for the other node types
     /// in this class.
     /// </summary>
-    internal static unsafe Avoid.PosVertInf* PosVertInfAtAlr(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
+    internal static unsafe Avoid.PosVertInf* PosVertInfAtSetIterator(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.PosVertInfSetIteratorBase* ZeroAmu(StandardLib.PosVertInfSetIteratorBase* a)
+    internal static unsafe StandardLib.PosVertInfSetIteratorBase* ZeroPosVertInfSetIteratorBase(StandardLib.PosVertInfSetIteratorBase* a)
     {
         *((StandardLib.NativeBlock48Slot047***)a) = null;
         return a;
     }
 
-    internal static unsafe StandardLib.PosVertInfSetIterator* CopyAluToAlr(StandardLib.PosVertInfSetTree* a, StandardLib.PosVertInfSetIterator* @_0)
+    internal static unsafe StandardLib.PosVertInfSetIterator* CopyPosVertInfSetTreeToIterator(StandardLib.PosVertInfSetTree* a, StandardLib.PosVertInfSetIterator* @_0)
     {
         *((Avoid.PosVertInf***)@_0) = *((Avoid.PosVertInf***)a);
         return @_0;
     }
 
-    internal static unsafe void ResetAlu(StandardLib.PosVertInfSetTree* a) => DestroyPosVertInfSet((StandardLib.PosVertInfSetData*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
+    internal static unsafe void ResetPosVertInfSetTree(StandardLib.PosVertInfSetTree* a) => DestroyPosVertInfSet((StandardLib.PosVertInfSetData*)a, (StandardLib.PosVertInfSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.PointerSetIterator* CopyAlvToAaa(StandardLib.PointerSetTree* a, StandardLib.PointerSetIterator* @_0)
+    internal static unsafe StandardLib.PointerSetIterator* CopyPointerSetTreeToIterator(StandardLib.PointerSetTree* a, StandardLib.PointerSetIterator* @_0)
     {
         *((Avoid.ShiftSegment***)@_0) = *((Avoid.ShiftSegment***)a);
         return @_0;
     }
 
-    internal static unsafe StandardLib.PointerSetIterator* CopyAlvToAaaAlt(StandardLib.PointerSetTree* a, StandardLib.PointerSetIterator* @_0)
+    internal static unsafe StandardLib.PointerSetIterator* CopyPointerSetTreeToIteratorAlt(StandardLib.PointerSetTree* a, StandardLib.PointerSetIterator* @_0)
     {
         *((Avoid.ShiftSegment***)@_0) = *((Avoid.ShiftSegment***)a);
         return @_0;
     }
 
-    internal static unsafe void ResetAlv(StandardLib.PointerSetTree* a) => DestroyPointerSet((StandardLib.PointerSetData*)a, (StandardLib.VertInfSetNodeAllocator*)a);
+    internal static unsafe void ResetPointerSetTree(StandardLib.PointerSetTree* a) => DestroyPointerSet((StandardLib.PointerSetData*)a, (StandardLib.VertInfSetNodeAllocator*)a);
 
-    internal static unsafe ulong* BeginAmw(StandardLib.ULongVector* a) => *((ulong**)a);
+    internal static unsafe ulong* BeginULongVector(StandardLib.ULongVector* a) => *((ulong**)a);
 
-    internal static unsafe ulong* BeginAmwAlt(StandardLib.ULongVector* a) => *((ulong**)a);
+    internal static unsafe ulong* BeginULongVectorAlt(StandardLib.ULongVector* a) => *((ulong**)a);
 
-    internal static unsafe ulong* ElementAmwAt(StandardLib.ULongVector* a, ulong _Pos) => *((ulong**)a) + _Pos;
+    internal static unsafe ulong* ULongVectorElementAt(StandardLib.ULongVector* a, ulong _Pos) => *((ulong**)a) + _Pos;
 
-    internal static unsafe StandardLib.ULongVectorIterator* CopyAmwToAlk(StandardLib.ULongVector* a, StandardLib.ULongVectorIterator* @_0)
+    internal static unsafe StandardLib.ULongVectorIterator* CopyULongVectorToIterator(StandardLib.ULongVector* a, StandardLib.ULongVectorIterator* @_0)
     {
         *((ulong***)@_0) = *((ulong***)a);
         return @_0;
     }
 
-    internal static unsafe StandardLib.ULongVectorIteratorAlt* CopyAmwToAll(StandardLib.ULongVector* a, StandardLib.ULongVectorIteratorAlt* @_0)
+    internal static unsafe StandardLib.ULongVectorIteratorAlt* CopyULongVectorToIteratorAlt(StandardLib.ULongVector* a, StandardLib.ULongVectorIteratorAlt* @_0)
     {
         *((ulong***)@_0) = *((ulong***)a);
         return @_0;
     }
 
-    internal static unsafe void PushBackAmwValue(StandardLib.ULongVector* a, ulong* @_Val) => PushBack8ByteElement(a, _Val);
+    internal static unsafe void PushBackULongVectorValue(StandardLib.ULongVector* a, ulong* @_Val) => PushBack8ByteElement(a, _Val);
 
-    internal static unsafe void ClearAmw(StandardLib.ULongVector* a) => DestroyULongVector(a);
+    internal static unsafe void ClearULongVector(StandardLib.ULongVector* a) => DestroyULongVector(a);
 
     internal static unsafe bool NotEqualNodeSetIterator(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => !(*((Avoid.Node***)a) == *((Avoid.Node****)_Right));
 
@@ -575,111 +577,111 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.Node** NodePtrAt32NodeSetIterator(StandardLib.NodeSetIterator* a) => (Avoid.Node**)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.NodeSetIterator* CopyAmxToNodeSetIterator(StandardLib.NodeSetTree* a, StandardLib.NodeSetIterator* @_0)
+    internal static unsafe StandardLib.NodeSetIterator* CopyNodeSetTreeToIterator(StandardLib.NodeSetTree* a, StandardLib.NodeSetIterator* @_0)
     {
         *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
         return @_0;
     }
 
-    internal static unsafe void ResetAmx(StandardLib.NodeSetTree* a) => DestroyNodePointerSet((StandardLib.NodeSetData*)a, (StandardLib.NodeSetNodeAllocator*)a);
+    internal static unsafe void ResetNodeSetTree(StandardLib.NodeSetTree* a) => DestroyNodePointerSet((StandardLib.NodeSetData*)a, (StandardLib.NodeSetNodeAllocator*)a);
 
-    internal static unsafe StandardLib.ConstraintVectorIterator* CopyAcwToAlp(StandardLib.ConstraintVector* a, StandardLib.ConstraintVectorIterator* @_0)
+    internal static unsafe StandardLib.ConstraintVectorIterator* CopyConstraintVectorToIterator(StandardLib.ConstraintVector* a, StandardLib.ConstraintVectorIterator* @_0)
     {
         *((Avoid.Constraint***)@_0) = *((Avoid.Constraint***)a);
         return @_0;
     }
 
-    internal static unsafe void PushBackAcwConstraint(StandardLib.ConstraintVector* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr(a, _Val);
+    internal static unsafe void PushBackConstraintVector(StandardLib.ConstraintVector* a, Avoid.Constraint** @_Val) => PushBackConstraintPtr(a, _Val);
 
-    internal static unsafe void PushBackAcwConstraintAlt(StandardLib.ConstraintVector* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt(a, _Val);
+    internal static unsafe void PushBackConstraintVectorAlt(StandardLib.ConstraintVector* a, Avoid.Constraint** @_Val) => PushBackConstraintPtrAlt(a, _Val);
 
-    internal static unsafe void ClearAcw(StandardLib.ConstraintVector* a) => DestroyConstraintPtrVector(a);
+    internal static unsafe void ClearConstraintVector(StandardLib.ConstraintVector* a) => DestroyConstraintPtrVector(a);
 
     internal static unsafe Avoid.Variable** VariableAt(StandardLib.VariableVector* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
 
     internal static unsafe Avoid.Variable** VariableAtAlt(StandardLib.VariableVector* a, ulong _Pos) => *((Avoid.Variable***)a) + _Pos;
 
-    internal static unsafe StandardLib.VariableVectorIterator* CopyAmdToAlo(StandardLib.VariableVector* a, StandardLib.VariableVectorIterator* @_0)
+    internal static unsafe StandardLib.VariableVectorIterator* CopyVariableVectorToIterator(StandardLib.VariableVector* a, StandardLib.VariableVectorIterator* @_0)
     {
         *((Avoid.Variable***)@_0) = *((Avoid.Variable***)a);
         return @_0;
     }
 
-    internal static unsafe void PushBackAmdVariable(StandardLib.VariableVector* a, Avoid.Variable** @_Val) => PushBackVariablePtr(a, _Val);
+    internal static unsafe void PushBackVariableVector(StandardLib.VariableVector* a, Avoid.Variable** @_Val) => PushBackVariablePtr(a, _Val);
 
-    internal static unsafe void PushBackAmdVariableAlt(StandardLib.VariableVector* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt(a, _Val);
+    internal static unsafe void PushBackVariableVectorAlt(StandardLib.VariableVector* a, Avoid.Variable** @_Val) => PushBackVariablePtrAlt(a, _Val);
 
-    internal static unsafe void ClearAmd(StandardLib.VariableVector* a) => DestroyVariablePtrVector(a);
+    internal static unsafe void ClearVariableVector(StandardLib.VariableVector* a) => DestroyVariablePtrVector(a);
 
-    internal static unsafe void PushBackAclShiftSegmentAlt(StandardLib.ShiftSegmentList* a, Avoid.ShiftSegment** @_Val) => InsertShiftSegmentNode(a, *((Avoid.ShiftSegment**)a), _Val);
+    internal static unsafe void PushBackShiftSegmentListAlt(StandardLib.ShiftSegmentList* a, Avoid.ShiftSegment** @_Val) => InsertShiftSegmentNode(a, *((Avoid.ShiftSegment**)a), _Val);
 
-    internal static unsafe StandardLib.ConnRefVectorAllocator* IdentityAmy(StandardLib.ConnRefVectorAllocator* a) => a;
+    internal static unsafe StandardLib.ConnRefVectorAllocator* IdentityConnRefVectorAllocator(StandardLib.ConnRefVectorAllocator* a) => a;
 
     /// <summary>
     /// Only the node pointer is stored; the list argument is accepted and ignored. The same holds
     /// for the other Init functions with an unnamed second argument.
     /// </summary>
-    internal static unsafe StandardLib.PotentialSegmentConstraintListIterator* InitAmjFromAmz(StandardLib.PotentialSegmentConstraintListIterator* a, StandardLib.PotentialSegmentConstraintListNode* __unnamed001, StandardLib.PotentialSegmentConstraintListData* __unnamed002)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListIterator* InitPotentialConstraintListIteratorFromNode(StandardLib.PotentialSegmentConstraintListIterator* a, StandardLib.PotentialSegmentConstraintListNode* __unnamed001, StandardLib.PotentialSegmentConstraintListData* __unnamed002)
     {
         *((StandardLib.PotentialSegmentConstraintListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.ULongListIterator* InitAmlFromAnb(StandardLib.ULongListIterator* a, StandardLib.ULongListNode* __unnamed001, StandardLib.ULongListData* __unnamed002)
+    internal static unsafe StandardLib.ULongListIterator* InitULongListIteratorFromNode(StandardLib.ULongListIterator* a, StandardLib.ULongListNode* __unnamed001, StandardLib.ULongListData* __unnamed002)
     {
         *((StandardLib.ULongListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.LineSegmentListIterator* InitAmsFromAne(StandardLib.LineSegmentListIterator* a, StandardLib.LineSegmentListNode* __unnamed001, StandardLib.LineSegmentListData* __unnamed002)
+    internal static unsafe StandardLib.LineSegmentListIterator* InitLineSegmentListIteratorFromNode(StandardLib.LineSegmentListIterator* a, StandardLib.LineSegmentListNode* __unnamed001, StandardLib.LineSegmentListData* __unnamed002)
     {
         *((StandardLib.LineSegmentListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.PosVertInfSetIterator* InitAlrFromAng(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetNode* __unnamed001, StandardLib.PosVertInfSetData* __unnamed002)
+    internal static unsafe StandardLib.PosVertInfSetIterator* InitPosVertInfSetIteratorFromNode(StandardLib.PosVertInfSetIterator* a, StandardLib.PosVertInfSetNode* __unnamed001, StandardLib.PosVertInfSetData* __unnamed002)
     {
         *((StandardLib.PosVertInfSetNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.ULongVectorIteratorAlt* InitAllFromUlong(StandardLib.ULongVectorIteratorAlt* a, ulong* __unnamed001, StandardLib._Container_base0* __unnamed002)
+    internal static unsafe StandardLib.ULongVectorIteratorAlt* InitULongVectorIteratorAltFromUlong(StandardLib.ULongVectorIteratorAlt* a, ulong* __unnamed001, StandardLib._Container_base0* __unnamed002)
     {
         *((ulong**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.NodeSetIterator* InitNodeSetIteratorFromAni(StandardLib.NodeSetIterator* a, StandardLib.NodeSetNode* __unnamed001, StandardLib.NodeSetData* __unnamed002)
+    internal static unsafe StandardLib.NodeSetIterator* InitNodeSetIteratorFromNode(StandardLib.NodeSetIterator* a, StandardLib.NodeSetNode* __unnamed001, StandardLib.NodeSetData* __unnamed002)
     {
         *((StandardLib.NodeSetNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.ConstraintVectorIterator* InitAlpFromConstraint(StandardLib.ConstraintVectorIterator* a, Avoid.Constraint** __unnamed001, StandardLib._Container_base0* __unnamed002)
+    internal static unsafe StandardLib.ConstraintVectorIterator* InitConstraintVectorIteratorFromConstraint(StandardLib.ConstraintVectorIterator* a, Avoid.Constraint** __unnamed001, StandardLib._Container_base0* __unnamed002)
     {
         *((Avoid.Constraint***)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.VariableVectorIterator* InitAloFromVariable(StandardLib.VariableVectorIterator* a, Avoid.Variable** __unnamed001, StandardLib._Container_base0* __unnamed002)
+    internal static unsafe StandardLib.VariableVectorIterator* InitVariableVectorIteratorFromVariable(StandardLib.VariableVectorIterator* a, Avoid.Variable** __unnamed001, StandardLib._Container_base0* __unnamed002)
     {
         *((Avoid.Variable***)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.PotentialSegmentConstraintListConstIterator* InitAmkFromAmz(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListNode* __unnamed001, StandardLib.PotentialSegmentConstraintListData* __unnamed002)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListConstIterator* InitPotentialConstraintListConstIteratorFromNode(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListNode* __unnamed001, StandardLib.PotentialSegmentConstraintListData* __unnamed002)
     {
         *((StandardLib.PotentialSegmentConstraintListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.ULongListConstIterator* InitAmmFromAnb(StandardLib.ULongListConstIterator* a, StandardLib.ULongListNode* __unnamed001, StandardLib.ULongListData* __unnamed002)
+    internal static unsafe StandardLib.ULongListConstIterator* InitULongListConstIteratorFromNode(StandardLib.ULongListConstIterator* a, StandardLib.ULongListNode* __unnamed001, StandardLib.ULongListData* __unnamed002)
     {
         *((StandardLib.ULongListNode**)a) = __unnamed001;
         return a;
     }
 
-    internal static unsafe StandardLib.LineSegmentListConstIterator* InitAlmFromAne(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListNode* __unnamed001, StandardLib.LineSegmentListData* __unnamed002)
+    internal static unsafe StandardLib.LineSegmentListConstIterator* InitLineSegmentListConstIteratorFromNode(StandardLib.LineSegmentListConstIterator* a, StandardLib.LineSegmentListNode* __unnamed001, StandardLib.LineSegmentListData* __unnamed002)
     {
         *((StandardLib.LineSegmentListNode**)a) = __unnamed001;
         return a;
@@ -713,19 +715,19 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtAmj(StandardLib.PotentialSegmentConstraintListIterator* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtListIterator(StandardLib.PotentialSegmentConstraintListIterator* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
 
-    internal static unsafe bool EqualsAmk(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListConstIterator* _Right) => *((Avoid.PotentialSegmentConstraint***)a) == *((Avoid.PotentialSegmentConstraint****)_Right);
+    internal static unsafe bool EqualsPotentialConstraintListConstIterator(StandardLib.PotentialSegmentConstraintListConstIterator* a, StandardLib.PotentialSegmentConstraintListConstIterator* _Right) => *((Avoid.PotentialSegmentConstraint***)a) == *((Avoid.PotentialSegmentConstraint****)_Right);
 
-    internal static unsafe StandardLib.PotentialSegmentConstraintListIteratorBase* InitAnoFromAmz(StandardLib.PotentialSegmentConstraintListIteratorBase* a, StandardLib.PotentialSegmentConstraintListNode* _Pnode, StandardLib.PotentialSegmentConstraintListData* _Plist)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListIteratorBase* InitPotentialConstraintListIteratorBaseFromNode(StandardLib.PotentialSegmentConstraintListIteratorBase* a, StandardLib.PotentialSegmentConstraintListNode* _Pnode, StandardLib.PotentialSegmentConstraintListData* _Plist)
     {
         *((StandardLib.PotentialSegmentConstraintListNode**)a) = _Pnode;
         return a;
     }
 
-    internal static unsafe ulong* OffsetSixteenAmm(StandardLib.ULongListConstIterator* a) => (ulong*)(*((byte**)a) + 16);
+    internal static unsafe ulong* OffsetSixteenULongListConstIterator(StandardLib.ULongListConstIterator* a) => (ulong*)(*((byte**)a) + 16);
 
-    internal static unsafe StandardLib.ULongListIteratorBase* InitAnpFromAnb(StandardLib.ULongListIteratorBase* a, StandardLib.ULongListNode* _Pnode, StandardLib.ULongListData* _Plist)
+    internal static unsafe StandardLib.ULongListIteratorBase* InitULongListIteratorBaseFromNode(StandardLib.ULongListIteratorBase* a, StandardLib.ULongListNode* _Pnode, StandardLib.ULongListData* _Plist)
     {
         *((StandardLib.ULongListNode**)a) = _Pnode;
         return a;
@@ -736,97 +738,97 @@ internal partial class Module1
     /// block is released. Swapping the two calls would give FreePotentialConstraintNodes memory
     /// that has already been freed.
     /// </summary>
-    internal static unsafe void ClearAmnAndFree(StandardLib.PotentialSegmentConstraintList* a)
+    internal static unsafe void ClearPotentialConstraintListAndFree(StandardLib.PotentialSegmentConstraintList* a)
     {
         FreePotentialConstraintNodes((StandardLib.Alloc40*)a, *((Avoid.PotentialSegmentConstraint***)a));
         Module1.delete(*((StandardLib.PotentialSegmentConstraintListNode**)a), 40ul);
     }
 
     /// <summary>
-    /// Same order as ClearAmnAndFree: FreeULongListNodes works from the head pointer, then the
-    /// 24-byte head block is released.
+    /// Same order as ClearPotentialConstraintListAndFree: FreeULongListNodes works from the head
+    /// pointer, then the 24-byte head block is released.
     /// </summary>
-    internal static unsafe void ClearAmoAndFree(StandardLib.ULongList* a)
+    internal static unsafe void ClearULongListAndFree(StandardLib.ULongList* a)
     {
         FreeULongListNodes((StandardLib.Alloc24*)a, *((ulong***)a));
         Module1.delete(*((StandardLib.ULongListNode**)a), 24ul);
     }
 
-    internal static unsafe void NoOpAnqAnr(StandardLib.UnsignedPairSetData* a, StandardLib.UnsignedPairSetNode* @_Ptr)
+    internal static unsafe void NoOpUnsignedPairSetDataWithNode(StandardLib.UnsignedPairSetData* a, StandardLib.UnsignedPairSetNode* @_Ptr)
     {
     }
 
-    internal static unsafe StandardLib.UnsignedPairSetData* CastAmpToAnq(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetData*)a;
+    internal static unsafe StandardLib.UnsignedPairSetData* CastUnsignedPairSetTreeToData(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetData*)a;
 
-    internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastAmpToAns(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
+    internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastUnsignedPairSetTreeToNodeAllocator(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
 
-    internal static unsafe void NoOpRdRc(StandardLib.PointKeyedMapData* _, StandardLib.PointKeyedMapNode* @_Ptr)
+    internal static unsafe void NoOpPointKeyedMapDataWithNode(StandardLib.PointKeyedMapData* _, StandardLib.PointKeyedMapNode* @_Ptr)
     {
     }
 
-    internal static unsafe Avoid.LineSegment* LineSegmentAtAlm(StandardLib.LineSegmentListConstIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.LineSegment* LineSegmentAtListConstIterator(StandardLib.LineSegmentListConstIterator* a) => (Avoid.LineSegment*)(*((byte**)a) + 16);
 
-    internal static unsafe StandardLib.LineSegmentListIteratorBase* InitAnuFromAne(StandardLib.LineSegmentListIteratorBase* a, StandardLib.LineSegmentListNode* _Pnode, StandardLib.LineSegmentListData* _Plist)
+    internal static unsafe StandardLib.LineSegmentListIteratorBase* InitLineSegmentListIteratorBaseFromNode(StandardLib.LineSegmentListIteratorBase* a, StandardLib.LineSegmentListNode* _Pnode, StandardLib.LineSegmentListData* _Plist)
     {
         *((StandardLib.LineSegmentListNode**)a) = _Pnode;
         return a;
     }
 
-    internal static unsafe void NoOpAnf(StandardLib.LineSegmentListData* a)
+    internal static unsafe void NoOpLineSegmentListData(StandardLib.LineSegmentListData* a)
     {
     }
 
-    internal static unsafe StandardLib.Alloc80* CastAmbToAnv(StandardLib.LineSegmentList* a) => (StandardLib.Alloc80*)a;
+    internal static unsafe StandardLib.Alloc80* CastLineSegmentListToAlloc80(StandardLib.LineSegmentList* a) => (StandardLib.Alloc80*)a;
 
-    internal static unsafe StandardLib.LineSegmentListIterator* CopyAmbToAmsWhere(StandardLib.LineSegmentList* a, StandardLib.LineSegmentListIterator* @_0, StandardLib.LineSegmentListNode* @_Where)
+    internal static unsafe StandardLib.LineSegmentListIterator* CopyLineSegmentListToIteratorWhere(StandardLib.LineSegmentList* a, StandardLib.LineSegmentListIterator* @_0, StandardLib.LineSegmentListNode* @_Where)
     {
         *((StandardLib.LineSegmentListNode**)@_0) = @_Where;
         return @_0;
     }
 
-    internal static unsafe Avoid.PosVertInf* PosVertInfAtAlrAlt(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
+    internal static unsafe Avoid.PosVertInf* PosVertInfAtSetIteratorAlt(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.PosVertInfSetIteratorBase* InitAmuFromAng(StandardLib.PosVertInfSetIteratorBase* a, StandardLib.PosVertInfSetNode* _Pnode, StandardLib.PosVertInfSetData* _Plist)
+    internal static unsafe StandardLib.PosVertInfSetIteratorBase* InitPosVertInfSetIteratorBaseFromNode(StandardLib.PosVertInfSetIteratorBase* a, StandardLib.PosVertInfSetNode* _Pnode, StandardLib.PosVertInfSetData* _Plist)
     {
         *((StandardLib.PosVertInfSetNode**)a) = _Pnode;
         return a;
     }
 
-    internal static unsafe StandardLib.PointerSetIterator* DecrementAaaIterator(StandardLib.PointerSetIterator* a)
+    internal static unsafe StandardLib.PointerSetIterator* DecrementPointerSetIterator(StandardLib.PointerSetIterator* a)
     {
         StepPointerSetIteratorPrev((StandardLib.PointerSetIteratorBase*)a);
         return a;
     }
 
-    internal static unsafe StandardLib.PosVertInfSetData* CastAluToAnh(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetData*)a;
+    internal static unsafe StandardLib.PosVertInfSetData* CastPosVertInfSetTreeToData(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetData*)a;
 
-    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastAluToAnw(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;
+    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastPosVertInfSetTreeToNodeAllocator(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastAluToAnwAlt(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;
+    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* CastPosVertInfSetTreeToNodeAllocatorAlt(StandardLib.PosVertInfSetTree* a) => (StandardLib.PosVertInfSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* IdentityAnw(StandardLib.PosVertInfSetNodeAllocator* _, StandardLib.PosVertInfSetNodeAllocator* __unnamed001) => _;
+    internal static unsafe StandardLib.PosVertInfSetNodeAllocator* IdentityPosVertInfSetNodeAllocator(StandardLib.PosVertInfSetNodeAllocator* _, StandardLib.PosVertInfSetNodeAllocator* __unnamed001) => _;
 
-    internal static unsafe StandardLib.PointerSetData* CastAlvToPi(StandardLib.PointerSetTree* a) => (StandardLib.PointerSetData*)a;
+    internal static unsafe StandardLib.PointerSetData* CastPointerSetTreeToData(StandardLib.PointerSetTree* a) => (StandardLib.PointerSetData*)a;
 
-    internal static unsafe StandardLib.PointerSetData* CastAlvToPiAlt(StandardLib.PointerSetTree* a) => (StandardLib.PointerSetData*)a;
+    internal static unsafe StandardLib.PointerSetData* CastPointerSetTreeToDataAlt(StandardLib.PointerSetTree* a) => (StandardLib.PointerSetData*)a;
 
-    internal static unsafe StandardLib.VertInfSetNodeAllocator* CastAlvToPj(StandardLib.PointerSetTree* a) => (StandardLib.VertInfSetNodeAllocator*)a;
+    internal static unsafe StandardLib.VertInfSetNodeAllocator* CastPointerSetTreeToNodeAllocator(StandardLib.PointerSetTree* a) => (StandardLib.VertInfSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.VertInfSetNodeAllocator* CastAlvToPjAlt(StandardLib.PointerSetTree* a) => (StandardLib.VertInfSetNodeAllocator*)a;
+    internal static unsafe StandardLib.VertInfSetNodeAllocator* CastPointerSetTreeToNodeAllocatorAlt(StandardLib.PointerSetTree* a) => (StandardLib.VertInfSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.ULongVectorIterator* InitAlkFromUlong(StandardLib.ULongVectorIterator* a, ulong* _Parg, StandardLib._Container_base0* _Pvector)
+    internal static unsafe StandardLib.ULongVectorIterator* InitULongVectorIteratorFromUlong(StandardLib.ULongVectorIterator* a, ulong* _Parg, StandardLib._Container_base0* _Pvector)
     {
         *((ulong**)a) = _Parg;
         return a;
     }
 
-    internal static unsafe StandardLib.ULongVectorAllocator* CastAmwToPh(StandardLib.ULongVector* a) => (StandardLib.ULongVectorAllocator*)a;
+    internal static unsafe StandardLib.ULongVectorAllocator* CastULongVectorToAllocator(StandardLib.ULongVector* a) => (StandardLib.ULongVectorAllocator*)a;
 
-    internal static unsafe void NoOpAmwUlong(StandardLib.ULongVector* a, ulong* @_0, ulong* @_1)
+    internal static unsafe void NoOpULongVectorRange(StandardLib.ULongVector* a, ulong* @_0, ulong* @_1)
     {
     }
 
-    internal static unsafe StandardLib.NodeSetIteratorBase* CopyNodeSetIteratorToAls(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIteratorBase* @_0)
+    internal static unsafe StandardLib.NodeSetIteratorBase* CopyNodeSetIteratorToBase(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIteratorBase* @_0)
     {
         *((Avoid.Node***)@_0) = *((Avoid.Node***)a);
         return @_0;
@@ -834,41 +836,41 @@ internal partial class Module1
 
     internal static unsafe bool EqualsNodeSetIterator(StandardLib.NodeSetIterator* a, StandardLib.NodeSetIterator* _Right) => *((Avoid.Node***)a) == *((Avoid.Node****)_Right);
 
-    internal static unsafe StandardLib.NodeSetIteratorBase* InitAlsFromAni(StandardLib.NodeSetIteratorBase* a, StandardLib.NodeSetNode* _Pnode, StandardLib.NodeSetData* _Plist)
+    internal static unsafe StandardLib.NodeSetIteratorBase* InitNodeSetIteratorBaseFromNode(StandardLib.NodeSetIteratorBase* a, StandardLib.NodeSetNode* _Pnode, StandardLib.NodeSetData* _Plist)
     {
         *((StandardLib.NodeSetNode**)a) = _Pnode;
         return a;
     }
 
-    internal static unsafe StandardLib.NodeSetData* CastAmxToAnj(StandardLib.NodeSetTree* a) => (StandardLib.NodeSetData*)a;
+    internal static unsafe StandardLib.NodeSetData* CastNodeSetTreeToData(StandardLib.NodeSetTree* a) => (StandardLib.NodeSetData*)a;
 
-    internal static unsafe StandardLib.NodeSetNodeAllocator* CastAmxToAnz(StandardLib.NodeSetTree* a) => (StandardLib.NodeSetNodeAllocator*)a;
+    internal static unsafe StandardLib.NodeSetNodeAllocator* CastNodeSetTreeToNodeAllocator(StandardLib.NodeSetTree* a) => (StandardLib.NodeSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.ConstraintVectorAllocator* CastAcwToAdy(StandardLib.ConstraintVector* a) => (StandardLib.ConstraintVectorAllocator*)a;
+    internal static unsafe StandardLib.ConstraintVectorAllocator* CastConstraintVectorToAllocator(StandardLib.ConstraintVector* a) => (StandardLib.ConstraintVectorAllocator*)a;
 
-    internal static unsafe void NoOpAcwConstraints(StandardLib.ConstraintVector* a, Avoid.Constraint** @_0, Avoid.Constraint** @_1)
+    internal static unsafe void NoOpConstraintVectorRange(StandardLib.ConstraintVector* a, Avoid.Constraint** @_0, Avoid.Constraint** @_1)
     {
     }
 
-    internal static unsafe StandardLib.VariableVectorAllocator* CastAmdToAoa(StandardLib.VariableVector* a) => (StandardLib.VariableVectorAllocator*)a;
+    internal static unsafe StandardLib.VariableVectorAllocator* CastVariableVectorToAllocator(StandardLib.VariableVector* a) => (StandardLib.VariableVectorAllocator*)a;
 
-    internal static unsafe void NoOpAmdVariables(StandardLib.VariableVector* a, Avoid.Variable** @_0, Avoid.Variable** @_1)
+    internal static unsafe void NoOpVariableVectorRange(StandardLib.VariableVector* a, Avoid.Variable** @_0, Avoid.Variable** @_1)
     {
     }
 
-    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* CopyAclToAdl(StandardLib.ShiftSegmentList* a, StandardLib.ShiftSegmentListIteratorBase* @_0)
+    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* CopyShiftSegmentListToIteratorBase(StandardLib.ShiftSegmentList* a, StandardLib.ShiftSegmentListIteratorBase* @_0)
     {
         *((StandardLib.ObstacleListNodeAllocator**)@_0) = *((StandardLib.ObstacleListNodeAllocator**)a);
         return @_0;
     }
 
-    internal static unsafe StandardLib.ShiftSegmentListNodeAllocator* IdentityAdq(StandardLib.ShiftSegmentListNodeAllocator* a, StandardLib.ShiftSegmentListNodeAllocator* _Al) => a;
+    internal static unsafe StandardLib.ShiftSegmentListNodeAllocator* IdentityShiftSegmentListNodeAllocator(StandardLib.ShiftSegmentListNodeAllocator* a, StandardLib.ShiftSegmentListNodeAllocator* _Al) => a;
 
-    internal static unsafe StandardLib.PolygonAlloc* CastAmfToAmg(StandardLib.PolygonVector* a) => (StandardLib.PolygonAlloc*)a;
+    internal static unsafe StandardLib.PolygonAlloc* CastPolygonVectorToAlloc(StandardLib.PolygonVector* a) => (StandardLib.PolygonAlloc*)a;
 
-    internal static unsafe StandardLib.ConnRefVectorAllocator* CastAmhToAmy(StandardLib.ConnRefVector* a) => (StandardLib.ConnRefVectorAllocator*)a;
+    internal static unsafe StandardLib.ConnRefVectorAllocator* CastConnRefVectorToAllocator(StandardLib.ConnRefVector* a) => (StandardLib.ConnRefVectorAllocator*)a;
 
-    internal static unsafe void NoOpAmhConnRefs(StandardLib.ConnRefVector* a, Avoid.ConnRef** @_First, Avoid.ConnRef** @_Last)
+    internal static unsafe void NoOpConnRefVectorRange(StandardLib.ConnRefVector* a, Avoid.ConnRef** @_First, Avoid.ConnRef** @_Last)
     {
     }
 
@@ -876,20 +878,20 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtAmk(StandardLib.PotentialSegmentConstraintListConstIterator* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
+    internal static unsafe Avoid.PotentialSegmentConstraint* PotentialSegmentAtListConstIterator(StandardLib.PotentialSegmentConstraintListConstIterator* a) => (Avoid.PotentialSegmentConstraint*)(*((byte**)a) + 16);
 
-    internal static unsafe void NoOpAnaAnz(StandardLib.PotentialSegmentConstraintListData* __unnamed000, StandardLib.PotentialSegmentConstraintListNode* @_Ptr)
+    internal static unsafe void NoOpPotentialConstraintListDataWithNode(StandardLib.PotentialSegmentConstraintListData* __unnamed000, StandardLib.PotentialSegmentConstraintListNode* @_Ptr)
     {
     }
 
-    internal static unsafe StandardLib.Alloc40* CastAmnToAob(StandardLib.PotentialSegmentConstraintList* a) => (StandardLib.Alloc40*)a;
+    internal static unsafe StandardLib.Alloc40* CastPotentialConstraintListToAlloc40(StandardLib.PotentialSegmentConstraintList* a) => (StandardLib.Alloc40*)a;
 
     /// <summary>
-    /// Same scheme as AllocateUeArray with 40-byte elements: 461168601842738790 × 40 =
+    /// Same scheme as AllocateObstacleListNodeArray with 40-byte elements: 461168601842738790 × 40 =
     /// 18446744073709551600 is the last size that fits in 64 bits. At 4096 bytes the path switches,
     /// so 102 elements (4080 bytes) use new and 103 (4120 bytes) use AllocateLarge.
     /// </summary>
-    internal static unsafe StandardLib.PotentialSegmentConstraintListNode* AllocateAmz(StandardLib.Alloc40* a, ulong _Count)
+    internal static unsafe StandardLib.PotentialSegmentConstraintListNode* AllocatePotentialConstraintListNodes(StandardLib.Alloc40* a, ulong _Count)
     {
         if (_Count > 461168601842738790ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 40ul;
@@ -900,12 +902,13 @@ internal partial class Module1
         return (StandardLib.PotentialSegmentConstraintListNode*)@return;
     }
 
-    internal static unsafe StandardLib.Alloc24* CastAmoToAoc(StandardLib.ULongList* a) => (StandardLib.Alloc24*)a;
+    internal static unsafe StandardLib.Alloc24* CastULongListToAlloc24(StandardLib.ULongList* a) => (StandardLib.Alloc24*)a;
 
     /// <summary>
-    /// Same limit and size split as AllocateUeArray, since the elements here are also 24 bytes.
+    /// Same limit and size split as AllocateObstacleListNodeArray, since the elements here are also
+    /// 24 bytes.
     /// </summary>
-    internal static unsafe StandardLib.ULongListNode* AllocateAnb(StandardLib.Alloc24* a, ulong _Count)
+    internal static unsafe StandardLib.ULongListNode* AllocateULongListNodes(StandardLib.Alloc24* a, ulong _Count)
     {
         if (_Count > 768614336404564650ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 24ul;
@@ -916,30 +919,30 @@ internal partial class Module1
         return (StandardLib.ULongListNode*)@return;
     }
 
-    internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastAodToAns(StandardLib.UnsignedPairSetNodeAllocatorHolder* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
+    internal static unsafe StandardLib.UnsignedPairSetNodeAllocator* CastUnsignedPairSetAllocatorHolderToAllocator(StandardLib.UnsignedPairSetNodeAllocatorHolder* a) => (StandardLib.UnsignedPairSetNodeAllocator*)a;
 
-    internal static unsafe StandardLib.UnsignedPairSetData* CastAmpToAnqAlt(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetData*)a;
+    internal static unsafe StandardLib.UnsignedPairSetData* CastUnsignedPairSetTreeToDataAlt(StandardLib.UnsignedPairSetTree* a) => (StandardLib.UnsignedPairSetData*)a;
 
     /// <summary>
     /// Replaces the first word of a with the result of BuyUnsignedPairSetHead. Whatever pointer was
     /// there before is overwritten, not released.
     /// </summary>
-    internal static unsafe void InitAmpWithNewHead(StandardLib.UnsignedPairSetTree* a) => *((void**)a) = BuyUnsignedPairSetHead((StandardLib.UnsignedPairSetNodeAllocator*)a);
+    internal static unsafe void InitUnsignedPairSetTreeWithNewHead(StandardLib.UnsignedPairSetTree* a) => *((void**)a) = BuyUnsignedPairSetHead((StandardLib.UnsignedPairSetNodeAllocator*)a);
 
     /// <summary>
-    /// Same overwrite as InitAmpWithNewHead, using BuyPointMapHead.
+    /// Same overwrite as InitUnsignedPairSetTreeWithNewHead, using BuyPointMapHead.
     /// </summary>
-    internal static unsafe void InitReWithNewHead(StandardLib.PointKeyedMapTree* a) => *((void**)a) = BuyPointMapHead((StandardLib.Alloc192*)a);
+    internal static unsafe void InitPointKeyedMapTreeWithNewHead(StandardLib.PointKeyedMapTree* a) => *((void**)a) = BuyPointMapHead((StandardLib.Alloc192*)a);
 
-    internal static unsafe StandardLib.Alloc48* CastAmqToAmr(StandardLib.Vector48* a) => (StandardLib.Alloc48*)a;
+    internal static unsafe StandardLib.Alloc48* CastVector48ToAlloc48(StandardLib.Vector48* a) => (StandardLib.Alloc48*)a;
 
-    internal static unsafe void NoOpAmqUys(StandardLib.Vector48* a, StandardLib.Vector48Element* @_First, StandardLib.Vector48Element* @_Last)
+    internal static unsafe void NoOpVector48Range(StandardLib.Vector48* a, StandardLib.Vector48Element* @_First, StandardLib.Vector48Element* @_Last)
     {
     }
 
     internal static unsafe StandardLib.Alloc80* CastAofToAnv(StandardLib.Block16_010* a) => (StandardLib.Alloc80*)a;
 
-    internal static unsafe void NoOpAnfAne(StandardLib.LineSegmentListData* __unnamed000, StandardLib.LineSegmentListNode* @_Ptr)
+    internal static unsafe void NoOpLineSegmentListDataWithNode(StandardLib.LineSegmentListData* __unnamed000, StandardLib.LineSegmentListNode* @_Ptr)
     {
     }
 
@@ -947,7 +950,7 @@ internal partial class Module1
     /// Same scheme with 80-byte elements: 230584300921369395 × 80 = 18446744073709551600 fits in 64
     /// bits. 51 elements (4080 bytes) use new, 52 (4160 bytes) use AllocateLarge, and zero returns null.
     /// </summary>
-    internal static unsafe StandardLib.LineSegmentListNode* AllocateAne(StandardLib.Alloc80* a, ulong _Count)
+    internal static unsafe StandardLib.LineSegmentListNode* AllocateLineSegmentListNodes(StandardLib.Alloc80* a, ulong _Count)
     {
         if (_Count > 230584300921369395ul) Module1.ThrowAllocationTooLarge();
         ulong dtor_0 = _Count * 80ul;

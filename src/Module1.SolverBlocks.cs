@@ -782,17 +782,17 @@ internal partial class Module1
         }
         return shape;
     }
-    internal  static unsafe void NoOpReleaseAfm(ReleaseTargetAlt* target)
+    internal  static unsafe void NoOpReleaseTargetAlt(ReleaseTargetAlt* target)
     {
     }
-    internal  static unsafe void NoOpReleaseBdt(ReleaseTarget* target)
+    internal  static unsafe void NoOpReleaseTarget(ReleaseTarget* target)
     {
     }
     internal  static unsafe Variable** VariablePointerFromValue(VariableMapEntry* _Val)
     {
         return (Variable**)_Val;
     }
-    internal  static unsafe void DestroyBdv(NativeBlock16Slot062* slot)
+    internal  static unsafe void DestroyMap48Slot(NativeBlock16Slot062* slot)
     {
         DestroyPairSlot((Map48NodeGuard*)slot);
     }
@@ -800,7 +800,7 @@ internal partial class Module1
     {
         return _Val;
     }
-    internal  static unsafe VariablePtrLess* CastToBbj(VariableMapTree* container)
+    internal  static unsafe VariablePtrLess* CastToVariablePtrLess(VariableMapTree* container)
     {
         return (VariablePtrLess*)container;
     }
@@ -820,7 +820,7 @@ internal partial class Module1
     {
         return (BlockPtrLess*)sequence;
     }
-    internal  static unsafe BlockMapNodeAllocator* ReturnBbmSelf(BlockMapNodeAllocator* allocator)
+    internal  static unsafe BlockMapNodeAllocator* ReturnBlockMapAllocatorSelf(BlockMapNodeAllocator* allocator)
     {
         return allocator;
     }
@@ -836,27 +836,27 @@ internal partial class Module1
     {
         return (VariablePtrLess*)list;
     }
-    internal  static unsafe VariableMapAltNodeAllocator* ReturnBbqSelf(VariableMapAltNodeAllocator* allocator)
+    internal  static unsafe VariableMapAltNodeAllocator* ReturnVariableMapAltAllocatorSelf(VariableMapAltNodeAllocator* allocator)
     {
         return allocator;
     }
-    internal  static unsafe SolverNodeSetNodeAllocator* ReturnBbrSelf(SolverNodeSetNodeAllocator* allocator)
+    internal  static unsafe SolverNodeSetNodeAllocator* ReturnSolverNodeSetAllocatorSelf(SolverNodeSetNodeAllocator* allocator)
     {
         return allocator;
     }
-    internal  static unsafe void DestroyBdy(NativeBlock16Slot086* slot)
+    internal  static unsafe void DestroyMap48SlotAlt(NativeBlock16Slot086* slot)
     {
         DestroyPairSlot((Map48NodeGuard*)slot);
     }
-    internal  static unsafe VariablePtrLess* CastCkIterator(Block16_066* iterator)
+    internal  static unsafe VariablePtrLess* CastHolderToVariablePtrLess(Block16_066* iterator)
     {
         return (VariablePtrLess*)iterator;
     }
-    internal  static unsafe BlockPtrLess* CastClIterator(Block16_053* iterator)
+    internal  static unsafe BlockPtrLess* CastHolderToBlockPtrLess(Block16_053* iterator)
     {
         return (BlockPtrLess*)iterator;
     }
-    internal  static unsafe VariablePtrLess* CastCmIterator(Block16_065* iterator)
+    internal  static unsafe VariablePtrLess* CastHolderToVariablePtrLessAlt(Block16_065* iterator)
     {
         return (VariablePtrLess*)iterator;
     }
@@ -875,27 +875,27 @@ internal partial class Module1
     {
         return 461168601842738790ul;
     }
-    internal  static unsafe SolverNodeSetNodeAllocator* CastCaConnector(Block16_040* allocator)
+    internal  static unsafe SolverNodeSetNodeAllocator* CastHolderToSolverNodeSetAllocator(Block16_040* allocator)
     {
         return (SolverNodeSetNodeAllocator*)allocator;
     }
-    internal  static unsafe ForwardedArg* ReturnFeArg(ForwardedArg* _Arg)
+    internal  static unsafe ForwardedArg* ReturnForwardedArg(ForwardedArg* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe SolverNodeSetNode** ReturnBazPointerArg(SolverNodeSetNode** _Arg)
+    internal  static unsafe SolverNodeSetNode** ReturnSolverNodeSetNodePointerArg(SolverNodeSetNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe VariableMapEntry* ReturnBalArg(VariableMapEntry* _Arg)
+    internal  static unsafe VariableMapEntry* ReturnVariableMapEntryArg(VariableMapEntry* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe Variable** VariablePointerFromBal(VariableMapEntry* _Val)
+    internal  static unsafe Variable** VariablePointerFromMapEntry(VariableMapEntry* _Val)
     {
         return (Variable**)_Val;
     }
-    internal  static unsafe VariableMapNode** ReturnBavPointerArg(VariableMapNode** _Arg)
+    internal  static unsafe VariableMapNode** ReturnVariableMapNodePointerArg(VariableMapNode** _Arg)
     {
         return _Arg;
     }
@@ -904,19 +904,19 @@ internal partial class Module1
         *(long*)reference = (long)_This_arg;
         return reference;
     }
-    internal  static unsafe VariablePtrRefTuple* ReturnBdmArg(VariablePtrRefTuple* _Arg)
+    internal  static unsafe VariablePtrRefTuple* ReturnVariablePtrRefTupleArg(VariablePtrRefTuple* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe void AssignBavSlot(VariableMapNode** _Obj, VariableMapNode** source)
+    internal  static unsafe void AssignVariableMapNodeSlot(VariableMapNode** _Obj, VariableMapNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe VariableMapNode** ReturnBavPointerArgAlt(VariableMapNode** _Arg)
+    internal  static unsafe VariableMapNode** ReturnVariableMapNodePointerArgAlt(VariableMapNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe VariableMapNode* ExchangeBavSlot(VariableMapNode** _Val, VariableMapNode** _New_val)
+    internal  static unsafe VariableMapNode* ExchangeVariableMapNodeSlot(VariableMapNode** _Val, VariableMapNode** _New_val)
     {
         VariableMapNode* previous;
         previous = *_Val;
@@ -931,11 +931,11 @@ internal partial class Module1
     {
         *_Ptr = *source;
     }
-    internal  static unsafe Block** BlockPointerFromBds(BlockMapEntry* _Val)
+    internal  static unsafe Block** BlockPointerFromMapEntry(BlockMapEntry* _Val)
     {
         return (Block**)_Val;
     }
-    internal  static unsafe BlockMapNode** ReturnBcoPointerArg(BlockMapNode** _Arg)
+    internal  static unsafe BlockMapNode** ReturnBlockMapNodePointerArg(BlockMapNode** _Arg)
     {
         return _Arg;
     }
@@ -944,19 +944,19 @@ internal partial class Module1
         *(long*)reference = (long)_This_arg;
         return reference;
     }
-    internal  static unsafe BlockPtrRefTuple* ReturnBdoArg(BlockPtrRefTuple* _Arg)
+    internal  static unsafe BlockPtrRefTuple* ReturnBlockPtrRefTupleArg(BlockPtrRefTuple* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe void AssignBcoSlot(BlockMapNode** _Obj, BlockMapNode** source)
+    internal  static unsafe void AssignBlockMapNodeSlot(BlockMapNode** _Obj, BlockMapNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe BlockMapNode** ReturnBcoPointerArgAlt(BlockMapNode** _Arg)
+    internal  static unsafe BlockMapNode** ReturnBlockMapNodePointerArgAlt(BlockMapNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe BlockMapNode* ExchangeBcoSlot(BlockMapNode** _Val, BlockMapNode** _New_val)
+    internal  static unsafe BlockMapNode* ExchangeBlockMapNodeSlot(BlockMapNode** _Val, BlockMapNode** _New_val)
     {
         BlockMapNode* previous;
         previous = *_Val;
@@ -967,23 +967,23 @@ internal partial class Module1
     {
         delete(_Ptr, 48ul);
     }
-    internal  static unsafe Variable** VariablePointerFromBdr(VariableMapAltEntry* _Val)
+    internal  static unsafe Variable** VariablePointerFromMapAltEntry(VariableMapAltEntry* _Val)
     {
         return (Variable**)_Val;
     }
-    internal  static unsafe VariableMapAltNode** ReturnBcpPointerArg(VariableMapAltNode** _Arg)
+    internal  static unsafe VariableMapAltNode** ReturnVariableMapAltNodePointerArg(VariableMapAltNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe void AssignBcpSlot(VariableMapAltNode** _Obj, VariableMapAltNode** source)
+    internal  static unsafe void AssignVariableMapAltNodeSlot(VariableMapAltNode** _Obj, VariableMapAltNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe VariableMapAltNode** ReturnBcpPointerArgAlt(VariableMapAltNode** _Arg)
+    internal  static unsafe VariableMapAltNode** ReturnVariableMapAltNodePointerArgAlt(VariableMapAltNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe VariableMapAltNode* ExchangeBcpSlot(VariableMapAltNode** _Val, VariableMapAltNode** _New_val)
+    internal  static unsafe VariableMapAltNode* ExchangeVariableMapAltNodeSlot(VariableMapAltNode** _Val, VariableMapAltNode** _New_val)
     {
         VariableMapAltNode* previous;
         previous = *_Val;
@@ -994,46 +994,46 @@ internal partial class Module1
     {
         delete(_Ptr, 48ul);
     }
-    internal  static unsafe void NoOpReleaseBazSlot(SolverNodeSetNode** _Obj)
+    internal  static unsafe void NoOpReleaseSolverNodeSetNodeSlot(SolverNodeSetNode** _Obj)
     {
     }
     internal  static unsafe Constraint** ReturnConstraintPointer(Constraint** _Ptr)
     {
         return _Ptr;
     }
-    internal  static unsafe VariableMapNode** ReturnBavSlot(VariableMapNode** _Val)
+    internal  static unsafe VariableMapNode** ReturnVariableMapNodeSlot(VariableMapNode** _Val)
     {
         return _Val;
     }
-    internal  static unsafe void* BavPointerAsVoid(VariableMapNode** _It)
+    internal  static unsafe void* VariableMapNodePointerAsVoid(VariableMapNode** _It)
     {
         return _It;
     }
-    internal  static unsafe BlockMapNode** ReturnBcoSlot(BlockMapNode** _Val)
+    internal  static unsafe BlockMapNode** ReturnBlockMapNodeSlot(BlockMapNode** _Val)
     {
         return _Val;
     }
-    internal  static unsafe void* BcoPointerAsVoid(BlockMapNode** _It)
+    internal  static unsafe void* BlockMapNodePointerAsVoid(BlockMapNode** _It)
     {
         return _It;
     }
-    internal  static unsafe VariableMapAltNode** ReturnBcpSlot(VariableMapAltNode** _Val)
+    internal  static unsafe VariableMapAltNode** ReturnVariableMapAltNodeSlot(VariableMapAltNode** _Val)
     {
         return _Val;
     }
-    internal  static unsafe void* BcpPointerAsVoid(VariableMapAltNode** _It)
+    internal  static unsafe void* VariableMapAltNodePointerAsVoid(VariableMapAltNode** _It)
     {
         return _It;
     }
-    internal  static unsafe SolverNodeSetNode** ReturnBazSlot(SolverNodeSetNode** _Val)
+    internal  static unsafe SolverNodeSetNode** ReturnSolverNodeSetNodeSlot(SolverNodeSetNode** _Val)
     {
         return _Val;
     }
-    internal  static unsafe void* BazPointerAsVoid(SolverNodeSetNode** _It)
+    internal  static unsafe void* SolverNodeSetNodePointerAsVoid(SolverNodeSetNode** _It)
     {
         return _It;
     }
-    internal  static unsafe SolverNodeSetNode** ReturnBazArg(SolverNodeSetNode** _Arg)
+    internal  static unsafe SolverNodeSetNode** ReturnSolverNodeSetNodeArg(SolverNodeSetNode** _Arg)
     {
         return _Arg;
     }
@@ -1049,18 +1049,18 @@ internal partial class Module1
     {
         return *_Val;
     }
-    internal  static unsafe SolverNodeSetNode* ExchangeBazSlot(SolverNodeSetNode** _Val, void** _New_val)
+    internal  static unsafe SolverNodeSetNode* ExchangeSolverNodeSetNodeSlot(SolverNodeSetNode** _Val, void** _New_val)
     {
         SolverNodeSetNode* previous;
         previous = *_Val;
         *_Val = (SolverNodeSetNode*)*_New_val;
         return previous;
     }
-    internal  static unsafe BlockMapData* ReturnBblArg(BlockMapData* _Val)
+    internal  static unsafe BlockMapData* ReturnBlockMapDataArg(BlockMapData* _Val)
     {
         return _Val;
     }
-    internal  static unsafe VariableMapAltData* ReturnBbpArg(VariableMapAltData* _Val)
+    internal  static unsafe VariableMapAltData* ReturnVariableMapAltDataArg(VariableMapAltData* _Val)
     {
         return _Val;
     }
@@ -1072,11 +1072,11 @@ internal partial class Module1
     {
         *_Ptr = *source;
     }
-    internal  static unsafe void AssignBazSlot(SolverNodeSetNode** _Obj, SolverNodeSetNode** source)
+    internal  static unsafe void AssignSolverNodeSetNodeSlot(SolverNodeSetNode** _Obj, SolverNodeSetNode** source)
     {
         *_Obj = *source;
     }
-    internal  static unsafe SolverNodeSetNode** ReturnBazArgAlt(SolverNodeSetNode** _Arg)
+    internal  static unsafe SolverNodeSetNode** ReturnSolverNodeSetNodeArgAlt(SolverNodeSetNode** _Arg)
     {
         return _Arg;
     }
@@ -1085,15 +1085,15 @@ internal partial class Module1
         *(long*)reference = (long)_This_arg;
         return reference;
     }
-    internal  static unsafe void* BalPointerAsVoid(VariableMapEntry* _It)
+    internal  static unsafe void* VariableMapEntryPointerAsVoid(VariableMapEntry* _It)
     {
         return _It;
     }
-    internal  static unsafe VariableMapNode** ReturnBavPointerArgExact(VariableMapNode** _Arg)
+    internal  static unsafe VariableMapNode** ReturnVariableMapNodePointerArgExact(VariableMapNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe void* BakPointerAsVoid(VariableMap* _It)
+    internal  static unsafe void* VariableMapPointerAsVoid(VariableMap* _It)
     {
         return _It;
     }
@@ -1102,19 +1102,19 @@ internal partial class Module1
         *(long*)reference = (long)_This_arg;
         return reference;
     }
-    internal  static unsafe void* BdsPointerAsVoid(BlockMapEntry* _It)
+    internal  static unsafe void* BlockMapEntryPointerAsVoid(BlockMapEntry* _It)
     {
         return _It;
     }
-    internal  static unsafe BlockMapNode** ReturnBcoPointerArgExact(BlockMapNode** _Arg)
+    internal  static unsafe BlockMapNode** ReturnBlockMapNodePointerArgExact(BlockMapNode** _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe void* BdrPointerAsVoid(VariableMapAltEntry* _It)
+    internal  static unsafe void* VariableMapAltEntryPointerAsVoid(VariableMapAltEntry* _It)
     {
         return _It;
     }
-    internal  static unsafe VariableMapAltNode** ReturnBcpPointerArgExact(VariableMapAltNode** _Arg)
+    internal  static unsafe VariableMapAltNode** ReturnVariableMapAltNodePointerArgExact(VariableMapAltNode** _Arg)
     {
         return _Arg;
     }
@@ -1130,7 +1130,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal  static unsafe void AssignVariableSlotAoa(VariableVectorAllocator* allocator, Variable** _Ptr, Variable** source)
+    internal  static unsafe void AssignVariableVectorSlot(VariableVectorAllocator* allocator, Variable** _Ptr, Variable** source)
     {
         *_Ptr = *source;
     }
@@ -1158,7 +1158,7 @@ internal partial class Module1
     {
         *_Ptr = *source;
     }
-    internal  static unsafe VariablePtrLess* ReturnBbjFromAlloc(VariableMapTree* container, VariablePtrLess* iterator)
+    internal  static unsafe VariablePtrLess* ReturnVariablePtrLessFromAlloc(VariableMapTree* container, VariablePtrLess* iterator)
     {
         return iterator;
     }
@@ -1183,19 +1183,19 @@ internal partial class Module1
     {
         return *(Block***)_Tuple;
     }
-    internal  static unsafe VariableMapNodeAllocator* ReturnBbiArg(VariableMapNodeAllocator* _Arg)
+    internal  static unsafe VariableMapNodeAllocator* ReturnVariableMapNodeAllocatorArg(VariableMapNodeAllocator* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe VariablePtrRefTuple* ReturnBdmArgAlt(VariablePtrRefTuple* _Arg)
+    internal  static unsafe VariablePtrRefTuple* ReturnVariablePtrRefTupleArgAlt(VariablePtrRefTuple* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe BlockPtrRefTuple* ReturnBdoArgAlt(BlockPtrRefTuple* _Arg)
+    internal  static unsafe BlockPtrRefTuple* ReturnBlockPtrRefTupleArgAlt(BlockPtrRefTuple* _Arg)
     {
         return _Arg;
     }
-    internal  static unsafe VariablePtrLess* ReturnBbjArgAlt(VariablePtrLess* _Arg)
+    internal  static unsafe VariablePtrLess* ReturnVariablePtrLessArgAlt(VariablePtrLess* _Arg)
     {
         return _Arg;
     }
@@ -1207,7 +1207,7 @@ internal partial class Module1
     {
         return BuildValueNode((VariableMapNodeAllocator*)container, *(long*)container, _Val);
     }
-    internal  static unsafe void NoOpReleaseBavPtr(VariableMapData* owner, VariableMapNode* _Ptr)
+    internal  static unsafe void NoOpReleaseVariableMapNodePtr(VariableMapData* owner, VariableMapNode* _Ptr)
     {
     }
     internal  static unsafe VariableMapNode* AllocateValueBlock(VariableMapTree* container, VariableMapEntry* value)

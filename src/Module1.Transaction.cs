@@ -14,39 +14,39 @@ internal unsafe partial class Module1
   /// <summary>
   /// Identity conversion; the pointer is returned unchanged.
   /// </summary>
-  internal static StandardLib.UnsignedPairSetNodeAllocator* ToAnsPointer(StandardLib.UnsignedPairSetNodeAllocator* self)
+  internal static StandardLib.UnsignedPairSetNodeAllocator* ToUnsignedPairSetNodeAllocatorPointer(StandardLib.UnsignedPairSetNodeAllocator* self)
   {
     return self;
   }
 
-  internal static StandardLib.Alloc192* ToRfPointer(StandardLib.Alloc192* self)
+  internal static StandardLib.Alloc192* ToPointKeyedMapNodeAllocatorPointer(StandardLib.Alloc192* self)
   {
     return self;
   }
 
-  internal static StandardLib.PosVertInfSetNodeAllocator* ToAnwPointer(StandardLib.PosVertInfSetNodeAllocator* self)
+  internal static StandardLib.PosVertInfSetNodeAllocator* ToPosVertInfSetNodeAllocatorPointer(StandardLib.PosVertInfSetNodeAllocator* self)
   {
     return self;
   }
 
-  internal static StandardLib.NodeSetNodeAllocator* ToAnzPointer(StandardLib.NodeSetNodeAllocator* self)
+  internal static StandardLib.NodeSetNodeAllocator* ToNodeSetNodeAllocatorPointer(StandardLib.NodeSetNodeAllocator* self)
   {
     return self;
   }
 
-  internal static void DestroyAqq(StandardLib.NativeBlock16Slot084* self)
+  internal static void DestroyNode32Guard(StandardLib.NativeBlock16Slot084* self)
   {
     // Only the pointer type changes before the call to FreeGuarded32ByteListNode, so the destroyed
     // layout must match Node32Guard at offset zero.
     FreeGuarded32ByteListNode((StandardLib.Node32Guard*)self);
   }
 
-  internal static void DestroyAqr(StandardLib.NativeBlock16Slot079* self)
+  internal static void DestroyPosVertInfSetNodeGuard(StandardLib.NativeBlock16Slot079* self)
   {
     FreeGuardedPosVertInfNode((StandardLib.PosVertInfSetNodeGuard*)self);
   }
 
-  internal static void DestroyAqs(StandardLib.NativeBlock16Slot082* self)
+  internal static void DestroyNode40Guard(StandardLib.NativeBlock16Slot082* self)
   {
     FreeGuarded40ByteNode((StandardLib.Node40Guard*)self);
   }
@@ -54,7 +54,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Same bound that ReserveChecked enforces, so the two must change together.
   /// </summary>
-  internal static ulong MaxSizeAmh(StandardLib.ConnRefVector* self)
+  internal static ulong MaxSizeConnRefVector(StandardLib.ConnRefVector* self)
   {
     return 2305843009213693951UL;
   }
@@ -63,7 +63,7 @@ internal unsafe partial class Module1
   /// 576460752303423487 is 2^59 - 1, the element limit for 32-byte elements (18446744073709551615 /
   /// 32).
   /// </summary>
-  internal static ulong MaxSizeAmp(StandardLib.UnsignedPairSetTree* self)
+  internal static ulong MaxSizeUnsignedPairSetTree(StandardLib.UnsignedPairSetTree* self)
   {
     return 576460752303423487UL;
   }
@@ -72,7 +72,7 @@ internal unsafe partial class Module1
   /// 329406144173384850 is 18446744073709551615 / 56 rounded down, the element limit for 56-byte
   /// elements.
   /// </summary>
-  internal static ulong MaxSizeAlu(StandardLib.PosVertInfSetTree* self)
+  internal static ulong MaxSizePosVertInfSetTree(StandardLib.PosVertInfSetTree* self)
   {
     return 329406144173384850UL;
   }
@@ -81,16 +81,16 @@ internal unsafe partial class Module1
   /// 461168601842738790 is 18446744073709551615 / 40 rounded down, the element limit for 40-byte
   /// elements.
   /// </summary>
-  internal static ulong MaxSizeAlv(StandardLib.PointerSetTree* self)
+  internal static ulong MaxSizePointerSetTree(StandardLib.PointerSetTree* self)
   {
     return 461168601842738790UL;
   }
 
   /// <summary>
-  /// Returns the same 40-byte element limit as MaxSizeAnz, matching the cast to NodeSetNodeAllocator in
-  /// CastAmxToAnz2.
+  /// Returns the same 40-byte element limit as MaxSizeNodeSetNodeAllocator, matching the cast to
+  /// NodeSetNodeAllocator in CastNodeSetTreeToNodeAllocatorSecond.
   /// </summary>
-  internal static ulong MaxSizeAmx(StandardLib.NodeSetTree* self)
+  internal static ulong MaxSizeNodeSetTree(StandardLib.NodeSetTree* self)
   {
     return 461168601842738790UL;
   }
@@ -98,37 +98,37 @@ internal unsafe partial class Module1
   /// <summary>
   /// Reinterprets self in place; no data is copied or converted.
   /// </summary>
-  internal static StandardLib.ConnRefVectorAllocator* CastAmhToAmy2(StandardLib.ConnRefVector* self)
+  internal static StandardLib.ConnRefVectorAllocator* CastConnRefVectorToAllocatorSecond(StandardLib.ConnRefVector* self)
   {
     return (StandardLib.ConnRefVectorAllocator*)self;
   }
 
-  internal static StandardLib.UnsignedPairSetNodeAllocator* CastAmpToAns2(StandardLib.UnsignedPairSetTree* self)
+  internal static StandardLib.UnsignedPairSetNodeAllocator* CastUnsignedPairSetTreeToNodeAllocatorSecond(StandardLib.UnsignedPairSetTree* self)
   {
     return (StandardLib.UnsignedPairSetNodeAllocator*)self;
   }
 
-  internal static ulong MaxSizeAns(StandardLib.UnsignedPairSetNodeAllocator* allocator)
+  internal static ulong MaxSizeUnsignedPairSetNodeAllocator(StandardLib.UnsignedPairSetNodeAllocator* allocator)
   {
     return 576460752303423487UL;
   }
 
-  internal static ulong MaxSizeAnw(StandardLib.PosVertInfSetNodeAllocator* allocator)
+  internal static ulong MaxSizePosVertInfSetNodeAllocator(StandardLib.PosVertInfSetNodeAllocator* allocator)
   {
     return 329406144173384850UL;
   }
 
-  internal static StandardLib.NodeSetNodeAllocator* CastAmxToAnz2(StandardLib.NodeSetTree* self)
+  internal static StandardLib.NodeSetNodeAllocator* CastNodeSetTreeToNodeAllocatorSecond(StandardLib.NodeSetTree* self)
   {
     return (StandardLib.NodeSetNodeAllocator*)self;
   }
 
-  internal static ulong MaxSizeAnz(StandardLib.NodeSetNodeAllocator* allocator)
+  internal static ulong MaxSizeNodeSetNodeAllocator(StandardLib.NodeSetNodeAllocator* allocator)
   {
     return 461168601842738790UL;
   }
 
-  internal static ulong MaxSizeAmy(StandardLib.ConnRefVectorAllocator* allocator)
+  internal static ulong MaxSizeConnRefVectorAllocator(StandardLib.ConnRefVectorAllocator* allocator)
   {
     return 2305843009213693951UL;
   }
@@ -147,12 +147,12 @@ internal unsafe partial class Module1
     return (Avoid.ConnRef**) obj;
   }
 
-  internal static StandardLib.ConnRefVectorAllocator* CastAolToAmy(StandardLib.ConnRefVectorAlt* self)
+  internal static StandardLib.ConnRefVectorAllocator* CastConnRefVectorAltToAllocator(StandardLib.ConnRefVectorAlt* self)
   {
     return (StandardLib.ConnRefVectorAllocator*)self;
   }
 
-  internal static StandardLib.UnsignedPairSetNodeAllocator* CastAodToAns2(StandardLib.UnsignedPairSetNodeAllocatorHolder* self)
+  internal static StandardLib.UnsignedPairSetNodeAllocator* CastUnsignedPairSetAllocatorHolderToAllocatorSecond(StandardLib.UnsignedPairSetNodeAllocatorHolder* self)
   {
     return (StandardLib.UnsignedPairSetNodeAllocator*)self;
   }
@@ -162,7 +162,7 @@ internal unsafe partial class Module1
     return (StandardLib.NodeSetNodeAllocator*)self;
   }
 
-  internal static StandardLib.ShiftSegmentListNode** ToAdfPointerPointer(StandardLib.ShiftSegmentListNode** _Arg)
+  internal static StandardLib.ShiftSegmentListNode** ToShiftSegmentListNodePointerPointer(StandardLib.ShiftSegmentListNode** _Arg)
   {
     return _Arg;
   }
@@ -186,7 +186,7 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.PosVertInfSetIterator* ToAlrPointer(StandardLib.PosVertInfSetIterator* _Arg)
+  internal static StandardLib.PosVertInfSetIterator* ToPosVertInfSetIteratorPointer(StandardLib.PosVertInfSetIterator* _Arg)
   {
     return _Arg;
   }
@@ -201,17 +201,17 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.NodeSetNode** ToAniPointerPointer(StandardLib.NodeSetNode** _Arg)
+  internal static StandardLib.NodeSetNode** ToNodeSetNodePointerPointer(StandardLib.NodeSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.ConnRefVectorAllocator* ToAmyPointer(StandardLib.ConnRefVectorAllocator* _Arg)
+  internal static StandardLib.ConnRefVectorAllocator* ToConnRefVectorAllocatorPointer(StandardLib.ConnRefVectorAllocator* _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.ConnRefListIteratorAlt* ToAggPointer(StandardLib.ConnRefListIteratorAlt* _It)
+  internal static StandardLib.ConnRefListIteratorAlt* ToConnRefListIteratorAltPointer(StandardLib.ConnRefListIteratorAlt* _It)
   {
     return _It;
   }
@@ -228,7 +228,7 @@ internal unsafe partial class Module1
     return _Arg;
   }
 
-  internal static StandardLib.ListNodeBuilder* ToApcPointer(StandardLib.ListNodeBuilder* _Arg)
+  internal static StandardLib.ListNodeBuilder* ToListNodeBuilderPointer(StandardLib.ListNodeBuilder* _Arg)
   {
     return _Arg;
   }
@@ -253,7 +253,7 @@ internal unsafe partial class Module1
   /// <summary>
   /// Has no effect on *_Obj or the block it points to.
   /// </summary>
-  internal static void NoOpAnrPointerDestroy(StandardLib.UnsignedPairSetNode** _Obj)
+  internal static void NoOpUnsignedPairSetNodePointerDestroy(StandardLib.UnsignedPairSetNode** _Obj)
   {
   }
 
@@ -262,12 +262,12 @@ internal unsafe partial class Module1
     CopyConstructLineSegment(_Ptr, value);
   }
 
-  internal static StandardLib.PosVertInfLess* ToAnxPointer(StandardLib.PosVertInfLess* _Arg)
+  internal static StandardLib.PosVertInfLess* ToPosVertInfLessPointer(StandardLib.PosVertInfLess* _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.PosVertInfSetNode* ExchangeAngPointer(StandardLib.PosVertInfSetNode** _Val, StandardLib.PosVertInfSetNode** _New_val)
+  internal static StandardLib.PosVertInfSetNode* ExchangePosVertInfSetNodePointer(StandardLib.PosVertInfSetNode** _Val, StandardLib.PosVertInfSetNode** _New_val)
   {
     // Swaps in the new pointer and returns the previous one. The caller becomes responsible for
     // whatever the old pointer addressed.
@@ -276,17 +276,17 @@ internal unsafe partial class Module1
     return nodeBuyPtr;
   }
 
-  internal static void FreeAngBlock(StandardLib.PosVertInfSetNodeAllocator* _Al, StandardLib.PosVertInfSetNode* _Ptr)
+  internal static void FreePosVertInfSetNodeBlock(StandardLib.PosVertInfSetNodeAllocator* _Al, StandardLib.PosVertInfSetNode* _Ptr)
   {
     // The size 56 must equal the block size these nodes were allocated with. _Al is not consulted.
     delete(_Ptr, 56UL);
   }
 
-  internal static void NoOpAngPointerDestroy(StandardLib.PosVertInfSetNode** _Obj)
+  internal static void NoOpPosVertInfSetNodePointerDestroy(StandardLib.PosVertInfSetNode** _Obj)
   {
   }
 
-  internal static void NoOpAniPointerDestroy(StandardLib.NodeSetNode** _Obj)
+  internal static void NoOpNodeSetNodePointerDestroy(StandardLib.NodeSetNode** _Obj)
   {
   }
 
@@ -295,62 +295,62 @@ internal unsafe partial class Module1
     *_Ptr = *value;
   }
 
-  internal static StandardLib.UnsignedPairSetNode** ToAnrPointerPointer(StandardLib.UnsignedPairSetNode** _Val)
+  internal static StandardLib.UnsignedPairSetNode** ToUnsignedPairSetNodePointerPointer(StandardLib.UnsignedPairSetNode** _Val)
   {
     return _Val;
   }
 
-  internal static void* AddressOfAnr(StandardLib.UnsignedPairSetNode** _It)
+  internal static void* AddressOfUnsignedPairSetNodePointer(StandardLib.UnsignedPairSetNode** _It)
   {
     return _It;
   }
 
-  internal static StandardLib.UnsignedPairSetNode** PassAnrPointerPointer(StandardLib.UnsignedPairSetNode** _Arg)
+  internal static StandardLib.UnsignedPairSetNode** PassUnsignedPairSetNodePointerPointer(StandardLib.UnsignedPairSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.PosVertInfSetNode** ToAngPointerPointer(StandardLib.PosVertInfSetNode** _Val)
+  internal static StandardLib.PosVertInfSetNode** ToPosVertInfSetNodePointerPointer(StandardLib.PosVertInfSetNode** _Val)
   {
     return _Val;
   }
 
-  internal static void* AddressOfAng(StandardLib.PosVertInfSetNode** _It)
+  internal static void* AddressOfPosVertInfSetNodePointer(StandardLib.PosVertInfSetNode** _It)
   {
     return _It;
   }
 
-  internal static StandardLib.PosVertInfSetNode** PassAngPointerPointer(StandardLib.PosVertInfSetNode** _Arg)
+  internal static StandardLib.PosVertInfSetNode** PassPosVertInfSetNodePointerPointer(StandardLib.PosVertInfSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.NodeSetNode** ReturnAniPointerPointer(StandardLib.NodeSetNode** _Val)
+  internal static StandardLib.NodeSetNode** ReturnNodeSetNodePointerPointer(StandardLib.NodeSetNode** _Val)
   {
     return _Val;
   }
 
-  internal static void* AddressOfAni(StandardLib.NodeSetNode** _It)
+  internal static void* AddressOfNodeSetNodePointer(StandardLib.NodeSetNode** _It)
   {
     return _It;
   }
 
-  internal static StandardLib.NodeSetNode** PassAniPointerPointer(StandardLib.NodeSetNode** _Arg)
+  internal static StandardLib.NodeSetNode** PassNodeSetNodePointerPointer(StandardLib.NodeSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.LineSegmentListNode** PassAnePointerPointer(StandardLib.LineSegmentListNode** _Arg)
+  internal static StandardLib.LineSegmentListNode** PassLineSegmentListNodePointerPointer(StandardLib.LineSegmentListNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.ULongListNode** PassAnbPointerPointer(StandardLib.ULongListNode** _Arg)
+  internal static StandardLib.ULongListNode** PassULongListNodePointerPointer(StandardLib.ULongListNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static StandardLib.PotentialSegmentConstraintListNode** PassAmzPointerPointer(StandardLib.PotentialSegmentConstraintListNode** _Arg)
+  internal static StandardLib.PotentialSegmentConstraintListNode** PassPotentialSegmentConstraintListNodePointerPointer(StandardLib.PotentialSegmentConstraintListNode** _Arg)
   {
     return _Arg;
   }
@@ -370,7 +370,7 @@ internal unsafe partial class Module1
     return *_Val;
   }
 
-  internal static StandardLib.UnsignedPairSetNode* ExchangeAnrPointer(StandardLib.UnsignedPairSetNode** _Val, void** _New_val)
+  internal static StandardLib.UnsignedPairSetNode* ExchangeUnsignedPairSetNodePointer(StandardLib.UnsignedPairSetNode** _Val, void** _New_val)
   {
     // Returns the old pointer after overwriting it with the void* value, which is reinterpreted
     // without any type check.
@@ -379,7 +379,7 @@ internal unsafe partial class Module1
     return nodeBuyPtr;
   }
 
-  internal static StandardLib.NodeSetNode* ExchangeAniPointer(StandardLib.NodeSetNode** _Val, void** _New_val)
+  internal static StandardLib.NodeSetNode* ExchangeNodeSetNodePointer(StandardLib.NodeSetNode** _Val, void** _New_val)
   {
     StandardLib.NodeSetNode* connRefVectorPtr = *_Val;
     *_Val = (StandardLib.NodeSetNode*)*_New_val;
@@ -395,14 +395,14 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static StandardLib.PosVertInfSetNode* ExchangeAngPointerValue(StandardLib.PosVertInfSetNode** _Val, void** _New_val)
+  internal static StandardLib.PosVertInfSetNode* ExchangePosVertInfSetNodePointerValue(StandardLib.PosVertInfSetNode** _Val, void** _New_val)
   {
     StandardLib.PosVertInfSetNode* nodeBuyPtr = *_Val;
     *_Val = (StandardLib.PosVertInfSetNode*)*_New_val;
     return nodeBuyPtr;
   }
 
-  internal static StandardLib.ShiftSegmentListNode* ExchangeAdfPointer(StandardLib.ShiftSegmentListNode** _Val, void** _New_val)
+  internal static StandardLib.ShiftSegmentListNode* ExchangeShiftSegmentListNodePointer(StandardLib.ShiftSegmentListNode** _Val, void** _New_val)
   {
     StandardLib.ShiftSegmentListNode* pointVectorPtr = *_Val;
     *_Val = (StandardLib.ShiftSegmentListNode*)*_New_val;
@@ -441,17 +441,17 @@ internal unsafe partial class Module1
     *_Ptr = *value;
   }
 
-  internal static StandardLib.PosVertInfSetNode** ReturnAngPointerArg(StandardLib.PosVertInfSetNode** _Arg)
+  internal static StandardLib.PosVertInfSetNode** ReturnPosVertInfSetNodePointerArg(StandardLib.PosVertInfSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static void CopyAngPointer(StandardLib.PosVertInfSetNode** _Obj, StandardLib.PosVertInfSetNode** value)
+  internal static void CopyPosVertInfSetNodePointer(StandardLib.PosVertInfSetNode** _Obj, StandardLib.PosVertInfSetNode** value)
   {
     *_Obj = *value;
   }
 
-  internal static StandardLib.PosVertInfSetNode** ReturnAngPointerRef(StandardLib.PosVertInfSetNode** _Arg)
+  internal static StandardLib.PosVertInfSetNode** ReturnPosVertInfSetNodePointerRef(StandardLib.PosVertInfSetNode** _Arg)
   {
     return _Arg;
   }
@@ -461,12 +461,12 @@ internal unsafe partial class Module1
     *_Ptr = *value;
   }
 
-  internal static void CopyAniPointer(StandardLib.NodeSetNode** _Obj, StandardLib.NodeSetNode** value)
+  internal static void CopyNodeSetNodePointer(StandardLib.NodeSetNode** _Obj, StandardLib.NodeSetNode** value)
   {
     *_Obj = *value;
   }
 
-  internal static StandardLib.NodeSetNode** ReturnAniPointerRef(StandardLib.NodeSetNode** _Arg)
+  internal static StandardLib.NodeSetNode** ReturnNodeSetNodePointerRef(StandardLib.NodeSetNode** _Arg)
   {
     return _Arg;
   }
@@ -474,26 +474,26 @@ internal unsafe partial class Module1
   /// <summary>
   /// Has no effect on the range.
   /// </summary>
-  internal static void NoOpAggRangeDestroy(StandardLib.ConnRefListIteratorAlt* _First, StandardLib.ConnRefListIteratorAlt* _Last)
+  internal static void NoOpConnRefListIteratorRangeDestroy(StandardLib.ConnRefListIteratorAlt* _First, StandardLib.ConnRefListIteratorAlt* _Last)
   {
   }
 
-  internal static StandardLib.ConnRefListIteratorAlt* ReturnAggIterator(StandardLib.ConnRefListIteratorAlt* _It)
+  internal static StandardLib.ConnRefListIteratorAlt* ReturnConnRefListIteratorAlt(StandardLib.ConnRefListIteratorAlt* _It)
   {
     return _It;
   }
 
-  internal static StandardLib.UnsignedPairSetNode** ReturnAnrPointerRef(StandardLib.UnsignedPairSetNode** _Arg)
+  internal static StandardLib.UnsignedPairSetNode** ReturnUnsignedPairSetNodePointerRef(StandardLib.UnsignedPairSetNode** _Arg)
   {
     return _Arg;
   }
 
-  internal static void CopyAnrPointer(StandardLib.UnsignedPairSetNode** _Obj, StandardLib.UnsignedPairSetNode** value)
+  internal static void CopyUnsignedPairSetNodePointer(StandardLib.UnsignedPairSetNode** _Obj, StandardLib.UnsignedPairSetNode** value)
   {
     *_Obj = *value;
   }
 
-  internal static StandardLib.UnsignedPairSetNode** ReturnAnrPointerAlt(StandardLib.UnsignedPairSetNode** _Arg)
+  internal static StandardLib.UnsignedPairSetNode** ReturnUnsignedPairSetNodePointerAlt(StandardLib.UnsignedPairSetNode** _Arg)
   {
     return _Arg;
   }
@@ -532,7 +532,7 @@ internal unsafe partial class Module1
     FreePolygonPoints(_Ptr);
   }
 
-  internal static StandardLib.Vector48Element* ReturnUyPointer(StandardLib.Vector48Element* _Ptr)
+  internal static StandardLib.Vector48Element* ReturnVector48ElementPointer(StandardLib.Vector48Element* _Ptr)
   {
     return _Ptr;
   }
@@ -549,7 +549,7 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static void NoOpAngSlotDestroy(StandardLib.PosVertInfSetData* self, StandardLib.PosVertInfSetNode* _Ptr)
+  internal static void NoOpPosVertInfSetNodeDestroy(StandardLib.PosVertInfSetData* self, StandardLib.PosVertInfSetNode* _Ptr)
   {
   }
 
@@ -591,7 +591,7 @@ internal unsafe partial class Module1
     return _It;
   }
 
-  internal static void* AddressOfUy(StandardLib.Vector48Element* _It)
+  internal static void* AddressOfVector48Element(StandardLib.Vector48Element* _It)
   {
     return _It;
   }
@@ -642,13 +642,13 @@ internal unsafe partial class Module1
   /// <summary>
   /// Stores a zero node pointer; every other byte of the object is left as it was.
   /// </summary>
-  internal static StandardLib.ActionInfoListIterator* ZeroArb(StandardLib.ActionInfoListIterator* self)
+  internal static StandardLib.ActionInfoListIterator* ZeroActionInfoListIterator(StandardLib.ActionInfoListIterator* self)
   {
     *(long*)self = 0L;
     return self;
   }
 
-  internal static StandardLib.ActionInfoListConstIterator* ZeroArc(StandardLib.ActionInfoListConstIterator* self)
+  internal static StandardLib.ActionInfoListConstIterator* ZeroActionInfoListConstIterator(StandardLib.ActionInfoListConstIterator* self)
   {
     *(long*)self = 0L;
     return self;
@@ -683,14 +683,14 @@ internal unsafe partial class Module1
     return self;
   }
 
-  internal static void ReleaseAslNodes(StandardLib.ConnCostRefSet* self)
+  internal static void ReleaseConnCostRefSetNodes(StandardLib.ConnCostRefSet* self)
   {
     // The same object is passed to FreeConnCostRefSetNodesAndHead as both its ConnCostRefSetData
     // and its ConnCostRefSetNodeAllocator view, so the layouts must agree at offset zero.
     FreeConnCostRefSetNodesAndHead((StandardLib.ConnCostRefSetData*)self, (StandardLib.ConnCostRefSetNodeAllocator*)self);
   }
 
-  internal static void ReleaseAsmNodes(StandardLib.Record16N39* self)
+  internal static void ReleaseMappedConnRefSetNodes(StandardLib.Record16N39* self)
   {
     // The same object is passed to FreeConnRefSetNodesAndHead as both its MappedConnRefSetData and
     // its MappedConnRefSetNodeAllocator view.
@@ -739,44 +739,44 @@ internal unsafe partial class Module1
     TidyConnRerouteFlagList((StandardLib.ConnRerouteFlagList*)self);
   }
 
-  internal static StandardLib.ConnRerouteFlagListIterator* ZeroAso(StandardLib.ConnRerouteFlagListIterator* self)
+  internal static StandardLib.ConnRerouteFlagListIterator* ZeroConnRerouteFlagListIterator(StandardLib.ConnRerouteFlagListIterator* self)
   {
     *(long*)self = 0L;
     return self;
   }
 
-  internal static StandardLib.ConnRerouteFlagListConstIterator* ZeroAsp(StandardLib.ConnRerouteFlagListConstIterator* self)
+  internal static StandardLib.ConnRerouteFlagListConstIterator* ZeroConnRerouteFlagListConstIterator(StandardLib.ConnRerouteFlagListConstIterator* self)
   {
     *(long*)self = 0L;
     return self;
   }
 
-  internal static StandardLib.ConnRerouteFlagPair* DerefAsoIterator(StandardLib.ConnRerouteFlagListIterator* self)
+  internal static StandardLib.ConnRerouteFlagPair* DerefConnRerouteFlagListIterator(StandardLib.ConnRerouteFlagListIterator* self)
   {
     // The first 8 bytes of self hold a node address, and the value is taken 16 bytes past it. A
     // null node gives address 16, not null.
     return (StandardLib.ConnRerouteFlagPair*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAspNotEqual(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListConstIterator* _Right)
+  internal static bool IsConnRerouteFlagListConstIteratorNotEqual(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListConstIterator* _Right)
   {
     // Returns true when the two stored node pointers differ. The Direct and Simple variants below
     // return true when they match.
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ConnRerouteFlagListIteratorBase* ZeroAsr(StandardLib.ConnRerouteFlagListIteratorBase* self)
+  internal static StandardLib.ConnRerouteFlagListIteratorBase* ZeroConnRerouteFlagListIteratorBase(StandardLib.ConnRerouteFlagListIteratorBase* self)
   {
     *(long*)self = 0L;
     return self;
   }
 
-  internal static Avoid.LineRep* DerefAssIterator(StandardLib.LineRepListIterator* self)
+  internal static Avoid.LineRep* DerefLineRepListIterator(StandardLib.LineRepListIterator* self)
   {
     return (Avoid.LineRep*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAstNotEqual(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListConstIterator* _Right)
+  internal static bool IsLineRepListConstIteratorNotEqual(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -784,19 +784,19 @@ internal unsafe partial class Module1
   /// <summary>
   /// Copies only the first 8 bytes, the node pointer, into result and returns result for chaining.
   /// </summary>
-  internal static StandardLib.LineRepListIterator* CopyLineRepListToAss(StandardLib.LineRepList* self, StandardLib.LineRepListIterator* result)
+  internal static StandardLib.LineRepListIterator* CopyLineRepListToIterator(StandardLib.LineRepList* self, StandardLib.LineRepListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static StandardLib.Tree56IteratorAlt* IncrementAsxIterator(StandardLib.Tree56IteratorAlt* self)
+  internal static StandardLib.Tree56IteratorAlt* IncrementTree56IteratorAlt(StandardLib.Tree56IteratorAlt* self)
   {
     StepTree56IteratorNext((StandardLib.Tree56IteratorBase*)self);
     return self;
   }
 
-  internal static StandardLib.Tree56Element* DerefAsxIterator(StandardLib.Tree56IteratorAlt* self)
+  internal static StandardLib.Tree56Element* DerefTree56IteratorAlt(StandardLib.Tree56IteratorAlt* self)
   {
     // The element is taken 32 bytes past the stored node address, not 16 as in the header
     // accessors.
@@ -808,17 +808,17 @@ internal unsafe partial class Module1
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ConnCostRefPair* DerefAszIterator(StandardLib.ConnCostRefListIterator* self)
+  internal static StandardLib.ConnCostRefPair* DerefConnCostRefListIterator(StandardLib.ConnCostRefListIterator* self)
   {
     return (StandardLib.ConnCostRefPair*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtaNotEqual(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListConstIterator* _Right)
+  internal static bool IsConnCostRefListConstIteratorNotEqual(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ConnCostRefListIterator* CopyConnCostRefListToAsz(StandardLib.ConnCostRefList* self, StandardLib.ConnCostRefListIterator* result)
+  internal static StandardLib.ConnCostRefListIterator* CopyConnCostRefListToIterator(StandardLib.ConnCostRefList* self, StandardLib.ConnCostRefListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -829,12 +829,12 @@ internal unsafe partial class Module1
     TidyConnCostRefList(self);
   }
 
-  internal static StandardLib.ConnCostRefSet* DerefAtcIterator(StandardLib.ConnCostRefSetListIterator* self)
+  internal static StandardLib.ConnCostRefSet* DerefConnCostRefSetListIterator(StandardLib.ConnCostRefSetListIterator* self)
   {
     return (StandardLib.ConnCostRefSet*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtdNotEqual(StandardLib.ConnCostRefSetListConstIterator* self, StandardLib.ConnCostRefSetListConstIterator* _Right)
+  internal static bool IsConnCostRefSetListConstIteratorNotEqual(StandardLib.ConnCostRefSetListConstIterator* self, StandardLib.ConnCostRefSetListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
@@ -879,7 +879,7 @@ internal unsafe partial class Module1
     InsertConnCostRefSetListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.ConnCostRefSetListIterator* CopyConnCostRefSetListToAtc(StandardLib.ConnCostRefSetList* self, StandardLib.ConnCostRefSetListIterator* result)
+  internal static StandardLib.ConnCostRefSetListIterator* CopyConnCostRefSetListToIterator(StandardLib.ConnCostRefSetList* self, StandardLib.ConnCostRefSetListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -890,7 +890,7 @@ internal unsafe partial class Module1
     TidyConnCostRefSetList(self);
   }
 
-  internal static StandardLib.ConnRefSetMapIteratorAlt* CopyConnRefSetMapTreeToAre(StandardLib.ConnRefSetMapTree* self, StandardLib.ConnRefSetMapIteratorAlt* result)
+  internal static StandardLib.ConnRefSetMapIteratorAlt* CopyConnRefSetMapTreeToIterator(StandardLib.ConnRefSetMapTree* self, StandardLib.ConnRefSetMapIteratorAlt* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -901,33 +901,34 @@ internal unsafe partial class Module1
     FreeConnRefSetMapNodesAndHead((StandardLib.ConnRefSetMapData*)self, (StandardLib.ConnRefSetMapNodeAllocator*)self);
   }
 
-  internal static StandardLib.ConnRefSetMap* DerefAskIterator(StandardLib.ConnRefSetMapListIterator* self)
+  internal static StandardLib.ConnRefSetMap* DerefConnRefSetMapListIterator(StandardLib.ConnRefSetMapListIterator* self)
   {
     return (StandardLib.ConnRefSetMap*)(*(long*)self + 16L);
   }
 
   /// <summary>
-  /// Computes exactly the same address as DerefAskIterator.
+  /// Computes exactly the same address as DerefConnRefSetMapListIterator.
   /// </summary>
-  internal static StandardLib.ConnRefSetMap* GetAskConnRefSetMap(StandardLib.ConnRefSetMapListIterator* self)
+  internal static StandardLib.ConnRefSetMap* GetConnRefSetMapFromListIterator(StandardLib.ConnRefSetMapListIterator* self)
   {
     return (StandardLib.ConnRefSetMap*)(*(long*)self + 16L);
   }
 
-  internal static bool IsArdNotEqual(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListConstIterator* _Right)
+  internal static bool IsConnRefSetMapListConstIteratorNotEqual(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsArdNotEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of
+  /// IsConnRefSetMapListConstIteratorNotEqual.
   /// </summary>
-  internal static bool IsArdEqualDirect(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListConstIterator* _Right)
+  internal static bool IsConnRefSetMapListConstIteratorEqualDirect(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ConnRefSetMapListIterator* CopyConnRefSetMapListToAsk(StandardLib.ConnRefSetMapList* self, StandardLib.ConnRefSetMapListIterator* result)
+  internal static StandardLib.ConnRefSetMapListIterator* CopyConnRefSetMapListToIterator(StandardLib.ConnRefSetMapList* self, StandardLib.ConnRefSetMapListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -967,17 +968,17 @@ internal unsafe partial class Module1
     return result;
   }
 
-  internal static uint* DerefAtiIterator(StandardLib.UnsignedListIterator* self)
+  internal static uint* DerefUnsignedListIterator(StandardLib.UnsignedListIterator* self)
   {
     return (uint*)(*(long*)self + 16L);
   }
 
-  internal static bool IsAtjNotEqual(StandardLib.UnsignedListConstIterator* self, StandardLib.UnsignedListConstIterator* _Right)
+  internal static bool IsUnsignedListConstIteratorNotEqual(StandardLib.UnsignedListConstIterator* self, StandardLib.UnsignedListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.UnsignedListIterator* CopyUnsignedListToAti(StandardLib.UnsignedList* self, StandardLib.UnsignedListIterator* result)
+  internal static StandardLib.UnsignedListIterator* CopyUnsignedListToIterator(StandardLib.UnsignedList* self, StandardLib.UnsignedListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -994,31 +995,32 @@ internal unsafe partial class Module1
     InsertUnsignedListNode(self, *(long*)self, _Val);
   }
 
-  internal static Avoid.ActionInfo* GetArbActionInfo(StandardLib.ActionInfoListIterator* self)
+  internal static Avoid.ActionInfo* GetActionInfoFromListIterator(StandardLib.ActionInfoListIterator* self)
   {
     return (Avoid.ActionInfo*)(*(long*)self + 16L);
   }
 
-  internal static Avoid.ActionInfo* DerefArbIterator(StandardLib.ActionInfoListIterator* self)
+  internal static Avoid.ActionInfo* DerefActionInfoListIterator(StandardLib.ActionInfoListIterator* self)
   {
-    // Computes exactly the same address as GetArbActionInfo.
+    // Computes exactly the same address as GetActionInfoFromListIterator.
     return (Avoid.ActionInfo*)(*(long*)self + 16L);
   }
 
-  internal static bool IsArcNotEqual(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListConstIterator* _Right)
+  internal static bool IsActionInfoListConstIteratorNotEqual(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListConstIterator* _Right)
   {
     return (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsArcNotEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of
+  /// IsActionInfoListConstIteratorNotEqual.
   /// </summary>
-  internal static bool IsArcEqualDirect(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListConstIterator* _Right)
+  internal static bool IsActionInfoListConstIteratorEqualDirect(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ActionInfoListIteratorBase* ZeroAsb(StandardLib.ActionInfoListIteratorBase* self)
+  internal static StandardLib.ActionInfoListIteratorBase* ZeroActionInfoListIteratorBase(StandardLib.ActionInfoListIteratorBase* self)
   {
     *(long*)self = 0L;
     return self;
@@ -1031,7 +1033,7 @@ internal unsafe partial class Module1
     InsertActionInfoListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.ActionInfoListIterator* CopyActionInfoListToArb(StandardLib.ActionInfoList* self, StandardLib.ActionInfoListIterator* result)
+  internal static StandardLib.ActionInfoListIterator* CopyActionInfoListToIterator(StandardLib.ActionInfoList* self, StandardLib.ActionInfoListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -1042,7 +1044,7 @@ internal unsafe partial class Module1
     TidyActionInfoList(self);
   }
 
-  internal static StandardLib.Tree56IteratorAlt* CopyTree56ToAsx(StandardLib.Tree56* self, StandardLib.Tree56IteratorAlt* result)
+  internal static StandardLib.Tree56IteratorAlt* CopyTree56ToIterator(StandardLib.Tree56* self, StandardLib.Tree56IteratorAlt* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -1053,18 +1055,18 @@ internal unsafe partial class Module1
     FreeTree56NodesAndHead((StandardLib.Tree56Data*)self, (StandardLib.Tree56NodeAllocator*)self);
   }
 
-  internal static StandardLib.ClusterRefListConstIterator* CopyAhkToAhj(StandardLib.ClusterRefList* self, StandardLib.ClusterRefListConstIterator* result)
+  internal static StandardLib.ClusterRefListConstIterator* CopyClusterRefListToConstIterator(StandardLib.ClusterRefList* self, StandardLib.ClusterRefListConstIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyAhkList(StandardLib.ClusterRefList* self)
+  internal static void DestroyClusterRefList(StandardLib.ClusterRefList* self)
   {
     TidyClusterRefList(self);
   }
 
-  internal static StandardLib.ConnRerouteFlagListIterator* CopyConnRerouteFlagListToAso(StandardLib.ConnRerouteFlagList* self, StandardLib.ConnRerouteFlagListIterator* result)
+  internal static StandardLib.ConnRerouteFlagListIterator* CopyConnRerouteFlagListToIterator(StandardLib.ConnRerouteFlagList* self, StandardLib.ConnRerouteFlagListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
@@ -1082,18 +1084,18 @@ internal unsafe partial class Module1
     InsertConnRerouteFlagListNode(self, *(long*)self, _Val);
   }
 
-  internal static StandardLib.ConnRefListIterator* CopyOtToNb(StandardLib.ConnRefList* self, StandardLib.ConnRefListIterator* result)
+  internal static StandardLib.ConnRefListIterator* CopyConnRefListToIterator(StandardLib.ConnRefList* self, StandardLib.ConnRefListIterator* result)
   {
     *(long*)result = *(long*)self;
     return result;
   }
 
-  internal static void DestroyTzList(StandardLib.ObstacleList* self)
+  internal static void DestroyObstacleList(StandardLib.ObstacleList* self)
   {
     TidyObstacleList(self);
   }
 
-  internal static sbyte* GetFgBytePointer(StandardLib.SbyteVector* self, ulong _Pos)
+  internal static sbyte* GetSbyteVectorBytePointer(StandardLib.SbyteVector* self, ulong _Pos)
   {
     // Returns the byte at offset _Pos from the buffer start held in the first 8 bytes of self.
     // _Pos is not compared with any length here, so callers must keep it in range.
@@ -1104,115 +1106,115 @@ internal unsafe partial class Module1
   /// Only the node pointer is stored. owner is ignored, so the iterator keeps no link to its
   /// container.
   /// </summary>
-  internal static StandardLib.LineRepListIterator* AssignAssFromAtm(StandardLib.LineRepListIterator* self, StandardLib.LineRepListNode* node, StandardLib.LineRepListData* owner)
+  internal static StandardLib.LineRepListIterator* AssignLineRepListIteratorFromNode(StandardLib.LineRepListIterator* self, StandardLib.LineRepListNode* node, StandardLib.LineRepListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnCostRefListIterator* AssignAszFromAto(StandardLib.ConnCostRefListIterator* self, StandardLib.ConnCostRefListNode* node, StandardLib.ConnCostRefListData* owner)
+  internal static StandardLib.ConnCostRefListIterator* AssignConnCostRefListIteratorFromNode(StandardLib.ConnCostRefListIterator* self, StandardLib.ConnCostRefListNode* node, StandardLib.ConnCostRefListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnCostRefSetIterator* AssignConnCostRefSetIteratorFromAtq(StandardLib.ConnCostRefSetIterator* self, StandardLib.ConnCostRefSetNode* node, StandardLib.ConnCostRefSetData* owner)
+  internal static StandardLib.ConnCostRefSetIterator* AssignConnCostRefSetIteratorFromNode(StandardLib.ConnCostRefSetIterator* self, StandardLib.ConnCostRefSetNode* node, StandardLib.ConnCostRefSetData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnCostRefSetListIterator* AssignAtcFromAts(StandardLib.ConnCostRefSetListIterator* self, StandardLib.ConnCostRefSetListNode* node, StandardLib.ConnCostRefSetListData* owner)
+  internal static StandardLib.ConnCostRefSetListIterator* AssignConnCostRefSetListIteratorFromNode(StandardLib.ConnCostRefSetListIterator* self, StandardLib.ConnCostRefSetListNode* node, StandardLib.ConnCostRefSetListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnRefSetMapIteratorAlt* AssignAreFromAtu(StandardLib.ConnRefSetMapIteratorAlt* self, StandardLib.ConnRefSetMapNode* node, StandardLib.ConnRefSetMapData* owner)
+  internal static StandardLib.ConnRefSetMapIteratorAlt* AssignConnRefSetMapIteratorAltFromNode(StandardLib.ConnRefSetMapIteratorAlt* self, StandardLib.ConnRefSetMapNode* node, StandardLib.ConnRefSetMapData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnRefSetMapListIterator* AssignAskFromAtw(StandardLib.ConnRefSetMapListIterator* self, StandardLib.ConnRefSetMapListNode* node, StandardLib.ConnRefSetMapListData* owner)
+  internal static StandardLib.ConnRefSetMapListIterator* AssignConnRefSetMapListIteratorFromNode(StandardLib.ConnRefSetMapListIterator* self, StandardLib.ConnRefSetMapListNode* node, StandardLib.ConnRefSetMapListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.UnsignedListIterator* AssignAtiFromAty(StandardLib.UnsignedListIterator* self, StandardLib.UnsignedListNode* node, StandardLib.UnsignedListData* owner)
+  internal static StandardLib.UnsignedListIterator* AssignUnsignedListIteratorFromNode(StandardLib.UnsignedListIterator* self, StandardLib.UnsignedListNode* node, StandardLib.UnsignedListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ActionInfoListIterator* AssignArbFromAua(StandardLib.ActionInfoListIterator* self, StandardLib.ActionInfoListNode* node, StandardLib.ActionInfoListData* owner)
+  internal static StandardLib.ActionInfoListIterator* AssignActionInfoListIteratorFromNode(StandardLib.ActionInfoListIterator* self, StandardLib.ActionInfoListNode* node, StandardLib.ActionInfoListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Tree56IteratorAlt* AssignAsxFromWf(StandardLib.Tree56IteratorAlt* self, StandardLib.Tree56Node* node, StandardLib.Tree56Data* owner)
+  internal static StandardLib.Tree56IteratorAlt* AssignTree56IteratorAltFromNode(StandardLib.Tree56IteratorAlt* self, StandardLib.Tree56Node* node, StandardLib.Tree56Data* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnRerouteFlagListIterator* AssignAsoFromAuc(StandardLib.ConnRerouteFlagListIterator* self, StandardLib.ConnRerouteFlagListNode* node, StandardLib.ConnRerouteFlagListData* owner)
+  internal static StandardLib.ConnRerouteFlagListIterator* AssignConnRerouteFlagListIteratorFromNode(StandardLib.ConnRerouteFlagListIterator* self, StandardLib.ConnRerouteFlagListNode* node, StandardLib.ConnRerouteFlagListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.LineRepListConstIterator* AssignAstFromAtm(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListNode* node, StandardLib.LineRepListData* owner)
+  internal static StandardLib.LineRepListConstIterator* AssignLineRepListConstIteratorFromNode(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListNode* node, StandardLib.LineRepListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnCostRefListConstIterator* AssignAtaFromAto(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListNode* node, StandardLib.ConnCostRefListData* owner)
+  internal static StandardLib.ConnCostRefListConstIterator* AssignConnCostRefListConstIteratorFromNode(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListNode* node, StandardLib.ConnCostRefListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnCostRefSetListConstIterator* AssignAtdFromAts(StandardLib.ConnCostRefSetListConstIterator* self, StandardLib.ConnCostRefSetListNode* node, StandardLib.ConnCostRefSetListData* owner)
+  internal static StandardLib.ConnCostRefSetListConstIterator* AssignConnCostRefSetListConstIteratorFromNode(StandardLib.ConnCostRefSetListConstIterator* self, StandardLib.ConnCostRefSetListNode* node, StandardLib.ConnCostRefSetListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnRefSetMapIterator* AssignConnRefSetMapIteratorFromAtu(StandardLib.ConnRefSetMapIterator* self, StandardLib.ConnRefSetMapNode* node, StandardLib.ConnRefSetMapData* owner)
+  internal static StandardLib.ConnRefSetMapIterator* AssignConnRefSetMapIteratorFromNode(StandardLib.ConnRefSetMapIterator* self, StandardLib.ConnRefSetMapNode* node, StandardLib.ConnRefSetMapData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnRefSetMapListConstIterator* AssignArdFromAtw(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListNode* node, StandardLib.ConnRefSetMapListData* owner)
+  internal static StandardLib.ConnRefSetMapListConstIterator* AssignConnRefSetMapListConstIteratorFromNode(StandardLib.ConnRefSetMapListConstIterator* self, StandardLib.ConnRefSetMapListNode* node, StandardLib.ConnRefSetMapListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.UnsignedListConstIterator* AssignAtjFromAty(StandardLib.UnsignedListConstIterator* self, StandardLib.UnsignedListNode* node, StandardLib.UnsignedListData* owner)
+  internal static StandardLib.UnsignedListConstIterator* AssignUnsignedListConstIteratorFromNode(StandardLib.UnsignedListConstIterator* self, StandardLib.UnsignedListNode* node, StandardLib.UnsignedListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ActionInfoListConstIterator* AssignArcFromAua(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListNode* node, StandardLib.ActionInfoListData* owner)
+  internal static StandardLib.ActionInfoListConstIterator* AssignActionInfoListConstIteratorFromNode(StandardLib.ActionInfoListConstIterator* self, StandardLib.ActionInfoListNode* node, StandardLib.ActionInfoListData* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.Tree56Iterator* AssignTree56IteratorFromWf(StandardLib.Tree56Iterator* self, StandardLib.Tree56Node* node, StandardLib.Tree56Data* owner)
+  internal static StandardLib.Tree56Iterator* AssignTree56IteratorFromNode(StandardLib.Tree56Iterator* self, StandardLib.Tree56Node* node, StandardLib.Tree56Data* owner)
   {
     *(long*)self = (long)node;
     return self;
   }
 
-  internal static StandardLib.ConnRerouteFlagListConstIterator* AssignAspFromAuc(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListNode* node, StandardLib.ConnRerouteFlagListData* owner)
+  internal static StandardLib.ConnRerouteFlagListConstIterator* AssignConnRerouteFlagListConstIteratorFromNode(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListNode* node, StandardLib.ConnRerouteFlagListData* owner)
   {
     *(long*)self = (long)node;
     return self;
@@ -1233,7 +1235,7 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.ConnCostRefSet* ReturnAsl(StandardLib.ConnCostRefSet* _Val)
+  internal static StandardLib.ConnCostRefSet* ReturnConnCostRefSet(StandardLib.ConnCostRefSet* _Val)
   {
     return _Val;
   }
@@ -1253,15 +1255,16 @@ internal unsafe partial class Module1
     return _Val;
   }
 
-  internal static StandardLib.ConnRerouteFlagPair* GetAsoConnRerouteFlagPair(StandardLib.ConnRerouteFlagListIterator* self)
+  internal static StandardLib.ConnRerouteFlagPair* GetConnRerouteFlagPairFromListIterator(StandardLib.ConnRerouteFlagListIterator* self)
   {
     return (StandardLib.ConnRerouteFlagPair*)(*(long*)self + 16L);
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsAspNotEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of
+  /// IsConnRerouteFlagListConstIteratorNotEqual.
   /// </summary>
-  internal static bool IsAspEqualSimple(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListConstIterator* _Right)
+  internal static bool IsConnRerouteFlagListConstIteratorEqualSimple(StandardLib.ConnRerouteFlagListConstIterator* self, StandardLib.ConnRerouteFlagListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
@@ -1269,26 +1272,27 @@ internal unsafe partial class Module1
   /// <summary>
   /// Only _Pnode is stored; _Plist is ignored.
   /// </summary>
-  internal static StandardLib.ConnRerouteFlagListIteratorBase* InitAsrFromAuc(StandardLib.ConnRerouteFlagListIteratorBase* self, StandardLib.ConnRerouteFlagListNode* _Pnode, StandardLib.ConnRerouteFlagListData* _Plist)
+  internal static StandardLib.ConnRerouteFlagListIteratorBase* InitConnRerouteFlagListIteratorBaseFromNode(StandardLib.ConnRerouteFlagListIteratorBase* self, StandardLib.ConnRerouteFlagListNode* _Pnode, StandardLib.ConnRerouteFlagListData* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;
   }
 
-  internal static Avoid.LineRep* GetAssLineRep(StandardLib.LineRepListIterator* self)
+  internal static Avoid.LineRep* GetLineRepFromListIterator(StandardLib.LineRepListIterator* self)
   {
     return (Avoid.LineRep*)(*(long*)self + 16L);
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsAstNotEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of
+  /// IsLineRepListConstIteratorNotEqual.
   /// </summary>
-  internal static bool IsAstEqualSimple(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListConstIterator* _Right)
+  internal static bool IsLineRepListConstIteratorEqualSimple(StandardLib.LineRepListConstIterator* self, StandardLib.LineRepListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.LineRepListIteratorBase* InitAulFromAtm(StandardLib.LineRepListIteratorBase* self, StandardLib.LineRepListNode* _Pnode, StandardLib.LineRepListData* _Plist)
+  internal static StandardLib.LineRepListIteratorBase* InitLineRepListIteratorBaseFromNode(StandardLib.LineRepListIteratorBase* self, StandardLib.LineRepListNode* _Pnode, StandardLib.LineRepListData* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;
@@ -1310,30 +1314,32 @@ internal unsafe partial class Module1
 
   internal static StandardLib.Tree56Element* DerefTree56Iterator(StandardLib.Tree56Iterator* self)
   {
-    // The element is taken 32 bytes past the stored node address, the same layout as DerefAsxIterator.
+    // The element is taken 32 bytes past the stored node address, the same layout as
+    // DerefTree56IteratorAlt.
     return (StandardLib.Tree56Element*)(*(long*)self + 32L);
   }
 
-  internal static StandardLib.Tree56IteratorBase* InitAumFromWf(StandardLib.Tree56IteratorBase* self, StandardLib.Tree56Node* _Pnode, StandardLib.Tree56Data* _Plist)
+  internal static StandardLib.Tree56IteratorBase* InitTree56IteratorBaseFromNode(StandardLib.Tree56IteratorBase* self, StandardLib.Tree56Node* _Pnode, StandardLib.Tree56Data* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;
   }
 
-  internal static StandardLib.ConnCostRefPair* GetAszConnCostRefPair(StandardLib.ConnCostRefListIterator* self)
+  internal static StandardLib.ConnCostRefPair* GetConnCostRefPairFromListIterator(StandardLib.ConnCostRefListIterator* self)
   {
     return (StandardLib.ConnCostRefPair*)(*(long*)self + 16L);
   }
 
   /// <summary>
-  /// Returns true when both stored node pointers are identical, the opposite of IsAtaNotEqual.
+  /// Returns true when both stored node pointers are identical, the opposite of
+  /// IsConnCostRefListConstIteratorNotEqual.
   /// </summary>
-  internal static bool IsAtaEqualSimple(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListConstIterator* _Right)
+  internal static bool IsConnCostRefListConstIteratorEqualSimple(StandardLib.ConnCostRefListConstIterator* self, StandardLib.ConnCostRefListConstIterator* _Right)
   {
     return (*(long*)self != *(long*)_Right ? 1 : 0) == 0;
   }
 
-  internal static StandardLib.ConnCostRefListIteratorBase* InitAunFromAto(StandardLib.ConnCostRefListIteratorBase* self, StandardLib.ConnCostRefListNode* _Pnode, StandardLib.ConnCostRefListData* _Plist)
+  internal static StandardLib.ConnCostRefListIteratorBase* InitConnCostRefListIteratorBaseFromNode(StandardLib.ConnCostRefListIteratorBase* self, StandardLib.ConnCostRefListNode* _Pnode, StandardLib.ConnCostRefListData* _Plist)
   {
     *(long*)self = (long)_Pnode;
     return self;

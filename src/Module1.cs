@@ -15,15 +15,15 @@ internal partial class Module1
                   return (_Ptr);
       }
       internal static unsafe 
-         StandardLib.IntBuffer* ForwardOi(StandardLib.IntBuffer* _Arg) {
+         StandardLib.IntBuffer* ForwardIntBuffer(StandardLib.IntBuffer* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.VectorHolder32Allocator* ForwardOl(StandardLib.VectorHolder32Allocator* _Arg) {
+         StandardLib.VectorHolder32Allocator* ForwardVectorHolder32Allocator(StandardLib.VectorHolder32Allocator* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Node32Element* ForwardOe(StandardLib.Node32Element* _Arg) {
+         StandardLib.Node32Element* ForwardNode32Element(StandardLib.Node32Element* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -31,7 +31,7 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         StandardLib.PairKey* ForwardPk(StandardLib.PairKey* _Arg) {
+         StandardLib.PairKey* ForwardPairKey(StandardLib.PairKey* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -47,7 +47,7 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         StandardLib.VertInfPtrAllocatorAlt* ForwardPm(StandardLib.VertInfPtrAllocatorAlt* _Arg) {
+         StandardLib.VertInfPtrAllocatorAlt* ForwardVertInfPtrAllocator(StandardLib.VertInfPtrAllocatorAlt* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -55,7 +55,7 @@ internal partial class Module1
                   return (*_It);
       }
       internal static unsafe 
-         StandardLib.CheckpointStorage* ForwardFe(StandardLib.CheckpointStorage* _Arg) {
+         StandardLib.CheckpointStorage* ForwardCheckpointStorage(StandardLib.CheckpointStorage* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -96,7 +96,7 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.PointAllocator* ForwardGy(StandardLib.PointAllocator* _Arg) {
+         StandardLib.PointAllocator* ForwardPointAllocator(StandardLib.PointAllocator* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -111,42 +111,42 @@ internal partial class Module1
                   *_Ptr = *value;
       }
       internal static unsafe 
-         void NoOpNkRange(StandardLib.IteratorHolder *_First, StandardLib.IteratorHolder *_Last) {
+         void NoOpIteratorHolderRange(StandardLib.IteratorHolder *_First, StandardLib.IteratorHolder *_Last) {
       }
       internal static unsafe 
-         StandardLib.Node32 **ForwardOuSlot(StandardLib.Node32 **_Val) {
+         StandardLib.Node32 **ForwardNode32Slot(StandardLib.Node32 **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         void *OuSlotToVoid(StandardLib.Node32 **_It) {
+         void *Node32SlotToVoid(StandardLib.Node32 **_It) {
                   return _It;
       }
       internal static unsafe 
-         StandardLib.Node32 **ForwardOuSlotCopy(StandardLib.Node32 **_Arg) {
+         StandardLib.Node32 **ForwardNode32SlotCopy(StandardLib.Node32 **_Arg) {
                   return (_Arg);
       }
       /// <summary>
       /// The size handed to delete is always 32 bytes, whatever allocator is passed.
       /// </summary>
       internal static unsafe 
-         void DeallocateOu(StandardLib.Node32Allocator* _Al, StandardLib.Node32* _Ptr) {
+         void DeallocateNode32(StandardLib.Node32Allocator* _Al, StandardLib.Node32* _Ptr) {
                   delete(_Ptr, 32UL);
       }
       internal static unsafe 
-         void NoOpOuSlot(StandardLib.Node32 **_Obj) {
+         void NoOpNode32Slot(StandardLib.Node32 **_Obj) {
       }
       internal static unsafe 
          void NoOpCheckpointRange(Avoid.Checkpoint **_First, Avoid.Checkpoint **_Last) {
       }
       internal static unsafe 
-         void NoOpHiRange(StandardLib.Vector32Element **_First, StandardLib.Vector32Element **_Last) {
+         void NoOpVector32ElementPtrRange(StandardLib.Vector32Element **_First, StandardLib.Vector32Element **_Last) {
       }
       internal static unsafe 
-         StandardLib.Vector32Allocator* ForwardGv(StandardLib.Vector32Allocator* _Arg) {
+         StandardLib.Vector32Allocator* ForwardVector32Allocator(StandardLib.Vector32Allocator* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.VectorHolder32 *ForwardOj(StandardLib.VectorHolder32 *_Ptr) {
+         StandardLib.VectorHolder32 *ForwardVectorHolder32(StandardLib.VectorHolder32 *_Ptr) {
                   return (_Ptr);
       }
       /// <summary>
@@ -154,21 +154,21 @@ internal partial class Module1
       /// vector's buffer, but not the 32-byte object itself.
       /// </summary>
       internal static unsafe 
-         void ReleaseOj(StandardLib.VectorHolder32Allocator* allocator, StandardLib.VectorHolder32* _Ptr) {
+         void ReleaseVectorHolder32(StandardLib.VectorHolder32Allocator* allocator, StandardLib.VectorHolder32* _Ptr) {
                   DestroyPlainVector((StandardLib.UnsignedVector*) _Ptr);
       }
       internal static unsafe 
-         void NoOpPmVertexInfo(StandardLib.VertInfPtrAllocatorAlt* allocator, Avoid.VertInf **_Ptr) {
+         void NoOpDestroyVertexInfo(StandardLib.VertInfPtrAllocatorAlt* allocator, Avoid.VertInf **_Ptr) {
       }
       internal static unsafe 
-         void CopyOuSlot(StandardLib.Node32 **_Obj, StandardLib.Node32 **value) {
+         void CopyNode32Slot(StandardLib.Node32 **_Obj, StandardLib.Node32 **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         void NoOpPxOe(StandardLib.Node32Allocator* allocator, StandardLib.Node32Element* _Ptr) {
+         void NoOpDestroyNode32Element(StandardLib.Node32Allocator* allocator, StandardLib.Node32Element* _Ptr) {
       }
       internal static unsafe 
-         void NoOpRcSlot(StandardLib.PointKeyedMapNode **_Obj) {
+         void NoOpPointMapNodeSlot(StandardLib.PointKeyedMapNode **_Obj) {
       }
       internal static unsafe 
          StandardLib.RxValue* ForwardRx(StandardLib.RxValue* _Val) {
@@ -179,22 +179,22 @@ internal partial class Module1
       /// is then the caller's only handle to it.
       /// </summary>
       internal static unsafe 
-         StandardLib.PointKeyedMapNode* ExchangeRc(StandardLib.PointKeyedMapNode **_Val, void **_New_val) {
+         StandardLib.PointKeyedMapNode* ExchangePointMapNode(StandardLib.PointKeyedMapNode **_Val, void **_New_val) {
                   StandardLib.PointKeyedMapNode* old;
                   old = *_Val;
                   *_Val = (StandardLib.PointKeyedMapNode*) *_New_val;
                   return (old);
       }
       internal static unsafe 
-         StandardLib.PointKeyedMapData* ForwardRd(StandardLib.PointKeyedMapData* _Val) {
+         StandardLib.PointKeyedMapData* ForwardPointMapData(StandardLib.PointKeyedMapData* _Val) {
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.PointSetData* ForwardQt(StandardLib.PointSetData* _Val) {
+         StandardLib.PointSetData* ForwardPointSetData(StandardLib.PointSetData* _Val) {
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.PointVector* DerefFh(StandardLib.PointVector **_It) {
+         StandardLib.PointVector* DerefPointVector(StandardLib.PointVector **_It) {
                   return (*_It);
       }
 
@@ -238,7 +238,7 @@ internal partial class Module1
       /// is returned either way and must not be used after a release.
       /// </summary>
       internal static unsafe 
-         void *FreeOj(StandardLib.VectorHolder32 * self, uint flags) {
+         void *FreeVectorHolder32(StandardLib.VectorHolder32 * self, uint flags) {
                   DestroyPlainVector((StandardLib.UnsignedVector*) self);
                   if (((flags & 1U) != 0))
                       delete(self, 32UL);
@@ -251,7 +251,7 @@ internal partial class Module1
          void NoOpSa(StandardLib.SaValue *self) {
       }
       internal static unsafe 
-         void DestroySc(StandardLib.Record16Part59 *self) {
+         void DestroyPointMapNodeGuard(StandardLib.Record16Part59 *self) {
                   FreePointMapNodeGuard((StandardLib.PointKeyedMapNodeGuard*) self);
       }
       internal static unsafe 
@@ -261,7 +261,7 @@ internal partial class Module1
          void NoOpSe(StandardLib.SeValue *self) {
       }
       internal static unsafe 
-         void DestroySg(StandardLib.NativeBlock16Slot056 *self) {
+         void DestroyPointSetNodeGuard(StandardLib.NativeBlock16Slot056 *self) {
                   FreePointSetNodeGuard((StandardLib.PointSetNodeGuard*) self);
       }
       internal static unsafe 
@@ -269,11 +269,11 @@ internal partial class Module1
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.PointKeyedMapData* CastReToRd(StandardLib.PointKeyedMapTree *self) {
+         StandardLib.PointKeyedMapData* CastPointMapTreeToData(StandardLib.PointKeyedMapTree *self) {
                   return ((StandardLib.PointKeyedMapData*) self);
       }
       internal static unsafe 
-         StandardLib.PointValueLess* CastReToSj(StandardLib.PointKeyedMapTree *self) {
+         StandardLib.PointValueLess* CastPointMapTreeToLess(StandardLib.PointKeyedMapTree *self) {
                   return ((StandardLib.PointValueLess*) self);
       }
       [return: MarshalAs(UnmanagedType.U1)]
@@ -282,14 +282,14 @@ internal partial class Module1
                   return (ComparePointsXThenY(_Left, _Right));
       }
       internal static unsafe 
-         StandardLib.PointSetNodeAllocator *CastQkToSk(StandardLib.PointSetTree *self) {
+         StandardLib.PointSetNodeAllocator *CastPointSetTreeToNodeAllocator(StandardLib.PointSetTree *self) {
                   return ((StandardLib.PointSetNodeAllocator*) self);
       }
       /// <summary>
       /// Runs DestroyPlainVector only. The 32-byte block itself is not released.
       /// </summary>
       internal static unsafe 
-         void ReleaseOjOnly(StandardLib.VectorHolder32 *self) {
+         void ReleaseVectorHolder32Only(StandardLib.VectorHolder32 *self) {
                   DestroyPlainVector((StandardLib.UnsignedVector*) self);
       }
       internal static unsafe 
@@ -315,29 +315,29 @@ internal partial class Module1
                   
       }
       /// <summary>
-      /// The same limit AllocateOws checks for its 24-byte elements.
+      /// The same limit AllocateConnRefListNodes checks for its 24-byte elements.
       /// </summary>
       internal static unsafe 
-         ulong MaxCountOt(StandardLib.ConnRefList *self) {
+         ulong MaxCountConnRefList(StandardLib.ConnRefList *self) {
                   return (768614336404564650UL);
       }
       internal static unsafe 
-         void DestroySm(StandardLib.NativeBlock16Slot080 *self) {
+         void DestroyPointSetNodeGuardAlt(StandardLib.NativeBlock16Slot080 *self) {
                   FreePointSetNodeGuard((StandardLib.PointSetNodeGuard*) self);
       }
       internal static unsafe 
-         StandardLib.PointValueLess* CastSoToSj(StandardLib.Block16_061 *self) {
+         StandardLib.PointValueLess* CastHolderToPointValueLess(StandardLib.Block16_061 *self) {
                   return ((StandardLib.PointValueLess*) self);
       }
       internal static unsafe 
-         StandardLib.PointSetNodeAllocator* CastSpToSk(StandardLib.PointSetNodeAllocatorHolder *self) {
+         StandardLib.PointSetNodeAllocator* CastHolderToPointSetNodeAllocator(StandardLib.PointSetNodeAllocatorHolder *self) {
                   return ((StandardLib.PointSetNodeAllocator*) self);
       }
       /// <summary>
-      /// The same limit AllocateQs checks for its 56-byte elements.
+      /// The same limit AllocatePointSetNodes checks for its 56-byte elements.
       /// </summary>
       internal static unsafe 
-         ulong MaxCountQk(StandardLib.PointSetTree *self) {
+         ulong MaxCountPointSetTree(StandardLib.PointSetTree *self) {
                   return (329406144173384850UL);
       }
       internal static unsafe 
@@ -345,26 +345,26 @@ internal partial class Module1
                   UninitMoveUints(_First, _Last, _Dest, (StandardLib.UnsignedVectorAllocator*) self);
       }
       internal static unsafe 
-         void ReleaseQd(StandardLib.QdBlock *self) {
+         void ReleaseAsPlainVector(StandardLib.QdBlock *self) {
                   DestroyPlainVector((StandardLib.UnsignedVector*) self);
       }
       internal static unsafe 
-         StandardLib.ConnRefListNodeAllocator* CastOtToPo(StandardLib.ConnRefList *self) {
+         StandardLib.ConnRefListNodeAllocator* CastConnRefListToNodeAllocator(StandardLib.ConnRefList *self) {
                   return ((StandardLib.ConnRefListNodeAllocator*) self);
       }
       /// <summary>
-      /// The same limit AllocateOws checks for its 24-byte elements.
+      /// The same limit AllocateConnRefListNodes checks for its 24-byte elements.
       /// </summary>
       internal static unsafe 
-         ulong MaxCountPo(StandardLib.ConnRefListNodeAllocator *allocator) {
+         ulong MaxCountConnRefListNodeAllocator(StandardLib.ConnRefListNodeAllocator *allocator) {
                   return (768614336404564650UL);
       }
       internal static unsafe 
-         ulong MaxCountFf(StandardLib.Vector32 *self) {
+         ulong MaxCountVector32(StandardLib.Vector32 *self) {
                   return (576460752303423487UL);
       }
       internal static unsafe 
-         ulong MaxCountFg(StandardLib.SbyteVector *self) {
+         ulong MaxCountSbyteVector(StandardLib.SbyteVector *self) {
                   return (9223372036854775807UL);
       }
       /// <summary>
@@ -372,7 +372,7 @@ internal partial class Module1
       /// split as AllocateUints.
       /// </summary>
       internal static unsafe 
-         StandardLib.PointKeyedMapNode *AllocateRc(StandardLib.Alloc192 *self, ulong _Count) {
+         StandardLib.PointKeyedMapNode *AllocatePointMapNodes(StandardLib.Alloc192 *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // 96076792050570581 * 192 is just below 2^64, so one more element would wrap the
@@ -390,30 +390,30 @@ internal partial class Module1
                   
       }
       internal static unsafe 
-         StandardLib.PointSetNodeAllocator* CastQkToSkAlt(StandardLib.PointSetTree *self) {
+         StandardLib.PointSetNodeAllocator* CastPointSetTreeToNodeAllocatorAlt(StandardLib.PointSetTree *self) {
                   return ((StandardLib.PointSetNodeAllocator*) self);
       }
       /// <summary>
-      /// The same limit AllocateQs checks for its 56-byte elements.
+      /// The same limit AllocatePointSetNodes checks for its 56-byte elements.
       /// </summary>
       internal static unsafe 
-         ulong MaxCountSk(StandardLib.PointSetNodeAllocator *allocator) {
+         ulong MaxCountPointSetNodeAllocator(StandardLib.PointSetNodeAllocator *allocator) {
                   return (329406144173384850UL);
       }
       internal static unsafe 
-         void ReleasePu(StandardLib.UnsignedVector *self) {
+         void ReleaseUnsignedVector(StandardLib.UnsignedVector *self) {
                   DestroyPlainVector(self);
       }
       internal static unsafe 
-         StandardLib.ConnRefListNodeAllocator* CastQaToPo(StandardLib.Block16_005 *self) {
+         StandardLib.ConnRefListNodeAllocator* CastHolderToConnRefListNodeAllocator(StandardLib.Block16_005 *self) {
                   return ((StandardLib.ConnRefListNodeAllocator*) self);
       }
       internal static unsafe 
-         ulong MaxCountGv(StandardLib.Vector32Allocator *allocator) {
+         ulong MaxCountVector32Allocator(StandardLib.Vector32Allocator *allocator) {
                   return (576460752303423487UL);
       }
       internal static unsafe 
-         StandardLib.PointSetNodeAllocator* CastSpToSkAlt(StandardLib.PointSetNodeAllocatorHolder *self) {
+         StandardLib.PointSetNodeAllocator* CastHolderToPointSetNodeAllocatorAlt(StandardLib.PointSetNodeAllocatorHolder *self) {
                   return ((StandardLib.PointSetNodeAllocator*) self);
       }
       internal static unsafe 
@@ -429,7 +429,7 @@ internal partial class Module1
                   return ((Avoid.Point*) _Val);
       }
       internal static unsafe 
-         StandardLib.PointKeyedMapNode **ForwardRcSlot(StandardLib.PointKeyedMapNode **_Arg) {
+         StandardLib.PointKeyedMapNode **ForwardPointMapNodeSlot(StandardLib.PointKeyedMapNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -446,19 +446,19 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.PointRefTuple *ForwardRt(StandardLib.PointRefTuple *_Arg) {
+         StandardLib.PointRefTuple *ForwardPointRefTuple(StandardLib.PointRefTuple *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.EmptyTuple* ForwardEv(StandardLib.EmptyTuple* _Arg) {
+         StandardLib.EmptyTuple* ForwardEmptyTuple(StandardLib.EmptyTuple* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyRcSlot(StandardLib.PointKeyedMapNode **_Obj, StandardLib.PointKeyedMapNode **value) {
+         void CopyPointMapNodeSlot(StandardLib.PointKeyedMapNode **_Obj, StandardLib.PointKeyedMapNode **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         StandardLib.PointKeyedMapNode **ForwardRcSlotCopy(StandardLib.PointKeyedMapNode **_Arg) {
+         StandardLib.PointKeyedMapNode **ForwardPointMapNodeSlotCopy(StandardLib.PointKeyedMapNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -478,7 +478,7 @@ internal partial class Module1
                   return (*_Val);
       }
       internal static unsafe 
-         void NoOpOwSlot(StandardLib.ConnRefListNode **_Obj) {
+         void NoOpConnRefListNodeSlot(StandardLib.ConnRefListNode **_Obj) {
       }
       internal static unsafe 
          Avoid.Point* ForwardPointArg(Avoid.Point* _Arg) {
@@ -505,19 +505,19 @@ internal partial class Module1
                   return (_Ptr);
       }
       internal static unsafe 
-         StandardLib.IteratorHolder *ForwardNk(StandardLib.IteratorHolder *_Arg) {
+         StandardLib.IteratorHolder *ForwardIteratorHolder(StandardLib.IteratorHolder *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Node32 **ForwardOuSlotArg(StandardLib.Node32 **_Arg) {
+         StandardLib.Node32 **ForwardNode32SlotArg(StandardLib.Node32 **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void DestroyFh(StandardLib.PointVectorElementAllocator* allocator, StandardLib.PointVector* _Ptr) {
+         void DestroyPointVectorElement(StandardLib.PointVectorElementAllocator* allocator, StandardLib.PointVector* _Ptr) {
                   DestroyPointVector(_Ptr);
       }
       internal static unsafe 
-         StandardLib.PointVector* ForwardFh(StandardLib.PointVector* _Arg) {
+         StandardLib.PointVector* ForwardPointVector(StandardLib.PointVector* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -548,31 +548,31 @@ internal partial class Module1
                   return (*_Val);
       }
       internal static unsafe 
-         StandardLib.IteratorNode *ForwardNy(StandardLib.IteratorNode *_Arg) {
+         StandardLib.IteratorNode *ForwardIteratorNode(StandardLib.IteratorNode *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyOwSlot(StandardLib.ConnRefListNode **_Obj, StandardLib.ConnRefListNode **value) {
+         void CopyConnRefListNodeSlot(StandardLib.ConnRefListNode **_Obj, StandardLib.ConnRefListNode **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         void NoOpQsSlot(StandardLib.PointSetNode **_Obj) {
+         void NoOpPointSetNodeSlot(StandardLib.PointSetNode **_Obj) {
       }
       internal static unsafe 
-         void NoOpSkPoint(StandardLib.PointSetNodeAllocator* allocator, Avoid.Point* _Ptr) {
+         void NoOpDestroyPointSetValue(StandardLib.PointSetNodeAllocator* allocator, Avoid.Point* _Ptr) {
       }
       /// <summary>
       /// Stores the pointer read from _New_val into the slot and returns the previous value.
       /// </summary>
       internal static unsafe 
-         StandardLib.PointSetNode *ExchangeQs(StandardLib.PointSetNode **_Val, void **_New_val) {
+         StandardLib.PointSetNode *ExchangePointSetNode(StandardLib.PointSetNode **_Val, void **_New_val) {
                   StandardLib.PointSetNode *old;
                   old = *_Val;
                   *_Val = (StandardLib.PointSetNode*) *_New_val;
                   return (old);
       }
       internal static unsafe 
-         StandardLib.PointKeyedMapData *ForwardRdCopy(StandardLib.PointKeyedMapData *_Val) {
+         StandardLib.PointKeyedMapData *ForwardPointMapDataCopy(StandardLib.PointKeyedMapData *_Val) {
                   return (_Val);
       }
       internal static unsafe 
@@ -581,10 +581,10 @@ internal partial class Module1
       }
 
       /// <summary>
-      /// Byte size for _Count 192-byte elements, guarded by the same limit AllocateRc checks.
+      /// Byte size for _Count 192-byte elements, guarded by the same limit AllocatePointMapNodes checks.
       /// </summary>
       internal static
-         ulong BytesForRcs(ulong _Count) {
+         ulong BytesForPointMapNodes(ulong _Count) {
                   if ((96076792050570581UL < _Count))
                       ThrowAllocationTooLarge();
                   return (_Count * 192UL);
@@ -596,7 +596,7 @@ internal partial class Module1
       /// release.
       /// </summary>
       internal static unsafe 
-         void *FreeFh(StandardLib.PointVector *self, uint flags) {
+         void *FreePointVector(StandardLib.PointVector *self, uint flags) {
                   DestroyPointVector(self);
                   if (((flags & 1U) != 0))
                       delete(self, 24UL);
@@ -606,11 +606,11 @@ internal partial class Module1
          void NoOpSu(StandardLib.SuValue *self) {
       }
       internal static unsafe 
-         StandardLib.PointSetData* CastQkToQt(StandardLib.PointSetTree *self) {
+         StandardLib.PointSetData* CastPointSetTreeToData(StandardLib.PointSetTree *self) {
                   return ((StandardLib.PointSetData*) self);
       }
       internal static unsafe 
-         StandardLib.PointValueLess* CastQkToSj(StandardLib.PointSetTree *self) {
+         StandardLib.PointValueLess* CastPointSetTreeToLess(StandardLib.PointSetTree *self) {
                   return ((StandardLib.PointValueLess*) self);
       }
       internal static unsafe 
@@ -618,7 +618,7 @@ internal partial class Module1
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.PointValueLess* CastSwToSj(StandardLib.Block16_060 *self) {
+         StandardLib.PointValueLess* CastHolderToPointValueLessAlt(StandardLib.Block16_060 *self) {
                   return ((StandardLib.PointValueLess*) self);
       }
       /// <summary>
@@ -626,7 +626,7 @@ internal partial class Module1
       /// split as AllocateUints.
       /// </summary>
       internal static unsafe 
-         StandardLib.ConnRefListNode *AllocateOws(StandardLib.ConnRefListNodeAllocator *self, ulong _Count) {
+         StandardLib.ConnRefListNode *AllocateConnRefListNodes(StandardLib.ConnRefListNodeAllocator *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // 768614336404564650 * 24 is just below 2^64, so this count keeps the byte size
@@ -648,7 +648,7 @@ internal partial class Module1
       /// split as AllocateUints.
       /// </summary>
       internal static unsafe 
-         StandardLib.PointSetNode *AllocateQs(StandardLib.PointSetNodeAllocator *self, ulong _Count) {
+         StandardLib.PointSetNode *AllocatePointSetNodes(StandardLib.PointSetNodeAllocator *self, ulong _Count) {
                   void *block;
                   ulong size;
                   // 329406144173384850 * 56 is just below 2^64, so this count keeps the byte size
@@ -666,15 +666,15 @@ internal partial class Module1
                   
       }
       internal static unsafe 
-         StandardLib.PointSetNode **ForwardQsSlot(StandardLib.PointSetNode **_Arg) {
+         StandardLib.PointSetNode **ForwardPointSetNodeSlot(StandardLib.PointSetNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void CopyQsSlot(StandardLib.PointSetNode **_Obj, StandardLib.PointSetNode **value) {
+         void CopyPointSetNodeSlot(StandardLib.PointSetNode **_Obj, StandardLib.PointSetNode **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         StandardLib.PointSetNode **ForwardQsSlotCopy(StandardLib.PointSetNode **_Arg) {
+         StandardLib.PointSetNode **ForwardPointSetNodeSlotCopy(StandardLib.PointSetNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -687,23 +687,23 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         StandardLib.PointKeyedMapNode **ForwardRcSlotArg(StandardLib.PointKeyedMapNode **_Val) {
+         StandardLib.PointKeyedMapNode **ForwardPointMapNodeSlotArg(StandardLib.PointKeyedMapNode **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         void *RcSlotToVoid(StandardLib.PointKeyedMapNode **_It) {
+         void *PointMapNodeSlotToVoid(StandardLib.PointKeyedMapNode **_It) {
                   return _It;
       }
       internal static unsafe 
-         StandardLib.PointKeyedMapNode **ForwardRcSlotAlt(StandardLib.PointKeyedMapNode **_Arg) {
+         StandardLib.PointKeyedMapNode **ForwardPointMapNodeSlotAlt(StandardLib.PointKeyedMapNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void *OeToVoid(StandardLib.Node32Element *_It) {
+         void *Node32ElementToVoid(StandardLib.Node32Element *_It) {
                   return _It;
       }
       internal static unsafe 
-         StandardLib.IteratorNode* ForwardNyCopy(StandardLib.IteratorNode* _Arg) {
+         StandardLib.IteratorNode* ForwardIteratorNodeCopy(StandardLib.IteratorNode* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -731,7 +731,7 @@ internal partial class Module1
                   *_Where += _Off;
       }
       internal static unsafe 
-         void AdvanceHi(StandardLib.Vector32Element **_Where, long _Off) {
+         void AdvanceVector32Element(StandardLib.Vector32Element **_Where, long _Off) {
                   *_Where += _Off;
       }
       internal static unsafe 
@@ -743,7 +743,7 @@ internal partial class Module1
                   *_Where += _Off;
       }
       internal static unsafe 
-         StandardLib.PointVector* ForwardFhCopy(StandardLib.PointVector* _Arg) {
+         StandardLib.PointVector* ForwardPointVectorCopy(StandardLib.PointVector* _Arg) {
                   return (_Arg);
       }
       /// <summary>
@@ -751,7 +751,7 @@ internal partial class Module1
       /// argument is not used.
       /// </summary>
       internal static unsafe 
-         void ConstructFh(StandardLib.PointVectorElementAllocator* allocator, StandardLib.PointVector* _Ptr, StandardLib.PointVector* value) {
+         void ConstructPointVectorElement(StandardLib.PointVectorElementAllocator* allocator, StandardLib.PointVector* _Ptr, StandardLib.PointVector* value) {
                   CopyConstructPointVector(_Ptr, value);
       }
       internal static unsafe 
@@ -763,7 +763,7 @@ internal partial class Module1
                   *_Ptr = *value;
       }
       internal static unsafe 
-         StandardLib.IteratorNode* ForwardNyArg(StandardLib.IteratorNode* _Arg) {
+         StandardLib.IteratorNode* ForwardIteratorNodeArg(StandardLib.IteratorNode* _Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -771,15 +771,15 @@ internal partial class Module1
                   NoOpDestroyPoint(_Ptr);
       }
       internal static unsafe 
-         StandardLib.ConnRefListNode **ForwardOwSlotArg(StandardLib.ConnRefListNode **_Val) {
+         StandardLib.ConnRefListNode **ForwardConnRefListNodeSlotArg(StandardLib.ConnRefListNode **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         void *OwSlotToVoid(StandardLib.ConnRefListNode **_It) {
+         void *ConnRefListNodeSlotToVoid(StandardLib.ConnRefListNode **_It) {
                   return _It;
       }
       internal static unsafe 
-         StandardLib.ConnRefListNode **ForwardOwSlotCopy(StandardLib.ConnRefListNode **_Arg) {
+         StandardLib.ConnRefListNode **ForwardConnRefListNodeSlotCopy(StandardLib.ConnRefListNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -787,34 +787,34 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.PointSetData* ForwardQtCopy(StandardLib.PointSetData* _Val) {
+         StandardLib.PointSetData* ForwardPointSetDataCopy(StandardLib.PointSetData* _Val) {
                   return (_Val);
       }
 
       /// <summary>
-      /// Byte size for _Count 56-byte elements, guarded by the same limit AllocateQs checks.
+      /// Byte size for _Count 56-byte elements, guarded by the same limit AllocatePointSetNodes checks.
       /// </summary>
       internal static
-         ulong BytesForQs(ulong _Count) {
+         ulong BytesForPointSetNodes(ulong _Count) {
                   if ((329406144173384850UL < _Count))
                       ThrowAllocationTooLarge();
                   return (_Count * 56UL);
                   
       }
       internal static unsafe 
-         StandardLib.PointSetNode **ForwardQsSlotArg(StandardLib.PointSetNode **_Val) {
+         StandardLib.PointSetNode **ForwardPointSetNodeSlotArg(StandardLib.PointSetNode **_Val) {
                   return (_Val);
       }
       internal static unsafe 
-         void *QsSlotToVoid(StandardLib.PointSetNode **_It) {
+         void *PointSetNodeSlotToVoid(StandardLib.PointSetNode **_It) {
                   return _It;
       }
       internal static unsafe 
-         StandardLib.EmptyTuple *ForwardEvExact(StandardLib.EmptyTuple *self, StandardLib._Exact_args_t tag) {
+         StandardLib.EmptyTuple *ForwardEmptyTupleExact(StandardLib.EmptyTuple *self, StandardLib._Exact_args_t tag) {
                   return (self);
       }
       internal static unsafe 
-         StandardLib.PointRefTupleValue *StorePointSx(StandardLib.PointRefTupleValue *self, Avoid.Point* _Arg) {
+         StandardLib.PointRefTupleValue *StorePointInTupleValue(StandardLib.PointRefTupleValue *self, Avoid.Point* _Arg) {
                   *(Avoid.Point**) self = _Arg;
                   return (self);
       }
@@ -843,7 +843,7 @@ internal partial class Module1
                   return _It;
       }
       internal static unsafe 
-         void *OjToVoid(StandardLib.VectorHolder32 *_It) {
+         void *VectorHolder32ToVoid(StandardLib.VectorHolder32 *_It) {
                   return _It;
       }
       internal static unsafe 
@@ -851,11 +851,11 @@ internal partial class Module1
                   *_Ptr = *value;
       }
       internal static unsafe 
-         StandardLib.UnsignedVectorAllocator* ForwardQh(StandardLib.UnsignedVectorAllocator* self) {
+         StandardLib.UnsignedVectorAllocator* ForwardUnsignedVectorAllocator(StandardLib.UnsignedVectorAllocator* self) {
                   return (self);
       }
       internal static unsafe 
-         StandardLib.PointRefTuple *ForwardRtCopy(StandardLib.PointRefTuple *_Arg) {
+         StandardLib.PointRefTuple *ForwardPointRefTupleCopy(StandardLib.PointRefTuple *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -899,11 +899,11 @@ internal partial class Module1
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool NotEqualTi(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetIterator *_Right) {
+         bool NotEqualPinSetIterator(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetIterator *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
       }
       internal static unsafe 
-         StandardLib.ConnectionPinSetIterator *IncrementTiIterator(StandardLib.ConnectionPinSetIterator *self) {
+         StandardLib.ConnectionPinSetIterator *IncrementPinSetIterator(StandardLib.ConnectionPinSetIterator *self) {
                   StepPinSetIteratorNext((StandardLib.ConnectionPinSetIteratorBase*) self);
                   return (self);
       }
@@ -912,37 +912,37 @@ internal partial class Module1
                   return ((Avoid.ShapeConnectionPin**) (*(byte**) self + 32));
       }
       internal static unsafe 
-         StandardLib.ConnectionPinSetIterator *CopyTiFromTj(StandardLib.ConnectionPinSet *self, StandardLib.ConnectionPinSetIterator *result) {
+         StandardLib.ConnectionPinSetIterator *CopyPinSetIteratorFromSet(StandardLib.ConnectionPinSet *self, StandardLib.ConnectionPinSetIterator *result) {
                   *(void**) result = *(void**) self;
                   return (result);
       }
       internal static unsafe 
-         StandardLib.ConnectionPinSetIterator* ConstructTi(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetNode *_Pnode, StandardLib.ConnectionPinSetData *_Plist) {
+         StandardLib.ConnectionPinSetIterator* ConstructPinSetIterator(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetNode *_Pnode, StandardLib.ConnectionPinSetData *_Plist) {
                   *(StandardLib.ConnectionPinSetNode**) self = _Pnode;
                   return (self);
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool EqualTi(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetIterator *_Right) {
+         bool EqualPinSetIterator(StandardLib.ConnectionPinSetIterator *self, StandardLib.ConnectionPinSetIterator *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) != 0);
       }
       internal static unsafe 
-         StandardLib.ConnectionPinSetIteratorBase *ConstructTn(StandardLib.ConnectionPinSetIteratorBase *self, StandardLib.ConnectionPinSetNode *_Pnode, StandardLib.ConnectionPinSetData *_Plist) {
+         StandardLib.ConnectionPinSetIteratorBase *ConstructPinSetIteratorBase(StandardLib.ConnectionPinSetIteratorBase *self, StandardLib.ConnectionPinSetNode *_Pnode, StandardLib.ConnectionPinSetData *_Plist) {
                   *(StandardLib.ConnectionPinSetNode**) self = _Pnode;
                   return (self);
       }
       internal static unsafe 
-         StandardLib.ConnectionPinSetData *CastTjToTl(StandardLib.ConnectionPinSet *self) {
+         StandardLib.ConnectionPinSetData *CastPinSetToData(StandardLib.ConnectionPinSet *self) {
                   return ((StandardLib.ConnectionPinSetData*) self);
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool NotEqualMj(StandardLib.ConnEndSetIteratorBase *self, StandardLib.ConnEndSetIteratorBase *_Right) {
+         bool NotEqualConnEndSetIterator(StandardLib.ConnEndSetIteratorBase *self, StandardLib.ConnEndSetIteratorBase *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool EqualMj(StandardLib.ConnEndSetIteratorBase *self, StandardLib.ConnEndSetIteratorBase *_Right) {
+         bool EqualConnEndSetIterator(StandardLib.ConnEndSetIteratorBase *self, StandardLib.ConnEndSetIteratorBase *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) != 0);
       }
       internal static unsafe 
@@ -963,11 +963,11 @@ internal partial class Module1
                   
       }
       internal static unsafe 
-         StandardLib.ConnEndSetIteratorBase *ForwardMj(StandardLib.ConnEndSetIteratorBase *_It) {
+         StandardLib.ConnEndSetIteratorBase *ForwardConnEndSetIteratorBase(StandardLib.ConnEndSetIteratorBase *_It) {
                   return (_It);
       }
       internal static unsafe 
-         StandardLib.ConnectionPinSetData *ForwardTl(StandardLib.ConnectionPinSetData *_Val) {
+         StandardLib.ConnectionPinSetData *ForwardPinSetData(StandardLib.ConnectionPinSetData *_Val) {
                   return (_Val);
       }
       /// <summary>
@@ -987,7 +987,7 @@ internal partial class Module1
                   
       }
       internal static unsafe 
-         StandardLib.ConnEndPtrLess *CastMgToMl(StandardLib.ConnEndSetTree *self) {
+         StandardLib.ConnEndPtrLess *CastConnEndSetTreeToLess(StandardLib.ConnEndSetTree *self) {
                   return ((StandardLib.ConnEndPtrLess*) self);
       }
       internal static unsafe 
@@ -995,7 +995,7 @@ internal partial class Module1
                   return (_Val);
       }
       internal static unsafe 
-         StandardLib.ConnEndPtrLess *CastMnToMl(StandardLib.Block16_054 *self) {
+         StandardLib.ConnEndPtrLess *CastHolderToConnEndPtrLess(StandardLib.Block16_054 *self) {
                   return ((StandardLib.ConnEndPtrLess*) self);
       }
       internal static unsafe 
@@ -1003,14 +1003,14 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         void NoOpMjRange(StandardLib.ConnEndSetIteratorBase *_First, StandardLib.ConnEndSetIteratorBase *_Last) {
+         void NoOpConnEndSetIteratorRange(StandardLib.ConnEndSetIteratorBase *_First, StandardLib.ConnEndSetIteratorBase *_Last) {
       }
       internal static unsafe 
          sbyte *ForwardSbyte(sbyte *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         void ReleaseTs(StandardLib.NativeBlock16Slot051 *self) {
+         void ReleasePinSetNodeHolder(StandardLib.NativeBlock16Slot051 *self) {
                   FreePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuard*) self);
       }
       internal static unsafe 
@@ -1018,23 +1018,23 @@ internal partial class Module1
                   return (_Val);
       }
       internal static unsafe 
-         void ReleaseTv(StandardLib.NativeBlock16Slot075 *self) {
+         void ReleasePinSetNodeHolderAlt(StandardLib.NativeBlock16Slot075 *self) {
                   FreePinSetNodeGuard((StandardLib.ConnectionPinSetNodeGuard*) self);
       }
       internal static unsafe 
-         ulong MaxCountMg(StandardLib.ConnEndSetTree *self) {
+         ulong MaxCountConnEndSetTree(StandardLib.ConnEndSetTree *self) {
                   return (461168601842738790UL);
       }
       internal static unsafe 
-         StandardLib.ConnEndSetNodeAllocator* CastMgToMk(StandardLib.ConnEndSetTree *self) {
+         StandardLib.ConnEndSetNodeAllocator* CastConnEndSetTreeToNodeAllocator(StandardLib.ConnEndSetTree *self) {
                   return ((StandardLib.ConnEndSetNodeAllocator*) self);
       }
       internal static unsafe 
-         ulong MaxCountMk(StandardLib.ConnEndSetNodeAllocator *allocator) {
+         ulong MaxCountConnEndSetNodeAllocator(StandardLib.ConnEndSetNodeAllocator *allocator) {
                   return (461168601842738790UL);
       }
       internal static unsafe 
-         StandardLib.ConnEndSetNodeAllocator* CastMmToMk(StandardLib.Block16_029 *self) {
+         StandardLib.ConnEndSetNodeAllocator* CastHolderToConnEndSetNodeAllocator(StandardLib.Block16_029 *self) {
                   return ((StandardLib.ConnEndSetNodeAllocator*) self);
       }
       internal static unsafe 
@@ -1042,18 +1042,18 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.ConnEndSetIterator *ForwardMf(StandardLib.ConnEndSetIterator *_Arg) {
+         StandardLib.ConnEndSetIterator *ForwardConnEndSetIterator(StandardLib.ConnEndSetIterator *_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.ConnEndSetNode **ForwardMhSlot(StandardLib.ConnEndSetNode **_Arg) {
+         StandardLib.ConnEndSetNode **ForwardConnEndSetNodeSlot(StandardLib.ConnEndSetNode **_Arg) {
                   return (_Arg);
       }
       /// <summary>
       /// Stores the pointer read from _New_val into the slot and returns the previous value.
       /// </summary>
       internal static unsafe 
-         StandardLib.ConnEndSetNode *ExchangeMh(StandardLib.ConnEndSetNode **_Val, void **_New_val) {
+         StandardLib.ConnEndSetNode *ExchangeConnEndSetNode(StandardLib.ConnEndSetNode **_Val, void **_New_val) {
                   StandardLib.ConnEndSetNode *old;
                   old = *_Val;
                   *_Val = (StandardLib.ConnEndSetNode*) *_New_val;
@@ -1064,11 +1064,11 @@ internal partial class Module1
                   *_Ptr = *value;
       }
       internal static unsafe 
-         void CopyMhSlot(StandardLib.ConnEndSetNode **_Obj, StandardLib.ConnEndSetNode **value) {
+         void CopyConnEndSetNodeSlot(StandardLib.ConnEndSetNode **_Obj, StandardLib.ConnEndSetNode **value) {
                   *_Obj = *value;
       }
       internal static unsafe 
-         StandardLib.ConnEndSetNode **ForwardMhSlotCopy(StandardLib.ConnEndSetNode **_Arg) {
+         StandardLib.ConnEndSetNode **ForwardConnEndSetNodeSlotCopy(StandardLib.ConnEndSetNode **_Arg) {
                   return (_Arg);
       }
       internal static unsafe 
@@ -1214,7 +1214,7 @@ internal partial class Module1
       }
       [return: MarshalAs(UnmanagedType.U1)]
       internal static unsafe 
-         bool NotEqualTy(StandardLib.ObstacleListConstIterator *self, StandardLib.ObstacleListConstIterator *_Right) {
+         bool NotEqualObstacleListConstIterator(StandardLib.ObstacleListConstIterator *self, StandardLib.ObstacleListConstIterator *_Right) {
                   return ((*(void**) self == *(void**) _Right ? 1 : 0) == 0);
       }
       internal static unsafe 
@@ -1222,20 +1222,20 @@ internal partial class Module1
                   return ((Avoid.Obstacle**) (*(byte**) self + 16));
       }
       internal static unsafe 
-         StandardLib.ObstacleListConstIterator *CopyTyFromTz(StandardLib.ObstacleList *self, StandardLib.ObstacleListConstIterator *result) {
+         StandardLib.ObstacleListConstIterator *CopyObstacleListConstIteratorFromList(StandardLib.ObstacleList *self, StandardLib.ObstacleListConstIterator *result) {
                   *(void**) result = *(void**) self;
                   return (result);
       }
       internal static unsafe 
-         StandardLib.Vector16Element* OffsetUb(StandardLib.Vector16 *self, ulong _Pos) {
+         StandardLib.Vector16Element* OffsetVector16Element(StandardLib.Vector16 *self, ulong _Pos) {
                   return ((StandardLib.Vector16Element*) (*(byte**) self + _Pos * 16));
       }
       internal static unsafe 
-         StandardLib.Vector16Element* OffsetUbAlt(StandardLib.Vector16 *self, ulong _Pos) {
+         StandardLib.Vector16Element* OffsetVector16ElementAlt(StandardLib.Vector16 *self, ulong _Pos) {
                   return ((StandardLib.Vector16Element*) (*(byte**) self + _Pos * 16));
       }
       internal static unsafe 
-         void ReleaseUa(StandardLib.Vector16 *self) {
+         void ReleaseVector16(StandardLib.Vector16 *self) {
                   Destroy16ByteElementVector(self);
       }
       internal static unsafe 
@@ -1243,29 +1243,29 @@ internal partial class Module1
                   return (_Arg);
       }
       internal static unsafe 
-         StandardLib.Vector32Element* OffsetHi(StandardLib.Vector32 *self, ulong _Pos) {
+         StandardLib.Vector32Element* OffsetVector32Element(StandardLib.Vector32 *self, ulong _Pos) {
                   return ((StandardLib.Vector32Element*) (*(byte**) self + _Pos * 32));
       }
       internal static unsafe 
-         StandardLib.Vector32Element* OffsetHiAlt(StandardLib.Vector32 *self, ulong _Pos) {
+         StandardLib.Vector32Element* OffsetVector32ElementAlt(StandardLib.Vector32 *self, ulong _Pos) {
                   return ((StandardLib.Vector32Element*) (*(byte**) self + _Pos * 32));
       }
       internal static unsafe 
-         void PushBackSbyteFg(StandardLib.SbyteVector *self, sbyte *_Val) {
+         void PushBackToSbyteVector(StandardLib.SbyteVector *self, sbyte *_Val) {
                   PushBackSbyte(self, _Val);
       }
       internal static unsafe 
-         void PushBackPointFh(StandardLib.PointVector *self, Avoid.Point *_Val) {
+         void PushBackToPointVector(StandardLib.PointVector *self, Avoid.Point *_Val) {
                   PushBackPoint(self, _Val);
       }
       internal static unsafe 
-         StandardLib.ObstacleListConstIterator* ConstructTy(StandardLib.ObstacleListConstIterator *self, StandardLib.ObstacleListNode *_Pnode, StandardLib.ObstacleListData *_Plist) {
+         StandardLib.ObstacleListConstIterator* ConstructObstacleListConstIterator(StandardLib.ObstacleListConstIterator *self, StandardLib.ObstacleListNode *_Pnode, StandardLib.ObstacleListData *_Plist) {
                   *(StandardLib.ObstacleListNode**) self = _Pnode;
                   return (self);
       }
 
       internal static unsafe 
-         StandardLib.SbyteIterator *ConstructUd(StandardLib.SbyteIterator *self, sbyte *_Pval, StandardLib._Container_base0 *_Parg) {
+         StandardLib.SbyteIterator *ConstructSbyteIterator(StandardLib.SbyteIterator *self, sbyte *_Pval, StandardLib._Container_base0 *_Parg) {
                   *(sbyte**) self = _Pval;
                   return (self);
       }

@@ -78,7 +78,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ReleaseAbdContainer(StandardLib.NativeBlock16Slot061* container)
+    internal static unsafe void ReleaseVertInfSetContainer(StandardLib.NativeBlock16Slot061* container)
     {
         DestroyVertInfSet((StandardLib.VertInfSetTreeAlt*)container);
     }
@@ -88,7 +88,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void ReleaseAbgContainer(StandardLib.NativeBlock16Slot052* container)
+    internal static unsafe void ReleaseConnRefSetContainer(StandardLib.NativeBlock16Slot052* container)
     {
         DestroyConnRefSet((StandardLib.ConnRefSetTreeAlt*)container);
     }
@@ -99,7 +99,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameXl(StandardLib.JunctionRefListConstIterator* self, StandardLib.JunctionRefListConstIterator* _Right)
+    internal static unsafe bool IsSameJunctionRefListConstIterator(StandardLib.JunctionRefListConstIterator* self, StandardLib.JunctionRefListConstIterator* _Right)
     {
         // True only when both handles hold the same node address. The nodes' contents are never
         // compared.
@@ -124,12 +124,12 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameOq(StandardLib.ConnRefListConstIterator* self, StandardLib.ConnRefListConstIterator* _Right)
+    internal static unsafe bool IsSameConnRefListConstIterator(StandardLib.ConnRefListConstIterator* self, StandardLib.ConnRefListConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.ConnRef** GetOqSlot(StandardLib.ConnRefListConstIterator* self)
+    internal static unsafe Avoid.ConnRef** GetConnRefListConstIteratorSlot(StandardLib.ConnRefListConstIterator* self)
     {
         // The stored connector pointer is 16 bytes into the node, so the node address in self must
         // be valid.
@@ -147,7 +147,7 @@ internal partial class Module1
     /// The limit does not depend on self. It is the same bound that AllocateVertInfSets enforces before
     /// multiplying by 16, so the two values must change together.
     /// </summary>
-    internal static unsafe ulong MaxSizeYc(StandardLib.VertInfSetVector* self)
+    internal static unsafe ulong MaxSizeVertInfSetVector(StandardLib.VertInfSetVector* self)
     {
         return 1152921504606846975uL;
     }
@@ -177,7 +177,7 @@ internal partial class Module1
         UninitCopyConnRefLists(_First, _Last, _Dest, (StandardLib.ConnRefListVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeYd(StandardLib.ConnRefListVector* self)
+    internal static unsafe ulong MaxSizeConnRefListVector(StandardLib.ConnRefListVector* self)
     {
         return 1152921504606846975uL;
     }
@@ -200,7 +200,7 @@ internal partial class Module1
         UninitCopyJunctionRefLists(_First, _Last, _Dest, (StandardLib.JunctionRefListVectorAllocator*)self);
     }
 
-    internal static unsafe ulong MaxSizeYe(StandardLib.JunctionRefListVector* self)
+    internal static unsafe ulong MaxSizeJunctionRefListVector(StandardLib.JunctionRefListVector* self)
     {
         return 1152921504606846975uL;
     }
@@ -218,19 +218,19 @@ internal partial class Module1
         return (StandardLib.JunctionRefList*)((_Count * 16uL >= 4096uL) ? AllocateLarge(_Count * 16uL) : ((_Count * 16uL != 0) ? @new(_Count * 16uL) : null));
     }
 
-    internal static unsafe void ReleaseAblContainer(StandardLib.NativeBlock16Slot085* container)
+    internal static unsafe void ReleaseVertInfSetContainerAlt(StandardLib.NativeBlock16Slot085* container)
     {
         DestroyVertInfSet((StandardLib.VertInfSetTreeAlt*)container);
     }
 
-    internal static unsafe void ReleaseAbmContainer(StandardLib.NativeBlock16Slot076* container)
+    internal static unsafe void ReleaseConnRefSetContainerAlt(StandardLib.NativeBlock16Slot076* container)
     {
         DestroyConnRefSet((StandardLib.ConnRefSetTreeAlt*)container);
     }
 
     /// <summary>
     /// A fixed bound that ignores self. MaxSizeVertInfSetTree, MaxSizeConnRefSetNodeAllocator and
-    /// MaxSizePj return the same value.
+    /// MaxSizeVertInfSetNodeAllocator return the same value.
     /// </summary>
     internal static unsafe ulong MaxSizeConnRefSetTree(StandardLib.ConnRefSetTree* self)
     {
@@ -246,7 +246,7 @@ internal partial class Module1
     /// Reinterprets the same address without any offset. This relies on the target layout starting
     /// at the beginning of self.
     /// </summary>
-    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastYcToVertInfSetVectorAllocator(StandardLib.VertInfSetVector* self)
+    internal static unsafe StandardLib.VertInfSetVectorAllocator* CastVertInfSetVectorToAllocator(StandardLib.VertInfSetVector* self)
     {
         return (StandardLib.VertInfSetVectorAllocator*)self;
     }
@@ -264,7 +264,7 @@ internal partial class Module1
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastYdToConnRefListVectorAllocator(StandardLib.ConnRefListVector* self)
+    internal static unsafe StandardLib.ConnRefListVectorAllocator* CastConnRefListVectorToAllocator(StandardLib.ConnRefListVector* self)
     {
         return (StandardLib.ConnRefListVectorAllocator*)self;
     }
@@ -282,7 +282,7 @@ internal partial class Module1
         return 1152921504606846975uL;
     }
 
-    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastYeToJunctionRefListVectorAllocator(StandardLib.JunctionRefListVector* self)
+    internal static unsafe StandardLib.JunctionRefListVectorAllocator* CastJunctionRefListVectorToAllocator(StandardLib.JunctionRefListVector* self)
     {
         return (StandardLib.JunctionRefListVectorAllocator*)self;
     }
@@ -310,13 +310,13 @@ internal partial class Module1
         return 461168601842738790uL;
     }
 
-    internal static unsafe ulong MaxSizePj(StandardLib.VertInfSetNodeAllocator* allocator)
+    internal static unsafe ulong MaxSizeVertInfSetNodeAllocator(StandardLib.VertInfSetNodeAllocator* allocator)
     {
         return 461168601842738790uL;
     }
 
     /// <summary>
-    /// Same zero-offset reinterpretation as CastYcToVertInfSetVectorAllocator.
+    /// Same zero-offset reinterpretation as CastVertInfSetVectorToAllocator.
     /// </summary>
     internal static unsafe StandardLib.VertInfSetVectorAllocator* CastZnToVertInfSetVectorAllocator(StandardLib.Block24_12* self)
     {
@@ -348,22 +348,22 @@ internal partial class Module1
         *(long*)_Right = (long)saved;
     }
 
-    internal static unsafe StandardLib.ConnRefListNode** IdentityOwPointer(StandardLib.ConnRefListNode** _Arg)
+    internal static unsafe StandardLib.ConnRefListNode** IdentityConnRefListNodePointer(StandardLib.ConnRefListNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.JunctionRefListNode** IdentityYmPointer(StandardLib.JunctionRefListNode** _Arg)
+    internal static unsafe StandardLib.JunctionRefListNode** IdentityJunctionRefListNodePointer(StandardLib.JunctionRefListNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxPointer(StandardLib.ConnRefSetNode** _Arg)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityConnRefSetNodePointer(StandardLib.ConnRefSetNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.VertInfSetNode** IdentityRuPointer(StandardLib.VertInfSetNode** _Arg)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityVertInfSetNodePointer(StandardLib.VertInfSetNode** _Arg)
     {
         return _Arg;
     }
@@ -373,7 +373,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.PointerSetIterator* IdentityAaa(StandardLib.PointerSetIterator* _Arg)
+    internal static unsafe StandardLib.PointerSetIterator* IdentityPointerSetIterator(StandardLib.PointerSetIterator* _Arg)
     {
         return _Arg;
     }
@@ -382,7 +382,7 @@ internal partial class Module1
     /// The old value is read before the store and returned, so the caller still holds it after the
     /// slot changes. If both arguments are the same slot, the value stays and is also returned.
     /// </summary>
-    internal static unsafe StandardLib.ConnRefSetNode* ExchangeZxPointer(StandardLib.ConnRefSetNode** _Val, StandardLib.ConnRefSetNode** _New_val)
+    internal static unsafe StandardLib.ConnRefSetNode* ExchangeConnRefSetNodePointer(StandardLib.ConnRefSetNode** _Val, StandardLib.ConnRefSetNode** _New_val)
     {
         StandardLib.ConnRefSetNode* previous = (StandardLib.ConnRefSetNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
@@ -392,13 +392,13 @@ internal partial class Module1
     /// <summary>
     /// Frees exactly 40 bytes whatever _Al holds, so _Ptr must point at a block of that size.
     /// </summary>
-    internal static unsafe void DeallocateZx(StandardLib.ConnRefSetNodeAllocator* _Al, StandardLib.ConnRefSetNode* _Ptr)
+    internal static unsafe void DeallocateConnRefSetNode(StandardLib.ConnRefSetNodeAllocator* _Al, StandardLib.ConnRefSetNode* _Ptr)
     {
         void* block = _Ptr;
         delete(block, 40uL);
     }
 
-    internal static unsafe void NoOpZxDestroy(StandardLib.ConnRefSetNode** _Obj)
+    internal static unsafe void NoOpConnRefSetNodeDestroy(StandardLib.ConnRefSetNode** _Obj)
     {
     }
 
@@ -413,9 +413,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same read-before-write exchange as ExchangeZxPointer.
+    /// Same read-before-write exchange as ExchangeConnRefSetNodePointer.
     /// </summary>
-    internal static unsafe StandardLib.JunctionNodeMapNode* ExchangeZyPointer(StandardLib.JunctionNodeMapNode** _Val, StandardLib.JunctionNodeMapNode** _New_val)
+    internal static unsafe StandardLib.JunctionNodeMapNode* ExchangeJunctionNodeMapNodePointer(StandardLib.JunctionNodeMapNode** _Val, StandardLib.JunctionNodeMapNode** _New_val)
     {
         StandardLib.JunctionNodeMapNode* previous = (StandardLib.JunctionNodeMapNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
@@ -425,13 +425,13 @@ internal partial class Module1
     /// <summary>
     /// Frees exactly 48 bytes whatever _Al holds, so _Ptr must point at a block of that size.
     /// </summary>
-    internal static unsafe void DeallocateZy(StandardLib.JunctionNodeMapNodeAllocator* _Al, StandardLib.JunctionNodeMapNode* _Ptr)
+    internal static unsafe void DeallocateJunctionNodeMapNode(StandardLib.JunctionNodeMapNodeAllocator* _Al, StandardLib.JunctionNodeMapNode* _Ptr)
     {
         void* block = _Ptr;
         delete(block, 48uL);
     }
 
-    internal static unsafe void NoOpZyDestroy(StandardLib.JunctionNodeMapNode** _Obj)
+    internal static unsafe void NoOpJunctionNodeMapNodeDestroy(StandardLib.JunctionNodeMapNode** _Obj)
     {
     }
 
@@ -442,7 +442,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void NoOpRuDestroy(StandardLib.VertInfSetNode** _Obj)
+    internal static unsafe void NoOpVertInfSetNodeDestroy(StandardLib.VertInfSetNode** _Obj)
     {
     }
 
@@ -478,52 +478,52 @@ internal partial class Module1
         AttachGuardNodesToJunctionRefList(self, _List_data, (StandardLib.JunctionRefListData*)(*(long*)_List_data));
     }
 
-    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxSlot(StandardLib.ConnRefSetNode** _Val)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityConnRefSetNodeSlot(StandardLib.ConnRefSetNode** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* ZxIteratorToPointer(StandardLib.ConnRefSetNode** _It)
+    internal static unsafe void* ConnRefSetNodeIteratorToPointer(StandardLib.ConnRefSetNode** _It)
     {
         return _It;
     }
 
-    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxArg(StandardLib.ConnRefSetNode** _Arg)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityConnRefSetNodeArg(StandardLib.ConnRefSetNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapNode** IdentityZyPointer(StandardLib.JunctionNodeMapNode** _Val)
+    internal static unsafe StandardLib.JunctionNodeMapNode** IdentityJunctionNodeMapNodePointer(StandardLib.JunctionNodeMapNode** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* ZyIteratorToPointer(StandardLib.JunctionNodeMapNode** _It)
+    internal static unsafe void* JunctionNodeMapNodeIteratorToPointer(StandardLib.JunctionNodeMapNode** _It)
     {
         return _It;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapNode** IdentityZyArg(StandardLib.JunctionNodeMapNode** _Arg)
+    internal static unsafe StandardLib.JunctionNodeMapNode** IdentityJunctionNodeMapNodeArg(StandardLib.JunctionNodeMapNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.VertInfSetNode** IdentityRuPointerVal(StandardLib.VertInfSetNode** _Val)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityVertInfSetNodePointerVal(StandardLib.VertInfSetNode** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* RuIteratorToPointer(StandardLib.VertInfSetNode** _It)
+    internal static unsafe void* VertInfSetNodeIteratorToPointer(StandardLib.VertInfSetNode** _It)
     {
         return _It;
     }
 
-    internal static unsafe StandardLib.VertInfSetNode** IdentityRuArg(StandardLib.VertInfSetNode** _Arg)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityVertInfSetNodeArg(StandardLib.VertInfSetNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.JunctionRefListNode** IdentityYmArg(StandardLib.JunctionRefListNode** _Arg)
+    internal static unsafe StandardLib.JunctionRefListNode** IdentityJunctionRefListNodeArg(StandardLib.JunctionRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -549,7 +549,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same read-before-write exchange as ExchangeZxPointer.
+    /// Same read-before-write exchange as ExchangeConnRefSetNodePointer.
     /// </summary>
     internal static unsafe StandardLib.Record88Part30* ExchangeYiPointer(StandardLib.Record88Part30** _Val, StandardLib.Record88Part30** _New_val)
     {
@@ -558,24 +558,24 @@ internal partial class Module1
         return previous;
     }
 
-    internal static unsafe void AssignYmPointer(StandardLib.JunctionRefListNode** _Obj, StandardLib.JunctionRefListNode** value)
+    internal static unsafe void AssignJunctionRefListNodePointer(StandardLib.JunctionRefListNode** _Obj, StandardLib.JunctionRefListNode** value)
     {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.JunctionRefListNode* ExchangeYmPointer(StandardLib.JunctionRefListNode** _Val, StandardLib.JunctionRefListNode** _New_val)
+    internal static unsafe StandardLib.JunctionRefListNode* ExchangeJunctionRefListNodePointer(StandardLib.JunctionRefListNode** _Val, StandardLib.JunctionRefListNode** _New_val)
     {
         StandardLib.JunctionRefListNode* previous = (StandardLib.JunctionRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
 
-    internal static unsafe void AssignOwPointer(StandardLib.ConnRefListNode** _Obj, StandardLib.ConnRefListNode** value)
+    internal static unsafe void AssignConnRefListNodePointer(StandardLib.ConnRefListNode** _Obj, StandardLib.ConnRefListNode** value)
     {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.ConnRefListNode* ExchangeOwPointer(StandardLib.ConnRefListNode** _Val, StandardLib.ConnRefListNode** _New_val)
+    internal static unsafe StandardLib.ConnRefListNode* ExchangeConnRefListNodePointer(StandardLib.ConnRefListNode** _Val, StandardLib.ConnRefListNode** _New_val)
     {
         StandardLib.ConnRefListNode* previous = (StandardLib.ConnRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
@@ -586,7 +586,7 @@ internal partial class Module1
     /// Same exchange, but the new value is read through an untyped slot and stored without a type
     /// check.
     /// </summary>
-    internal static unsafe StandardLib.VertInfSetNode* ExchangeRuPointer(StandardLib.VertInfSetNode** _Val, void** _New_val)
+    internal static unsafe StandardLib.VertInfSetNode* ExchangeVertInfSetNodePointer(StandardLib.VertInfSetNode** _Val, void** _New_val)
     {
         StandardLib.VertInfSetNode* previous = (StandardLib.VertInfSetNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
@@ -597,19 +597,19 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.ConnRefSetNode* ExchangeZxVoid(StandardLib.ConnRefSetNode** _Val, void** _New_val)
+    internal static unsafe StandardLib.ConnRefSetNode* ExchangeConnRefSetNodeVoid(StandardLib.ConnRefSetNode** _Val, void** _New_val)
     {
         StandardLib.ConnRefSetNode* previous = (StandardLib.ConnRefSetNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
 
-    internal static unsafe StandardLib.VertInfSet* DereferenceNq(StandardLib.VertInfSet** _It)
+    internal static unsafe StandardLib.VertInfSet* DereferenceVertInfSet(StandardLib.VertInfSet** _It)
     {
         return (StandardLib.VertInfSet*)(*(long*)_It);
     }
 
-    internal static unsafe StandardLib.ConnRefList* DereferenceOt(StandardLib.ConnRefList** _It)
+    internal static unsafe StandardLib.ConnRefList* DereferenceConnRefList(StandardLib.ConnRefList** _It)
     {
         return (StandardLib.ConnRefList*)(*(long*)_It);
     }
@@ -620,9 +620,9 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameXl(StandardLib.JunctionRefListConstIterator* self, StandardLib.JunctionRefListConstIterator* _Right)
+    internal static unsafe bool IsNotSameJunctionRefListConstIterator(StandardLib.JunctionRefListConstIterator* self, StandardLib.JunctionRefListConstIterator* _Right)
     {
-        // Negation of IsSameXl, true exactly when the stored addresses differ.
+        // Negation of IsSameJunctionRefListConstIterator, true exactly when the stored addresses differ.
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
@@ -635,7 +635,7 @@ internal partial class Module1
         return (byte)(((ulong)(*(long*)_Left) < (ulong)(*(long*)_Right)) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.ConnRefSetData* CastConnRefSetTreeToYq(StandardLib.ConnRefSetTree* self)
+    internal static unsafe StandardLib.ConnRefSetData* CastConnRefSetTreeToData(StandardLib.ConnRefSetTree* self)
     {
         return (StandardLib.ConnRefSetData*)self;
     }
@@ -646,18 +646,18 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameXm(StandardLib.ConnEndListConstIterator* self, StandardLib.ConnEndListConstIterator* _Right)
+    internal static unsafe bool IsNotSameConnEndListConstIterator(StandardLib.ConnEndListConstIterator* self, StandardLib.ConnEndListConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameXm(StandardLib.ConnEndListConstIterator* self, StandardLib.ConnEndListConstIterator* _Right)
+    internal static unsafe bool IsSameConnEndListConstIterator(StandardLib.ConnEndListConstIterator* self, StandardLib.ConnEndListConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.ConnEnd* GetXmEndPointer(StandardLib.ConnEndListConstIterator* self)
+    internal static unsafe Avoid.ConnEnd* GetConnEndListConstIteratorEndPointer(StandardLib.ConnEndListConstIterator* self)
     {
         // The connector end is read at 16 bytes into the node. A null handle gives address 16
         // rather than an error.
@@ -665,7 +665,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameOq(StandardLib.ConnRefListConstIterator* self, StandardLib.ConnRefListConstIterator* _Right)
+    internal static unsafe bool IsNotSameConnRefListConstIterator(StandardLib.ConnRefListConstIterator* self, StandardLib.ConnRefListConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
@@ -688,7 +688,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxSlotArg(StandardLib.ConnRefSetNode** _Arg)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityConnRefSetNodeSlotArg(StandardLib.ConnRefSetNode** _Arg)
     {
         return _Arg;
     }
@@ -698,17 +698,17 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe void AssignZxPointer(StandardLib.ConnRefSetNode** _Obj, StandardLib.ConnRefSetNode** value)
+    internal static unsafe void AssignConnRefSetNodePointer(StandardLib.ConnRefSetNode** _Obj, StandardLib.ConnRefSetNode** value)
     {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.ConnRefSetNode** IdentityZxArg2(StandardLib.ConnRefSetNode** _Arg)
+    internal static unsafe StandardLib.ConnRefSetNode** IdentityConnRefSetNodeArg2(StandardLib.ConnRefSetNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.VertInfSetNode** IdentityRuArg2(StandardLib.VertInfSetNode** _Arg)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityVertInfSetNodeArg2(StandardLib.VertInfSetNode** _Arg)
     {
         return _Arg;
     }
@@ -718,12 +718,12 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe void AssignRuPointer(StandardLib.VertInfSetNode** _Obj, StandardLib.VertInfSetNode** value)
+    internal static unsafe void AssignVertInfSetNodePointer(StandardLib.VertInfSetNode** _Obj, StandardLib.VertInfSetNode** value)
     {
         *(long*)_Obj = *(long*)value;
     }
 
-    internal static unsafe StandardLib.VertInfSetNode** IdentityRuArg3(StandardLib.VertInfSetNode** _Arg)
+    internal static unsafe StandardLib.VertInfSetNode** IdentityVertInfSetNodeArg3(StandardLib.VertInfSetNode** _Arg)
     {
         return _Arg;
     }
@@ -737,21 +737,21 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe StandardLib.VertInfSetNode* CreateRuFromVertInfSetTree(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag tag)
+    internal static unsafe StandardLib.VertInfSetNode* CreateVertInfSetNodeFromTree(StandardLib.VertInfSetTree* self, Avoid.VertInf** _Val, StandardLib.VertInfSetTree._Copy_tag copyTag, StandardLib.TrueTypeTag tag)
     {
         // The head pointer stored in self's first field is passed to BuyVertInfTreeNode as the
         // position. copyTag and tag carry no data and are ignored.
         return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, (StandardLib.VertInfSetNode*)(*(long*)self), _Val);
     }
 
-    internal static unsafe StandardLib.ConnRefListNode* ExchangeOwPointerAlt(StandardLib.ConnRefListNode** _Val, StandardLib.ConnRefListNode** _New_val)
+    internal static unsafe StandardLib.ConnRefListNode* ExchangeConnRefListNodePointerAlt(StandardLib.ConnRefListNode** _Val, StandardLib.ConnRefListNode** _New_val)
     {
         StandardLib.ConnRefListNode* previous = (StandardLib.ConnRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
 
-    internal static unsafe StandardLib.JunctionRefListNode* ExchangeYmPointerAlt(StandardLib.JunctionRefListNode** _Val, StandardLib.JunctionRefListNode** _New_val)
+    internal static unsafe StandardLib.JunctionRefListNode* ExchangeJunctionRefListNodePointerAlt(StandardLib.JunctionRefListNode** _Val, StandardLib.JunctionRefListNode** _New_val)
     {
         StandardLib.JunctionRefListNode* previous = (StandardLib.JunctionRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
@@ -799,12 +799,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.JunctionRefListNode** IdentityYmSlot(StandardLib.JunctionRefListNode** _Arg)
+    internal static unsafe StandardLib.JunctionRefListNode** IdentityJunctionRefListNodeSlot(StandardLib.JunctionRefListNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.ConnRefListNode** IdentityOwSlot(StandardLib.ConnRefListNode** _Arg)
+    internal static unsafe StandardLib.ConnRefListNode** IdentityConnRefListNodeSlot(StandardLib.ConnRefListNode** _Arg)
     {
         return _Arg;
     }
@@ -816,14 +816,14 @@ internal partial class Module1
         return previous;
     }
 
-    internal static unsafe StandardLib.ConnRefSetData* IdentityYq(StandardLib.ConnRefSetData* _Val)
+    internal static unsafe StandardLib.ConnRefSetData* IdentityConnRefSetData(StandardLib.ConnRefSetData* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe StandardLib.VertInfSetNode* CreateRuFromVertInfSetTreeAlt(StandardLib.VertInfSetTree* self, Avoid.VertInf** value)
+    internal static unsafe StandardLib.VertInfSetNode* CreateVertInfSetNodeFromTreeAlt(StandardLib.VertInfSetTree* self, Avoid.VertInf** value)
     {
-        // Same call as CreateRuFromVertInfSetTree, without the tag arguments.
+        // Same call as CreateVertInfSetNodeFromTree, without the tag arguments.
         return BuyVertInfTreeNode((StandardLib.VertInfSetNodeAllocator*)self, (StandardLib.VertInfSetNode*)(*(long*)self), value);
     }
 
@@ -837,12 +837,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidNqIterator(StandardLib.VertInfSet* _It)
+    internal static unsafe void* VoidVertInfSetIterator(StandardLib.VertInfSet* _It)
     {
         return _It;
     }
 
-    internal static unsafe void* VoidOtIterator(StandardLib.ConnRefList* _It)
+    internal static unsafe void* VoidConnRefListIterator(StandardLib.ConnRefList* _It)
     {
         return _It;
     }
@@ -852,12 +852,12 @@ internal partial class Module1
         return _It;
     }
 
-    internal static unsafe StandardLib.VertInfSet* IdentityNq(StandardLib.VertInfSet* _Arg)
+    internal static unsafe StandardLib.VertInfSet* IdentityVertInfSet(StandardLib.VertInfSet* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe StandardLib.ConnRefList* IdentityOt(StandardLib.ConnRefList* _Arg)
+    internal static unsafe StandardLib.ConnRefList* IdentityConnRefList(StandardLib.ConnRefList* _Arg)
     {
         return _Arg;
     }
@@ -879,7 +879,7 @@ internal partial class Module1
         CopyJunctionRefList(_Ptr, value);
     }
 
-    internal static unsafe StandardLib.ConnRefListNodeAllocator* IdentityPoAlloc(StandardLib.ConnRefListNodeAllocator* self, StandardLib.ConnRefListNodeAllocator* _Al)
+    internal static unsafe StandardLib.ConnRefListNodeAllocator* IdentityConnRefListNodeAllocator(StandardLib.ConnRefListNodeAllocator* self, StandardLib.ConnRefListNodeAllocator* _Al)
     {
         return self;
     }
@@ -894,7 +894,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe StandardLib.VertInfSetNodeAllocator* IdentityPj(StandardLib.VertInfSetNodeAllocator* self)
+    internal static unsafe StandardLib.VertInfSetNodeAllocator* IdentityVertInfSetNodeAllocator(StandardLib.VertInfSetNodeAllocator* self)
     {
         return self;
     }
@@ -904,14 +904,14 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe StandardLib.JunctionRefListNode* ExchangeYmVoid(StandardLib.JunctionRefListNode** _Val, void** _New_val)
+    internal static unsafe StandardLib.JunctionRefListNode* ExchangeJunctionRefListNodeVoid(StandardLib.JunctionRefListNode** _Val, void** _New_val)
     {
         StandardLib.JunctionRefListNode* previous = (StandardLib.JunctionRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
         return previous;
     }
 
-    internal static unsafe StandardLib.ConnRefListNode* ExchangeOwVoid(StandardLib.ConnRefListNode** _Val, void** _New_val)
+    internal static unsafe StandardLib.ConnRefListNode* ExchangeConnRefListNodeVoid(StandardLib.ConnRefListNode** _Val, void** _New_val)
     {
         StandardLib.ConnRefListNode* previous = (StandardLib.ConnRefListNode*)(*(long*)_Val);
         *(long*)_Val = *(long*)_New_val;
@@ -926,13 +926,13 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe void DestroyAcjJunctionRefSet(StandardLib.Record16N30* self)
+    internal static unsafe void DestroyJunctionRefSet(StandardLib.Record16N30* self)
     {
         // FreeJunctionRefSetNodesAndHead receives one address viewed as two types.
         FreeJunctionRefSetNodesAndHead((StandardLib.JunctionRefSetData*)self, (StandardLib.JunctionRefSetNodeAllocator*)self);
     }
 
-    internal static unsafe void DestroyAckPointerSet(StandardLib.ack* self)
+    internal static unsafe void DestroyPointerSetContainer(StandardLib.ack* self)
     {
         // FreeAdrSetNodesAndHead receives one address viewed as two types.
         FreeAdrSetNodesAndHead((StandardLib.adr*)self, (StandardLib.adt*)self);
@@ -979,13 +979,13 @@ internal partial class Module1
         PushBackHyperedgeTreeEdge(self, _Val);
     }
 
-    internal static unsafe void ClearAcm(StandardLib.HyperedgeTreeEdgeVector* self)
+    internal static unsafe void ClearHyperedgeTreeEdgeVector(StandardLib.HyperedgeTreeEdgeVector* self)
     {
         DestroyHyperedgeEdgeVector(self);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameMf(StandardLib.ConnEndSetIterator* self, StandardLib.ConnEndSetIterator* _Right)
+    internal static unsafe bool IsNotSameConnEndSetIterator(StandardLib.ConnEndSetIterator* self, StandardLib.ConnEndSetIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
@@ -993,19 +993,19 @@ internal partial class Module1
     /// <summary>
     /// StepConnEndSetIteratorNext runs on the handle, and self is returned so calls can be chained.
     /// </summary>
-    internal static unsafe StandardLib.ConnEndSetIterator* IncrementMfIterator(StandardLib.ConnEndSetIterator* self)
+    internal static unsafe StandardLib.ConnEndSetIterator* IncrementConnEndSetIterator(StandardLib.ConnEndSetIterator* self)
     {
         StepConnEndSetIteratorNext((StandardLib.ConnEndSetIteratorBase*)self);
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapIterator* IncrementAcnIterator(StandardLib.JunctionNodeMapIterator* self)
+    internal static unsafe StandardLib.JunctionNodeMapIterator* IncrementJunctionNodeMapIterator(StandardLib.JunctionNodeMapIterator* self)
     {
         StepJunctionNodeMapIteratorNext((StandardLib.JunctionNodeMapIteratorBase*)self);
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapEntry* GetAcnMapEntrySlot(StandardLib.JunctionNodeMapIterator* self)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* GetJunctionNodeMapIteratorEntrySlot(StandardLib.JunctionNodeMapIterator* self)
     {
         // This slot is 32 bytes into the node rather than 16, so the node type behind self has a
         // larger header than the 16-byte cases.
@@ -1036,41 +1036,41 @@ internal partial class Module1
         return (Avoid.JunctionRef**)(*(long*)self + 32L);
     }
 
-    internal static unsafe Avoid.ShiftSegment** GetAbvShiftSlot(StandardLib.ShiftSegmentListIterator* self)
+    internal static unsafe Avoid.ShiftSegment** GetShiftSegmentListIteratorSlot(StandardLib.ShiftSegmentListIterator* self)
     {
         return (Avoid.ShiftSegment**)(*(long*)self + 16L);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAbu(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListConstIterator* _Right)
+    internal static unsafe bool IsNotSameShiftSegmentListConstIterator(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAbu(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListConstIterator* _Right)
+    internal static unsafe bool IsSameShiftSegmentListConstIterator(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.HyperedgeTreeEdge** GetAcqEdgeSlot(StandardLib.HyperedgeTreeEdgeListIterator* self)
+    internal static unsafe Avoid.HyperedgeTreeEdge** GetHyperedgeTreeEdgeListIteratorSlot(StandardLib.HyperedgeTreeEdgeListIterator* self)
     {
         return (Avoid.HyperedgeTreeEdge**)(*(long*)self + 16L);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameAcr(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListConstIterator* _Right)
+    internal static unsafe bool IsNotSameHyperedgeTreeEdgeListConstIterator(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListConstIterator* _Right)
     {
         return (byte)((byte)((*(long*)self == *(long*)_Right) ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAcr(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListConstIterator* _Right)
+    internal static unsafe bool IsSameHyperedgeTreeEdgeListConstIterator(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListConstIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe Avoid.HyperedgeTreeEdge** GetAcrEdgeSlot(StandardLib.HyperedgeTreeEdgeListConstIterator* self)
+    internal static unsafe Avoid.HyperedgeTreeEdge** GetHyperedgeTreeEdgeListConstIteratorSlot(StandardLib.HyperedgeTreeEdgeListConstIterator* self)
     {
         return (Avoid.HyperedgeTreeEdge**)(*(long*)self + 16L);
     }
@@ -1097,53 +1097,53 @@ internal partial class Module1
     /// Copies the 8-byte node pointer, so the new handle refers to the same node as source. Target
     /// is returned for chaining.
     /// </summary>
-    internal static unsafe StandardLib.HyperedgeTreeEdgeListIterator* CopyAcuToAcq(StandardLib.HyperedgeTreeEdgeList* source, StandardLib.HyperedgeTreeEdgeListIterator* target)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeListIterator* CopyHyperedgeTreeEdgeListToIterator(StandardLib.HyperedgeTreeEdgeList* source, StandardLib.HyperedgeTreeEdgeListIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe Avoid.Obstacle** GetAcxObstacleSlot(StandardLib.ObstacleListIterator* self)
+    internal static unsafe Avoid.Obstacle** GetObstacleListIteratorSlot(StandardLib.ObstacleListIterator* self)
     {
         return (Avoid.Obstacle**)(*(long*)self + 16L);
     }
 
     /// <summary>
-    /// Same 8-byte copy as CopyAcuToAcq, with target returned.
+    /// Same 8-byte copy as CopyHyperedgeTreeEdgeListToIterator, with target returned.
     /// </summary>
-    internal static unsafe StandardLib.ConnEndSetIterator* CopyMgToMf(StandardLib.ConnEndSetTree* source, StandardLib.ConnEndSetIterator* target)
+    internal static unsafe StandardLib.ConnEndSetIterator* CopyConnEndSetTreeToIteratorAlt(StandardLib.ConnEndSetTree* source, StandardLib.ConnEndSetIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe StandardLib.ObstacleListIterator* CopyTzToAcx(StandardLib.ObstacleList* source, StandardLib.ObstacleListIterator* target)
+    internal static unsafe StandardLib.ObstacleListIterator* CopyObstacleListToIterator(StandardLib.ObstacleList* source, StandardLib.ObstacleListIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe StandardLib.ShiftSegmentListIterator* CopyAclToAbv(StandardLib.ShiftSegmentList* source, StandardLib.ShiftSegmentListIterator* target)
+    internal static unsafe StandardLib.ShiftSegmentListIterator* CopyShiftSegmentListToIterator(StandardLib.ShiftSegmentList* source, StandardLib.ShiftSegmentListIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
-    internal static unsafe void ReleaseAcl(StandardLib.ShiftSegmentList* self)
+    internal static unsafe void ReleaseShiftSegmentList(StandardLib.ShiftSegmentList* self)
     {
         DestroyShiftSegmentList(self);
     }
 
-    internal static unsafe void PushBackAclShiftSegment(StandardLib.ShiftSegmentList* self, Avoid.ShiftSegment** _Val)
+    internal static unsafe void PushBackToShiftSegmentList(StandardLib.ShiftSegmentList* self, Avoid.ShiftSegment** _Val)
     {
         // The pointer currently held in self's first field is passed to EmplaceShiftSegmentInList
         // together with the new value.
         EmplaceShiftSegmentInList(self, (Avoid.ShiftSegment**)(*(long*)self), _Val);
     }
 
-    internal static unsafe void ReleaseAcy(StandardLib.acy* self)
+    internal static unsafe void ReleasePointerSetContainer(StandardLib.acy* self)
     {
-        // Same call as DestroyAckPointerSet, applied to this container.
+        // Same call as DestroyPointerSetContainer, applied to this container.
         FreeAdrSetNodesAndHead((StandardLib.adr*)self, (StandardLib.adt*)self);
     }
 
@@ -1162,13 +1162,13 @@ internal partial class Module1
     /// Stores the node pointer that FindJunctionInNodeMap returns for the key into target. Target
     /// is returned so the call can be chained.
     /// </summary>
-    internal static unsafe StandardLib.JunctionNodeMapIterator* FindAcnByJunctionKey(StandardLib.JunctionNodeMap* self, StandardLib.JunctionNodeMapIterator* target, Avoid.JunctionRef** _Keyval)
+    internal static unsafe StandardLib.JunctionNodeMapIterator* FindJunctionNodeMapIteratorByKey(StandardLib.JunctionNodeMap* self, StandardLib.JunctionNodeMapIterator* target, Avoid.JunctionRef** _Keyval)
     {
         *(long*)target = (long)FindJunctionInNodeMap(self, _Keyval);
         return target;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapIterator* CopyJunctionNodeMapToAcn(StandardLib.JunctionNodeMap* source, StandardLib.JunctionNodeMapIterator* target)
+    internal static unsafe StandardLib.JunctionNodeMapIterator* CopyJunctionNodeMapToIterator(StandardLib.JunctionNodeMap* source, StandardLib.JunctionNodeMapIterator* target)
     {
         *(long*)target = *(long*)source;
         return target;
@@ -1184,19 +1184,19 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.HyperedgeTreeEdgeListIterator* InitAcq(StandardLib.HyperedgeTreeEdgeListIterator* self, StandardLib.HyperedgeTreeEdgeListNode* node, StandardLib.HyperedgeTreeEdgeListData* list)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeListIterator* InitHyperedgeTreeEdgeListIterator(StandardLib.HyperedgeTreeEdgeListIterator* self, StandardLib.HyperedgeTreeEdgeListNode* node, StandardLib.HyperedgeTreeEdgeListData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.ObstacleListIterator* InitAcx(StandardLib.ObstacleListIterator* self, StandardLib.ObstacleListNode* node, StandardLib.ObstacleListData* list)
+    internal static unsafe StandardLib.ObstacleListIterator* InitObstacleListIterator(StandardLib.ObstacleListIterator* self, StandardLib.ObstacleListNode* node, StandardLib.ObstacleListData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.ShiftSegmentListIterator* InitAbv(StandardLib.ShiftSegmentListIterator* self, StandardLib.ShiftSegmentListNode* node, StandardLib.ShiftSegmentListData* list)
+    internal static unsafe StandardLib.ShiftSegmentListIterator* InitShiftSegmentListIterator(StandardLib.ShiftSegmentListIterator* self, StandardLib.ShiftSegmentListNode* node, StandardLib.ShiftSegmentListData* list)
     {
         *(long*)self = (long)node;
         return self;
@@ -1208,19 +1208,19 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapIterator* InitAcn(StandardLib.JunctionNodeMapIterator* self, StandardLib.JunctionNodeMapNode* node, StandardLib.JunctionNodeMapData* list)
+    internal static unsafe StandardLib.JunctionNodeMapIterator* InitJunctionNodeMapIterator(StandardLib.JunctionNodeMapIterator* self, StandardLib.JunctionNodeMapNode* node, StandardLib.JunctionNodeMapData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.HyperedgeTreeEdgeListConstIterator* InitAcr(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListNode* node, StandardLib.HyperedgeTreeEdgeListData* list)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeListConstIterator* InitHyperedgeTreeEdgeListConstIterator(StandardLib.HyperedgeTreeEdgeListConstIterator* self, StandardLib.HyperedgeTreeEdgeListNode* node, StandardLib.HyperedgeTreeEdgeListData* list)
     {
         *(long*)self = (long)node;
         return self;
     }
 
-    internal static unsafe StandardLib.ShiftSegmentListConstIterator* InitAbu(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListNode* node, StandardLib.ShiftSegmentListData* list)
+    internal static unsafe StandardLib.ShiftSegmentListConstIterator* InitShiftSegmentListConstIterator(StandardLib.ShiftSegmentListConstIterator* self, StandardLib.ShiftSegmentListNode* node, StandardLib.ShiftSegmentListData* list)
     {
         *(long*)self = (long)node;
         return self;
@@ -1237,26 +1237,26 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe StandardLib.HyperedgeTreeEdgeVectorAllocator* CastAcmToHyperedgeTreeEdgeVectorAllocator(StandardLib.HyperedgeTreeEdgeVector* self)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeVectorAllocator* CastHyperedgeTreeEdgeVectorToAllocator(StandardLib.HyperedgeTreeEdgeVector* self)
     {
         return (StandardLib.HyperedgeTreeEdgeVectorAllocator*)self;
     }
 
-    internal static unsafe void NoOpAcmRangeA(StandardLib.HyperedgeTreeEdgeVector* self, Avoid.HyperedgeTreeEdge** first, Avoid.HyperedgeTreeEdge** last)
+    internal static unsafe void NoOpHyperedgeTreeEdgeVectorRangeA(StandardLib.HyperedgeTreeEdgeVector* self, Avoid.HyperedgeTreeEdge** first, Avoid.HyperedgeTreeEdge** last)
     {
     }
 
-    internal static unsafe void NoOpAcmRangeB(StandardLib.HyperedgeTreeEdgeVector* self, Avoid.HyperedgeTreeEdge** _First, Avoid.HyperedgeTreeEdge** _Last)
+    internal static unsafe void NoOpHyperedgeTreeEdgeVectorRangeB(StandardLib.HyperedgeTreeEdgeVector* self, Avoid.HyperedgeTreeEdge** _First, Avoid.HyperedgeTreeEdge** _Last)
     {
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameMf(StandardLib.ConnEndSetIterator* self, StandardLib.ConnEndSetIterator* _Right)
+    internal static unsafe bool IsSameConnEndSetIterator(StandardLib.ConnEndSetIterator* self, StandardLib.ConnEndSetIterator* _Right)
     {
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.JunctionNodeMapEntry* GetAcnMapEntrySlotAlt(StandardLib.JunctionNodeMapIterator* self)
+    internal static unsafe StandardLib.JunctionNodeMapEntry* GetJunctionNodeMapIteratorEntrySlotAlt(StandardLib.JunctionNodeMapIterator* self)
     {
         return (StandardLib.JunctionNodeMapEntry*)(*(long*)self + 32L);
     }
@@ -1276,7 +1276,7 @@ internal partial class Module1
     /// <summary>
     /// Same as InitHyperedgeTreeNodeSetIterator: _Plist is ignored and only the node address is stored.
     /// </summary>
-    internal static unsafe StandardLib.JunctionNodeMapIteratorBase* InitAcc(StandardLib.JunctionNodeMapIteratorBase* self, StandardLib.JunctionNodeMapNode* _Pnode, StandardLib.JunctionNodeMapData* _Plist)
+    internal static unsafe StandardLib.JunctionNodeMapIteratorBase* InitJunctionNodeMapIteratorBase(StandardLib.JunctionNodeMapIteratorBase* self, StandardLib.JunctionNodeMapNode* _Pnode, StandardLib.JunctionNodeMapData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
@@ -1288,24 +1288,24 @@ internal partial class Module1
         return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
     }
 
-    internal static unsafe StandardLib.JunctionRefSetIteratorBase* InitAcb(StandardLib.JunctionRefSetIteratorBase* self, StandardLib.JunctionRefSetNode* _Pnode, StandardLib.JunctionRefSetData* _Plist)
+    internal static unsafe StandardLib.JunctionRefSetIteratorBase* InitJunctionRefSetIteratorBase(StandardLib.JunctionRefSetIteratorBase* self, StandardLib.JunctionRefSetNode* _Pnode, StandardLib.JunctionRefSetData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe Avoid.ShiftSegment** GetAbuShiftSlot(StandardLib.ShiftSegmentListConstIterator* self)
+    internal static unsafe Avoid.ShiftSegment** GetShiftSegmentListConstIteratorSlot(StandardLib.ShiftSegmentListConstIterator* self)
     {
         return (Avoid.ShiftSegment**)(*(long*)self + 16L);
     }
 
-    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* InitAdl(StandardLib.ShiftSegmentListIteratorBase* self, StandardLib.ShiftSegmentListNode* _Pnode, StandardLib.ShiftSegmentListData* _Plist)
+    internal static unsafe StandardLib.ShiftSegmentListIteratorBase* InitShiftSegmentListIteratorBase(StandardLib.ShiftSegmentListIteratorBase* self, StandardLib.ShiftSegmentListNode* _Pnode, StandardLib.ShiftSegmentListData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe StandardLib.HyperedgeTreeEdgeListIteratorBase* InitAdm(StandardLib.HyperedgeTreeEdgeListIteratorBase* self, StandardLib.HyperedgeTreeEdgeListNode* _Pnode, StandardLib.HyperedgeTreeEdgeListData* _Plist)
+    internal static unsafe StandardLib.HyperedgeTreeEdgeListIteratorBase* InitHyperedgeTreeEdgeListIteratorBase(StandardLib.HyperedgeTreeEdgeListIteratorBase* self, StandardLib.HyperedgeTreeEdgeListNode* _Pnode, StandardLib.HyperedgeTreeEdgeListData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
@@ -1328,17 +1328,17 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe StandardLib.HyperedgeTreeNodeSetIteratorBase* InitAdn(StandardLib.HyperedgeTreeNodeSetIteratorBase* self, StandardLib.HyperedgeTreeNodeSetNode* _Pnode, StandardLib.HyperedgeTreeNodeSetData* _Plist)
+    internal static unsafe StandardLib.HyperedgeTreeNodeSetIteratorBase* InitHyperedgeTreeNodeSetIteratorBase(StandardLib.HyperedgeTreeNodeSetIteratorBase* self, StandardLib.HyperedgeTreeNodeSetNode* _Pnode, StandardLib.HyperedgeTreeNodeSetData* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe void NoOpAdbDestroy(StandardLib.HyperedgeTreeNodeSetData* self, StandardLib.HyperedgeTreeNodeSetNode* _Ptr)
+    internal static unsafe void NoOpHyperedgeTreeNodeSetDataDestroy(StandardLib.HyperedgeTreeNodeSetData* self, StandardLib.HyperedgeTreeNodeSetNode* _Ptr)
     {
     }
 
-    internal static unsafe void NoOpAdgDestroy(StandardLib.ShiftSegmentListData* self)
+    internal static unsafe void NoOpShiftSegmentListDataDestroy(StandardLib.ShiftSegmentListData* self)
     {
     }
 }

@@ -51,7 +51,7 @@ internal unsafe partial class Module1
     internal static void InsertANodeIntoList(StandardLib.ANodeList* self, long _Where, Avoid.ANode** _Val)
     {
         StandardLib.ANodeListNodeAllocator* al = (StandardLib.ANodeListNodeAllocator*)self;
-        byte* node = (byte*)AllocateAhpArray(al, 1ul);
+        byte* node = (byte*)AllocateANodeListNodeArray(al, 1ul);
         CopyANodeSlot(al, (Avoid.ANode**)(node + 16), _Val);
         LinkListNodeBefore(self, (byte*)_Where, node);
     }
@@ -90,7 +90,7 @@ internal unsafe partial class Module1
     internal static void ReleaseANodeListNodeGuard(StandardLib.ANodeListNodeGuard* self)
     {
         StandardLib.ANodeListNode* node = *(StandardLib.ANodeListNode**)((byte*)self + 8);
-        if (node != null) FreeAhpArray(*(StandardLib.ANodeListNodeAllocator**)self, node);
+        if (node != null) FreeANodeListNodeArray(*(StandardLib.ANodeListNodeAllocator**)self, node);
     }
 
     internal static void Release24ByteListNodeGuard(StandardLib.List24NodeGuard* a) => ReleaseANodeListNodeGuard((StandardLib.ANodeListNodeGuard*)a);
@@ -99,14 +99,14 @@ internal unsafe partial class Module1
     internal static void ReleaseConnRefSetNodeGuard(StandardLib.MappedConnRefSetNodeGuard* self)
     {
         StandardLib.MappedConnRefSetNode* node = *(StandardLib.MappedConnRefSetNode**)((byte*)self + 8);
-        if (node != null) FreeAvxNode(*(StandardLib.MappedConnRefSetNodeAllocator**)self, node);
+        if (node != null) FreeMappedConnRefSetNode(*(StandardLib.MappedConnRefSetNodeAllocator**)self, node);
     }
 
     // ConnCostRef set, 48-byte nodes.
     internal static void ReleaseConnCostRefSetNodeGuard(StandardLib.ConnCostRefSetNodeGuard* self)
     {
         StandardLib.ConnCostRefSetNode* node = *(StandardLib.ConnCostRefSetNode**)((byte*)self + 8);
-        if (node != null) FreeAtqNode(*(StandardLib.ConnCostRefSetNodeAllocator**)self, node);
+        if (node != null) FreeConnCostRefSetNode(*(StandardLib.ConnCostRefSetNodeAllocator**)self, node);
     }
 
     // ---- trees ----

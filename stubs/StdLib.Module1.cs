@@ -240,7 +240,7 @@ internal partial class Module1
     {
         var node = *(StandardLib.ConnectionPinSetNode**)((byte*)holder + 8);
         if (node != null)
-            DeallocateTk40(*(StandardLib.ConnectionPinSetNodeAllocator**)holder, node);
+            DeallocateConnectionPinSetNode40(*(StandardLib.ConnectionPinSetNodeAllocator**)holder, node);
     }
 
     /// <summary>Holder of a 56-byte Point-set node (32-byte header, 24-byte Point).</summary>

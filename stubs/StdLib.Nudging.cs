@@ -61,11 +61,11 @@ internal partial class Module1
     internal static unsafe void DestroyPointMap(StandardLib.PointKeyedMapData* a, StandardLib.Alloc192* _Al) => FreeTreeNodesAndHead(a, 192ul);
 
     // Head nodes for a new, empty tree.
-    internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* BuyPinSetHead(StandardLib.ConnectionPinSetNodeAllocator* _Al) => (StandardLib.ConnectionPinSetNodeAllocator*)InitTreeHead((byte*)AllocateTkArray(_Al, 1ul));
+    internal static unsafe StandardLib.ConnectionPinSetNodeAllocator* BuyPinSetHead(StandardLib.ConnectionPinSetNodeAllocator* _Al) => (StandardLib.ConnectionPinSetNodeAllocator*)InitTreeHead((byte*)AllocatePinSetNodeArray(_Al, 1ul));
 
     internal static unsafe StandardLib.UnsignedPairSetNode* BuyUnsignedPairSetHead(StandardLib.UnsignedPairSetNodeAllocator* _Al) => (StandardLib.UnsignedPairSetNode*)InitTreeHead((byte*)Module1.@new(32ul));
 
-    internal static unsafe StandardLib.PointKeyedMapNode* BuyPointMapHead(StandardLib.Alloc192* _Al) => (StandardLib.PointKeyedMapNode*)InitTreeHead((byte*)AllocateRc(_Al, 1ul));
+    internal static unsafe StandardLib.PointKeyedMapNode* BuyPointMapHead(StandardLib.Alloc192* _Al) => (StandardLib.PointKeyedMapNode*)InitTreeHead((byte*)AllocatePointMapNodes(_Al, 1ul));
 
     /// <summary>In-order step forward: leftmost of the right subtree, else up while coming from the
     /// right.</summary>
@@ -157,28 +157,28 @@ internal partial class Module1
 
     internal static unsafe StandardLib.PotentialSegmentConstraintListNode* InsertPotentialConstraintNode(StandardLib.PotentialSegmentConstraintList* a, Avoid.PotentialSegmentConstraint* _Where, Avoid.PotentialSegmentConstraint* _Val)
     {
-        byte* node = (byte*)AllocateAmz((StandardLib.Alloc40*)a, 1ul);
+        byte* node = (byte*)AllocatePotentialConstraintListNodes((StandardLib.Alloc40*)a, 1ul);
         Buffer.MemoryCopy(_Val, node + 16, 24, 24);
         return (StandardLib.PotentialSegmentConstraintListNode*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
     internal static unsafe StandardLib.ULongListNode* InsertULongListNode(StandardLib.ULongList* a, ulong* _Where, ulong* _Val)
     {
-        byte* node = (byte*)AllocateAnb((StandardLib.Alloc24*)a, 1ul);
+        byte* node = (byte*)AllocateULongListNodes((StandardLib.Alloc24*)a, 1ul);
         CopyULongValue((StandardLib.Alloc24*)a, (ulong*)(node + 16), _Val);
         return (StandardLib.ULongListNode*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
     internal static unsafe StandardLib.LineSegmentListNode* InsertLineSegmentNode(StandardLib.LineSegmentList* a, Avoid.LineSegment* _Where, Avoid.LineSegment* _Val)
     {
-        byte* node = (byte*)AllocateAne((StandardLib.Alloc80*)a, 1ul);
+        byte* node = (byte*)AllocateLineSegmentListNodes((StandardLib.Alloc80*)a, 1ul);
         CopyLineSegment((StandardLib.Alloc80*)a, (Avoid.LineSegment*)(node + 16), _Val);
         return (StandardLib.LineSegmentListNode*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
 
     internal static unsafe StandardLib.ShiftSegmentListNode* InsertShiftSegmentNode(StandardLib.ShiftSegmentList* a, Avoid.ShiftSegment* _Where, Avoid.ShiftSegment** _Val)
     {
-        byte* node = (byte*)AllocateAnb((StandardLib.Alloc24*)a, 1ul);
+        byte* node = (byte*)AllocateULongListNodes((StandardLib.Alloc24*)a, 1ul);
         CopyShiftSegmentPointer((StandardLib.ShiftSegmentListNodeAllocator*)a, (Avoid.ShiftSegment**)(node + 16), _Val);
         return (StandardLib.ShiftSegmentListNode*)LinkListNodeBefore(a, (byte*)_Where, node);
     }
@@ -197,7 +197,7 @@ internal partial class Module1
     internal static unsafe void DestroyPointerListNodeGuard(StandardLib.ObstacleListNodeGuard* a)
     {
         StandardLib.ObstacleListNode* node = *(StandardLib.ObstacleListNode**)((byte*)a + 8);
-        if (node != null) DeallocateUe24(*(StandardLib.ObstacleListNodeAllocator**)a, node);
+        if (node != null) DeallocateObstacleListNode24(*(StandardLib.ObstacleListNodeAllocator**)a, node);
     }
 
     // ---- vectors (the shared bodies are PushBackRaw and DestroyPlainVector, in StdLib.Module1.cs) ----

@@ -49,7 +49,7 @@ internal unsafe partial class Module1
     internal static void FreeGuardedPosVertInfNode(StandardLib.PosVertInfSetNodeGuard* self)
     {
         var node = *(StandardLib.PosVertInfSetNode**)((byte*)self + 8);
-        if (node != null) FreeAngBlock(*(StandardLib.PosVertInfSetNodeAllocator**)self, node);
+        if (node != null) FreePosVertInfSetNodeBlock(*(StandardLib.PosVertInfSetNodeAllocator**)self, node);
     }
 
     internal static void FreeGuarded40ByteNode(StandardLib.Node40Guard* self)
@@ -147,7 +147,7 @@ internal unsafe partial class Module1
     {
         byte* head = *(byte**)self;
         if (head == null) return;
-        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseAslNodes((StandardLib.ConnCostRefSet*)(n + 16));
+        for (byte* n = *(byte**)head; n != head; n = *(byte**)n) ReleaseConnCostRefSetNodes((StandardLib.ConnCostRefSet*)(n + 16));
         StdNodes.TidyList(self, 32UL);
     }
 

@@ -43,7 +43,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DestroyHyperedgeTreeNode(Avoid.HyperedgeTreeNode* node)
     {
-        ClearAcm(&node->edges);
+        ClearHyperedgeTreeEdgeVector(&node->edges);
     }
 
     /// <summary>
