@@ -482,7 +482,7 @@ internal partial class Module1
 
     internal static unsafe StandardLib.Record8N06* IncrementPosVertInfSetIteratorAlt(StandardLib.Record8N06* a)
     {
-        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)a);
+        StepTreeIteratorNext((StandardLib.TreeIteratorBase*)a);
         return a;
     }
 
@@ -492,13 +492,13 @@ internal partial class Module1
 
     internal static unsafe StandardLib.PosVertInfSetIterator* IncrementPosVertInfSetIterator(StandardLib.PosVertInfSetIterator* a)
     {
-        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)a);
+        StepTreeIteratorNext((StandardLib.TreeIteratorBase*)a);
         return a;
     }
 
     internal static unsafe StandardLib.PosVertInfSetIterator* DecrementPosVertInfSetIterator(StandardLib.PosVertInfSetIterator* a)
     {
-        StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)a);
+        StepTreeIteratorPrev((StandardLib.TreeIteratorBase*)a);
         return a;
     }
 
@@ -508,7 +508,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Avoid.PosVertInf* PosVertInfAtSetIterator(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.PosVertInfSetIteratorBase* ZeroPosVertInfSetIteratorBase(StandardLib.PosVertInfSetIteratorBase* a)
+    internal static unsafe StandardLib.TreeIteratorBase* ZeroTreeIteratorBase(StandardLib.TreeIteratorBase* a)
     {
         *((StandardLib.NativeBlock48Slot047***)a) = null;
         return a;
@@ -788,7 +788,7 @@ internal partial class Module1
 
     internal static unsafe Avoid.PosVertInf* PosVertInfAtSetIteratorAlt(StandardLib.PosVertInfSetIterator* a) => (Avoid.PosVertInf*)(*((byte**)a) + 32);
 
-    internal static unsafe StandardLib.PosVertInfSetIteratorBase* InitPosVertInfSetIteratorBaseFromNode(StandardLib.PosVertInfSetIteratorBase* a, StandardLib.PosVertInfSetNode* _Pnode, StandardLib.PosVertInfSetData* _Plist)
+    internal static unsafe StandardLib.TreeIteratorBase* InitTreeIteratorBaseFromNode(StandardLib.TreeIteratorBase* a, StandardLib.PosVertInfSetNode* _Pnode, StandardLib.PosVertInfSetData* _Plist)
     {
         *((StandardLib.PosVertInfSetNode**)a) = _Pnode;
         return a;

@@ -330,7 +330,7 @@ namespace StandardLib
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct PointPairSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct PosVertInfSetIteratorBase { }
+    internal struct TreeIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct ConnectionPinSetIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]

@@ -121,13 +121,13 @@ internal unsafe partial class Module1
     // Iterator ++: the in-order successor (StepTreeIteratorNext).
     internal static StandardLib.PointerSetIteratorBase* StepPointerSetIteratorNext(StandardLib.PointerSetIteratorBase* self)
     {
-        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
+        StepTreeIteratorNext((StandardLib.TreeIteratorBase*)self);
         return self;
     }
 
     internal static StandardLib.PointPairSetIteratorBase* StepPointPairSetIteratorNext(StandardLib.PointPairSetIteratorBase* self)
     {
-        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
+        StepTreeIteratorNext((StandardLib.TreeIteratorBase*)self);
         return self;
     }
 

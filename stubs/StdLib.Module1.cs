@@ -185,7 +185,7 @@ internal partial class Module1
     /// ++ on a tree iterator (one node pointer): the in-order successor. Past the last node it
     /// climbs to the head, which is end().
     /// </summary>
-    internal static unsafe void StepSetIteratorNext(StandardLib.VariableMapIteratorBase* iterator) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)iterator);
+    internal static unsafe void StepSetIteratorNext(StandardLib.VariableMapIteratorBase* iterator) => StepTreeIteratorNext((StandardLib.TreeIteratorBase*)iterator);
 
     internal static unsafe void StepPinSetIteratorNext(StandardLib.ConnectionPinSetIteratorBase* self) => StepSetIteratorNext((StandardLib.VariableMapIteratorBase*)self);
 

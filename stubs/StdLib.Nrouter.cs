@@ -118,19 +118,19 @@ internal partial class Module1
     // ---- tree iterators ----
 
     /// <summary>set&lt;ConnEnd*&gt; iterator ++: the in-order successor.</summary>
-    internal static unsafe void StepConnEndSetIteratorNext(StandardLib.ConnEndSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
+    internal static unsafe void StepConnEndSetIteratorNext(StandardLib.ConnEndSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.TreeIteratorBase*)self);
 
     /// <summary>set&lt;JunctionRef*&gt; iterator ++.</summary>
-    internal static unsafe void StepJunctionRefSetIteratorNext(StandardLib.JunctionRefSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
+    internal static unsafe void StepJunctionRefSetIteratorNext(StandardLib.JunctionRefSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.TreeIteratorBase*)self);
 
     /// <summary>set&lt;HyperedgeTreeNode*&gt; iterator ++.</summary>
-    internal static unsafe void StepHyperedgeNodeSetIteratorNext(StandardLib.HyperedgeTreeNodeSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
+    internal static unsafe void StepHyperedgeNodeSetIteratorNext(StandardLib.HyperedgeTreeNodeSetIteratorBase* self) => StepTreeIteratorNext((StandardLib.TreeIteratorBase*)self);
 
     /// <summary>set&lt;HyperedgeTreeNode*&gt; iterator --: the in-order predecessor.</summary>
-    internal static unsafe void StepHyperedgeNodeSetIteratorPrev(StandardLib.HyperedgeTreeNodeSetIteratorBase* self) => StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)self);
+    internal static unsafe void StepHyperedgeNodeSetIteratorPrev(StandardLib.HyperedgeTreeNodeSetIteratorBase* self) => StepTreeIteratorPrev((StandardLib.TreeIteratorBase*)self);
 
     /// <summary>map&lt;JunctionRef*, HyperedgeTreeNode*&gt; iterator ++.</summary>
-    internal static unsafe void StepJunctionNodeMapIteratorNext(StandardLib.JunctionNodeMapIteratorBase* self) => StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
+    internal static unsafe void StepJunctionNodeMapIteratorNext(StandardLib.JunctionNodeMapIteratorBase* self) => StepTreeIteratorNext((StandardLib.TreeIteratorBase*)self);
 
     /// <summary>
     /// map&lt;JunctionRef*, HyperedgeTreeNode*&gt; find: the node whose key (at +32, ordered by address)

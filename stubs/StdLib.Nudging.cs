@@ -69,7 +69,7 @@ internal partial class Module1
 
     /// <summary>In-order step forward: leftmost of the right subtree, else up while coming from the
     /// right.</summary>
-    internal static unsafe StandardLib.PosVertInfSetIteratorBase* StepTreeIteratorNext(StandardLib.PosVertInfSetIteratorBase* a)
+    internal static unsafe StandardLib.TreeIteratorBase* StepTreeIteratorNext(StandardLib.TreeIteratorBase* a)
     {
         byte* p = *(byte**)a;
         byte* r = *(byte**)(p + 16);
@@ -89,7 +89,7 @@ internal partial class Module1
     }
 
     /// <summary>In-order step back; from the head (end) it goes to the rightmost node.</summary>
-    internal static unsafe StandardLib.PosVertInfSetIteratorBase* StepTreeIteratorPrev(StandardLib.PosVertInfSetIteratorBase* a)
+    internal static unsafe StandardLib.TreeIteratorBase* StepTreeIteratorPrev(StandardLib.TreeIteratorBase* a)
     {
         byte* p = *(byte**)a;
         if (p[25] != 0)
@@ -113,19 +113,19 @@ internal partial class Module1
 
     internal static unsafe StandardLib.NodeSetIteratorBase* StepNodeSetIteratorNext(StandardLib.NodeSetIteratorBase* a)
     {
-        StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)a);
+        StepTreeIteratorNext((StandardLib.TreeIteratorBase*)a);
         return a;
     }
 
     internal static unsafe StandardLib.NodeSetIteratorBase* StepNodeSetIteratorPrev(StandardLib.NodeSetIteratorBase* a)
     {
-        StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)a);
+        StepTreeIteratorPrev((StandardLib.TreeIteratorBase*)a);
         return a;
     }
 
     internal static unsafe StandardLib.PointerSetIteratorBase* StepPointerSetIteratorPrev(StandardLib.PointerSetIteratorBase* a)
     {
-        StepTreeIteratorPrev((StandardLib.PosVertInfSetIteratorBase*)a);
+        StepTreeIteratorPrev((StandardLib.TreeIteratorBase*)a);
         return a;
     }
 

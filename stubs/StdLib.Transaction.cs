@@ -81,7 +81,7 @@ internal unsafe partial class Module1
     // Tree iterators: step to the in-order successor.
 
     internal static StandardLib.ConnRefSetMapIteratorBase* StepConnRefSetMapIteratorNext(StandardLib.ConnRefSetMapIteratorBase* self)
-        => (StandardLib.ConnRefSetMapIteratorBase*)StepTreeIteratorNext((StandardLib.PosVertInfSetIteratorBase*)self);
+        => (StandardLib.ConnRefSetMapIteratorBase*)StepTreeIteratorNext((StandardLib.TreeIteratorBase*)self);
 
     internal static StandardLib.ConnRefSetIteratorBase* StepConnRefSetIteratorNext(StandardLib.ConnRefSetIteratorBase* self)
         => (StandardLib.ConnRefSetIteratorBase*)StepConnRefSetMapIteratorNext((StandardLib.ConnRefSetMapIteratorBase*)self);
